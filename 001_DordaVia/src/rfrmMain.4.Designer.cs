@@ -1,0 +1,627 @@
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid;
+using ErrorLog;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DordaVia
+{
+	public partial class rfrmMain : DevExpress.XtraBars.Ribbon.RibbonForm
+	{
+		private void InitializeComponentPart9()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rfrmMain));
+			tpgPostFlight.ImageIndex = 2;
+			tpgPostFlight.Name = "tpgPostFlight";
+			tpgPostFlight.Size = new System.Drawing.Size(1066, 411);
+			tpgPostFlight.Text = "Post-Flight";
+			tabCompleted.Appearance.BackColor = System.Drawing.Color.Transparent;
+			tabCompleted.Appearance.Options.UseBackColor = true;
+			tabCompleted.AppearancePage.Header.BackColor = System.Drawing.Color.DarkMagenta;
+			tabCompleted.AppearancePage.Header.BackColor2 = System.Drawing.Color.FromArgb(192, 0, 192);
+			tabCompleted.AppearancePage.Header.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			tabCompleted.AppearancePage.Header.ForeColor = System.Drawing.Color.White;
+			tabCompleted.AppearancePage.Header.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			tabCompleted.AppearancePage.Header.Options.UseBackColor = true;
+			tabCompleted.AppearancePage.Header.Options.UseFont = true;
+			tabCompleted.AppearancePage.Header.Options.UseForeColor = true;
+			tabCompleted.AppearancePage.Header.Options.UseTextOptions = true;
+			tabCompleted.AppearancePage.Header.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			tabCompleted.AppearancePage.HeaderActive.BackColor = System.Drawing.Color.Indigo;
+			tabCompleted.AppearancePage.HeaderActive.BackColor2 = System.Drawing.Color.BlueViolet;
+			tabCompleted.AppearancePage.HeaderActive.Options.UseBackColor = true;
+			tabCompleted.AppearancePage.HeaderHotTracked.BackColor = System.Drawing.Color.Green;
+			tabCompleted.AppearancePage.HeaderHotTracked.BackColor2 = System.Drawing.Color.FromArgb(0, 192, 0);
+			tabCompleted.AppearancePage.HeaderHotTracked.Options.UseBackColor = true;
+			tabCompleted.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			tabCompleted.BorderStylePage = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			tabCompleted.Dock = System.Windows.Forms.DockStyle.Fill;
+			tabCompleted.HeaderAutoFill = DevExpress.Utils.DefaultBoolean.True;
+			tabCompleted.HeaderLocation = DevExpress.XtraTab.TabHeaderLocation.Top;
+			tabCompleted.HeaderOrientation = DevExpress.XtraTab.TabOrientation.Vertical;
+			tabCompleted.Location = new System.Drawing.Point(0, 39);
+			tabCompleted.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Style3D;
+			tabCompleted.LookAndFeel.UseDefaultLookAndFeel = false;
+			tabCompleted.Name = "tabCompleted";
+			tabCompleted.SelectedTabPage = this.tpgCompleted;
+			tabCompleted.Size = new System.Drawing.Size(1066, 372);
+			tabCompleted.TabIndex = 18;
+			tabCompleted.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+			this.tpgCompleted});
+			tabCompleted.Text = "tabCompleted";
+			tpgCompleted.Controls.Add(this.grdCompleted);
+			tpgCompleted.Name = "tpgCompleted";
+			tpgCompleted.Size = new System.Drawing.Size(1043, 372);
+			tpgCompleted.Text = "COMPLETED FLIGHTS";
+			grdCompleted.Dock = System.Windows.Forms.DockStyle.Fill;
+			grdCompleted.EmbeddedNavigator.Name = "";
+			grdCompleted.Location = new System.Drawing.Point(0, 0);
+			grdCompleted.MainView = this.gvCompleted;
+			grdCompleted.Name = "grdCompleted";
+			grdCompleted.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+			this.repBtnPFAction,
+			this.repCmbPFStatus});
+			grdCompleted.Size = new System.Drawing.Size(1043, 372);
+			grdCompleted.TabIndex = 12;
+			grdCompleted.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.gvCompleted});
+			gvCompleted.Appearance.Empty.BackColor = System.Drawing.Color.WhiteSmoke;
+			gvCompleted.Appearance.Empty.BackColor2 = System.Drawing.Color.White;
+			gvCompleted.Appearance.Empty.Options.UseBackColor = true;
+			gvCompleted.Appearance.Empty.Options.UseImage = true;
+			gvCompleted.Appearance.EvenRow.BackColor = System.Drawing.Color.Gainsboro;
+			gvCompleted.Appearance.EvenRow.BackColor2 = System.Drawing.Color.WhiteSmoke;
+			gvCompleted.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvCompleted.Appearance.EvenRow.Options.UseBackColor = true;
+			gvCompleted.Appearance.OddRow.BackColor = System.Drawing.Color.AntiqueWhite;
+			gvCompleted.Appearance.OddRow.BackColor2 = System.Drawing.Color.White;
+			gvCompleted.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvCompleted.Appearance.OddRow.Options.UseBackColor = true;
+			gvCompleted.Appearance.Row.BackColor = System.Drawing.Color.WhiteSmoke;
+			gvCompleted.Appearance.Row.BackColor2 = System.Drawing.Color.Gainsboro;
+			gvCompleted.Appearance.Row.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvCompleted.Appearance.Row.Options.UseBackColor = true;
+			gvCompleted.Appearance.RowSeparator.BackColor = System.Drawing.Color.Gray;
+			gvCompleted.Appearance.RowSeparator.BackColor2 = System.Drawing.Color.Silver;
+			gvCompleted.Appearance.RowSeparator.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvCompleted.Appearance.RowSeparator.Options.UseBackColor = true;
+			gvCompleted.Appearance.TopNewRow.BackColor = System.Drawing.Color.Snow;
+			gvCompleted.Appearance.TopNewRow.BackColor2 = System.Drawing.Color.White;
+			gvCompleted.Appearance.TopNewRow.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold);
+			gvCompleted.Appearance.TopNewRow.ForeColor = System.Drawing.Color.Black;
+			gvCompleted.Appearance.TopNewRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvCompleted.Appearance.TopNewRow.Options.UseBackColor = true;
+			gvCompleted.Appearance.TopNewRow.Options.UseFont = true;
+			gvCompleted.Appearance.TopNewRow.Options.UseForeColor = true;
+			gvCompleted.ChildGridLevelName = "gvSchedules";
+			gvCompleted.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.gcPFClientGroup,
+			this.gcPFAircraft,
+			this.gcPFCycle,
+			this.gcPFAction,
+			this.gcPFFuelDetails,
+			this.gcPFOperational,
+			this.gcPFBlock,
+			this.gcPFFlight,
+			this.gcPFStatusSummary});
+			gvCompleted.GridControl = grdCompleted;
+			gvCompleted.Name = "gvCompleted";
+			gvCompleted.OptionsDetail.ShowDetailTabs = false;
+			gvCompleted.OptionsView.ShowAutoFilterRow = true;
+			gvCompleted.OptionsView.ShowFooter = true;
+			gvCompleted.OptionsView.ShowGroupPanel = false;
+			gvCompleted.RowHeight = 32;
+			gvCompleted.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+			new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gcPFClientGroup, DevExpress.Data.ColumnSortOrder.Ascending)});
+			gcPFClientGroup.Caption = "Client Group";
+			gcPFClientGroup.FieldName = "ClientGroup";
+			gcPFClientGroup.Name = "gcPFClientGroup";
+			gcPFClientGroup.OptionsColumn.AllowEdit = false;
+			gcPFClientGroup.OptionsColumn.AllowFocus = false;
+			gcPFClientGroup.OptionsColumn.ReadOnly = true;
+			gcPFClientGroup.Visible = true;
+			gcPFClientGroup.VisibleIndex = 0;
+			gcPFClientGroup.Width = 131;
+			gcPFAircraft.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold);
+			gcPFAircraft.AppearanceCell.Options.UseFont = true;
+			gcPFAircraft.Caption = "Aircraft";
+			gcPFAircraft.FieldName = "DisplayRegistration";
+			gcPFAircraft.Name = "gcPFAircraft";
+			gcPFAircraft.OptionsColumn.AllowEdit = false;
+			gcPFAircraft.OptionsColumn.AllowFocus = false;
+			gcPFAircraft.OptionsColumn.ReadOnly = true;
+			gcPFAircraft.SortMode = DevExpress.XtraGrid.ColumnSortMode.Value;
+			gcPFAircraft.Visible = true;
+			gcPFAircraft.VisibleIndex = 1;
+			gcPFAircraft.Width = 76;
+			gcPFCycle.AppearanceCell.Options.UseTextOptions = true;
+			gcPFCycle.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFCycle.AppearanceHeader.Options.UseTextOptions = true;
+			gcPFCycle.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFCycle.Caption = "Cycle";
+			gcPFCycle.FieldName = "CycleNumber";
+			gcPFCycle.MinWidth = 50;
+			gcPFCycle.Name = "gcPFCycle";
+			gcPFCycle.OptionsColumn.AllowEdit = false;
+			gcPFCycle.OptionsColumn.AllowFocus = false;
+			gcPFCycle.OptionsColumn.FixedWidth = true;
+			gcPFCycle.OptionsColumn.ReadOnly = true;
+			gcPFCycle.SortMode = DevExpress.XtraGrid.ColumnSortMode.Value;
+			gcPFCycle.Visible = true;
+			gcPFCycle.VisibleIndex = 2;
+			gcPFCycle.Width = 50;
+			gcPFAction.ColumnEdit = this.repBtnPFAction;
+			gcPFAction.Name = "gcPFAction";
+			gcPFAction.OptionsColumn.AllowMove = false;
+			gcPFAction.OptionsColumn.FixedWidth = true;
+			gcPFAction.OptionsColumn.ReadOnly = true;
+			gcPFAction.OptionsColumn.ShowCaption = false;
+			gcPFAction.ToolTip = "View planned schedule";
+			gcPFAction.Visible = true;
+			gcPFAction.VisibleIndex = 3;
+			gcPFAction.Width = 49;
+			repBtnPFAction.AutoHeight = false;
+			repBtnPFAction.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, DordaVia.Properties.Resources.Search32)});
+			repBtnPFAction.Name = "repBtnPFAction";
+			repBtnPFAction.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+			repBtnPFAction.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repBtnPFAction_ButtonClick);
+			gcPFFuelDetails.Caption = "Fuel Details";
+			gcPFFuelDetails.FieldName = "FuelSummary";
+			gcPFFuelDetails.Name = "gcPFFuelDetails";
+			gcPFFuelDetails.OptionsColumn.AllowEdit = false;
+			gcPFFuelDetails.OptionsColumn.ReadOnly = true;
+			gcPFFuelDetails.Visible = true;
+			gcPFFuelDetails.VisibleIndex = 7;
+			gcPFFuelDetails.Width = 199;
+			gcPFOperational.AppearanceCell.Options.UseTextOptions = true;
+			gcPFOperational.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFOperational.AppearanceHeader.Options.UseTextOptions = true;
+			gcPFOperational.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFOperational.Caption = "Avionics";
+			gcPFOperational.ColumnEdit = this.repCmbPFStatus;
+			gcPFOperational.FieldName = "BlockEndStatus";
+			gcPFOperational.Name = "gcPFOperational";
+			gcPFOperational.OptionsColumn.AllowEdit = false;
+			gcPFOperational.OptionsColumn.FixedWidth = true;
+			gcPFOperational.OptionsColumn.ReadOnly = true;
+			gcPFOperational.ToolTip = "Shows the status of avionics times received.";
+			gcPFOperational.Visible = true;
+			gcPFOperational.VisibleIndex = 4;
+			gcPFOperational.Width = 55;
+			repCmbPFStatus.AutoHeight = false;
+			repCmbPFStatus.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+			repCmbPFStatus.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
+			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", "OK", 0),
+			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", "Missing", 1),
+			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", null, -1)});
+			repCmbPFStatus.LargeImages = this.imlFFStatusIcon;
+			repCmbPFStatus.Name = "repCmbPFStatus";
+			repCmbPFStatus.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+			repCmbPFStatus.SmallImages = this.imlFFStatusIcon;
+			gcPFBlock.AppearanceCell.Options.UseTextOptions = true;
+			gcPFBlock.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFBlock.AppearanceHeader.Options.UseTextOptions = true;
+			gcPFBlock.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFBlock.Caption = "Block";
+			gcPFBlock.ColumnEdit = this.repCmbPFStatus;
+			gcPFBlock.FieldName = "BlockStartStatus";
+			gcPFBlock.Name = "gcPFBlock";
+			gcPFBlock.OptionsColumn.AllowEdit = false;
+			gcPFBlock.OptionsColumn.FixedWidth = true;
+			gcPFBlock.OptionsColumn.ReadOnly = true;
+			gcPFBlock.ToolTip = "Shows the status of block/taxi times received.";
+			gcPFBlock.Visible = true;
+			gcPFBlock.VisibleIndex = 5;
+			gcPFBlock.Width = 55;
+			gcPFFlight.AppearanceCell.Options.UseTextOptions = true;
+			gcPFFlight.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFFlight.AppearanceHeader.Options.UseTextOptions = true;
+			gcPFFlight.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			gcPFFlight.Caption = "Flight";
+			gcPFFlight.ColumnEdit = this.repCmbPFStatus;
+			gcPFFlight.FieldName = "TakeoffStatus";
+			gcPFFlight.Name = "gcPFFlight";
+			gcPFFlight.OptionsColumn.AllowEdit = false;
+			gcPFFlight.OptionsColumn.FixedWidth = true;
+			gcPFFlight.OptionsColumn.ReadOnly = true;
+			gcPFFlight.ToolTip = "Shows the status of flight times received.";
+			gcPFFlight.Visible = true;
+			gcPFFlight.VisibleIndex = 6;
+			gcPFFlight.Width = 55;
+			gcPFStatusSummary.Caption = "Status Summary";
+			gcPFStatusSummary.FieldName = "StatusSummary";
+			gcPFStatusSummary.Name = "gcPFStatusSummary";
+			gcPFStatusSummary.OptionsColumn.AllowEdit = false;
+			gcPFStatusSummary.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+			gcPFStatusSummary.OptionsColumn.ReadOnly = true;
+			gcPFStatusSummary.Visible = true;
+			gcPFStatusSummary.VisibleIndex = 8;
+			gcPFStatusSummary.Width = 277;
+			panelControl12.BackgroundImage = DordaVia.Properties.Resources.CarbonFibreLight;
+			panelControl12.Controls.Add(this.btnSchedulePrintPost);
+			panelControl12.Controls.Add(this.btnPFNext);
+			panelControl12.Controls.Add(this.btnPFPrev);
+			panelControl12.Controls.Add(this.dtPF);
+			panelControl12.Controls.Add(label7);
+			panelControl12.Controls.Add(this.btnPFRefresh);
+			panelControl12.Dock = System.Windows.Forms.DockStyle.Top;
+			panelControl12.Location = new System.Drawing.Point(0, 0);
+			panelControl12.LookAndFeel.UseDefaultLookAndFeel = false;
+			panelControl12.LookAndFeel.UseWindowsXPTheme = true;
+			panelControl12.Name = "panelControl12";
+			panelControl12.Size = new System.Drawing.Size(1066, 39);
+			panelControl12.TabIndex = 19;
+			panelControl12.Text = "panelControl12";
+			btnSchedulePrintPost.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			btnSchedulePrintPost.Image = DordaVia.Properties.Resources.Print16;
+			btnSchedulePrintPost.Location = new System.Drawing.Point(987, 7);
+			btnSchedulePrintPost.Name = "btnSchedulePrintPost";
+			btnSchedulePrintPost.Size = new System.Drawing.Size(73, 26);
+			btnSchedulePrintPost.TabIndex = 21;
+			btnSchedulePrintPost.Text = "Print All";
+			btnSchedulePrintPost.Click += new System.EventHandler(btnSchedulePrintPost_Click);
+			btnPFNext.Image = DordaVia.Properties.Resources.Next;
+			btnPFNext.ImageAlignment = DevExpress.Utils.HorzAlignment.Far;
+			btnPFNext.Location = new System.Drawing.Point(401, 7);
+			btnPFNext.Name = "btnPFNext";
+			btnPFNext.Size = new System.Drawing.Size(58, 26);
+			btnPFNext.TabIndex = 19;
+			btnPFNext.Text = "Next";
+			btnPFNext.Click += new System.EventHandler(btnPFNext_Click);
+			btnPFPrev.Image = DordaVia.Properties.Resources.Prev;
+			btnPFPrev.Location = new System.Drawing.Point(99, 7);
+			btnPFPrev.Name = "btnPFPrev";
+			btnPFPrev.Size = new System.Drawing.Size(58, 26);
+			btnPFPrev.TabIndex = 20;
+			btnPFPrev.Text = "Prev";
+			btnPFPrev.Click += new System.EventHandler(btnPFPrev_Click);
+			dtPF.EditValue = null;
+			dtPF.Location = new System.Drawing.Point(199, 9);
+			dtPF.Name = "dtPF";
+			dtPF.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, DordaVia.Properties.Resources.Calendar)});
+			dtPF.Properties.DisplayFormat.FormatString = "D";
+			dtPF.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+			dtPF.Properties.EditFormat.FormatString = "D";
+			dtPF.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+			dtPF.Properties.Mask.EditMask = "D";
+			dtPF.Size = new System.Drawing.Size(196, 22);
+			dtPF.TabIndex = 18;
+			label7.AutoSize = true;
+			label7.Location = new System.Drawing.Point(163, 14);
+			label7.Name = "label7";
+			label7.Size = new System.Drawing.Size(30, 13);
+			label7.TabIndex = 17;
+			label7.Text = "Date";
+			btnPFRefresh.Image = DordaVia.Properties.Resources.refresh16;
+			btnPFRefresh.Location = new System.Drawing.Point(5, 7);
+			btnPFRefresh.Name = "btnPFRefresh";
+			btnPFRefresh.Size = new System.Drawing.Size(88, 26);
+			btnPFRefresh.TabIndex = 16;
+			btnPFRefresh.Text = "Refresh";
+			btnPFRefresh.Click += new System.EventHandler(btnPFRefresh_Click);
+			tpgMap.Controls.Add(this.btnGoogleMap);
+			tpgMap.Controls.Add(this.btnGoogleSatellite);
+			tpgMap.Controls.Add(this.btnGoogleHybrid);
+			tpgMap.Controls.Add(this.btnGoogleTerrain);
+			tpgMap.Controls.Add(this.btnGoogleRefresh);
+			tpgMap.Controls.Add(this.webSatellite);
+			tpgMap.ImageIndex = 3;
+			tpgMap.Name = "tpgMap";
+			tpgMap.Size = new System.Drawing.Size(1066, 411);
+			tpgMap.Text = "Situation Map";
+			btnGoogleMap.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			btnGoogleMap.Cursor = System.Windows.Forms.Cursors.Default;
+			btnGoogleMap.EditValue = DordaVia.Properties.Resources.btnGoogleMap;
+			btnGoogleMap.Location = new System.Drawing.Point(781, 10);
+			btnGoogleMap.Margin = new System.Windows.Forms.Padding(0);
+			btnGoogleMap.Name = "btnGoogleMap";
+			btnGoogleMap.Properties.Appearance.BackColor = System.Drawing.Color.Black;
+			btnGoogleMap.Properties.Appearance.Options.UseBackColor = true;
+			btnGoogleMap.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			btnGoogleMap.Size = new System.Drawing.Size(68, 19);
+			btnGoogleMap.TabIndex = 2;
+			btnGoogleMap.Visible = false;
+			btnGoogleMap.Click += new System.EventHandler(btnGoogleMap_Click);
+			btnGoogleSatellite.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			btnGoogleSatellite.Cursor = System.Windows.Forms.Cursors.Default;
+			btnGoogleSatellite.EditValue = DordaVia.Properties.Resources.btnGoogleSatelliteDn;
+			btnGoogleSatellite.Location = new System.Drawing.Point(849, 10);
+			btnGoogleSatellite.Margin = new System.Windows.Forms.Padding(0);
+			btnGoogleSatellite.Name = "btnGoogleSatellite";
+			btnGoogleSatellite.Properties.Appearance.BackColor = System.Drawing.Color.Black;
+			btnGoogleSatellite.Properties.Appearance.Options.UseBackColor = true;
+			btnGoogleSatellite.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			btnGoogleSatellite.Size = new System.Drawing.Size(68, 19);
+			btnGoogleSatellite.TabIndex = 2;
+			btnGoogleSatellite.Visible = false;
+			btnGoogleSatellite.Click += new System.EventHandler(btnGoogleSatellite_Click);
+			btnGoogleHybrid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			btnGoogleHybrid.Cursor = System.Windows.Forms.Cursors.Default;
+			btnGoogleHybrid.EditValue = DordaVia.Properties.Resources.btnGoogleHybrid;
+			btnGoogleHybrid.Location = new System.Drawing.Point(917, 10);
+			btnGoogleHybrid.Margin = new System.Windows.Forms.Padding(0);
+			btnGoogleHybrid.Name = "btnGoogleHybrid";
+			btnGoogleHybrid.Properties.Appearance.BackColor = System.Drawing.Color.Black;
+			btnGoogleHybrid.Properties.Appearance.Options.UseBackColor = true;
+			btnGoogleHybrid.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			btnGoogleHybrid.Size = new System.Drawing.Size(68, 19);
+			btnGoogleHybrid.TabIndex = 2;
+			btnGoogleHybrid.Visible = false;
+			btnGoogleHybrid.Click += new System.EventHandler(btnGoogleHybrid_Click);
+			btnGoogleTerrain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			btnGoogleTerrain.Cursor = System.Windows.Forms.Cursors.Default;
+			btnGoogleTerrain.EditValue = DordaVia.Properties.Resources.btnGoogleTerrain;
+			btnGoogleTerrain.Location = new System.Drawing.Point(985, 10);
+			btnGoogleTerrain.Margin = new System.Windows.Forms.Padding(0);
+			btnGoogleTerrain.Name = "btnGoogleTerrain";
+			btnGoogleTerrain.Properties.Appearance.BackColor = System.Drawing.Color.Black;
+			btnGoogleTerrain.Properties.Appearance.Options.UseBackColor = true;
+			btnGoogleTerrain.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			btnGoogleTerrain.Size = new System.Drawing.Size(68, 19);
+			btnGoogleTerrain.TabIndex = 2;
+			btnGoogleTerrain.Visible = false;
+			btnGoogleTerrain.Click += new System.EventHandler(btnGoogleTerrain_Click);
+			btnGoogleRefresh.Cursor = System.Windows.Forms.Cursors.Default;
+			btnGoogleRefresh.EditValue = DordaVia.Properties.Resources.btnGoogleRefresh;
+			btnGoogleRefresh.Location = new System.Drawing.Point(80, 10);
+			btnGoogleRefresh.Margin = new System.Windows.Forms.Padding(0);
+			btnGoogleRefresh.Name = "btnGoogleRefresh";
+			btnGoogleRefresh.Properties.Appearance.BackColor = System.Drawing.Color.Black;
+			btnGoogleRefresh.Properties.Appearance.Options.UseBackColor = true;
+			btnGoogleRefresh.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			btnGoogleRefresh.Size = new System.Drawing.Size(68, 19);
+			btnGoogleRefresh.TabIndex = 2;
+			btnGoogleRefresh.Click += new System.EventHandler(btnGoogleRefresh_Click);
+			webSatellite.Dock = System.Windows.Forms.DockStyle.Fill;
+			webSatellite.Location = new System.Drawing.Point(0, 0);
+			webSatellite.MinimumSize = new System.Drawing.Size(20, 20);
+			webSatellite.Name = "webSatellite";
+			webSatellite.ScriptErrorsSuppressed = true;
+			webSatellite.Size = new System.Drawing.Size(1066, 411);
+			webSatellite.TabIndex = 1;
+			tpgWarning.Controls.Add(this.grdMessages);
+			tpgWarning.Controls.Add(this.panelControl7);
+			tpgWarning.Font = new System.Drawing.Font("Tahoma", 8.25f);
+			tpgWarning.ImageIndex = 4;
+			tpgWarning.Name = "tpgWarning";
+			tpgWarning.Size = new System.Drawing.Size(1066, 411);
+			tpgWarning.Text = "Notices";
+			grdMessages.Dock = System.Windows.Forms.DockStyle.Fill;
+			grdMessages.EmbeddedNavigator.Name = "";
+			grdMessages.Location = new System.Drawing.Point(0, 37);
+			grdMessages.MainView = this.gvMessages;
+			grdMessages.Name = "grdMessages";
+			grdMessages.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+			this.repChkDirection,
+			this.repBtnDelete,
+			this.repChkSMS,
+			this.repChkEmail});
+			grdMessages.Size = new System.Drawing.Size(1066, 374);
+			grdMessages.TabIndex = 12;
+			grdMessages.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.gvMessages});
+			gvMessages.Appearance.Empty.BackColor = System.Drawing.Color.WhiteSmoke;
+			gvMessages.Appearance.Empty.BackColor2 = System.Drawing.Color.White;
+			gvMessages.Appearance.Empty.Image = DordaVia.Properties.Resources.CarbonFibreLight;
+			gvMessages.Appearance.Empty.Options.UseBackColor = true;
+			gvMessages.Appearance.Empty.Options.UseImage = true;
+			gvMessages.Appearance.EvenRow.BackColor = System.Drawing.Color.Gainsboro;
+			gvMessages.Appearance.EvenRow.BackColor2 = System.Drawing.Color.WhiteSmoke;
+			gvMessages.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvMessages.Appearance.EvenRow.Options.UseBackColor = true;
+			gvMessages.Appearance.OddRow.BackColor = System.Drawing.Color.AntiqueWhite;
+			gvMessages.Appearance.OddRow.BackColor2 = System.Drawing.Color.White;
+			gvMessages.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvMessages.Appearance.OddRow.Options.UseBackColor = true;
+			gvMessages.Appearance.Row.BackColor = System.Drawing.Color.WhiteSmoke;
+			gvMessages.Appearance.Row.BackColor2 = System.Drawing.Color.Gainsboro;
+			gvMessages.Appearance.Row.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvMessages.Appearance.Row.Options.UseBackColor = true;
+			gvMessages.Appearance.RowSeparator.BackColor = System.Drawing.Color.WhiteSmoke;
+			gvMessages.Appearance.RowSeparator.BackColor2 = System.Drawing.Color.Silver;
+			gvMessages.Appearance.RowSeparator.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvMessages.Appearance.RowSeparator.Options.UseBackColor = true;
+			gvMessages.Appearance.TopNewRow.BackColor = System.Drawing.Color.Snow;
+			gvMessages.Appearance.TopNewRow.BackColor2 = System.Drawing.Color.White;
+			gvMessages.Appearance.TopNewRow.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold);
+			gvMessages.Appearance.TopNewRow.ForeColor = System.Drawing.Color.Black;
+			gvMessages.Appearance.TopNewRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			gvMessages.Appearance.TopNewRow.Options.UseBackColor = true;
+			gvMessages.Appearance.TopNewRow.Options.UseFont = true;
+			gvMessages.Appearance.TopNewRow.Options.UseForeColor = true;
+			gvMessages.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.gcMessageAircraft,
+			this.gcMessageDate,
+			this.gridColumn1,
+			this.gcDirection});
+			gvMessages.GridControl = grdMessages;
+			gvMessages.Name = "gvMessages";
+			gvMessages.OptionsView.ShowGroupPanel = false;
+			gvMessages.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+			new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gcMessageDate, DevExpress.Data.ColumnSortOrder.Descending)});
+			gvMessages.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gvMessages_FocusedRowChanged);
+			gvMessages.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(gvMessages_BeforeLeaveRow);
+			gvMessages.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(gvMessages_RowStyle);
+			gcMessageAircraft.Caption = "Aircraft";
+			gcMessageAircraft.FieldName = "MapRegistration";
+			gcMessageAircraft.Name = "gcMessageAircraft";
+			gcMessageAircraft.OptionsColumn.AllowEdit = false;
+			gcMessageAircraft.OptionsColumn.AllowFocus = false;
+			gcMessageAircraft.OptionsColumn.FixedWidth = true;
+			gcMessageAircraft.OptionsColumn.ReadOnly = true;
+			gcMessageAircraft.Visible = true;
+			gcMessageAircraft.VisibleIndex = 1;
+			gcMessageAircraft.Width = 95;
+			gcMessageDate.Caption = "Time";
+			gcMessageDate.DisplayFormat.FormatString = "dd MMMM yyyy HH:mm:ss";
+			gcMessageDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+			gcMessageDate.FieldName = "SentDateAdjusted";
+			gcMessageDate.MinWidth = 100;
+			gcMessageDate.Name = "gcMessageDate";
+			gcMessageDate.OptionsColumn.AllowEdit = false;
+			gcMessageDate.OptionsColumn.AllowFocus = false;
+			gcMessageDate.OptionsColumn.FixedWidth = true;
+			gcMessageDate.OptionsColumn.ReadOnly = true;
+			gcMessageDate.SortMode = DevExpress.XtraGrid.ColumnSortMode.Value;
+			gcMessageDate.Visible = true;
+			gcMessageDate.VisibleIndex = 0;
+			gcMessageDate.Width = 142;
+			gridColumn1.Caption = "Message";
+			gridColumn1.FieldName = "Message";
+			gridColumn1.Name = "gridColumn1";
+			gridColumn1.OptionsColumn.AllowEdit = false;
+			gridColumn1.OptionsColumn.AllowFocus = false;
+			gridColumn1.OptionsColumn.ReadOnly = true;
+			gridColumn1.Visible = true;
+			gridColumn1.VisibleIndex = 2;
+			gridColumn1.Width = 666;
+			gcDirection.ColumnEdit = this.repChkDirection;
+			gcDirection.FieldName = "Direction";
+			gcDirection.Name = "gcDirection";
+			gcDirection.OptionsColumn.AllowEdit = false;
+			gcDirection.OptionsColumn.AllowFocus = false;
+			gcDirection.OptionsColumn.FixedWidth = true;
+			gcDirection.OptionsColumn.ReadOnly = true;
+			gcDirection.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
+			gcDirection.Visible = true;
+			gcDirection.VisibleIndex = 3;
+			gcDirection.Width = 55;
+			repChkDirection.AutoHeight = false;
+			repChkDirection.Caption = "";
+			repChkDirection.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
+			repChkDirection.LookAndFeel.UseDefaultLookAndFeel = false;
+			repChkDirection.Name = "repChkDirection";
+			repChkDirection.PictureChecked = DordaVia.Properties.Resources.incoming;
+			repChkDirection.PictureGrayed = DordaVia.Properties.Resources.alertwide;
+			repChkDirection.PictureUnchecked = DordaVia.Properties.Resources.outgoing;
+			repChkDirection.ReadOnly = true;
+			repChkDirection.ValueChecked = "Incoming";
+			repChkDirection.ValueGrayed = "Warning";
+			repChkDirection.ValueUnchecked = "Outgoing";
+			repBtnDelete.AutoHeight = false;
+			repBtnDelete.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Delete", -1, true, true, false, DevExpress.Utils.HorzAlignment.Far, ((System.Drawing.Image)(resources.GetObject("repBtnDelete.Buttons"))))});
+			repBtnDelete.Name = "repBtnDelete";
+			repBtnDelete.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+			repChkSMS.AutoHeight = false;
+			repChkSMS.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
+			repChkSMS.Name = "repChkSMS";
+			repChkSMS.PictureChecked = ((System.Drawing.Image)(resources.GetObject("repChkSMS.PictureChecked")));
+			repChkEmail.AutoHeight = false;
+			repChkEmail.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
+			repChkEmail.Name = "repChkEmail";
+			repChkEmail.PictureChecked = ((System.Drawing.Image)(resources.GetObject("repChkEmail.PictureChecked")));
+			panelControl7.Controls.Add(this.dteEnd);
+			panelControl7.Controls.Add(this.dteStart);
+			panelControl7.Controls.Add(label2);
+			panelControl7.Controls.Add(this.btnMarkAll);
+			panelControl7.Controls.Add(this.btnRetrieve);
+			panelControl7.Controls.Add(label1);
+			panelControl7.Dock = System.Windows.Forms.DockStyle.Top;
+			panelControl7.Location = new System.Drawing.Point(0, 0);
+			panelControl7.Name = "panelControl7";
+			panelControl7.Size = new System.Drawing.Size(1066, 37);
+			panelControl7.TabIndex = 13;
+			panelControl7.Text = "panelControl7";
+			dteEnd.EditValue = null;
+			dteEnd.Location = new System.Drawing.Point(300, 6);
+			dteEnd.Name = "dteEnd";
+			dteEnd.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+			dteEnd.Size = new System.Drawing.Size(160, 20);
+			dteEnd.TabIndex = 7;
+			dteStart.EditValue = null;
+			dteStart.Location = new System.Drawing.Point(69, 6);
+			dteStart.Name = "dteStart";
+			dteStart.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+			dteStart.Size = new System.Drawing.Size(160, 20);
+			dteStart.TabIndex = 7;
+			label2.Location = new System.Drawing.Point(235, 9);
+			label2.Name = "label2";
+			label2.Size = new System.Drawing.Size(100, 16);
+			label2.TabIndex = 6;
+			label2.Text = "Filter End";
+			btnMarkAll.Image = DordaVia.Properties.Resources.Check16;
+			btnMarkAll.Location = new System.Drawing.Point(544, 3);
+			btnMarkAll.Name = "btnMarkAll";
+			btnMarkAll.Size = new System.Drawing.Size(121, 26);
+			btnMarkAll.TabIndex = 5;
+			btnMarkAll.Text = "Mark all as Read";
+			btnMarkAll.Click += new System.EventHandler(btnMarkAll_Click);
+			btnRetrieve.Image = DordaVia.Properties.Resources.refresh16;
+			btnRetrieve.Location = new System.Drawing.Point(466, 3);
+			btnRetrieve.Name = "btnRetrieve";
+			btnRetrieve.Size = new System.Drawing.Size(72, 26);
+			btnRetrieve.TabIndex = 5;
+			btnRetrieve.Text = "Refresh";
+			btnRetrieve.Click += new System.EventHandler(btnRetrieve_Click);
+			label1.Location = new System.Drawing.Point(5, 9);
+			label1.Name = "label1";
+			label1.Size = new System.Drawing.Size(100, 16);
+			label1.TabIndex = 6;
+			label1.Text = "Filter Start";
+			mnuDashboard.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnInfo),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnTrackShip, true),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnTrack),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnRecordedTrack),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnSchedule, true),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnManifest),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnMessages, true),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnAircraftSubscriptions),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnAircraftWatch),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnPoll),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnConfigure)});
+			mnuDashboard.MenuCaption = "Aircraft";
+			mnuDashboard.Name = "mnuDashboard";
+			mnuDashboard.ShowCaption = true;
+			mnuActions.ItemLinks.Add(this.btnScheduleEdit);
+			mnuActions.ItemLinks.Add(this.btnScheduleDelay);
+			mnuActions.ItemLinks.Add(this.btnScheduleViewCurrentMap, true);
+			mnuActions.ItemLinks.Add(this.btnScheduleSync);
+			mnuActions.ItemLinks.Add(this.btnScheduleDelete, true);
+			mnuActions.Name = "mnuActions";
+			mnuActions.Ribbon = rbMain;
+			barMain.BarName = "Main";
+			barMain.DockCol = 0;
+			barMain.DockRow = 0;
+			barMain.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+			barMain.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnClose),
+			new DevExpress.XtraBars.LinkPersistInfo(this.btnRefresh, true)});
+			barMain.OptionsBar.AllowQuickCustomization = false;
+			barMain.OptionsBar.DisableClose = true;
+			barMain.OptionsBar.DisableCustomization = true;
+			barMain.OptionsBar.DrawDragBorder = false;
+			barMain.OptionsBar.UseWholeRow = true;
+			barMain.Text = "Main";
+			dockManager1.Form = this;
+			dockManager1.TopZIndexControls.AddRange(new string[] {
+			"DevExpress.XtraBars.BarDockControl",
+			"System.Windows.Forms.StatusBar",
+			"DevExpress.XtraBars.Ribbon.RibbonStatusBar",
+			"DevExpress.XtraBars.Ribbon.RibbonControl",
+			"DevExpress.XtraTab.XtraTabPage"});
+			bgwUpdateFleet.DoWork += new System.ComponentModel.DoWorkEventHandler(bgwUpdateFleet_DoWork);
+			bgwUpdateFleet.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bgwUpdateFleet_RunWorkerCompleted);
+			bgwMissingMaps.DoWork += new System.ComponentModel.DoWorkEventHandler(bgwMissingMaps_DoWork);
+			bgwMissingMaps.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bgwMissingMaps_RunWorkerCompleted);
+			AllowFormGlass = DevExpress.Utils.DefaultBoolean.True;
+			AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			BackgroundImage = DordaVia.Properties.Resources.CarbonFibreLight;
+			ClientSize = new System.Drawing.Size(1075, 663);
+			Controls.Add(this.tabMain);
+			Controls.Add(this.pnlAlertBottom);
+			Controls.Add(this.pnlAlertTop);
+			Controls.Add(this.barStatus);
+			Controls.Add(this.rbMain);
+			Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+		}
+	}
+}
