@@ -17,9 +17,9 @@ namespace DordaVia
 		/// moves it to 1.
 		/// </summary>
 		public int m_nMode;
-		public IndigoTrackLibrary.IndigoOne m_indigo;
-		public IndigoTrackLibrary.IndigoAircraft m_indigoAircraft;
-		public IndigoTrackLibrary.IndigoDatabase m_indigoClientDB;
+		public IndigoTrackLibrary.IndigoOne m_indigo = new IndigoOne();
+		public IndigoTrackLibrary.IndigoAircraft m_indigoAircraft = new IndigoAircraft();
+		public IndigoTrackLibrary.IndigoDatabase m_indigoClientDB = new IndigoDatabase();
 		/// <summary>
 		/// This is set only by a deliberate close, which tells FormClosing not to ask for
 		/// confirmation.
@@ -29,30 +29,6 @@ namespace DordaVia
 	    /// This is set when the current message grid cannot be configured for the loaded profile.
 	    /// </summary>
 	    bool bNeedtoUpdateMessage;
-
-		public frmConfigureIndigoOne()
-		{
-
-			InitializeComponent();
-
-            // Callers can replace these defaults before showing the form. OnVisibleChanged reads
-            // them when the form becomes visible.
-            m_indigo = new IndigoOne();     
-         
-            m_indigoAircraft = new IndigoAircraft();
-	        m_indigoClientDB = new IndigoDatabase();
-			m_nMode = 0;
-            bOK = false;
-            bNeedtoUpdateMessage = false;
-		}
-
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-		    base.Dispose( disposing );
-		}
 
 		/// <summary>
 		/// This builds the two settings tabs. The spinner minimums and maximums set here bound the

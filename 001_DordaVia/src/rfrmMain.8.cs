@@ -27,19 +27,9 @@ using Microsoft.VisualBasic;
 
 namespace DordaVia
 {
-	[ComVisible(true)]	
+
 	public partial class rfrmMain : DevExpress.XtraBars.Ribbon.RibbonForm
 	{
-		/// <summary>
-		/// Write-only. Selecting a client is done by setting the combo box's EditValue.
-		/// </summary>
-		public int ClientId
-			{
-			set
-			{
-				cmbClient.EditValue = value;
-			}
-		}
 		
 		/// <summary>
 		/// Recomputes every permission-driven control from the current subscription, so it can be

@@ -25,7 +25,6 @@ using DordaVia.Properties;
 
 namespace DordaVia
 {
-    [ComVisible(true)]
     public partial class rfrmMain : RibbonForm
     {
         #region Language
@@ -273,7 +272,7 @@ namespace DordaVia
                 // Check the data service
 
                 if (Config.ServiceAccount != "USERNAME" && Config.DatabaseMode == eDatabaseMode.ThinClient) {
-                    var service = new System.ServiceProcess.ServiceController("IndigoTrack DataSync");
+                    var service = new System.ServiceProcess.ServiceController("DordaVia Sync Service");
                     if (service != null) {
                         try {
                             // Only a stopped or paused service is started; a running or pending
@@ -288,7 +287,7 @@ namespace DordaVia
                             }
                         }
                         catch (Exception el) {
-                            cGeneralFunctions.WriteDebugError("Unable to start IndigoTrack DataSync service - {0}", el);
+                            cGeneralFunctions.WriteDebugError("Unable to start DordaVia Sync Service - {0}", el);
                         }
                     }
                 }
@@ -316,12 +315,12 @@ namespace DordaVia
                         // the name with ".vshost" is tried as a second lookup, so a service
                         // running under the Visual Studio hosting process counts as already
                         // running and no second copy is started.
-                        var pList = System.Diagnostics.Process.GetProcessesByName("IndigoTrack Data Service");
+                        var pList = System.Diagnostics.Process.GetProcessesByName("DordaVia Data Service");
                         // GetUpperBound(0) is -1 for an empty array, so this test means no
                         // matching process was found.
                         if (pList.GetUpperBound(0) == (-1))
                         {
-                            pList = System.Diagnostics.Process.GetProcessesByName("IndigoTrack Data Service.vshost");
+                            pList = System.Diagnostics.Process.GetProcessesByName("DordaVia Data Service.vshost");
                         }
 
                         // The executable is started only when no instance exists and local running
@@ -330,7 +329,7 @@ namespace DordaVia
                         if (pList.GetUpperBound(0) == (-1) && Config.ServiceRunLocal)
                         {
                             var StartService = new System.Diagnostics.Process();
-                            StartService.StartInfo.FileName = Application.StartupPath + "\\IndigoTrack Data Service.exe";
+                            StartService.StartInfo.FileName = Application.StartupPath + "\\DordaVia Data Service.exe";
                             StartService.Start();
                             Config.ServiceStartedLocal = true;
                         }

@@ -1,6 +1,5 @@
 namespace DordaVia
 {
-    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     public partial class rfrmMain : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         

@@ -20,8 +20,6 @@ namespace DordaVia
     {
         public static cSubscription Subscription;
 
-        public static cAircraftTypes AircraftTypes { get; set ; }
-        public static cClients AllClients { get; set; }
         public static string CheckAircraftPermissions(cAircraft a)
         {
             try

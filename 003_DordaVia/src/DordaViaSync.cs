@@ -17,6 +17,11 @@ namespace DordaVia
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
+        public DordaViaSync()
+        {
+            InitializeComponent();
+        }
+
         static void Main()
         {
             System.ServiceProcess.ServiceBase[] ServicesToRun;
