@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Drawing;
 using System.Runtime.InteropServices;
+using ZalraNo = DordaVia.ApexServices;
 
-using IndigoTrack.Controls;
 
 namespace DordaVia
 {

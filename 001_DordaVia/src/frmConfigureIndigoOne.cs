@@ -7,15 +7,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using DordaVia.Components;
-using DordaViaFramework.WebServiceControl;
 using System.Runtime.InteropServices;
 using System.Xml;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DordaViaFramework.Configuration;
-using IDordaViaFramework;
 
 namespace DordaVia
 {

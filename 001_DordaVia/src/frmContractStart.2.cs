@@ -244,7 +244,7 @@ namespace DordaVia
 
                     // The support notice is sent only after both records are saved, so a failed
                     // save raises no email. The timestamp is UTC time of day only.
-                    ApexServices.WS.SendEmail(cGeneralFunctions.Subscription.Key.Token, "notifications@vendor.example", "support@vendor.example", "", "", "New aircraft record create - " + btnAircraft.Text, "A new aircraft record has been created for " + btnAircraft.Text + " assigned callsign " + txtCallsign.Text + ".\r\n\r\nThe aircraft has been captured by " + cGeneralFunctions.Subscription.Name + " at " + System.DateTime.UtcNow.ToLongTimeString() + " UTC.", MailPriority.PRIORITY_LOW);
+                    ApexServices.WS.SendEmail(cGeneralFunctions.Subscription.Key.Token, "notifications@vendor.example", "support@vendor.example", "", "", "New aircraft record create - " + btnAircraft.Text, "A new aircraft record has been created for " + btnAircraft.Text + " assigned callsign " + txtCallsign.Text + ".\r\n\r\nThe aircraft has been captured by " + cGeneralFunctions.Subscription.Name + " at " + System.DateTime.UtcNow.ToLongTimeString() + " UTC.", System.Web.Mail.MailPriority.Low);
                 }
                 else
                 {

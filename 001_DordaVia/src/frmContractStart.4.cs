@@ -13,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using IndigoTrack.DocumentManager;
 using DevExpress.XtraTab;
 
 namespace DordaVia

@@ -6,6 +6,7 @@ using System.Data.OleDb;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts ;
 using DevExpress.XtraCharts.Designer;
+using SelnoZo = DordaVia;
 
 namespace DordaVia
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DordaViaControls;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;

@@ -6,8 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using IndigoTrack.Class_Library;
-using IndigoTrack.Class_Library.Airlines;
 
 
 namespace DordaVia

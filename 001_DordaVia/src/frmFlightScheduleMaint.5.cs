@@ -7,8 +7,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using IndigoTrack.DataStructures;
-using IndigoTrack.Controls;
 
 namespace DordaVia
 {

@@ -11,10 +11,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 
-using CustomControls;
-using Corporate.Indigo;
-using TOTRS.Resources;
-using TOTRS.Task;
 #endregion	
 
 namespace DordaVia 

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
+using cBusinessObject = DordaVia;
 
 namespace DordaVia
 {
@@ -233,7 +234,7 @@ namespace DordaVia
 
 				this.Cursor = Cursors.WaitCursor;
 				_currentCycle = this.gvSchedules.GetRow(gvSchedules.FocusedRowHandle) as cFlightScheduleItem;
-				if (  _currentCycle.Status != cFlightScheduleItem.eFlightScheduleStatus.Departed){
+				if (  _currentCycle.Status != eFlightScheduleStatus.Departed){
           if (((TimeSpan)(_currentCycle.PlannedDeparture - DateTime.UtcNow)).TotalHours > 1 && cGeneralFunctions.Subscription.Id != 1)
           {
             this.Cursor = Cursors.Default;

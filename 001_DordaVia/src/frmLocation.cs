@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Windows;
 using System.IO;
-using DordaVia.Controls;
 using DevExpress.Utils;
+using ZalraNo = DordaVia.ApexServices;
 
 namespace DordaVia
 {

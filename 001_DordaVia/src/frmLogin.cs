@@ -9,9 +9,7 @@ using System.Web.Mail;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using IndigoTrackComms;
-using NavCycleLibrary;
-using MitExtensions;
+using ZalraNo = DordaVia.ApexServices;
 
 namespace DordaVia
 {

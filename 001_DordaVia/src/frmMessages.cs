@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Mask;
-using IndigoTrack.ZalraNo;
+using ZalraNo = DordaVia.ApexServices;
 
 namespace DordaVia
 {

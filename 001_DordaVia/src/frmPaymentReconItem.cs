@@ -9,8 +9,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using System.Net.NetworkInformation;
 using ICSharpCode.SharpZipLib.Zip;
-using SeldeNor.Library.PanAmSat;
-using SeldeNor.Library.TargaSat;
 namespace DordaVia {
     public partial class frmPaymentReconItem : Form {
         private DevExpress.XtraBars.BarManager barManager1;

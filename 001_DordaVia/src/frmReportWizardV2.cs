@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DordaVia.Enum;
-using DordaVia.SubClass;
-using DordaVia.SubClass.StoreProc;
 
 namespace DordaVia
 {

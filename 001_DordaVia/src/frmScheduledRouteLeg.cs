@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using IndigoTrack.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -19,7 +18,6 @@ using System.Collections.Generic;
 using DevExpress.XtraCharts;
 using System.Diagnostics;
 using DevExpress.XtraGrid.Menu;
-using IndigoTrack.BLL;
 
 namespace DordaVia
 {

@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Web.Security;
 using System.Windows.Forms;
+using cBase = DordaVia;
 
 namespace DordaVia {
     public class frmSubscriptions : Form {

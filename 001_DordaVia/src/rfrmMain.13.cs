@@ -18,11 +18,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraCharts;
-using IndigoTrack.Pelvebex.Common;
-using IndigoTrack.Pelvebex.Library;
-using IndigoTrack.Pelvebex.Controls;
 using DevExpress.XtraTreeList.Nodes;
-using IndigoWebServices;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList.ViewInfo;
 

@@ -35,11 +35,8 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraCharts.Designer;
-using DordaViaDAL.Approved_Export_Config;
 
-using VellaRix;
 
-using FleetDataSetLoader;
 using MailBee;
 using MailBee.Mime;
 using MailBee.SmtpMail;

@@ -23,7 +23,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 
-using csDraw;
 
 namespace DordaVia
 {

@@ -1,6 +1,5 @@
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid;
-using ErrorLog;
 using System;
 using System.ComponentModel;
 using System.Drawing;

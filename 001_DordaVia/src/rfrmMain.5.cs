@@ -8,9 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraCharts.Native;
-using IridiumMapDataAccess;
-using IndigoTrackDataAccess;
-using IndigoTrackNotifications;
 
 
 namespace DordaVia

@@ -8,11 +8,9 @@ namespace DordaVia
 	using DevExpress.XtraTreeList;
 	using DevExpress.XtraTreeList.Nodes;
 	using System.Diagnostics;
-	using DordaViaLib;
 	using System.Runtime.InteropServices;
 	using System.Runtime.CompilerServices;
 	using System.Security.Cryptography;
-	using ProjectSkyNet;
 	using DevExpress.XtraBars.Ribbon;
 	using DevExpress.XtraVerticalGrid;
  

@@ -19,9 +19,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using ICSharpCode.SharpZipLib.Zip;
-using DordaVia.Controls;
-using DordaVia.Controls.Reports;
-using eTrakAVL;
 using MailBee.ImapMail;
 using Microsoft.VisualBasic;
 

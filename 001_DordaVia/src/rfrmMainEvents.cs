@@ -1,6 +1,5 @@
 namespace DordaVia
 {
-    using DordaVia.ClassLib;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;

@@ -36,12 +36,12 @@ namespace DordaVia {
         private void OngetFlightFoliosOperationCompleted(object arg) {
             // If ev is null when the call completes, the result and any error are dropped without
             // notice. Attach to ev before calling getFlightFoliosAsync.
-            if ((this.ev != null)) {
+            if ((this.getFlightFoliosCompleted != null)) {
                 // arg is always the InvokeCompletedEventArgs built by the protocol base class. A
                 // failed or cancelled call still arrives here, with Error or Cancelled set instead
                 // of a usable result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new getFlightFoliosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFlightFoliosCompleted(this, new getFlightFoliosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace DordaVia {
         
         private void OngetFlightFoliosAircraftDateOperationCompleted(object arg) {
             // When ew is null, the completion is discarded, including any error.
-            if ((this.ew != null)) {
+            if ((this.getFlightFoliosAircraftDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new getFlightFoliosAircraftDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFlightFoliosAircraftDateCompleted(this, new getFlightFoliosAircraftDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace DordaVia {
         
         private void OngetFlightFoliosRAWOperationCompleted(object arg) {
             // When ey is null, the completion is discarded.
-            if ((this.ey != null)) {
+            if ((this.getFlightFoliosRAWCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new getFlightFoliosRAWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFlightFoliosRAWCompleted(this, new getFlightFoliosRAWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace DordaVia {
         private void OnsetFlightFolioOperationCompleted(object arg) {
             // When ez is null, the completion is discarded. A false result and an error both go
             // unseen in that case.
-            if ((this.ez != null)) {
+            if ((this.setFlightFolioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new setFlightFolioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFlightFolioCompleted(this, new setFlightFolioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace DordaVia {
         
         private void OngetFlightQuarantineAircraftOperationCompleted(object arg) {
             // When fa is null, the completion is discarded.
-            if ((this.fa != null)) {
+            if ((this.getFlightQuarantineAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new getFlightQuarantineAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFlightQuarantineAircraftCompleted(this, new getFlightQuarantineAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace DordaVia {
         
         private void OngetFlightQuarantineOperationCompleted(object arg) {
             // When fb is null, the completion is discarded.
-            if ((this.fb != null)) {
+            if ((this.getFlightQuarantineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new getFlightQuarantineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFlightQuarantineCompleted(this, new getFlightQuarantineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace DordaVia {
         
         private void OnsetFlightFolioRegenerateOperationCompleted(object arg) {
             // When fc is null, the completion is discarded.
-            if ((this.fc != null)) {
+            if ((this.setFlightFolioRegenerateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new setFlightFolioRegenerateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFlightFolioRegenerateCompleted(this, new setFlightFolioRegenerateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace DordaVia {
         
         private void OnsetFlightFolioReleaseOperationCompleted(object arg) {
             // When fd is null, the completion is discarded.
-            if ((this.fd != null)) {
+            if ((this.setFlightFolioReleaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new setFlightFolioReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFlightFolioReleaseCompleted(this, new setFlightFolioReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace DordaVia {
         
         private void OngetFlightSchedulesOperationCompleted(object arg) {
             // When fe is null, the completion is discarded.
-            if ((this.fe != null)) {
+            if ((this.getFlightSchedulesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new getFlightSchedulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFlightSchedulesCompleted(this, new getFlightSchedulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -63,14 +63,14 @@ namespace DordaVia
         /// service, but its result and any error go unobserved.
         /// </summary>
         private void OnsetFlightScheduleOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.setFlightScheduleCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every completion posted through this path.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A
                 // subscriber should check Error and Cancelled before reading the result, because
                 // the result accessor throws when the call failed or was cancelled.
-                this.ff(this, new setFlightScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFlightScheduleCompleted(this, new setFlightScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,11 +247,11 @@ namespace DordaVia
         /// error, is discarded silently.
         /// </summary>
         private void OnsetFlightScheduleNewOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.setFlightScheduleNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results array is wrapped in setFlightScheduleNewCompletedEventArgs. A
                 // subscriber reaches the int result through those arguments.
-                this.fg(this, new setFlightScheduleNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFlightScheduleNewCompleted(this, new setFlightScheduleNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace DordaVia
         /// unnoticed.
         /// </summary>
         private void OnsetFlightScheduleNewLatestOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.setFlightScheduleNewLatestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new setFlightScheduleNewLatestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFlightScheduleNewLatestCompleted(this, new setFlightScheduleNewLatestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,11 +484,11 @@ namespace DordaVia
         /// If the checked member is null, the completion and any error are dropped.
         /// </summary>
         private void OndelFlightScheduleOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.delFlightScheduleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to carry, so the plain AsyncCompletedEventArgs is used. It
                 // carries only Error, Cancelled and UserState.
-                this.fi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delFlightScheduleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -546,11 +546,11 @@ namespace DordaVia
         /// If the checked member is null, the returned string and any error are discarded.
         /// </summary>
         private void OngetScheduleRoutesOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.getScheduleRoutesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The routes string is reached through getScheduleRoutesCompletedEventArgs. That
                 // access throws if Error is set.
-                this.fj(this, new getScheduleRoutesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getScheduleRoutesCompleted(this, new getScheduleRoutesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

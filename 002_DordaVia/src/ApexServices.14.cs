@@ -12,9 +12,9 @@ namespace DordaVia {
         
         /// <remarks/>
         private void OnsetScheduledRouteOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.setScheduledRouteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new setScheduledRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setScheduledRouteCompleted(this, new setScheduledRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,11 +79,11 @@ namespace DordaVia {
         private void OndelScheduledRouteOperationCompleted(object arg) {
             // When this field is null the completion is silently dropped, and any error from the
             // service goes unseen.
-            if ((this.fl != null)) {
+            if ((this.delScheduledRouteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The delete returns no value, so the plain AsyncCompletedEventArgs is used and
                 // there is no Results array to forward.
-                this.fl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delScheduledRouteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace DordaVia {
         /// expose the returned string, and reading it after an error throws the stored error.
         /// </summary>
         private void OngetScheduleRouteLegsOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.getScheduleRouteLegsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new getScheduleRouteLegsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getScheduleRouteLegsCompleted(this, new getScheduleRouteLegsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace DordaVia {
         /// read it from the event arguments only when Error is null.
         /// </summary>
         private void OnsetScheduledRouteLegOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.setScheduledRouteLegCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new setScheduledRouteLegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setScheduledRouteLegCompleted(this, new setScheduledRouteLegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace DordaVia {
         /// cancellation flag and the state.
         /// </summary>
         private void OndelScheduledRouteLegOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.delScheduledRouteLegCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delScheduledRouteLegCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace DordaVia {
         }
         
         private void OngetMapTilesOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.getMapTilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new getMapTilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMapTilesCompleted(this, new getMapTilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace DordaVia {
         /// when no error occurred.
         /// </summary>
         private void OnsetMapTileOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.setMapTileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new setMapTileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setMapTileCompleted(this, new setMapTileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -510,9 +510,9 @@ namespace DordaVia {
         }
         
         private void OngetMapTileImageOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.getMapTileImageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new getMapTileImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMapTileImageCompleted(this, new getMapTileImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,9 +556,9 @@ namespace DordaVia {
         }
         
         private void OngetMapArchiveSizeOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.getMapArchiveSizeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new getMapArchiveSizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMapArchiveSizeCompleted(this, new getMapArchiveSizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace DordaVia {
         }
         
         private void OngetKnownLocationsOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.getKnownLocationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new getKnownLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKnownLocationsCompleted(this, new getKnownLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

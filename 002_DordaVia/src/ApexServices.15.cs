@@ -13,14 +13,14 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     {
         // If this field is null at completion time, the result, including any error, is dropped
         // and nothing is raised.
-        if ((this.fw != null))
+        if ((this.setKnownLocationCompleted != null))
         {
             // The posted argument is always the InvokeCompletedEventArgs built by InvokeAsync, so
             // this cast only fails if the callback is wired to some other source.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error, Cancelled and UserState are passed through unchanged, so a handler must check
             // Error before it uses the result.
-            this.fw(this, new setKnownLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setKnownLocationCompleted(this, new setKnownLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -141,11 +141,11 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// </summary>
     private void OnsetKnownLocationNewOperationCompleted(object arg)
     {
-        if ((this.fx != null))
+        if ((this.setKnownLocationNewCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The int result is carried inside Results and is not unpacked here.
-            this.fx(this, new setKnownLocationNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setKnownLocationNewCompleted(this, new setKnownLocationNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -205,10 +205,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// </summary>
     private void OngetClientsOperationCompleted(object arg)
     {
-        if ((this.fy != null))
+        if ((this.getClientsCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fy(this, new getClientsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getClientsCompleted(this, new getClientsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -261,10 +261,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OngetClientOperationCompleted(object arg)
     {
-        if ((this.fz != null))
+        if ((this.getClientCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fz(this, new getClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getClientCompleted(this, new getClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -364,10 +364,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// </summary>
     private void OnsetClientOperationCompleted(object arg)
     {
-        if ((this.ga != null))
+        if ((this.setClientCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ga(this, new setClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setClientCompleted(this, new setClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -414,10 +414,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OngetClientBillingOperationCompleted(object arg)
     {
-        if ((this.gb != null))
+        if ((this.getClientBillingCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gb(this, new getClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getClientBillingCompleted(this, new getClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -498,10 +498,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OnsetClientBillingOperationCompleted(object arg)
     {
-        if ((this.gc != null))
+        if ((this.setClientBillingCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gc(this, new setClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setClientBillingCompleted(this, new setClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -545,10 +545,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OngetAircraftTypesOperationCompleted(object arg)
     {
-        if ((this.gd != null))
+        if ((this.getAircraftTypesCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gd(this, new getAircraftTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAircraftTypesCompleted(this, new getAircraftTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -603,10 +603,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OnsetAircraftTypeOperationCompleted(object arg)
     {
-        if ((this.ge != null))
+        if ((this.setAircraftTypeCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ge(this, new setAircraftTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setAircraftTypeCompleted(this, new setAircraftTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -653,10 +653,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OngetAircraftSingleOperationCompleted(object arg)
     {
-        if ((this.gf != null))
+        if ((this.getAircraftSingleCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gf(this, new getAircraftSingleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAircraftSingleCompleted(this, new getAircraftSingleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -701,10 +701,10 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
 
     private void OngetAircraftsOperationCompleted(object arg)
     {
-        if ((this.gg != null))
+        if ((this.getAircraftsCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gg(this, new getAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAircraftsCompleted(this, new getAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

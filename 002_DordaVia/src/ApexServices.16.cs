@@ -106,13 +106,13 @@ namespace DordaVia {
         /// </summary>
         private void OnsetAircraftOperationCompleted(object arg) {
             // When gh is null, the result, including any error, is dropped without notice.
-            if ((this.gh != null)) {
+            if ((this.setAircraftCompleted != null)) {
                 // The cast holds because InvokeAsync always hands this callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so the
                 // receiver sees the same userState it passed to setAircraftAsync.
-                this.gh(this, new setAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftCompleted(this, new setAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace DordaVia {
         /// </summary>
         private void OnsetAircraftActivateOperationCompleted(object arg) {
             // When gi is null, the outcome of the call is discarded.
-            if ((this.gi != null)) {
+            if ((this.setAircraftActivateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gi(this, new setAircraftActivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftActivateCompleted(this, new setAircraftActivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace DordaVia {
         /// </summary>
         private void OndelAircraftOperationCompleted(object arg) {
             // When gj is null, the outcome is dropped.
-            if ((this.gj != null)) {
+            if ((this.delAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gj(this, new delAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delAircraftCompleted(this, new delAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace DordaVia {
         /// </summary>
         private void OngetAircraftNotificationsOperationCompleted(object arg) {
             // When gk is null, the result is dropped.
-            if ((this.gk != null)) {
+            if ((this.getAircraftNotificationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gk(this, new getAircraftNotificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftNotificationsCompleted(this, new getAircraftNotificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace DordaVia {
         
         private void OngetAircraftNotificationOperationCompleted(object arg) {
             // When gl is null, the result is dropped.
-            if ((this.gl != null)) {
+            if ((this.getAircraftNotificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gl(this, new getAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftNotificationCompleted(this, new getAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace DordaVia {
         
         private void OnsetAircraftNotificationOperationCompleted(object arg) {
             // When gm is null, the outcome of the notification update is dropped.
-            if ((this.gm != null)) {
+            if ((this.setAircraftNotificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gm(this, new setAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftNotificationCompleted(this, new setAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace DordaVia {
         
         private void OngetAircraftLicensesOperationCompleted(object arg) {
             // When gn is null, the result is dropped.
-            if ((this.gn != null)) {
+            if ((this.getAircraftLicensesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gn(this, new getAircraftLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftLicensesCompleted(this, new getAircraftLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace DordaVia {
         
         private void OngetAircraftLicensesAllOperationCompleted(object arg) {
             // When go is null, the result is dropped.
-            if ((this.go != null)) {
+            if ((this.getAircraftLicensesAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.go(this, new getAircraftLicensesAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftLicensesAllCompleted(this, new getAircraftLicensesAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,9 +626,9 @@ namespace DordaVia {
         
         private void OnsetAircraftLicenseOperationCompleted(object arg) {
             // When gp is null, the outcome is dropped.
-            if ((this.gp != null)) {
+            if ((this.setAircraftLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gp(this, new setAircraftLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftLicenseCompleted(this, new setAircraftLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -54,14 +54,14 @@ namespace DordaVia {
         private void OnsetAircraftLicenseFleetOperationCompleted(object arg) {
             // If the field tested here is null when the call completes, the result is dropped
             // silently. Nothing is raised and the fault, if any, is lost.
-            if ((this.gq != null)) {
+            if ((this.setAircraftLicenseFleetCompleted != null)) {
                 // The argument passed to a SendOrPostCallback is untyped. InvokeAsync always hands
                 // it an InvokeCompletedEventArgs, so the cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed arguments.
                 // Reading their result when Error is set, or when Cancelled is true, throws
                 // instead of returning a value.
-                this.gq(this, new setAircraftLicenseFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftLicenseFleetCompleted(this, new setAircraftLicenseFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace DordaVia {
         
         private void OngetLicensePricesOperationCompleted(object arg) {
             // With no handler present, the completed result is discarded.
-            if ((this.gr != null)) {
+            if ((this.getLicensePricesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gr(this, new getLicensePricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLicensePricesCompleted(this, new getLicensePricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace DordaVia {
         
         private void OngetPurchaseDeleteRequestsOperationCompleted(object arg) {
             // A completion with no handler is dropped. That includes one carrying an error.
-            if ((this.gs != null)) {
+            if ((this.getPurchaseDeleteRequestsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new getPurchaseDeleteRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPurchaseDeleteRequestsCompleted(this, new getPurchaseDeleteRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace DordaVia {
         }
         
         private void OngetPurchaseOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.getPurchaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new getPurchaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPurchaseCompleted(this, new getPurchaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace DordaVia {
         }
         
         private void OnsetPurchaseRequestDeleteOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.setPurchaseRequestDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new setPurchaseRequestDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPurchaseRequestDeleteCompleted(this, new setPurchaseRequestDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace DordaVia {
         /// completion receives nothing.
         /// </summary>
         private void OnsetPurchaseDeleteOperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.setPurchaseDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new setPurchaseDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPurchaseDeleteCompleted(this, new setPurchaseDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,9 +364,9 @@ namespace DordaVia {
         }
         
         private void OngetAircraftDBOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.getAircraftDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new getAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftDBCompleted(this, new getAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace DordaVia {
         }
         
         private void OngetAircraftDBResetOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.getAircraftDBResetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new getAircraftDBResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftDBResetCompleted(this, new getAircraftDBResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace DordaVia {
         }
         
         private void OnsetAircraftDBOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.setAircraftDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new setAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftDBCompleted(this, new setAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace DordaVia {
         }
         
         private void OngetAirtimeOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.getAirtimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new getAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAirtimeCompleted(this, new getAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace DordaVia {
         }
         
         private void OngetAirtimeAllOperationCompleted(object arg) {
-            if ((this.ha != null)) {
+            if ((this.getAirtimeAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new getAirtimeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAirtimeAllCompleted(this, new getAirtimeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,9 +615,9 @@ namespace DordaVia {
         }
         
         private void OnactivateAirtimeOperationCompleted(object arg) {
-            if ((this.hb != null)) {
+            if ((this.activateAirtimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new activateAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.activateAirtimeCompleted(this, new activateAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -681,9 +681,9 @@ namespace DordaVia {
         
         private void OnactivateAirtimeNewOperationCompleted(object arg) {
             // If no handler is present at completion, the result and any error are discarded.
-            if ((this.hc != null)) {
+            if ((this.activateAirtimeNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new activateAirtimeNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.activateAirtimeNewCompleted(this, new activateAirtimeNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -2,11 +2,6 @@ using System;
 using System.Web.Services;
 namespace DordaVia {
 
-    [System.Serializable]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "ApexServicesSoap", Namespace = "http://www.flightdata.example")]
     public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void getAirtimeStatusAsync(System.Guid pToken, int pClientId, object userState) {
@@ -19,9 +14,9 @@ namespace DordaVia {
         }
 
         private void OngetAirtimeStatusOperationCompleted(object arg) {
-            if ((this.hd != null)) {
+            if ((this.getAirtimeStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new getAirtimeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAirtimeStatusCompleted(this, new getAirtimeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -58,9 +53,9 @@ namespace DordaVia {
         }
 
         private void OngetClientAircraftsOperationCompleted(object arg) {
-            if ((this.he != null)) {
+            if ((this.getClientAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new getClientAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientAircraftsCompleted(this, new getClientAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -97,9 +92,9 @@ namespace DordaVia {
         }
 
         private void OngetClientContactsOperationCompleted(object arg) {
-            if ((this.hf != null)) {
+            if ((this.getClientContactsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new getClientContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientContactsCompleted(this, new getClientContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -163,9 +158,9 @@ namespace DordaVia {
         }
 
         private void OnsetClientContactOperationCompleted(object arg) {
-            if ((this.hg != null)) {
+            if ((this.setClientContactCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new setClientContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setClientContactCompleted(this, new setClientContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -202,9 +197,9 @@ namespace DordaVia {
         }
 
         private void OngetSubscriptionAircraftsOperationCompleted(object arg) {
-            if ((this.hh != null)) {
+            if ((this.getSubscriptionAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new getSubscriptionAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubscriptionAircraftsCompleted(this, new getSubscriptionAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -253,9 +248,9 @@ namespace DordaVia {
         }
 
         private void OnsetSubscriptionAircraftOperationCompleted(object arg) {
-            if ((this.hi != null)) {
+            if ((this.setSubscriptionAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new setSubscriptionAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSubscriptionAircraftCompleted(this, new setSubscriptionAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -292,9 +287,9 @@ namespace DordaVia {
         }
 
         private void OngetAircraftSubscriptionsOperationCompleted(object arg) {
-            if ((this.hj != null)) {
+            if ((this.getAircraftSubscriptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new getAircraftSubscriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftSubscriptionsCompleted(this, new getAircraftSubscriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -343,9 +338,9 @@ namespace DordaVia {
         }
 
         private void OnsetAircraftSubscriptionOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.setAircraftSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new setAircraftSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftSubscriptionCompleted(this, new setAircraftSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -382,9 +377,9 @@ namespace DordaVia {
         }
 
         private void OngetReportsOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.getReportsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new getReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReportsCompleted(this, new getReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -517,9 +512,9 @@ namespace DordaVia {
         }
 
         private void OnsetReportOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.setReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new setReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setReportCompleted(this, new setReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -50,9 +50,9 @@ namespace DordaVia {
         }
         
         private void OnmaintAircraftNewOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.maintAircraftNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new maintAircraftNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftNewCompleted(this, new maintAircraftNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace DordaVia {
         }
         
         private void OnmaintAircraftNewestOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.maintAircraftNewestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new maintAircraftNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftNewestCompleted(this, new maintAircraftNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,9 +245,9 @@ namespace DordaVia {
         }
         
         private void OnmaintAircraftActivateOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.maintAircraftActivateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new maintAircraftActivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftActivateCompleted(this, new maintAircraftActivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace DordaVia {
         }
         
         private void OneraseAircraftOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.eraseAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.je(this, new eraseAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseAircraftCompleted(this, new eraseAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +323,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftNotificationsOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.fetchAircraftNotificationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jf(this, new fetchAircraftNotificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftNotificationsCompleted(this, new fetchAircraftNotificationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftNotificationsNewOperationCompleted(object arg) {
-            if ((this.jg != null)) {
+            if ((this.fetchAircraftNotificationsNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jg(this, new fetchAircraftNotificationsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftNotificationsNewCompleted(this, new fetchAircraftNotificationsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +401,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftNotificationOperationCompleted(object arg) {
-            if ((this.jh != null)) {
+            if ((this.fetchAircraftNotificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jh(this, new fetchAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftNotificationCompleted(this, new fetchAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace DordaVia {
         }
         
         private void OnmaintAircraftNotificationOperationCompleted(object arg) {
-            if ((this.ji != null)) {
+            if ((this.maintAircraftNotificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ji(this, new maintAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftNotificationCompleted(this, new maintAircraftNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -23,11 +23,11 @@ namespace DordaVia {
         private void OngetRemainingMessagesOperationCompleted(object arg) {
             // The completion is dropped when no handler is attached to ia, so the result and any
             // error of this call are lost without notice.
-            if ((this.ia != null)) {
+            if ((this.getRemainingMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied as a set, so a handler has to
                 // check Error and Cancelled before it reads the result.
-                this.ia(this, new getRemainingMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRemainingMessagesCompleted(this, new getRemainingMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -86,9 +86,9 @@ namespace DordaVia {
         private void OnaddObserverOperationCompleted(object arg) {
             // Completion goes nowhere when ib has no subscriber, so failures of an unobserved call
             // go unseen.
-            if ((this.ib != null)) {
+            if ((this.addObserverCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new addObserverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addObserverCompleted(this, new addObserverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace DordaVia {
         private void OndelObserverOperationCompleted(object arg) {
             // Without a handler on ic the delObserver completion is discarded, including any
             // error.
-            if ((this.ic != null)) {
+            if ((this.delObserverCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new delObserverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delObserverCompleted(this, new delObserverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace DordaVia {
         private void OngetHiddenAircraftOperationCompleted(object arg) {
             // Only raised when id has a handler; otherwise the completion and its error are
             // dropped.
-            if ((this.id != null)) {
+            if ((this.getHiddenAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.id(this, new getHiddenAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHiddenAircraftCompleted(this, new getHiddenAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace DordaVia {
         
         private void OnrequestAircraftAccessOperationCompleted(object arg) {
             // Nothing is reported unless ie has a handler; an error in this call then goes unseen.
-            if ((this.ie != null)) {
+            if ((this.requestAircraftAccessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new requestAircraftAccessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.requestAircraftAccessCompleted(this, new requestAircraftAccessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace DordaVia {
         private void OngetFactorySettingsOperationCompleted(object arg) {
             // Completion is raised on ig only; with no subscriber the settings and any error are
             // dropped.
-            if ((this.ig != null)) {
+            if ((this.getFactorySettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new getFactorySettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFactorySettingsCompleted(this, new getFactorySettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace DordaVia {
         
         private void OngetAircraftConfigurationOperationCompleted(object arg) {
             // Without a handler on ih, the fetched configuration and any fault are discarded.
-            if ((this.ih != null)) {
+            if ((this.getAircraftConfigurationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new getAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAircraftConfigurationCompleted(this, new getAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

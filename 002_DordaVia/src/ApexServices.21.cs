@@ -94,11 +94,11 @@ namespace DordaVia {
 		private void OnsetAircraftConfigurationOperationCompleted(object arg) {
 			// When no handler is attached to ii, the completion, including any error, is silently
 			// dropped.
-			if ((this.ii != null)) {
+			if ((this.setAircraftConfigurationCompleted != null)) {
 				// The argument posted by InvokeAsync is always an InvokeCompletedEventArgs, so
 				// this cast holds for callbacks the framework raises.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ii(this, new setAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.setAircraftConfigurationCompleted(this, new setAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -163,9 +163,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnsetReportingIntervalOperationCompleted(object arg) {
 			// Without a handler on ij, the result is discarded.
-			if ((this.ij != null)) {
+			if ((this.setReportingIntervalCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ij(this, new setReportingIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.setReportingIntervalCompleted(this, new setReportingIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -221,9 +221,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnsetMobileIntervalOperationCompleted(object arg) {
 			// Without a handler on ik, the completion is dropped.
-			if ((this.ik != null)) {
+			if ((this.setMobileIntervalCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ik(this, new setMobileIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.setMobileIntervalCompleted(this, new setMobileIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -282,9 +282,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnsetMobileTakeoffOperationCompleted(object arg) {
 			// Without a handler on il, the result is discarded.
-			if ((this.il != null)) {
+			if ((this.setMobileTakeoffCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.il(this, new setMobileTakeoffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.setMobileTakeoffCompleted(this, new setMobileTakeoffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -336,9 +336,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnpollAircraftOperationCompleted(object arg) {
 			// Without a handler on im, the completion is dropped.
-			if ((this.im != null)) {
+			if ((this.pollAircraftCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.im(this, new pollAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.pollAircraftCompleted(this, new pollAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -435,9 +435,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnmaintClientNewOperationCompleted(object arg) {
 			// Without a handler on io, the result is discarded.
-			if ((this.io != null)) {
+			if ((this.maintClientNewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.io(this, new maintClientNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.maintClientNewCompleted(this, new maintClientNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -490,9 +490,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnfetchClientBillingOperationCompleted(object arg) {
 			// Without a handler on ip, the result is discarded.
-			if ((this.ip != null)) {
+			if ((this.fetchClientBillingCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ip(this, new fetchClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.fetchClientBillingCompleted(this, new fetchClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -572,9 +572,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnmaintClientBillingOperationCompleted(object arg) {
 			// Without a handler on iq, the result is discarded.
-			if ((this.iq != null)) {
+			if ((this.maintClientBillingCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.iq(this, new maintClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.maintClientBillingCompleted(this, new maintClientBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -660,9 +660,9 @@ namespace DordaVia {
 		/// </summary>
 		private void OnmaintClientBillingNewOperationCompleted(object arg) {
 			// Without a handler on ir, the result is discarded.
-			if ((this.ir != null)) {
+			if ((this.maintClientBillingNewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ir(this, new maintClientBillingNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.maintClientBillingNewCompleted(this, new maintClientBillingNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -32,13 +32,13 @@ namespace DordaVia {
           /// thread.
           /// </summary>
           private void OnfetchAircraftTypesOperationCompleted(object arg) {
-              // When this.it is null the completion is dropped, so any Error or Cancelled state
-              // from the call is never seen. Assign this.it before starting the call.
-              if ((this.it != null)) {
+              // When this.fetchAircraftTypesCompleted is null the completion is dropped, so any Error or Cancelled state
+              // from the call is never seen. Assign this.fetchAircraftTypesCompleted before starting the call.
+              if ((this.fetchAircraftTypesCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Results, Error, Cancelled and UserState are passed through unchanged. A failed
                   // call arrives here with Error set and does not throw on this thread.
-                  this.it(this, new fetchAircraftTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.fetchAircraftTypesCompleted(this, new fetchAircraftTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -105,11 +105,11 @@ namespace DordaVia {
           /// Runs on the SynchronizationContext captured when the call started.
           /// </summary>
           private void OnmaintAircraftTypeOperationCompleted(object arg) {
-              // If this.iu is null the result and any error are discarded silently.
-              if ((this.iu != null)) {
+              // If this.maintAircraftTypeCompleted is null the result and any error are discarded silently.
+              if ((this.maintAircraftTypeCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // A failed call arrives with Error set. It does not throw here.
-                  this.iu(this, new maintAircraftTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.maintAircraftTypeCompleted(this, new maintAircraftTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -224,11 +224,11 @@ namespace DordaVia {
           /// Runs on the context captured when the call started.
           /// </summary>
           private void OnmaintAircraftTypeNewOperationCompleted(object arg) {
-              // A null this.iv means the outcome, including errors, is dropped.
-              if ((this.iv != null)) {
+              // A null this.maintAircraftTypeNewCompleted means the outcome, including errors, is dropped.
+              if ((this.maintAircraftTypeNewCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Errors arrive in the event arguments and are not thrown.
-                  this.iv(this, new maintAircraftTypeNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.maintAircraftTypeNewCompleted(this, new maintAircraftTypeNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -282,11 +282,11 @@ namespace DordaVia {
           /// Runs on the context captured when the call started.
           /// </summary>
           private void OnfetchAircraftSingleOperationCompleted(object arg) {
-              // With this.iw null the reply and any error are discarded.
-              if ((this.iw != null)) {
+              // With this.fetchAircraftSingleCompleted null the reply and any error are discarded.
+              if ((this.fetchAircraftSingleCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Errors travel in the event arguments.
-                  this.iw(this, new fetchAircraftSingleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.fetchAircraftSingleCompleted(this, new fetchAircraftSingleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -345,11 +345,11 @@ namespace DordaVia {
           /// Runs on the context captured when the call started.
           /// </summary>
           private void OnfetchAircraftSingleNewOperationCompleted(object arg) {
-              // With this.ix null the outcome is dropped.
-              if ((this.ix != null)) {
+              // With this.fetchAircraftSingleNewCompleted null the outcome is dropped.
+              if ((this.fetchAircraftSingleNewCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Errors travel in the event arguments.
-                  this.ix(this, new fetchAircraftSingleNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.fetchAircraftSingleNewCompleted(this, new fetchAircraftSingleNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -399,11 +399,11 @@ namespace DordaVia {
           /// Runs on the context captured when the call started.
           /// </summary>
           private void OnfetchAircraftsOperationCompleted(object arg) {
-              // With this.iy null the outcome is discarded.
-              if ((this.iy != null)) {
+              // With this.fetchAircraftsCompleted null the outcome is discarded.
+              if ((this.fetchAircraftsCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Errors arrive in the event arguments and are not thrown.
-                  this.iy(this, new fetchAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.fetchAircraftsCompleted(this, new fetchAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -456,11 +456,11 @@ namespace DordaVia {
           /// Runs on the context captured when the call started.
           /// </summary>
           private void OnfetchAircraftsNewOperationCompleted(object arg) {
-              // With this.iz null the outcome is discarded.
-              if ((this.iz != null)) {
+              // With this.fetchAircraftsNewCompleted null the outcome is discarded.
+              if ((this.fetchAircraftsNewCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Errors arrive in the event arguments.
-                  this.iz(this, new fetchAircraftsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.fetchAircraftsNewCompleted(this, new fetchAircraftsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           
@@ -595,11 +595,11 @@ namespace DordaVia {
           /// Runs on the context captured when the call started.
           /// </summary>
           private void OnmaintAircraftOperationCompleted(object arg) {
-              // With this.ja null the outcome, including any error, is dropped.
-              if ((this.ja != null)) {
+              // With this.maintAircraftCompleted null the outcome, including any error, is dropped.
+              if ((this.maintAircraftCompleted != null)) {
                   System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                   // Errors arrive in the event arguments and are not thrown.
-                  this.ja(this, new maintAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                  this.maintAircraftCompleted(this, new maintAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
               }
           }
           

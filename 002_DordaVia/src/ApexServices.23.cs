@@ -78,14 +78,14 @@ namespace DordaVia {
         /// that moment, the result and any error are dropped silently.
         /// </summary>
         private void OnfetchAircraftNotificationsNewestOperationCompleted(object arg) {
-            if ((this.jj != null)) {
+            if ((this.fetchAircraftNotificationsNewestCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class, so
                 // this cast holds for callbacks wired by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event arguments wrap the raw results array. Their result accessor is
                 // expected to rethrow a stored error, so handlers should check Error before
                 // reading it.
-                this.jj(this, new fetchAircraftNotificationsNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftNotificationsNewestCompleted(this, new fetchAircraftNotificationsNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace DordaVia {
         private void OnmaintAircraftNotificationsNewestOperationCompleted(object arg) {
             // As with the other completion handlers, nothing is raised when jk has no subscribers,
             // and the outcome of the update is lost.
-            if ((this.jk != null)) {
+            if ((this.maintAircraftNotificationsNewestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jk(this, new maintAircraftNotificationsNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftNotificationsNewestCompleted(this, new maintAircraftNotificationsNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftPackagesOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.fetchAircraftPackagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new fetchAircraftPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftPackagesCompleted(this, new fetchAircraftPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftPackagesClientOperationCompleted(object arg) {
-            if ((this.jm != null)) {
+            if ((this.fetchAircraftPackagesClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new fetchAircraftPackagesClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftPackagesClientCompleted(this, new fetchAircraftPackagesClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace DordaVia {
         private void OnmaintAircraftPackageOperationCompleted(object arg) {
             // If jn has no subscribers, the outcome of the package update, including any error, is
             // discarded. Callers must subscribe before starting the call.
-            if ((this.jn != null)) {
+            if ((this.maintAircraftPackageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new maintAircraftPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftPackageCompleted(this, new maintAircraftPackageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +360,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftLicensesOperationCompleted(object arg) {
-            if ((this.jo != null)) {
+            if ((this.fetchAircraftLicensesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jo(this, new fetchAircraftLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftLicensesCompleted(this, new fetchAircraftLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftLicensesAllOperationCompleted(object arg) {
-            if ((this.jp != null)) {
+            if ((this.fetchAircraftLicensesAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new fetchAircraftLicensesAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftLicensesAllCompleted(this, new fetchAircraftLicensesAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace DordaVia {
         }
         
         private void OnfetchAircraftLicensesClientOperationCompleted(object arg) {
-            if ((this.jq != null)) {
+            if ((this.fetchAircraftLicensesClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jq(this, new fetchAircraftLicensesClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftLicensesClientCompleted(this, new fetchAircraftLicensesClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace DordaVia {
         }
         
         private void OnmaintAircraftLicenseOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.maintAircraftLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jr(this, new maintAircraftLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftLicenseCompleted(this, new maintAircraftLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace DordaVia {
         }
         
         private void OnmaintAircraftLicenseFleetOperationCompleted(object arg) {
-            if ((this.js != null)) {
+            if ((this.maintAircraftLicenseFleetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.js(this, new maintAircraftLicenseFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftLicenseFleetCompleted(this, new maintAircraftLicenseFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,9 +611,9 @@ namespace DordaVia {
         }
         
         private void OnfetchLicensePricesOperationCompleted(object arg) {
-            if ((this.jt != null)) {
+            if ((this.fetchLicensePricesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jt(this, new fetchLicensePricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchLicensePricesCompleted(this, new fetchLicensePricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -74,11 +74,11 @@ namespace DordaVia {
         private void OnfetchAircraftContractOperationCompleted(object arg) {
             // When ju is null, the completion is discarded. Results, errors and cancellation are
             // then never seen by anyone.
-            if ((this.ju != null)) {
+            if ((this.fetchAircraftContractCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through as they are. The typed args object is
                 // only built here, after the null check.
-                this.ju(this, new fetchAircraftContractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftContractCompleted(this, new fetchAircraftContractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace DordaVia {
         /// </summary>
         private void OnmaintAircraftContractOperationCompleted(object arg) {
             // When jv is null, the completion is discarded.
-            if ((this.jv != null)) {
+            if ((this.maintAircraftContractCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jv(this, new maintAircraftContractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftContractCompleted(this, new maintAircraftContractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace DordaVia {
         /// </summary>
         private void OnfetchAircraftDowntimeAllOperationCompleted(object arg) {
             // When jw is null, the completion is discarded.
-            if ((this.jw != null)) {
+            if ((this.fetchAircraftDowntimeAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jw(this, new fetchAircraftDowntimeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftDowntimeAllCompleted(this, new fetchAircraftDowntimeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace DordaVia {
         /// </summary>
         private void OnfetchAircraftDowntimeOperationCompleted(object arg) {
             // When jx is null, the completion is discarded.
-            if ((this.jx != null)) {
+            if ((this.fetchAircraftDowntimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jx(this, new fetchAircraftDowntimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftDowntimeCompleted(this, new fetchAircraftDowntimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace DordaVia {
         /// </summary>
         private void OnmaintAircraftDowntimeOperationCompleted(object arg) {
             // When jy is null, the completion is discarded.
-            if ((this.jy != null)) {
+            if ((this.maintAircraftDowntimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jy(this, new maintAircraftDowntimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftDowntimeCompleted(this, new maintAircraftDowntimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace DordaVia {
         /// </summary>
         private void OneraseAircraftDowntimeOperationCompleted(object arg) {
             // When jz is null, the completion is discarded.
-            if ((this.jz != null)) {
+            if ((this.eraseAircraftDowntimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jz(this, new eraseAircraftDowntimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseAircraftDowntimeCompleted(this, new eraseAircraftDowntimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -582,9 +582,9 @@ namespace DordaVia {
         /// </summary>
         private void OnfetchPurchaseDeleteRequestsOperationCompleted(object arg) {
             // When ka is null, the completion is discarded.
-            if ((this.ka != null)) {
+            if ((this.fetchPurchaseDeleteRequestsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ka(this, new fetchPurchaseDeleteRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchPurchaseDeleteRequestsCompleted(this, new fetchPurchaseDeleteRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -645,9 +645,9 @@ namespace DordaVia {
         /// </summary>
         private void OnfetchPurchaseOperationCompleted(object arg) {
             // When kb is null, the completion is discarded.
-            if ((this.kb != null)) {
+            if ((this.fetchPurchaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kb(this, new fetchPurchaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchPurchaseCompleted(this, new fetchPurchaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -715,9 +715,9 @@ namespace DordaVia {
         /// </summary>
         private void OnmaintPurchaseRequestDeleteOperationCompleted(object arg) {
             // When kc is null, the completion is discarded.
-            if ((this.kc != null)) {
+            if ((this.maintPurchaseRequestDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new maintPurchaseRequestDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintPurchaseRequestDeleteCompleted(this, new maintPurchaseRequestDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -13,13 +13,13 @@ namespace DordaVia {
         /// result and any error are dropped without notice.
         /// </summary>
         private void OnmaintPurchaseDeleteOperationCompleted(object arg) {
-            if ((this.kd != null)) {
+            if ((this.maintPurchaseDeleteCompleted != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs. Results, Error, Cancelled and UserState are passed
                 // through unchanged, so an error or a cancellation reaches the subscriber instead
                 // of being thrown here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kd(this, new maintPurchaseDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintPurchaseDeleteCompleted(this, new maintPurchaseDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace DordaVia {
         /// call is dropped, including any error it carries.
         /// </summary>
         private void OnfetchAircraftDBOperationCompleted(object arg) {
-            if ((this.ke != null)) {
+            if ((this.fetchAircraftDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new fetchAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftDBCompleted(this, new fetchAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace DordaVia {
         /// discarded.
         /// </summary>
         private void OnfetchAircraftDBResetOperationCompleted(object arg) {
-            if ((this.kf != null)) {
+            if ((this.fetchAircraftDBResetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new fetchAircraftDBResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftDBResetCompleted(this, new fetchAircraftDBResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace DordaVia {
         /// subscriber, the outcome of the save is never seen.
         /// </summary>
         private void OnmaintAircraftDBOperationCompleted(object arg) {
-            if ((this.kg != null)) {
+            if ((this.maintAircraftDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kg(this, new maintAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftDBCompleted(this, new maintAircraftDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace DordaVia {
         /// kh must be subscribed before calling fetchAirtimeAsync, or the returned string is lost.
         /// </summary>
         private void OnfetchAirtimeOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.fetchAirtimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new fetchAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAirtimeCompleted(this, new fetchAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace DordaVia {
         /// dropped.
         /// </summary>
         private void OnfetchAirtimeAllOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.fetchAirtimeAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new fetchAirtimeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAirtimeAllCompleted(this, new fetchAirtimeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace DordaVia {
         /// If kj has no subscriber, a completed fetchAirtimeClient call is discarded.
         /// </summary>
         private void OnfetchAirtimeClientOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.fetchAirtimeClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new fetchAirtimeClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAirtimeClientCompleted(this, new fetchAirtimeClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace DordaVia {
         /// subscription was started.
         /// </summary>
         private void OnstartAirtimeOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.startAirtimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new startAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.startAirtimeCompleted(this, new startAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace DordaVia {
         /// If kl has no subscriber, the status reply is lost.
         /// </summary>
         private void OnfetchAirtimeStatusOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.fetchAirtimeStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new fetchAirtimeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAirtimeStatusCompleted(this, new fetchAirtimeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +510,9 @@ namespace DordaVia {
         /// km receives the string result. With no subscriber, it is dropped.
         /// </summary>
         private void OnfetchAirtimeStatusNewOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.fetchAirtimeStatusNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new fetchAirtimeStatusNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAirtimeStatusNewCompleted(this, new fetchAirtimeStatusNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace DordaVia {
         /// If kn has no subscriber, the aircraft list is discarded.
         /// </summary>
         private void OnfetchClientAircraftsOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.fetchClientAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new fetchClientAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchClientAircraftsCompleted(this, new fetchClientAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace DordaVia {
         /// ko must be subscribed before the async call, or the contacts reply is lost.
         /// </summary>
         private void OnfetchClientContactsOperationCompleted(object arg) {
-            if ((this.ko != null)) {
+            if ((this.fetchClientContactsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new fetchClientContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchClientContactsCompleted(this, new fetchClientContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -686,9 +686,9 @@ namespace DordaVia {
         /// kp receives the int returned by the save. With no subscriber, that value is never seen.
         /// </summary>
         private void OnmaintClientContactOperationCompleted(object arg) {
-            if ((this.kp != null)) {
+            if ((this.maintClientContactCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kp(this, new maintClientContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintClientContactCompleted(this, new maintClientContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

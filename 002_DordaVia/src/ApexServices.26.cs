@@ -12,13 +12,13 @@ namespace DordaVia {
         /// without notice. Attach the handler before starting the call.
         /// </summary>
         private void OnfetchClientGroupsOperationCompleted(object arg) {
-            if ((this.kq != null)) {
+            if ((this.fetchClientGroupsCompleted != null)) {
                 // The object posted back by InvokeAsync is always an InvokeCompletedEventArgs, so
                 // this cast holds for callbacks started from this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args wrap the raw Results array. Reading the typed result from them
                 // rethrows the Error when the call failed or was cancelled.
-                this.kq(this, new fetchClientGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchClientGroupsCompleted(this, new fetchClientGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace DordaVia {
         }
         
         private void OnmaintClientGroupOperationCompleted(object arg) {
-            if ((this.kr != null)) {
+            if ((this.maintClientGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr(this, new maintClientGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintClientGroupCompleted(this, new maintClientGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace DordaVia {
         /// service.
         /// </summary>
         private void OnmaintClientGroupNewOperationCompleted(object arg) {
-            if ((this.ks != null)) {
+            if ((this.maintClientGroupNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ks(this, new maintClientGroupNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintClientGroupNewCompleted(this, new maintClientGroupNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace DordaVia {
         }
         
         private void OnfetchClientFilesOperationCompleted(object arg) {
-            if ((this.kt != null)) {
+            if ((this.fetchClientFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kt(this, new fetchClientFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchClientFilesCompleted(this, new fetchClientFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace DordaVia {
         }
         
         private void OnfetchClientFileOperationCompleted(object arg) {
-            if ((this.ku != null)) {
+            if ((this.fetchClientFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ku(this, new fetchClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchClientFileCompleted(this, new fetchClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace DordaVia {
         }
         
         private void OnfetchClientFileContentsOperationCompleted(object arg) {
-            if ((this.kv != null)) {
+            if ((this.fetchClientFileContentsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kv(this, new fetchClientFileContentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchClientFileContentsCompleted(this, new fetchClientFileContentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace DordaVia {
         /// error throws.
         /// </summary>
         private void OnmaintClientFileOperationCompleted(object arg) {
-            if ((this.kw != null)) {
+            if ((this.maintClientFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kw(this, new maintClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintClientFileCompleted(this, new maintClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace DordaVia {
         }
         
         private void OnmaintClientFileNewOperationCompleted(object arg) {
-            if ((this.kx != null)) {
+            if ((this.maintClientFileNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kx(this, new maintClientFileNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintClientFileNewCompleted(this, new maintClientFileNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace DordaVia {
         }
         
         private void OnmaintClientFileContentsOperationCompleted(object arg) {
-            if ((this.ky != null)) {
+            if ((this.maintClientFileContentsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ky(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintClientFileContentsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace DordaVia {
         /// to learn whether the erase failed.
         /// </summary>
         private void OneraseClientFileOperationCompleted(object arg) {
-            if ((this.kz != null)) {
+            if ((this.eraseClientFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseClientFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,9 +594,9 @@ namespace DordaVia {
         /// As with the other fetch calls, the handler gets the unparsed string.
         /// </summary>
         private void OnfetchSubscriptionAircraftsOperationCompleted(object arg) {
-            if ((this.la != null)) {
+            if ((this.fetchSubscriptionAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.la(this, new fetchSubscriptionAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSubscriptionAircraftsCompleted(this, new fetchSubscriptionAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -35,9 +35,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// </summary>
     private void OnmaintSubscriptionAircraftOperationCompleted(object arg) {
         // When lb is null the outcome of the call is discarded.
-        if ((this.lb != null)) {
+        if ((this.maintSubscriptionAircraftCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.lb(this, new maintSubscriptionAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.maintSubscriptionAircraftCompleted(this, new maintSubscriptionAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -96,9 +96,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// </summary>
     private void OnfetchAircraftSubscriptionsOperationCompleted(object arg) {
         // When lc is null nothing is raised and the result is lost.
-        if ((this.lc != null)) {
+        if ((this.fetchAircraftSubscriptionsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.lc(this, new fetchAircraftSubscriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchAircraftSubscriptionsCompleted(this, new fetchAircraftSubscriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -165,9 +165,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     
     private void OnmaintAircraftSubscriptionOperationCompleted(object arg) {
         // When ld is null the outcome is dropped.
-        if ((this.ld != null)) {
+        if ((this.maintAircraftSubscriptionCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ld(this, new maintAircraftSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.maintAircraftSubscriptionCompleted(this, new maintAircraftSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -215,9 +215,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     
     private void OnfetchReportsOperationCompleted(object arg) {
         // When le is null the outcome is discarded.
-        if ((this.le != null)) {
+        if ((this.fetchReportsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.le(this, new fetchReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchReportsCompleted(this, new fetchReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -383,11 +383,11 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// </summary>
     private void OnmaintReportOperationCompleted(object arg) {
         // When lf is null the result, including any error, is dropped without building event args.
-        if ((this.lf != null)) {
+        if ((this.maintReportCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error, Cancelled and UserState are passed on unchanged, so a failed call still
             // reaches this point and callers must check Error before reading the result.
-            this.lf(this, new maintReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.maintReportCompleted(this, new maintReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -436,9 +436,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     
     private void OneraseReportOperationCompleted(object arg) {
         // When lg is null the outcome is dropped.
-        if ((this.lg != null)) {
+        if ((this.eraseReportCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.lg(this, new eraseReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.eraseReportCompleted(this, new eraseReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -498,9 +498,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     
     private void OnfetchDailyReportOperationCompleted(object arg) {
         // When lh is null the outcome is dropped.
-        if ((this.lh != null)) {
+        if ((this.fetchDailyReportCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.lh(this, new fetchDailyReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchDailyReportCompleted(this, new fetchDailyReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -555,9 +555,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     
     private void OnreportDailyFlightOperationCompleted(object arg) {
         // When li is null the outcome is dropped.
-        if ((this.li != null)) {
+        if ((this.reportDailyFlightCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.li(this, new reportDailyFlightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.reportDailyFlightCompleted(this, new reportDailyFlightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -615,9 +615,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     
     private void OnreportDailyFlightClientOperationCompleted(object arg) {
         // When lj is null the outcome is dropped.
-        if ((this.lj != null)) {
+        if ((this.reportDailyFlightClientCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.lj(this, new reportDailyFlightClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.reportDailyFlightClientCompleted(this, new reportDailyFlightClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -9,13 +9,13 @@ namespace DordaVia {
         /// thread. When lk is null the finished result is dropped without an error.
         /// </summary>
         private void OnreportAirtimeSummaryOperationCompleted(object arg) {
-            if ((this.lk != null)) {
+            if ((this.reportAirtimeSummaryCompleted != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here, so this cast cannot
                 // fail. Results is only meaningful when Error is null and Cancelled is false.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A server fault or transport failure does not throw on this path. It arrives in
                 // Error, and reading Result on the event args then throws it.
-                this.lk(this, new reportAirtimeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAirtimeSummaryCompleted(this, new reportAirtimeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace DordaVia {
         /// are discarded.
         /// </summary>
         private void OnreportAircraftAirtimeOperationCompleted(object arg) {
-            if ((this.ll != null)) {
+            if ((this.reportAircraftAirtimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new reportAircraftAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAircraftAirtimeCompleted(this, new reportAircraftAirtimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace DordaVia {
         /// thrown exceptions.
         /// </summary>
         private void OnreportDailyServiceStatementOperationCompleted(object arg) {
-            if ((this.lm != null)) {
+            if ((this.reportDailyServiceStatementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lm(this, new reportDailyServiceStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportDailyServiceStatementCompleted(this, new reportDailyServiceStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace DordaVia {
         /// Dropped silently when ln is null.
         /// </summary>
         private void OnreportAirtimeStatementOperationCompleted(object arg) {
-            if ((this.ln != null)) {
+            if ((this.reportAirtimeStatementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ln(this, new reportAirtimeStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAirtimeStatementCompleted(this, new reportAirtimeStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace DordaVia {
         /// Dropped silently when lo is null.
         /// </summary>
         private void OnreportAirtimeItemizedOperationCompleted(object arg) {
-            if ((this.lo != null)) {
+            if ((this.reportAirtimeItemizedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lo(this, new reportAirtimeItemizedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAirtimeItemizedCompleted(this, new reportAirtimeItemizedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace DordaVia {
         /// Dropped silently when lp is null.
         /// </summary>
         private void OnreportAirtimePurchaseSummaryOperationCompleted(object arg) {
-            if ((this.lp != null)) {
+            if ((this.reportAirtimePurchaseSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lp(this, new reportAirtimePurchaseSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAirtimePurchaseSummaryCompleted(this, new reportAirtimePurchaseSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace DordaVia {
         /// Dropped silently when lq is null.
         /// </summary>
         private void OnreportLicensePurchaseSummaryOperationCompleted(object arg) {
-            if ((this.lq != null)) {
+            if ((this.reportLicensePurchaseSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lq(this, new reportLicensePurchaseSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportLicensePurchaseSummaryCompleted(this, new reportLicensePurchaseSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace DordaVia {
         /// Dropped silently when lr is null.
         /// </summary>
         private void OnreportAlertOperationCompleted(object arg) {
-            if ((this.lr != null)) {
+            if ((this.reportAlertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lr(this, new reportAlertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAlertCompleted(this, new reportAlertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace DordaVia {
         /// Dropped silently when ls is null.
         /// </summary>
         private void OnreportFullAirtimeSummaryOperationCompleted(object arg) {
-            if ((this.ls != null)) {
+            if ((this.reportFullAirtimeSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ls(this, new reportFullAirtimeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportFullAirtimeSummaryCompleted(this, new reportFullAirtimeSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +526,9 @@ namespace DordaVia {
         /// Dropped silently when lt is null.
         /// </summary>
         private void OnreportFleetOperationCompleted(object arg) {
-            if ((this.lt != null)) {
+            if ((this.reportFleetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lt(this, new reportFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportFleetCompleted(this, new reportFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace DordaVia {
         /// Dropped silently when lu is null.
         /// </summary>
         private void OnreportAirtimeUnpaidOperationCompleted(object arg) {
-            if ((this.lu != null)) {
+            if ((this.reportAirtimeUnpaidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lu(this, new reportAirtimeUnpaidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportAirtimeUnpaidCompleted(this, new reportAirtimeUnpaidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -629,9 +629,9 @@ namespace DordaVia {
         /// Dropped silently when lv is null.
         /// </summary>
         private void OnreportInactiveAircraftOperationCompleted(object arg) {
-            if ((this.lv != null)) {
+            if ((this.reportInactiveAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lv(this, new reportInactiveAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportInactiveAircraftCompleted(this, new reportInactiveAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

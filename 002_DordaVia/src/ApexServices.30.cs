@@ -27,12 +27,12 @@ namespace DordaVia {
             // Raises the completion event only if a handler is attached; with none attached the
             // result is dropped with no error. The handler runs in the context captured by
             // InvokeAsync, so a UI caller gets it on its own thread.
-            if ((this.mj != null)) {
+            if ((this.fetchFactorySettingsCompleted != null)) {
                 // InvokeAsync always posts an InvokeCompletedEventArgs to this callback, so the
                 // cast holds. Results, Error and Cancelled are passed through unread. A caller
                 // must check Error before reading the result, because a fault does not throw here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mj(this, new fetchFactorySettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFactorySettingsCompleted(this, new fetchFactorySettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace DordaVia {
         
         private void OnfetchAircraftConfigurationOperationCompleted(object arg) {
             // A handler detached before completion means the result is silently dropped.
-            if ((this.mk != null)) {
+            if ((this.fetchAircraftConfigurationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new fetchAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftConfigurationCompleted(this, new fetchAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace DordaVia {
         private void OnmaintAircraftConfigurationOperationCompleted(object arg) {
             // As with the other operations, no handler means the outcome, including any error,
             // goes unobserved.
-            if ((this.ml != null)) {
+            if ((this.maintAircraftConfigurationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new maintAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftConfigurationCompleted(this, new maintAircraftConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace DordaVia {
         
         private void OnfetchAircraftConfigurationFalconOperationCompleted(object arg) {
             // An event with no handler drops the result and any error.
-            if ((this.mm != null)) {
+            if ((this.fetchAircraftConfigurationFalconCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new fetchAircraftConfigurationFalconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftConfigurationFalconCompleted(this, new fetchAircraftConfigurationFalconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

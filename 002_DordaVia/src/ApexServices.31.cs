@@ -74,11 +74,11 @@ namespace DordaVia {
         /// including any error, is dropped.
         /// </summary>
         private void OnmaintAircraftConfigurationFalconOperationCompleted(object arg) {
-            if ((this.mn != null)) {
+            if ((this.maintAircraftConfigurationFalconCompleted != null)) {
                 // The base class always passes an InvokeCompletedEventArgs here, so this cast does
                 // not fail for calls started through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new maintAircraftConfigurationFalconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftConfigurationFalconCompleted(this, new maintAircraftConfigurationFalconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace DordaVia {
         /// including any error or cancellation, is discarded with no exception.
         /// </summary>
         private void OnmaintAircraftConfigurationFalconNewOperationCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.maintAircraftConfigurationFalconNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new maintAircraftConfigurationFalconNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftConfigurationFalconNewCompleted(this, new maintAircraftConfigurationFalconNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace DordaVia {
         /// error is discarded.
         /// </summary>
         private void OnfetchAircraftMarkerOperationCompleted(object arg) {
-            if ((this.mp != null)) {
+            if ((this.fetchAircraftMarkerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mp(this, new fetchAircraftMarkerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftMarkerCompleted(this, new fetchAircraftMarkerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +417,9 @@ namespace DordaVia {
         /// Completion data is wrapped only when mq is non-null. Otherwise the outcome is dropped.
         /// </summary>
         private void OnmaintAircraftMarkerOperationCompleted(object arg) {
-            if ((this.mq != null)) {
+            if ((this.maintAircraftMarkerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mq(this, new maintAircraftMarkerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftMarkerCompleted(this, new maintAircraftMarkerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace DordaVia {
         /// Completion data is wrapped only when mr is non-null. Otherwise the outcome is dropped.
         /// </summary>
         private void OnmaintReportingIntervalOperationCompleted(object arg) {
-            if ((this.mr != null)) {
+            if ((this.maintReportingIntervalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mr(this, new maintReportingIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintReportingIntervalCompleted(this, new maintReportingIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace DordaVia {
         /// Completion data is wrapped only when ms is non-null. Otherwise the outcome is dropped.
         /// </summary>
         private void OnmaintMobileIntervalOperationCompleted(object arg) {
-            if ((this.ms != null)) {
+            if ((this.maintMobileIntervalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ms(this, new maintMobileIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintMobileIntervalCompleted(this, new maintMobileIntervalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -590,9 +590,9 @@ namespace DordaVia {
         /// Completion data is wrapped only when mt is non-null. Otherwise the outcome is dropped.
         /// </summary>
         private void OnmaintMobileTakeoffOperationCompleted(object arg) {
-            if ((this.mt != null)) {
+            if ((this.maintMobileTakeoffCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mt(this, new maintMobileTakeoffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintMobileTakeoffCompleted(this, new maintMobileTakeoffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

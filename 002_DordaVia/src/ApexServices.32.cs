@@ -65,13 +65,13 @@ namespace DordaVia {
         /// When mu is null, nothing is called and the result, including any error, is dropped.
         /// </summary>
         private void OnpingAircraftOperationCompleted(object arg) {
-            if ((this.mu != null)) {
+            if ((this.pingAircraftCompleted != null)) {
                 // The base class always posts InvokeCompletedEventArgs to this callback, so this
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. A failed or cancelled call
                 // still completes through this path rather than throwing here.
-                this.mu(this, new pingAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pingAircraftCompleted(this, new pingAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace DordaVia {
         
         private void OnpingAircraftNewOperationCompleted(object arg) {
             // When mv is null, the outcome of pingAircraftNew is discarded.
-            if ((this.mv != null)) {
+            if ((this.pingAircraftNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mv(this, new pingAircraftNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pingAircraftNewCompleted(this, new pingAircraftNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace DordaVia {
         
         private void OnpingAircraftBackupOperationCompleted(object arg) {
             // When mw is null, the result of the backup check is dropped.
-            if ((this.mw != null)) {
+            if ((this.pingAircraftBackupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mw(this, new pingAircraftBackupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pingAircraftBackupCompleted(this, new pingAircraftBackupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace DordaVia {
         
         private void OnpingAircraftBackupNewOperationCompleted(object arg) {
             // When mx is null, no handler runs for this completion.
-            if ((this.mx != null)) {
+            if ((this.pingAircraftBackupNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mx(this, new pingAircraftBackupNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pingAircraftBackupNewCompleted(this, new pingAircraftBackupNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace DordaVia {
         
         private void OnfetchGeofencesOperationCompleted(object arg) {
             // When my is null, the fetched text is discarded.
-            if ((this.my != null)) {
+            if ((this.fetchGeofencesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.my(this, new fetchGeofencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchGeofencesCompleted(this, new fetchGeofencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace DordaVia {
         
         private void OnfetchGeofenceXMLOperationCompleted(object arg) {
             // When mz is null, no handler runs.
-            if ((this.mz != null)) {
+            if ((this.fetchGeofenceXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mz(this, new fetchGeofenceXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchGeofenceXMLCompleted(this, new fetchGeofenceXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace DordaVia {
         
         private void OnmaintGeofenceOperationCompleted(object arg) {
             // When na is null, the value returned by the save is dropped.
-            if ((this.na != null)) {
+            if ((this.maintGeofenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.na(this, new maintGeofenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintGeofenceCompleted(this, new maintGeofenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace DordaVia {
         
         private void OneraseGeofenceOperationCompleted(object arg) {
             // When nb is null, the outcome of the delete is not reported.
-            if ((this.nb != null)) {
+            if ((this.eraseGeofenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nb(this, new eraseGeofenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseGeofenceCompleted(this, new eraseGeofenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace DordaVia {
         
         private void OnfetchGeofenceAircraftsOperationCompleted(object arg) {
             // When nc is null, the fetched list is discarded.
-            if ((this.nc != null)) {
+            if ((this.fetchGeofenceAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nc(this, new fetchGeofenceAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchGeofenceAircraftsCompleted(this, new fetchGeofenceAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,9 +521,9 @@ namespace DordaVia {
         
         private void OnmaintGeofenceAircraftOperationCompleted(object arg) {
             // When nd is null, the result of the link change is dropped.
-            if ((this.nd != null)) {
+            if ((this.maintGeofenceAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nd(this, new maintGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintGeofenceAircraftCompleted(this, new maintGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,9 +566,9 @@ namespace DordaVia {
         
         private void OneraseGeofenceAircraftOperationCompleted(object arg) {
             // When ne is null, no handler runs for this completion.
-            if ((this.ne != null)) {
+            if ((this.eraseGeofenceAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ne(this, new eraseGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseGeofenceAircraftCompleted(this, new eraseGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +604,9 @@ namespace DordaVia {
         
         private void OnfetchFirmwareOperationCompleted(object arg) {
             // When nf is null, the fetched list is discarded.
-            if ((this.nf != null)) {
+            if ((this.fetchFirmwareCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nf(this, new fetchFirmwareCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFirmwareCompleted(this, new fetchFirmwareCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -60,11 +60,11 @@ namespace DordaVia
         private void OnqueueEmailNewOperationCompleted(object arg) {
             // When nu is null the completion is dropped, so an Error raised by the call is never
             // observed by anyone.
-            if ((this.nu != null)) {
+            if ((this.queueEmailNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The service returns no value here, so the plain AsyncCompletedEventArgs only
                 // carries the error, the cancelled flag and the caller's userState.
-                this.nu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queueEmailNewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace DordaVia
         
         private void OnreportErrorOperationCompleted(object arg) {
             // When nv is null the outcome, including any Error, is discarded.
-            if ((this.nv != null)) {
+            if ((this.reportErrorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportErrorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace DordaVia
         
         private void OnreportErrorNewOperationCompleted(object arg) {
             // When nw is null the outcome, including any Error, is discarded.
-            if ((this.nw != null)) {
+            if ((this.reportErrorNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportErrorNewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -211,11 +211,11 @@ namespace DordaVia
         
         private void OndalraRoUpdateNoticeOperationCompleted(object arg) {
             // When nx is null the boolean result and any Error are dropped.
-            if ((this.nx != null)) {
+            if ((this.dalraRoUpdateNoticeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args keep Results, so the handler reads the boolean from them.
                 // Reading it after an Error or cancellation throws instead of returning a value.
-                this.nx(this, new dalraRoUpdateNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dalraRoUpdateNoticeCompleted(this, new dalraRoUpdateNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace DordaVia
         
         private void OnflightPMINoticeOperationCompleted(object arg) {
             // When ny is null the reply string and any Error are discarded.
-            if ((this.ny != null)) {
+            if ((this.flightPMINoticeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ny(this, new flightPMINoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.flightPMINoticeCompleted(this, new flightPMINoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace DordaVia
         
         private void OnflightPMINoticeDeleteOperationCompleted(object arg) {
             // When nz is null the reply and any Error are discarded.
-            if ((this.nz != null)) {
+            if ((this.flightPMINoticeDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nz(this, new flightPMINoticeDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.flightPMINoticeDeleteCompleted(this, new flightPMINoticeDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace DordaVia
         
         private void OnfetchCloudsOperationCompleted(object arg) {
             // When oa is null the image bytes and any Error are discarded.
-            if ((this.oa != null)) {
+            if ((this.fetchCloudsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oa(this, new fetchCloudsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchCloudsCompleted(this, new fetchCloudsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace DordaVia
         
         private void OnfetchCloudDateOperationCompleted(object arg) {
             // When ob is null the date and any Error are discarded.
-            if ((this.ob != null)) {
+            if ((this.fetchCloudDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ob(this, new fetchCloudDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchCloudDateCompleted(this, new fetchCloudDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace DordaVia
         
         private void OnfetchWeatherMETAROperationCompleted(object arg) {
             // When oc is null the report text and any Error are discarded.
-            if ((this.oc != null)) {
+            if ((this.fetchWeatherMETARCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oc(this, new fetchWeatherMETARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchWeatherMETARCompleted(this, new fetchWeatherMETARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace DordaVia
         
         private void OnfetchMETARsOperationCompleted(object arg) {
             // When od is null the report text and any Error are discarded.
-            if ((this.od != null)) {
+            if ((this.fetchMETARsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.od(this, new fetchMETARsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchMETARsCompleted(this, new fetchMETARsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -620,9 +620,9 @@ namespace DordaVia
         
         private void OnfetchMETAROperationCompleted(object arg) {
             // When oe is null the report text and any Error are discarded.
-            if ((this.oe != null)) {
+            if ((this.fetchMETARCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oe(this, new fetchMETARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchMETARCompleted(this, new fetchMETARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -660,9 +660,9 @@ namespace DordaVia
         
         private void OnfetchPreferencesOperationCompleted(object arg) {
             // When of is null the preferences string and any Error are discarded.
-            if ((this.of != null)) {
+            if ((this.fetchPreferencesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.of(this, new fetchPreferencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchPreferencesCompleted(this, new fetchPreferencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

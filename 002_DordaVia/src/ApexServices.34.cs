@@ -40,9 +40,9 @@ namespace DordaVia
         /// </summary>
         private void OnfetchPreferenceLogonOperationCompleted(object arg) {
             // With og null, the completion and any error are discarded.
-            if ((this.og != null)) {
+            if ((this.fetchPreferenceLogonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.og(this, new fetchPreferenceLogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchPreferenceLogonCompleted(this, new fetchPreferenceLogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -165,13 +165,13 @@ namespace DordaVia
         private void OnmaintPreferenceOperationCompleted(object arg) {
             // When oh is null the completion is dropped, and the result and any error are lost to
             // the caller.
-            if ((this.oh != null)) {
+            if ((this.maintPreferenceCompleted != null)) {
                 // InvokeAsync always passes its completion data as InvokeCompletedEventArgs, so
                 // this cast matches what InvokeAsync supplies.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are handed on unchanged. When Error is
                 // set, the caller must check it before reading the result.
-                this.oh(this, new maintPreferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintPreferenceCompleted(this, new maintPreferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -224,9 +224,9 @@ namespace DordaVia
 
         private void OnfetchAircraftWatchOperationCompleted(object arg) {
             // With oi null, the result of the call is dropped.
-            if ((this.oi != null)) {
+            if ((this.fetchAircraftWatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oi(this, new fetchAircraftWatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftWatchCompleted(this, new fetchAircraftWatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -273,9 +273,9 @@ namespace DordaVia
 
         private void OnfetchAircraftWatchNotifyOperationCompleted(object arg) {
             // With oj null, nothing is reported back.
-            if ((this.oj != null)) {
+            if ((this.fetchAircraftWatchNotifyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oj(this, new fetchAircraftWatchNotifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftWatchNotifyCompleted(this, new fetchAircraftWatchNotifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -338,9 +338,9 @@ namespace DordaVia
 
         private void OnmaintAircraftWatchOperationCompleted(object arg) {
             // With ok null, the outcome, including any error, goes unseen.
-            if ((this.ok != null)) {
+            if ((this.maintAircraftWatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ok(this, new maintAircraftWatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftWatchCompleted(this, new maintAircraftWatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -389,9 +389,9 @@ namespace DordaVia
 
         private void OnfetchAlertsOperationCompleted(object arg) {
             // With ol null, the reply is discarded.
-            if ((this.ol != null)) {
+            if ((this.fetchAlertsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ol(this, new fetchAlertsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAlertsCompleted(this, new fetchAlertsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -440,9 +440,9 @@ namespace DordaVia
 
         private void OnfetchAlertsNewOperationCompleted(object arg) {
             // With om null, the reply is discarded.
-            if ((this.om != null)) {
+            if ((this.fetchAlertsNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.om(this, new fetchAlertsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAlertsNewCompleted(this, new fetchAlertsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -494,9 +494,9 @@ namespace DordaVia
 
         private void OnmaintAlertOperationCompleted(object arg) {
             // With oo null, the completion is ignored.
-            if ((this.oo != null)) {
+            if ((this.maintAlertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oo(this, new maintAlertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAlertCompleted(this, new maintAlertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -551,9 +551,9 @@ namespace DordaVia
 
         private void OnmaintAlertNewOperationCompleted(object arg) {
             // With op null, the completion is ignored.
-            if ((this.op != null)) {
+            if ((this.maintAlertNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.op(this, new maintAlertNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAlertNewCompleted(this, new maintAlertNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -605,9 +605,9 @@ namespace DordaVia
 
         private void OnfetchSQLUpdatesOperationCompleted(object arg) {
             // With oq null, the returned text is lost.
-            if ((this.oq != null)) {
+            if ((this.fetchSQLUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oq(this, new fetchSQLUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSQLUpdatesCompleted(this, new fetchSQLUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -650,9 +650,9 @@ namespace DordaVia
 
         private void OnfetchSubscriptionOperationCompleted(object arg) {
             // With os null, the result is dropped.
-            if ((this.os != null)) {
+            if ((this.fetchSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.os(this, new fetchSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSubscriptionCompleted(this, new fetchSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -694,9 +694,9 @@ namespace DordaVia
 
         private void OnfetchSubscriptionsOperationCompleted(object arg) {
             // With ot null, the result is dropped.
-            if ((this.ot != null)) {
+            if ((this.fetchSubscriptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ot(this, new fetchSubscriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSubscriptionsCompleted(this, new fetchSubscriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

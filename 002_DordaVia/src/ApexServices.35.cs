@@ -77,13 +77,13 @@ namespace DordaVia {
         /// When nothing is subscribed, the result is dropped, including any error.
         /// </summary>
         private void OnfetchSubscriptionsNewOperationCompleted(object arg) {
-            if ((this.ou != null)) {
+            if ((this.fetchSubscriptionsNewCompleted != null)) {
                 // For this completion path, the argument is always the InvokeCompletedEventArgs
                 // built by the base class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the result from the wrapper after an error or a cancel throws.
-                this.ou(this, new fetchSubscriptionsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSubscriptionsNewCompleted(this, new fetchSubscriptionsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace DordaVia {
         /// If nothing is subscribed, the completion is ignored.
         /// </summary>
         private void OnfetchSubscriptionsClientOperationCompleted(object arg) {
-            if ((this.ov != null)) {
+            if ((this.fetchSubscriptionsClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ov(this, new fetchSubscriptionsClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSubscriptionsClientCompleted(this, new fetchSubscriptionsClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace DordaVia {
         }
         
         private void OnreloadSubscriptionOperationCompleted(object arg) {
-            if ((this.ow != null)) {
+            if ((this.reloadSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ow(this, new reloadSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reloadSubscriptionCompleted(this, new reloadSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,24 +218,24 @@ namespace DordaVia {
         /// Completion is dropped when nothing is subscribed.
         /// </summary>
         private void OnreloadSubscriptionNewOperationCompleted(object arg) {
-            if ((this.ox != null)) {
+            if ((this.reloadSubscriptionNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ox(this, new reloadSubscriptionNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reloadSubscriptionNewCompleted(this, new reloadSubscriptionNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
-        /// Wire element names come from the parameter names a, b and c. The elements are typed as
-        /// object, so the serializer writes the runtime type of each argument.
+        /// Wire element names come from the parameter names; bEncrypted goes on the wire as
+        /// pDataService.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.subscriptionservice.example/maintLoggedOnEncrypted", RequestNamespace="http://www.subscriptionservice.example", ResponseNamespace="http://www.subscriptionservice.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool maintLoggedOnEncrypted(object a, object b, object c, bool pDataService) {
-            // There are four arguments in this order, and pDataService is always last.
+        public bool maintLoggedOnEncrypted(int pSubscriptionId, System.Guid pToken, string pPhrase, [System.Xml.Serialization.XmlElementAttribute("pDataService")] bool bEncrypted = false) {
+            // There are four arguments in this order, and pDataService (bEncrypted) is always last.
             object[] results = this.Invoke("maintLoggedOnEncrypted", new object[] {
-                        a,
-                        b,
-                        c,
-                        pDataService});
+                        pSubscriptionId,
+                        pToken,
+                        pPhrase,
+                        bEncrypted});
             // The bool cast expects the service to return a boolean element.
             return ((bool)(results[0]));
         }
@@ -243,11 +243,11 @@ namespace DordaVia {
         /// <summary>
         /// The argument order must stay identical to the synchronous call.
         /// </summary>
-        public System.IAsyncResult BeginmaintLoggedOnEncrypted(object a, object b, object c, bool pDataService, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginmaintLoggedOnEncrypted(int pSubscriptionId, System.Guid pToken, string pPhrase, bool pDataService, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("maintLoggedOnEncrypted", new object[] {
-                        a,
-                        b,
-                        c,
+                        pSubscriptionId,
+                        pToken,
+                        pPhrase,
                         pDataService}, callback, asyncState);
         }
         
@@ -256,21 +256,21 @@ namespace DordaVia {
             return ((bool)(results[0]));
         }
         
-        public void maintLoggedOnEncryptedAsync(object a, object b, object c, bool pDataService) {
-            this.maintLoggedOnEncryptedAsync(a, b, c, pDataService, null);
+        public void maintLoggedOnEncryptedAsync(int pSubscriptionId, System.Guid pToken, string pPhrase, bool pDataService) {
+            this.maintLoggedOnEncryptedAsync(pSubscriptionId, pToken, pPhrase, pDataService, null);
         }
         
         /// <summary>
         /// The user state is shared with the completion handler as it stands.
         /// </summary>
-        public void maintLoggedOnEncryptedAsync(object a, object b, object c, bool pDataService, object userState) {
+        public void maintLoggedOnEncryptedAsync(int pSubscriptionId, System.Guid pToken, string pPhrase, bool pDataService, object userState) {
             if ((this.maintLoggedOnEncryptedOperationCompleted == null)) {
                 this.maintLoggedOnEncryptedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmaintLoggedOnEncryptedOperationCompleted);
             }
             this.InvokeAsync("maintLoggedOnEncrypted", new object[] {
-                        a,
-                        b,
-                        c,
+                        pSubscriptionId,
+                        pToken,
+                        pPhrase,
                         pDataService}, this.maintLoggedOnEncryptedOperationCompleted, userState);
         }
         
@@ -278,25 +278,25 @@ namespace DordaVia {
         /// The completion is dropped if nothing is subscribed.
         /// </summary>
         private void OnmaintLoggedOnEncryptedOperationCompleted(object arg) {
-            if ((this.oy != null)) {
+            if ((this.maintLoggedOnEncryptedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oy(this, new maintLoggedOnEncryptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintLoggedOnEncryptedCompleted(this, new maintLoggedOnEncryptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
-        /// This operation takes a single untyped argument, serialized by its runtime type.
+        /// This operation takes the session token.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.subscriptionservice.example/maintLoggedOff", RequestNamespace="http://www.subscriptionservice.example", ResponseNamespace="http://www.subscriptionservice.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool maintLoggedOff(object a) {
+        public bool maintLoggedOff(System.Guid pToken) {
             object[] results = this.Invoke("maintLoggedOff", new object[] {
-                        a});
+                        pToken});
             return ((bool)(results[0]));
         }
         
-        public System.IAsyncResult BeginmaintLoggedOff(object a, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginmaintLoggedOff(System.Guid pToken, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("maintLoggedOff", new object[] {
-                        a}, callback, asyncState);
+                        pToken}, callback, asyncState);
         }
         
         public bool EndmaintLoggedOff(System.IAsyncResult asyncResult) {
@@ -304,25 +304,25 @@ namespace DordaVia {
             return ((bool)(results[0]));
         }
         
-        public void maintLoggedOffAsync(object a) {
-            this.maintLoggedOffAsync(a, null);
+        public void maintLoggedOffAsync(System.Guid pToken) {
+            this.maintLoggedOffAsync(pToken, null);
         }
         
         /// <summary>
         /// The callback is created once and reused.
         /// </summary>
-        public void maintLoggedOffAsync(object a, object userState) {
+        public void maintLoggedOffAsync(System.Guid pToken, object userState) {
             if ((this.maintLoggedOffOperationCompleted == null)) {
                 this.maintLoggedOffOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmaintLoggedOffOperationCompleted);
             }
             this.InvokeAsync("maintLoggedOff", new object[] {
-                        a}, this.maintLoggedOffOperationCompleted, userState);
+                        pToken}, this.maintLoggedOffOperationCompleted, userState);
         }
         
         private void OnmaintLoggedOffOperationCompleted(object arg) {
-            if ((this.oz != null)) {
+            if ((this.maintLoggedOffCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oz(this, new maintLoggedOffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintLoggedOffCompleted(this, new maintLoggedOffCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace DordaVia {
         }
         
         private void OnmaintSubscriptionOperationCompleted(object arg) {
-            if ((this.pa != null)) {
+            if ((this.maintSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pa(this, new maintSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintSubscriptionCompleted(this, new maintSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace DordaVia {
         /// Nothing is raised when no handler is attached.
         /// </summary>
         private void OnmaintSubscriptionNewOperationCompleted(object arg) {
-            if ((this.pb != null)) {
+            if ((this.maintSubscriptionNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pb(this, new maintSubscriptionNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintSubscriptionNewCompleted(this, new maintSubscriptionNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace DordaVia {
         }
         
         private void OnmaintSubscriptionPasswordOperationCompleted(object arg) {
-            if ((this.pc != null)) {
+            if ((this.maintSubscriptionPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pc(this, new maintSubscriptionPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintSubscriptionPasswordCompleted(this, new maintSubscriptionPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -619,9 +619,9 @@ namespace DordaVia {
         }
         
         private void OneraseSubscriptionOperationCompleted(object arg) {
-            if ((this.pd != null)) {
+            if ((this.eraseSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pd(this, new eraseSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseSubscriptionCompleted(this, new eraseSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -672,9 +672,9 @@ namespace DordaVia {
         /// If nothing is subscribed, the result and any error are discarded.
         /// </summary>
         private void OnfetchAircraftOperationCompleted(object arg) {
-            if ((this.pe != null)) {
+            if ((this.fetchAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pe(this, new fetchAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftCompleted(this, new fetchAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

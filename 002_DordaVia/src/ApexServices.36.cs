@@ -82,11 +82,11 @@ namespace DordaVia {
         /// result.
         /// </summary>
         private void OnfetchAircraftRegistrationOperationCompleted(object arg) {
-            if ((this.pf != null)) {
+            if ((this.fetchAircraftRegistrationCompleted != null)) {
                 // The base class always passes an InvokeCompletedEventArgs here, so this cast
                 // holds for every completion.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pf(this, new fetchAircraftRegistrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftRegistrationCompleted(this, new fetchAircraftRegistrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace DordaVia {
         /// As with the other completions, no notice is given when pg is null.
         /// </summary>
         private void OnfetchAircraftRegistrationNewOperationCompleted(object arg) {
-            if ((this.pg != null)) {
+            if ((this.fetchAircraftRegistrationNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pg(this, new fetchAircraftRegistrationNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftRegistrationNewCompleted(this, new fetchAircraftRegistrationNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace DordaVia {
         /// A result that arrives while ph is null is dropped.
         /// </summary>
         private void OnfetchAircraftPositionsOperationCompleted(object arg) {
-            if ((this.ph != null)) {
+            if ((this.fetchAircraftPositionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ph(this, new fetchAircraftPositionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftPositionsCompleted(this, new fetchAircraftPositionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace DordaVia {
         /// A result that arrives while pi is null is dropped.
         /// </summary>
         private void OnfetchAircraftPositionsFleetOperationCompleted(object arg) {
-            if ((this.pi != null)) {
+            if ((this.fetchAircraftPositionsFleetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pi(this, new fetchAircraftPositionsFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftPositionsFleetCompleted(this, new fetchAircraftPositionsFleetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace DordaVia {
         /// A result that arrives while pj is null is dropped.
         /// </summary>
         private void OneraseAircraftPositionOperationCompleted(object arg) {
-            if ((this.pj != null)) {
+            if ((this.eraseAircraftPositionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pj(this, new eraseAircraftPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseAircraftPositionCompleted(this, new eraseAircraftPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace DordaVia {
         /// A result that arrives while pk is null is dropped.
         /// </summary>
         private void OnmaintAircraftPositionCreateOperationCompleted(object arg) {
-            if ((this.pk != null)) {
+            if ((this.maintAircraftPositionCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pk(this, new maintAircraftPositionCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftPositionCreateCompleted(this, new maintAircraftPositionCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace DordaVia {
         /// A result that arrives while pl is null is dropped.
         /// </summary>
         private void OnmaintAircraftPositionOperationCompleted(object arg) {
-            if ((this.pl != null)) {
+            if ((this.maintAircraftPositionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pl(this, new maintAircraftPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftPositionCompleted(this, new maintAircraftPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace DordaVia {
         /// A result that arrives while pm is null is dropped.
         /// </summary>
         private void OnfetchAircraftPositionReportedOperationCompleted(object arg) {
-            if ((this.pm != null)) {
+            if ((this.fetchAircraftPositionReportedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pm(this, new fetchAircraftPositionReportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftPositionReportedCompleted(this, new fetchAircraftPositionReportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace DordaVia {
         /// A result that arrives while pn is null is dropped.
         /// </summary>
         private void OnmaintAircraftPositionReportedOperationCompleted(object arg) {
-            if ((this.pn != null)) {
+            if ((this.maintAircraftPositionReportedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pn(this, new maintAircraftPositionReportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftPositionReportedCompleted(this, new maintAircraftPositionReportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -613,9 +613,9 @@ namespace DordaVia {
         /// A result that arrives while po is null is dropped.
         /// </summary>
         private void OneraseAircraftPositionReportedOperationCompleted(object arg) {
-            if ((this.po != null)) {
+            if ((this.eraseAircraftPositionReportedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.po(this, new eraseAircraftPositionReportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseAircraftPositionReportedCompleted(this, new eraseAircraftPositionReportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -14,12 +14,12 @@ namespace DordaVia {
         /// before the call ends.
         /// </summary>
         private void OnfetchAircraftLogDataFlightOperationCompleted(object arg) {
-            if ((this.pp != null)) {
+            if ((this.fetchAircraftLogDataFlightCompleted != null)) {
                 // The base class passes the completion data as a plain object, so it must be cast
                 // back here. Results, Error, Cancelled and UserState are handed on unchanged,
                 // which lets the handler tell a fault or a cancel from a real reply.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pp(this, new fetchAircraftLogDataFlightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftLogDataFlightCompleted(this, new fetchAircraftLogDataFlightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +90,9 @@ namespace DordaVia {
         /// without notice.
         /// </summary>
         private void OnfetchAircraftLogDataDateOperationCompleted(object arg) {
-            if ((this.pq != null)) {
+            if ((this.fetchAircraftLogDataDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pq(this, new fetchAircraftLogDataDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftLogDataDateCompleted(this, new fetchAircraftLogDataDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace DordaVia {
         
         private void OnfetchAircraftMessagesOperationCompleted(object arg) {
             // Raises pr only when it is non-null.
-            if ((this.pr != null)) {
+            if ((this.fetchAircraftMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pr(this, new fetchAircraftMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchAircraftMessagesCompleted(this, new fetchAircraftMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace DordaVia {
         
         private void OnmaintAircraftMessageOperationCompleted(object arg) {
             // Raises ps only when it is non-null.
-            if ((this.ps != null)) {
+            if ((this.maintAircraftMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ps(this, new maintAircraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintAircraftMessageCompleted(this, new maintAircraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +251,9 @@ namespace DordaVia {
         
         private void OneraseMessageOperationCompleted(object arg) {
             // Raises pt only when it is non-null.
-            if ((this.pt != null)) {
+            if ((this.eraseMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pt(this, new eraseMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseMessageCompleted(this, new eraseMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace DordaVia {
         
         private void OntransmitMessageOperationCompleted(object arg) {
             // Raises pu only when it is non-null.
-            if ((this.pu != null)) {
+            if ((this.transmitMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new transmitMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.transmitMessageCompleted(this, new transmitMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace DordaVia {
         
         private void OntransmitMessageMainOperationCompleted(object arg) {
             // Raises pv only when it is non-null.
-            if ((this.pv != null)) {
+            if ((this.transmitMessageMainCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pv(this, new transmitMessageMainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.transmitMessageMainCompleted(this, new transmitMessageMainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace DordaVia {
         
         private void OntransmitMessageBackupOperationCompleted(object arg) {
             // Raises pw only when it is non-null.
-            if ((this.pw != null)) {
+            if ((this.transmitMessageBackupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pw(this, new transmitMessageBackupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.transmitMessageBackupCompleted(this, new transmitMessageBackupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace DordaVia {
         
         private void OnSendFalconMessageOperationCompleted(object arg) {
             // Raises px only when it is non-null.
-            if ((this.px != null)) {
+            if ((this.SendFalconMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.px(this, new SendFalconMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendFalconMessageCompleted(this, new SendFalconMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,9 +544,9 @@ namespace DordaVia {
         
         private void OnSendFalconMessageNewOperationCompleted(object arg) {
             // Raises py only when it is non-null.
-            if ((this.py != null)) {
+            if ((this.SendFalconMessageNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.py(this, new SendFalconMessageNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendFalconMessageNewCompleted(this, new SendFalconMessageNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,9 +615,9 @@ namespace DordaVia {
         
         private void OnSaveFalconMessageOperationCompleted(object arg) {
             // Raises pz only when it is non-null.
-            if ((this.pz != null)) {
+            if ((this.SaveFalconMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pz(this, new SaveFalconMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveFalconMessageCompleted(this, new SaveFalconMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -671,9 +671,9 @@ namespace DordaVia {
         
         private void OnfetchFlightFoliosOperationCompleted(object arg) {
             // Raises qa only when it is non-null.
-            if ((this.qa != null)) {
+            if ((this.fetchFlightFoliosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qa(this, new fetchFlightFoliosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFlightFoliosCompleted(this, new fetchFlightFoliosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -65,13 +65,13 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// with no exception.
     /// </summary>
     private void OnfetchFlightFoliosNewOperationCompleted(object arg) {
-        if ((this.qb != null)) {
+        if ((this.fetchFlightFoliosNewCompleted != null)) {
             // The cast holds because InvokeAsync always hands this callback an
             // InvokeCompletedEventArgs.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error and Cancelled are passed through unchanged. When Error is set,
             // Results may not hold a usable value.
-            this.qb(this, new fetchFlightFoliosNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchFlightFoliosNewCompleted(this, new fetchFlightFoliosNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -133,9 +133,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     private void OnfetchFlightFoliosExternalOperationCompleted(object arg) {
         // qc is read twice, once here and once in the next statement. A change between the two
         // reads is not guarded against.
-        if ((this.qc != null)) {
+        if ((this.fetchFlightFoliosExternalCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qc(this, new fetchFlightFoliosExternalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchFlightFoliosExternalCompleted(this, new fetchFlightFoliosExternalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -196,9 +196,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qd is null the completion is ignored, including any error.
     /// </summary>
     private void OnfetchFlightFoliosAircraftDateOperationCompleted(object arg) {
-        if ((this.qd != null)) {
+        if ((this.fetchFlightFoliosAircraftDateCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qd(this, new fetchFlightFoliosAircraftDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchFlightFoliosAircraftDateCompleted(this, new fetchFlightFoliosAircraftDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -257,9 +257,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qe is null the result is dropped.
     /// </summary>
     private void OnfetchFlightFoliosRAWOperationCompleted(object arg) {
-        if ((this.qe != null)) {
+        if ((this.fetchFlightFoliosRAWCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qe(this, new fetchFlightFoliosRAWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchFlightFoliosRAWCompleted(this, new fetchFlightFoliosRAWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -350,9 +350,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qf is null the outcome, success or error, is not reported anywhere.
     /// </summary>
     private void OnmaintFlightFolioOperationCompleted(object arg) {
-        if ((this.qf != null)) {
+        if ((this.maintFlightFolioCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qf(this, new maintFlightFolioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.maintFlightFolioCompleted(this, new maintFlightFolioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -455,9 +455,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qg is null the completion is discarded.
     /// </summary>
     private void OnmaintFlightFolioNewOperationCompleted(object arg) {
-        if ((this.qg != null)) {
+        if ((this.maintFlightFolioNewCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qg(this, new maintFlightFolioNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.maintFlightFolioNewCompleted(this, new maintFlightFolioNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -513,9 +513,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qh is null the result is dropped.
     /// </summary>
     private void OnfetchFlightQuarantineAircraftOperationCompleted(object arg) {
-        if ((this.qh != null)) {
+        if ((this.fetchFlightQuarantineAircraftCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qh(this, new fetchFlightQuarantineAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchFlightQuarantineAircraftCompleted(this, new fetchFlightQuarantineAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -570,9 +570,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qi is null the result is dropped.
     /// </summary>
     private void OnfetchFlightQuarantineOperationCompleted(object arg) {
-        if ((this.qi != null)) {
+        if ((this.fetchFlightQuarantineCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qi(this, new fetchFlightQuarantineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.fetchFlightQuarantineCompleted(this, new fetchFlightQuarantineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -630,9 +630,9 @@ public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClient
     /// When qj is null the outcome is not reported.
     /// </summary>
     private void OnmaintFlightFolioRebuildOperationCompleted(object arg) {
-        if ((this.qj != null)) {
+        if ((this.maintFlightFolioRebuildCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.qj(this, new maintFlightFolioRebuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.maintFlightFolioRebuildCompleted(this, new maintFlightFolioRebuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

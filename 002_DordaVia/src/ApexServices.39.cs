@@ -15,11 +15,11 @@ namespace DordaVia {
         /// result, including any Error, is dropped without notice.
         /// </summary>
         private void OnmaintFlightFolioReleaseOperationCompleted(object arg) {
-            if ((this.qk != null)) {
+            if ((this.maintFlightFolioReleaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied as they arrive. A server fault or
                 // transport failure is reported only through Error and is not thrown on this path.
-                this.qk(this, new maintFlightFolioReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintFlightFolioReleaseCompleted(this, new maintFlightFolioReleaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -94,9 +94,9 @@ namespace DordaVia {
         private void OnfetchFlightSchedulesNewestOperationCompleted(object arg) {
             // The checked field is the only path that delivers the result. If it is not set before
             // completion, the result is lost.
-            if ((this.ql != null)) {
+            if ((this.fetchFlightSchedulesNewestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ql(this, new fetchFlightSchedulesNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFlightSchedulesNewestCompleted(this, new fetchFlightSchedulesNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace DordaVia {
         private void OnfetchFlightSchedulesNewOperationCompleted(object arg) {
             // The result is raised only when this field is non-null. Otherwise the completion,
             // including an Error, is discarded.
-            if ((this.qm != null)) {
+            if ((this.fetchFlightSchedulesNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qm(this, new fetchFlightSchedulesNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFlightSchedulesNewCompleted(this, new fetchFlightSchedulesNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace DordaVia {
         
         private void OnfetchFlightSchedulesOperationCompleted(object arg) {
             // When this field is null, the completion is dropped.
-            if ((this.qn != null)) {
+            if ((this.fetchFlightSchedulesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qn(this, new fetchFlightSchedulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFlightSchedulesCompleted(this, new fetchFlightSchedulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,11 +389,11 @@ namespace DordaVia {
         
         private void OnmaintFlightScheduleOperationCompleted(object arg) {
             // When this field is null, the completion, including any Error, is discarded.
-            if ((this.qo != null)) {
+            if ((this.maintFlightScheduleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The boxed int result travels inside Results, and the cast to int happens only
                 // when the caller reads the result from the event args.
-                this.qo(this, new maintFlightScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintFlightScheduleCompleted(this, new maintFlightScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

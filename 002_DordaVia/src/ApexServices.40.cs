@@ -86,9 +86,9 @@ namespace DordaVia {
         private void OnmaintFlightScheduleNewOperationCompleted(object arg) {
             // When qp is null the completion is dropped, and so is any error the call produced; a
             // failed call then goes unnoticed.
-            if ((this.qp != null)) {
+            if ((this.maintFlightScheduleNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qp(this, new maintFlightScheduleNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintFlightScheduleNewCompleted(this, new maintFlightScheduleNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace DordaVia {
         /// </summary>
         private void OnmaintFlightScheduleNewestOperationCompleted(object arg) {
             // When qq is null the completion, including any error, is discarded.
-            if ((this.qq != null)) {
+            if ((this.maintFlightScheduleNewestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qq(this, new maintFlightScheduleNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintFlightScheduleNewestCompleted(this, new maintFlightScheduleNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace DordaVia {
         /// </summary>
         private void OneraseFlightScheduleNewOperationCompleted(object arg) {
             // When qr is null any error from the call is silently lost.
-            if ((this.qr != null)) {
+            if ((this.eraseFlightScheduleNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseFlightScheduleNewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace DordaVia {
         /// </summary>
         private void OneraseFlightScheduleOperationCompleted(object arg) {
             // When qs is null the outcome of the call is not reported anywhere.
-            if ((this.qs != null)) {
+            if ((this.eraseFlightScheduleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseFlightScheduleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace DordaVia {
         /// </summary>
         private void OnfetchFlightScheduleWaypointOperationCompleted(object arg) {
             // When qt is null the fetched waypoints and any error are dropped.
-            if ((this.qt != null)) {
+            if ((this.fetchFlightScheduleWaypointCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qt(this, new fetchFlightScheduleWaypointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchFlightScheduleWaypointCompleted(this, new fetchFlightScheduleWaypointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -575,9 +575,9 @@ namespace DordaVia {
         /// </summary>
         private void OnmaintFlightScheduleWaypointOperationCompleted(object arg) {
             // When qu is null the completion, including any error, is ignored.
-            if ((this.qu != null)) {
+            if ((this.maintFlightScheduleWaypointCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qu(this, new maintFlightScheduleWaypointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintFlightScheduleWaypointCompleted(this, new maintFlightScheduleWaypointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

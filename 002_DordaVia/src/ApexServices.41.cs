@@ -72,11 +72,11 @@ namespace DordaVia {
         private void OneraseFlightScheduleWaypointOperationCompleted(object arg) {
             // The null check skips building event arguments when nothing is subscribed. The result
             // is then dropped silently.
-            if ((this.qv != null)) {
+            if ((this.eraseFlightScheduleWaypointCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event arguments read Results only when asked. If a handler reads the
                 // result after an error or a cancellation, it throws instead of returning a value.
-                this.qv(this, new eraseFlightScheduleWaypointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseFlightScheduleWaypointCompleted(this, new eraseFlightScheduleWaypointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -112,9 +112,9 @@ namespace DordaVia {
         }
 
         private void OnfetchScheduleRoutesOperationCompleted(object arg) {
-            if ((this.qw != null)) {
+            if ((this.fetchScheduleRoutesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qw(this, new fetchScheduleRoutesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchScheduleRoutesCompleted(this, new fetchScheduleRoutesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -168,9 +168,9 @@ namespace DordaVia {
         }
 
         private void OnmaintScheduledRouteOperationCompleted(object arg) {
-            if ((this.qx != null)) {
+            if ((this.maintScheduledRouteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qx(this, new maintScheduledRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintScheduledRouteCompleted(this, new maintScheduledRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -210,11 +210,11 @@ namespace DordaVia {
         }
 
         private void OneraseScheduledRouteOperationCompleted(object arg) {
-            if ((this.qy != null)) {
+            if ((this.eraseScheduledRouteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Plain AsyncCompletedEventArgs is used because the call returns no result, so
                 // handlers see only Error, Cancelled and UserState.
-                this.qy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseScheduledRouteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -250,9 +250,9 @@ namespace DordaVia {
         }
 
         private void OnfetchScheduleRouteLegsOperationCompleted(object arg) {
-            if ((this.qz != null)) {
+            if ((this.fetchScheduleRouteLegsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qz(this, new fetchScheduleRouteLegsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchScheduleRouteLegsCompleted(this, new fetchScheduleRouteLegsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -371,9 +371,9 @@ namespace DordaVia {
         }
 
         private void OnmaintScheduledRouteLegOperationCompleted(object arg) {
-            if ((this.ra != null)) {
+            if ((this.maintScheduledRouteLegCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ra(this, new maintScheduledRouteLegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintScheduledRouteLegCompleted(this, new maintScheduledRouteLegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -408,9 +408,9 @@ namespace DordaVia {
         }
 
         private void OneraseScheduledRouteLegOperationCompleted(object arg) {
-            if ((this.rb != null)) {
+            if ((this.eraseScheduledRouteLegCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eraseScheduledRouteLegCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -450,9 +450,9 @@ namespace DordaVia {
         }
 
         private void OnfetchMapTilesOperationCompleted(object arg) {
-            if ((this.rc != null)) {
+            if ((this.fetchMapTilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rc(this, new fetchMapTilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchMapTilesCompleted(this, new fetchMapTilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -539,9 +539,9 @@ namespace DordaVia {
         }
 
         private void OnmaintMapTileOperationCompleted(object arg) {
-            if ((this.rd != null)) {
+            if ((this.maintMapTileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rd(this, new maintMapTileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintMapTileCompleted(this, new maintMapTileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -583,9 +583,9 @@ namespace DordaVia {
         }
 
         private void OnfetchMapTileImageOperationCompleted(object arg) {
-            if ((this.re != null)) {
+            if ((this.fetchMapTileImageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.re(this, new fetchMapTileImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchMapTileImageCompleted(this, new fetchMapTileImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -57,12 +57,12 @@ namespace DordaVia {
         private void OndelGeofenceOperationCompleted(object arg) {
             // When the checked field is null, the result is dropped. Any server error or
             // cancellation is then also lost silently, since nothing else observes it.
-            if ((this.bg != null)) {
+            if ((this.delGeofenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. If Error is
                 // set, the server returned no result, and the args type must not be read for a
                 // value without checking first.
-                this.bg(this, new delGeofenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delGeofenceCompleted(this, new delGeofenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace DordaVia {
         }
         
         private void OngetGeofenceAircraftsOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.getGeofenceAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new getGeofenceAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGeofenceAircraftsCompleted(this, new getGeofenceAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace DordaVia {
         }
         
         private void OnsetGeofenceAircraftOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.setGeofenceAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new setGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGeofenceAircraftCompleted(this, new setGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace DordaVia {
         }
         
         private void OndelGeofenceAircraftOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.delGeofenceAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new delGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delGeofenceAircraftCompleted(this, new delGeofenceAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace DordaVia {
         }
         
         private void OngetFirmwareOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.getFirmwareCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new getFirmwareCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFirmwareCompleted(this, new getFirmwareCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace DordaVia {
         }
         
         private void OngetFirmwareFileOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.getFirmwareFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new getFirmwareFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFirmwareFileCompleted(this, new getFirmwareFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace DordaVia {
         }
         
         private void OnsetAircraftSwapoutOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.setAircraftSwapoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new setAircraftSwapoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftSwapoutCompleted(this, new setAircraftSwapoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace DordaVia {
         }
         
         private void OnsetAircraftSwapoutNewOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.setAircraftSwapoutNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new setAircraftSwapoutNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftSwapoutNewCompleted(this, new setAircraftSwapoutNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace DordaVia {
         }
         
         private void OnsetAircraftTransferOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.setAircraftTransferCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new setAircraftTransferCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAircraftTransferCompleted(this, new setAircraftTransferCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,9 +509,9 @@ namespace DordaVia {
         }
         
         private void OngetCountriesOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.getCountriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new getCountriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCountriesCompleted(this, new getCountriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,9 +546,9 @@ namespace DordaVia {
         }
         
         private void OngetSecurityFunctionsOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.getSecurityFunctionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new getSecurityFunctionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSecurityFunctionsCompleted(this, new getSecurityFunctionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace DordaVia {
         
         private void OndirectAircraftsOperationCompleted(object arg) {
             // As with the other handlers, nothing is raised if the checked field is null.
-            if ((this.br != null)) {
+            if ((this.directAircraftsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new directAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftsCompleted(this, new directAircraftsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,13 +34,13 @@ namespace DordaVia {
         /// and any error or cancellation are dropped without notice. They are not rethrown.
         /// </summary>
         private void OndirectAircraftOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.directAircraftCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The InvokeCompletedEventArgs cast holds because InvokeAsync always hands this
                 // callback that type. Results, Error, Cancelled and UserState are passed through
                 // unchanged, so a failed call reaches the handler through Error rather than as a
                 // thrown exception.
-                this.bs(this, new directAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftCompleted(this, new directAircraftCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -106,9 +106,9 @@ namespace DordaVia {
         /// including any error.
         /// </summary>
         private void OndirectAircraftPositionsOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.directAircraftPositionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new directAircraftPositionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftPositionsCompleted(this, new directAircraftPositionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftPositionsNewOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.directAircraftPositionsNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new directAircraftPositionsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftPositionsNewCompleted(this, new directAircraftPositionsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace DordaVia {
         /// If this.bv is null, the nearest-position result is dropped, including any error.
         /// </summary>
         private void OndirectAircraftPositionNearestOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.directAircraftPositionNearestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new directAircraftPositionNearestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftPositionNearestCompleted(this, new directAircraftPositionNearestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,10 +273,10 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftPositionsFlightOperationCompleted(object arg) {
-            // If this.bw is null, the result is dropped, including any error.
-            if ((this.bw != null)) {
+            // If this.directAircraftPositionsFlightCompleted is null, the result is dropped, including any error.
+            if ((this.directAircraftPositionsFlightCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new directAircraftPositionsFlightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftPositionsFlightCompleted(this, new directAircraftPositionsFlightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,10 +319,10 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftPositionsOpenOperationCompleted(object arg) {
-            // If this.bx is null, the result is dropped, including any error.
-            if ((this.bx != null)) {
+            // If this.directAircraftPositionsOpenCompleted is null, the result is dropped, including any error.
+            if ((this.directAircraftPositionsOpenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new directAircraftPositionsOpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftPositionsOpenCompleted(this, new directAircraftPositionsOpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,10 +367,10 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftMessageOperationCompleted(object arg) {
-            // If this.bz is null, the message result is dropped, including any error.
-            if ((this.bz != null)) {
+            // If this.directAircraftMessageCompleted is null, the message result is dropped, including any error.
+            if ((this.directAircraftMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new directAircraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftMessageCompleted(this, new directAircraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,10 +420,10 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftMessagesAllOperationCompleted(object arg) {
-            // If this.ca is null, the result is dropped, including any error.
-            if ((this.ca != null)) {
+            // If this.directAircraftMessagesAllCompleted is null, the result is dropped, including any error.
+            if ((this.directAircraftMessagesAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new directAircraftMessagesAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftMessagesAllCompleted(this, new directAircraftMessagesAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,10 +473,10 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftMessagesOperationCompleted(object arg) {
-            // If this.cb is null, the result is dropped, including any error.
-            if ((this.cb != null)) {
+            // If this.directAircraftMessagesCompleted is null, the result is dropped, including any error.
+            if ((this.directAircraftMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new directAircraftMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftMessagesCompleted(this, new directAircraftMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,10 +524,10 @@ namespace DordaVia {
         }
         
         private void OndirectAircraftMessagesRecentOperationCompleted(object arg) {
-            // If this.cc is null, the result is dropped, including any error.
-            if ((this.cc != null)) {
+            // If this.directAircraftMessagesRecentCompleted is null, the result is dropped, including any error.
+            if ((this.directAircraftMessagesRecentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new directAircraftMessagesRecentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAircraftMessagesRecentCompleted(this, new directAircraftMessagesRecentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,10 +572,10 @@ namespace DordaVia {
         }
         
         private void OndirectAlertsOperationCompleted(object arg) {
-            // If this.cd is null, the result is dropped, including any error.
-            if ((this.cd != null)) {
+            // If this.directAlertsCompleted is null, the result is dropped, including any error.
+            if ((this.directAlertsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new directAlertsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAlertsCompleted(this, new directAlertsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -617,10 +617,10 @@ namespace DordaVia {
         }
         
         private void OndirectAlertsOpenOperationCompleted(object arg) {
-            // If this.ce is null, the result is dropped, including any error.
-            if ((this.ce != null)) {
+            // If this.directAlertsOpenCompleted is null, the result is dropped, including any error.
+            if ((this.directAlertsOpenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new directAlertsOpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAlertsOpenCompleted(this, new directAlertsOpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,10 +670,10 @@ namespace DordaVia {
         }
         
         private void OndirectAlertsDateOperationCompleted(object arg) {
-            // If this.cf is null, the alerts-by-date result is dropped, including any error.
-            if ((this.cf != null)) {
+            // If this.directAlertsDateCompleted is null, the alerts-by-date result is dropped, including any error.
+            if ((this.directAlertsDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new directAlertsDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directAlertsDateCompleted(this, new directAlertsDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

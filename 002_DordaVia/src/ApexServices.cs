@@ -7,11 +7,6 @@ namespace DordaVia {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ApexServicesSoap", Namespace="http://www.rendara.example")]
-    [System.SerializableAttribute()]
     public partial class ApexServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public ApexServices() {

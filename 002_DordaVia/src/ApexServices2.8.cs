@@ -64,11 +64,11 @@ namespace DordaVia {
         private void OnfetchMapArchiveSizeOperationCompleted(object arg) {
             // When rf is null the finished call is dropped here. Its result and any error are
             // never seen by anyone.
-            if ((this.rf != null)) {
+            if ((this.fetchMapArchiveSizeCompleted != null)) {
                 // The object posted back by InvokeAsync is always an InvokeCompletedEventArgs, so
                 // this cast holds for every callback wired up above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rf(this, new fetchMapArchiveSizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchMapArchiveSizeCompleted(this, new fetchMapArchiveSizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace DordaVia {
         /// </summary>
         private void OnfetchKnownLocationsOperationCompleted(object arg) {
             // With rg null, the outcome is discarded.
-            if ((this.rg != null)) {
+            if ((this.fetchKnownLocationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rg(this, new fetchKnownLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchKnownLocationsCompleted(this, new fetchKnownLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace DordaVia {
         
         private void OnfetchKnownLocationsNewOperationCompleted(object arg) {
             // Without a handler on rh, the result is dropped.
-            if ((this.rh != null)) {
+            if ((this.fetchKnownLocationsNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rh(this, new fetchKnownLocationsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchKnownLocationsNewCompleted(this, new fetchKnownLocationsNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace DordaVia {
         
         private void OnfetchKnownLocationsNewestOperationCompleted(object arg) {
             // When ri is null the completion is ignored, including any error.
-            if ((this.ri != null)) {
+            if ((this.fetchKnownLocationsNewestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ri(this, new fetchKnownLocationsNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchKnownLocationsNewestCompleted(this, new fetchKnownLocationsNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace DordaVia {
         
         private void OnmaintKnownLocationOperationCompleted(object arg) {
             // With rj null, the result of the update and any failure are lost.
-            if ((this.rj != null)) {
+            if ((this.maintKnownLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rj(this, new maintKnownLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintKnownLocationCompleted(this, new maintKnownLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +417,9 @@ namespace DordaVia {
         
         private void OnmaintKnownLocationNewOperationCompleted(object arg) {
             // Outcomes are discarded when rk is null.
-            if ((this.rk != null)) {
+            if ((this.maintKnownLocationNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rk(this, new maintKnownLocationNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintKnownLocationNewCompleted(this, new maintKnownLocationNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace DordaVia {
         
         private void OnmaintKnownLocationNewestOperationCompleted(object arg) {
             // When rl is null, the completion, including errors, is dropped.
-            if ((this.rl != null)) {
+            if ((this.maintKnownLocationNewestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rl(this, new maintKnownLocationNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.maintKnownLocationNewestCompleted(this, new maintKnownLocationNewestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace DordaVia {
         
         private void OnfetchKnownLocationFuelProvidersOperationCompleted(object arg) {
             // Without a handler on rm, the result is lost.
-            if ((this.rm != null)) {
+            if ((this.fetchKnownLocationFuelProvidersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rm(this, new fetchKnownLocationFuelProvidersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchKnownLocationFuelProvidersCompleted(this, new fetchKnownLocationFuelProvidersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -14,7 +14,7 @@ using System.Web.Configuration;
 using System.Security;
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.VisualBasic;
-using ApexServices;
+using static DordaVia.ApexServices;
 using DevExpress.Data;
 
 namespace DordaVia

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Web;                               //added 020308
 using DordaVia.Properties;
-using DataAccess = IndigoTrack.DataAccess<System.Data.SqlClient.SqlConnection, System.Data.SqlClient.SqlCommand, System.Data.SqlClient.SqlDataAdapter, System.Data.SqlClient.SqlDataReader, System.Data.SqlClient.SqlParameter, System.Data.SqlClient.SqlTransaction>;
+using DataAccess = DordaVia.DataAccess<System.Data.SqlClient.SqlConnection, System.Data.SqlClient.SqlCommand, System.Data.SqlClient.SqlDataAdapter, System.Data.SqlClient.SqlDataReader, System.Data.SqlClient.SqlParameter, System.Data.SqlClient.SqlTransaction>;
 
 namespace DordaVia
 {

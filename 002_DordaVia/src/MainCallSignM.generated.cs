@@ -5,8 +5,7 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using DevExpress.Data;
 
-using com.velleno.general;
-using ApexServices;
+using static DordaVia.ApexServices;
 using System.Xml;
 
 namespace DordaVia {

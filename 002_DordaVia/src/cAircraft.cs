@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using ApexServices;
 using System.Data.SqlClient;
 
 namespace DordaVia

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml;
 
-using Apex;
 using DordaVia;
 
 namespace DordaVia {

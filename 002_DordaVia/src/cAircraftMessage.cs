@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
-using IndigoTrack.ApexServices;
+using static DordaVia.ApexServices;
 
 namespace DordaVia
 {

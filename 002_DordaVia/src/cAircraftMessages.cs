@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DordaVia;
-using IndigoTrackDataAccess;
 
 namespace DordaVia
 {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
-using ApexServices;
+using static DordaVia.ApexServices;
 
 namespace DordaVia
 {

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using BaseWebClass;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Xml;
 using System.ComponentModel;
-using ApexServices;
+using static DordaVia.ApexServices;
 
 namespace DordaVia
 {

@@ -4,9 +4,7 @@ using System.Xml;
 using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using ApexServices;
-using ApexProtect;
-using ApexOutlookUtil;
+using static DordaVia.ApexServices;
 
 namespace DordaVia
 {

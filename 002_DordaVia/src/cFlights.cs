@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Collections;
-using DordaVia.ApexServices;
 using System.Windows.Forms;
 using System.Xml;
 using System.Resources;

@@ -8,7 +8,7 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Web.Services;
 using System.Windows.Forms;
-using ApexServices;
+using static DordaVia.ApexServices;
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.VisualBasic;
 using DropDownList = System.Web.UI.WebControls.DropDownList;

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.XPath;
-
+using ZalraNo = DordaVia.ApexServices;
 
 using DevExpress.XtraEditors;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using IndigoLibrary.Classes;
 
 namespace DordaVia
 {

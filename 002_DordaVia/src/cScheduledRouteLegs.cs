@@ -2,7 +2,6 @@ using System;
 using System .Collections;
 using System .ComponentModel ;
 using System .Xml;
-using ApexServices;
 using DevExpress .Data ;
 
 namespace DordaVia

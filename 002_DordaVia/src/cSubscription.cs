@@ -905,7 +905,7 @@ namespace DordaVia
                 bool bRes = false;
                 foreach (cAircraft o in this.Fleet)
                 {
-                    if (o.AirtimeChannel != Config.eAirtimeChannel.None)
+                    if (o.AirtimeChannel != eAirtimeChannel.None)
                     {
                         bRes = true;
                         break;

@@ -7,9 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Xml;
 using System.Web;
-using ApexDataAccess;
-using ApexReportAccess;
-using ApexReportAccess.SharpZipLibHelpers;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -22,9 +19,6 @@ using MailBee.Pop3Mail;
 using MailBee.SmtpMail;
 using MailBee.ImapMail;
 using DevExpress.XtraReports.UI;
-using ApexReportAccess.ReportsPDFExport;
-using ApexReportAccess.ReportsHTMLExport;
-using ApexReportAccess.ReportsCSVExport;
 using System.Windows.Forms;
 #endregion
 

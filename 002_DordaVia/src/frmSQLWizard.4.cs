@@ -13,7 +13,7 @@ namespace DordaVia {
 		/// <summary>
 		/// These are the wizard's steps, listed in their declared order from Welcome to Done.
 		/// </summary>
-		private enum eCheckpoint { Welcome, FreshInstall, InstallSQL, CheckSA, CreateDB, CheckDB, ReattachDB, RebuildDB, UpdateDB, Done }
+		private enum eCheckpoint { Welcome, FreshInstall, InstallSQL, CheckSA, CreateDB, CheckDB, ReattachDB, RebuildDB, UpdateDB, Done, NoSQL = InstallSQL }
         #endregion
     }
     #endregion

@@ -644,7 +644,7 @@ namespace DordaVia.Properties {
         
         internal static System.Drawing.Bitmap Database {
             get {
-                object obj = ResourceManager.GetObject("Database", resourceCulture);
+                object obj = ResourceManager.GetObject("Database_Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1645,7 +1645,7 @@ namespace DordaVia.Properties {
         
         internal static System.Drawing.Bitmap start {
             get {
-                object obj = ResourceManager.GetObject("start", resourceCulture);
+                object obj = ResourceManager.GetObject("start_Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -2240,6 +2240,1553 @@ namespace DordaVia.Properties {
         internal static System.Drawing.Bitmap Worldmap {
             get {
                 object obj = ResourceManager.GetObject("Worldmap", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Close32 {
+            get {
+                object obj = ResourceManager.GetObject("Close32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ConfigureHardware216 {
+            get {
+                object obj = ResourceManager.GetObject("ConfigureHardware216", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ConfigureHardware32 {
+            get {
+                object obj = ResourceManager.GetObject("ConfigureHardware32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Subscription16 {
+            get {
+                object obj = ResourceManager.GetObject("Subscription16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Subscription32 {
+            get {
+                object obj = ResourceManager.GetObject("Subscription32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AllAircraft {
+            get {
+                object obj = ResourceManager.GetObject("AllAircraft", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AFF16 {
+            get {
+                object obj = ResourceManager.GetObject("AFF16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AFF32 {
+            get {
+                object obj = ResourceManager.GetObject("AFF32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap refresh16 {
+            get {
+                object obj = ResourceManager.GetObject("Refresh16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Refresh32 {
+            get {
+                object obj = ResourceManager.GetObject("Refresh32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Add16 {
+            get {
+                object obj = ResourceManager.GetObject("Add16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Add1 {
+            get {
+                object obj = ResourceManager.GetObject("Add1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Alert16 {
+            get {
+                object obj = ResourceManager.GetObject("Alert16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Notes16 {
+            get {
+                object obj = ResourceManager.GetObject("Notes16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Tech_Support16 {
+            get {
+                object obj = ResourceManager.GetObject("Tech_Support16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap TechSupport32 {
+            get {
+                object obj = ResourceManager.GetObject("TechSupport32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Report16 {
+            get {
+                object obj = ResourceManager.GetObject("Report16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Info16 {
+            get {
+                object obj = ResourceManager.GetObject("Info16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Select16 {
+            get {
+                object obj = ResourceManager.GetObject("Select16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Select32 {
+            get {
+                object obj = ResourceManager.GetObject("Select32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Unselect16 {
+            get {
+                object obj = ResourceManager.GetObject("Unselect16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Unselect32 {
+            get {
+                object obj = ResourceManager.GetObject("Unselect32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Refresh2 {
+            get {
+                object obj = ResourceManager.GetObject("Refresh2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Banking16 {
+            get {
+                object obj = ResourceManager.GetObject("Banking16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DordaVia1 {
+            get {
+                object obj = ResourceManager.GetObject("DordaVia1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Satellite32 {
+            get {
+                object obj = ResourceManager.GetObject("Satellite32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Locations32 {
+            get {
+                object obj = ResourceManager.GetObject("Locations32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Helicopter {
+            get {
+                object obj = ResourceManager.GetObject("Helicopter", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap USB32 {
+            get {
+                object obj = ResourceManager.GetObject("USB32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Copy16 {
+            get {
+                object obj = ResourceManager.GetObject("Copy16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Copy32 {
+            get {
+                object obj = ResourceManager.GetObject("Copy32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap UNLogo16 {
+            get {
+                object obj = ResourceManager.GetObject("UNLogo16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap UNLogo32 {
+            get {
+                object obj = ResourceManager.GetObject("UNLogo32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap UpDown {
+            get {
+                object obj = ResourceManager.GetObject("UpDown", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Flight {
+            get {
+                object obj = ResourceManager.GetObject("Flight", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Notes32 {
+            get {
+                object obj = ResourceManager.GetObject("Notes32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Active1 {
+            get {
+                object obj = ResourceManager.GetObject("Active1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Telematics {
+            get {
+                object obj = ResourceManager.GetObject("Telematics", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap alert32 {
+            get {
+                object obj = ResourceManager.GetObject("alert32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Voltage {
+            get {
+                object obj = ResourceManager.GetObject("Voltage", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Geofence {
+            get {
+                object obj = ResourceManager.GetObject("Geofence", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Graphs {
+            get {
+                object obj = ResourceManager.GetObject("Graphs", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap M_01Wires {
+            get {
+                object obj = ResourceManager.GetObject("M_01Wires", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap M_02Wires {
+            get {
+                object obj = ResourceManager.GetObject("M_02Wires", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Filter {
+            get {
+                object obj = ResourceManager.GetObject("Filter", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Scheduled16 {
+            get {
+                object obj = ResourceManager.GetObject("Scheduled16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Scheduled {
+            get {
+                object obj = ResourceManager.GetObject("Scheduled_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Delay16 {
+            get {
+                object obj = ResourceManager.GetObject("Delay16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Delay32 {
+            get {
+                object obj = ResourceManager.GetObject("Delay32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AircraftType32 {
+            get {
+                object obj = ResourceManager.GetObject("AircraftType32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Search16 {
+            get {
+                object obj = ResourceManager.GetObject("Search16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Search32 {
+            get {
+                object obj = ResourceManager.GetObject("Search32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap RadioCall32 {
+            get {
+                object obj = ResourceManager.GetObject("RadioCall32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AircraftType {
+            get {
+                object obj = ResourceManager.GetObject("AircraftType", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnPan {
+            get {
+                object obj = ResourceManager.GetObject("btnPan", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnArea {
+            get {
+                object obj = ResourceManager.GetObject("btnArea", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ShowPanel {
+            get {
+                object obj = ResourceManager.GetObject("ShowPanel", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnRestore {
+            get {
+                object obj = ResourceManager.GetObject("btnRestore", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnZoomIn {
+            get {
+                object obj = ResourceManager.GetObject("btnZoomIn", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnZoomOut {
+            get {
+                object obj = ResourceManager.GetObject("btnZoomOut", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Polygon16 {
+            get {
+                object obj = ResourceManager.GetObject("Polygon16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Ellipse16 {
+            get {
+                object obj = ResourceManager.GetObject("Ellipse16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Splashscreen_A {
+            get {
+                object obj = ResourceManager.GetObject("Splashscreen_A", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap linkedin {
+            get {
+                object obj = ResourceManager.GetObject("linkedin", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap twitter {
+            get {
+                object obj = ResourceManager.GetObject("twitter", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap facebook {
+            get {
+                object obj = ResourceManager.GetObject("facebook", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap digicert {
+            get {
+                object obj = ResourceManager.GetObject("digicert", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Mail32 {
+            get {
+                object obj = ResourceManager.GetObject("Mail32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap FalconUnit16 {
+            get {
+                object obj = ResourceManager.GetObject("FalconUnit16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap FalconUnit32 {
+            get {
+                object obj = ResourceManager.GetObject("FalconUnit32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Calendar {
+            get {
+                object obj = ResourceManager.GetObject("Calendar", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Rewind16 {
+            get {
+                object obj = ResourceManager.GetObject("Rewind16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Rewind32 {
+            get {
+                object obj = ResourceManager.GetObject("Rewind32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Password16 {
+            get {
+                object obj = ResourceManager.GetObject("Password16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Password {
+            get {
+                object obj = ResourceManager.GetObject("Password_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Help32 {
+            get {
+                object obj = ResourceManager.GetObject("Help32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Print16 {
+            get {
+                object obj = ResourceManager.GetObject("Print16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Up16 {
+            get {
+                object obj = ResourceManager.GetObject("Up16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Up {
+            get {
+                object obj = ResourceManager.GetObject("Up", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Down {
+            get {
+                object obj = ResourceManager.GetObject("Down", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Trashcan16 {
+            get {
+                object obj = ResourceManager.GetObject("Trashcan16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Aircraft32 {
+            get {
+                object obj = ResourceManager.GetObject("Aircraft32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Ship32 {
+            get {
+                object obj = ResourceManager.GetObject("Ship32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Lock {
+            get {
+                object obj = ResourceManager.GetObject("Lock", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap google_earth32 {
+            get {
+                object obj = ResourceManager.GetObject("google_earth32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleMapDn {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleMapDn", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleSatellite {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleSatellite", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleHybrid {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleHybrid", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleTerrain {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleTerrain", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleMap {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleMap", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleSatelliteDn {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleSatelliteDn", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleHybridDn {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleHybridDn", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleTerrainDn {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleTerrainDn", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap VesselFleet {
+            get {
+                object obj = ResourceManager.GetObject("VesselFleet", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap VesselFleet32 {
+            get {
+                object obj = ResourceManager.GetObject("VesselFleet32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AircraftWatch {
+            get {
+                object obj = ResourceManager.GetObject("AircraftWatch", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AircraftWatch32 {
+            get {
+                object obj = ResourceManager.GetObject("AircraftWatch32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Sounds16 {
+            get {
+                object obj = ResourceManager.GetObject("Sounds16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Sounds32 {
+            get {
+                object obj = ResourceManager.GetObject("Sounds32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ClientGroup32 {
+            get {
+                object obj = ResourceManager.GetObject("ClientGroup32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ClientGroup {
+            get {
+                object obj = ResourceManager.GetObject("ClientGroup", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ContractAdd32 {
+            get {
+                object obj = ResourceManager.GetObject("ContractAdd32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ContractCancel32 {
+            get {
+                object obj = ResourceManager.GetObject("ContractCancel32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Contract16 {
+            get {
+                object obj = ResourceManager.GetObject("Contract16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Contract32 {
+            get {
+                object obj = ResourceManager.GetObject("Contract32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Preferences32 {
+            get {
+                object obj = ResourceManager.GetObject("Preferences32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DefinePoints16 {
+            get {
+                object obj = ResourceManager.GetObject("DefinePoints16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DefinePoints {
+            get {
+                object obj = ResourceManager.GetObject("DefinePoints", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Maps16 {
+            get {
+                object obj = ResourceManager.GetObject("Maps16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AircraftType16 {
+            get {
+                object obj = ResourceManager.GetObject("AircraftType16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Copy {
+            get {
+                object obj = ResourceManager.GetObject("Copy", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap WhatsNew16 {
+            get {
+                object obj = ResourceManager.GetObject("WhatsNew16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap WhatsNew32 {
+            get {
+                object obj = ResourceManager.GetObject("WhatsNew32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Balance16 {
+            get {
+                object obj = ResourceManager.GetObject("Balance16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Balance32 {
+            get {
+                object obj = ResourceManager.GetObject("Balance32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ConvertDB {
+            get {
+                object obj = ResourceManager.GetObject("ConvertDB", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Secure16 {
+            get {
+                object obj = ResourceManager.GetObject("Secure16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap BandwidthSpeed32 {
+            get {
+                object obj = ResourceManager.GetObject("BandwidthSpeed32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap BandwidthSpeed {
+            get {
+                object obj = ResourceManager.GetObject("BandwidthSpeed", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Secure32 {
+            get {
+                object obj = ResourceManager.GetObject("Secure32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap HelpAdmin32 {
+            get {
+                object obj = ResourceManager.GetObject("HelpAdmin32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap PreferencesNew16 {
+            get {
+                object obj = ResourceManager.GetObject("PreferencesNew16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap PreferencesNew32 {
+            get {
+                object obj = ResourceManager.GetObject("PreferencesNew32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AFF {
+            get {
+                object obj = ResourceManager.GetObject("AFF_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap icon_active {
+            get {
+                object obj = ResourceManager.GetObject("icon_active", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap icon_inflight {
+            get {
+                object obj = ResourceManager.GetObject("icon_inflight", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Schedule {
+            get {
+                object obj = ResourceManager.GetObject("Schedule", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap CarbonFibre2 {
+            get {
+                object obj = ResourceManager.GetObject("CarbonFibre2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Password32 {
+            get {
+                object obj = ResourceManager.GetObject("Password32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ChangeUser16 {
+            get {
+                object obj = ResourceManager.GetObject("ChangeUser16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ChangeUser32 {
+            get {
+                object obj = ResourceManager.GetObject("ChangeUser32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DemoMode {
+            get {
+                object obj = ResourceManager.GetObject("DemoMode", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DemoMode32 {
+            get {
+                object obj = ResourceManager.GetObject("DemoMode32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ShowService {
+            get {
+                object obj = ResourceManager.GetObject("ShowService", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ShowService32 {
+            get {
+                object obj = ResourceManager.GetObject("ShowService32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Close {
+            get {
+                object obj = ResourceManager.GetObject("Close_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Realtime32 {
+            get {
+                object obj = ResourceManager.GetObject("Realtime32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Recorded32 {
+            get {
+                object obj = ResourceManager.GetObject("Recorded32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap FlightHistory {
+            get {
+                object obj = ResourceManager.GetObject("FlightHistory", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap FlightHistory32 {
+            get {
+                object obj = ResourceManager.GetObject("FlightHistory32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Schedule32 {
+            get {
+                object obj = ResourceManager.GetObject("Schedule32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap info {
+            get {
+                object obj = ResourceManager.GetObject("info_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Info32 {
+            get {
+                object obj = ResourceManager.GetObject("Info32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Mail {
+            get {
+                object obj = ResourceManager.GetObject("Mail", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Poll {
+            get {
+                object obj = ResourceManager.GetObject("Poll", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Poll32 {
+            get {
+                object obj = ResourceManager.GetObject("Poll32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ConfigureHardware {
+            get {
+                object obj = ResourceManager.GetObject("ConfigureHardware", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Slideshow {
+            get {
+                object obj = ResourceManager.GetObject("Slideshow_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Slideshow32 {
+            get {
+                object obj = ResourceManager.GetObject("Slideshow32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap google_earth {
+            get {
+                object obj = ResourceManager.GetObject("google_earth", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Active {
+            get {
+                object obj = ResourceManager.GetObject("Active_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap InFlight {
+            get {
+                object obj = ResourceManager.GetObject("InFlight", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AlertAcknowledge {
+            get {
+                object obj = ResourceManager.GetObject("AlertAcknowledge", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap AlertAcknowledge32 {
+            get {
+                object obj = ResourceManager.GetObject("AlertAcknowledge32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap CarbonFibre {
+            get {
+                object obj = ResourceManager.GetObject("CarbonFibre", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnSearch {
+            get {
+                object obj = ResourceManager.GetObject("btnSearch", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap GreenLight16 {
+            get {
+                object obj = ResourceManager.GetObject("GreenLight16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Red_Light16 {
+            get {
+                object obj = ResourceManager.GetObject("Red_Light16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap IndigoTrack {
+            get {
+                object obj = ResourceManager.GetObject("IndigoTrack", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ActivateLicense32 {
+            get {
+                object obj = ResourceManager.GetObject("ActivateLicense32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ActivateAirtime32 {
+            get {
+                object obj = ResourceManager.GetObject("ActivateAirtime32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap WorldMap {
+            get {
+                object obj = ResourceManager.GetObject("Worldmap", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DordaVia {
+            get {
+                object obj = ResourceManager.GetObject("DordaVia", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnGoogleRefresh {
+            get {
+                object obj = ResourceManager.GetObject("btnGoogleRefresh", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap incoming {
+            get {
+                object obj = ResourceManager.GetObject("incoming_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap alertwide {
+            get {
+                object obj = ResourceManager.GetObject("alertwide", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap outgoing {
+            get {
+                object obj = ResourceManager.GetObject("outgoing_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Inactive2 {
+            get {
+                object obj = ResourceManager.GetObject("Inactive2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Client {
+            get {
+                object obj = ResourceManager.GetObject("Client_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Client32 {
+            get {
+                object obj = ResourceManager.GetObject("Client32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Aircraft {
+            get {
+                object obj = ResourceManager.GetObject("Aircraft_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Subscription {
+            get {
+                object obj = ResourceManager.GetObject("Subscription", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Archived {
+            get {
+                object obj = ResourceManager.GetObject("Archived_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Archived32 {
+            get {
+                object obj = ResourceManager.GetObject("Archived32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Geofence32 {
+            get {
+                object obj = ResourceManager.GetObject("Geofence32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Locations {
+            get {
+                object obj = ResourceManager.GetObject("Locations_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap usb2 {
+            get {
+                object obj = ResourceManager.GetObject("usb2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap StandardOps {
+            get {
+                object obj = ResourceManager.GetObject("StandardOps", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap StandardOps32 {
+            get {
+                object obj = ResourceManager.GetObject("StandardOps32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Observers {
+            get {
+                object obj = ResourceManager.GetObject("Observers", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Observers32 {
+            get {
+                object obj = ResourceManager.GetObject("Observers32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Satellite {
+            get {
+                object obj = ResourceManager.GetObject("Satellite", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ActivateLicense {
+            get {
+                object obj = ResourceManager.GetObject("ActivateLicense", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Report {
+            get {
+                object obj = ResourceManager.GetObject("Report", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Report32 {
+            get {
+                object obj = ResourceManager.GetObject("Report32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ReportServer {
+            get {
+                object obj = ResourceManager.GetObject("ReportServer", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ReportServer32 {
+            get {
+                object obj = ResourceManager.GetObject("ReportServer32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MapMaintenance {
+            get {
+                object obj = ResourceManager.GetObject("MapMaintenance", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap MapMaintenance32 {
+            get {
+                object obj = ResourceManager.GetObject("MapMaintenance32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap UnitSwapout32 {
+            get {
+                object obj = ResourceManager.GetObject("UnitSwapout32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap transfer {
+            get {
+                object obj = ResourceManager.GetObject("transfer", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Transfer32 {
+            get {
+                object obj = ResourceManager.GetObject("Transfer32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap History16 {
+            get {
+                object obj = ResourceManager.GetObject("History16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap History32 {
+            get {
+                object obj = ResourceManager.GetObject("History32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap SelectAllAircraft {
+            get {
+                object obj = ResourceManager.GetObject("SelectAllAircraft", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap SelectActive {
+            get {
+                object obj = ResourceManager.GetObject("SelectActive", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap SelectInFlight {
+            get {
+                object obj = ResourceManager.GetObject("SelectInFlight", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Optimize2 {
+            get {
+                object obj = ResourceManager.GetObject("Optimize2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Optimize32 {
+            get {
+                object obj = ResourceManager.GetObject("Optimize32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Help {
+            get {
+                object obj = ResourceManager.GetObject("Help_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap WizardInstallation {
+            get {
+                object obj = ResourceManager.GetObject("WizardInstallation", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap WizardInstallation32 {
+            get {
+                object obj = ResourceManager.GetObject("WizardInstallation32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap updates {
+            get {
+                object obj = ResourceManager.GetObject("updates", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap updates32 {
+            get {
+                object obj = ResourceManager.GetObject("updates32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DordaVia32 {
+            get {
+                object obj = ResourceManager.GetObject("DordaVia32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap TechSupport {
+            get {
+                object obj = ResourceManager.GetObject("TechSupport", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap print {
+            get {
+                object obj = ResourceManager.GetObject("print_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Print32 {
+            get {
+                object obj = ResourceManager.GetObject("Print32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Legend {
+            get {
+                object obj = ResourceManager.GetObject("Legend_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Legend32 {
+            get {
+                object obj = ResourceManager.GetObject("Legend32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Ringmaster {
+            get {
+                object obj = ResourceManager.GetObject("Ringmaster", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ringmaster32 {
+            get {
+                object obj = ResourceManager.GetObject("ringmaster32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Quarantine16 {
+            get {
+                object obj = ResourceManager.GetObject("Quarantine16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Quarantine32 {
+            get {
+                object obj = ResourceManager.GetObject("Quarantine32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ScheduledRoute16 {
+            get {
+                object obj = ResourceManager.GetObject("ScheduledRoute16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ScheduledRoute {
+            get {
+                object obj = ResourceManager.GetObject("ScheduledRoute", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Checkout16 {
+            get {
+                object obj = ResourceManager.GetObject("Checkout16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Checkout32 {
+            get {
+                object obj = ResourceManager.GetObject("Checkout32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Ship16 {
+            get {
+                object obj = ResourceManager.GetObject("Ship16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap TrackShip {
+            get {
+                object obj = ResourceManager.GetObject("TrackShip", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap TrackShip32 {
+            get {
+                object obj = ResourceManager.GetObject("TrackShip32", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -1,0 +1,419 @@
+// Plain stand-in for the DordaVia SOAP web service (webservices.asmx): each called method is one line mapping it onto a store table.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Security;
+using System.Text;
+using System.Xml;
+
+namespace WebService
+{
+    public class Service
+    {
+        // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
+        // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
+        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
+        // request parameter (skipped when absent) or #constant. put only: :Col=p sets a column, !Col stamps the time,
+        // &Table.Col=p links the row's key into Table. sel only: #top=p keeps the last p rows.
+        static readonly string[] Methods =
+        {
+            "testService t fn", "currentVersion t fn", "loadBalanceWeighting i fn", "testLogon b fn", "fetchSubscription s sel Subscription Logon=pLogon",
+            "reloadSubscriptionNew s sel Subscription Subscription_ID=pSubscriptionId", "fetchSubscriptionsClient s sel Subscription Client_ID=pClientId",
+            "fetchSubscriptionsNew s sel Subscription Client_ID@Subscription.Subscription_ID=pSubscriptionId", "maintSubscriptionNew i put Subscription Subscription_ID=pId",
+            "maintSubscriptionPassword b put Subscription Subscription_ID=pId", "eraseSubscription b del Subscription Subscription_ID=pId",
+            "fetchSecurityFunctionUsers s sel Subscription Client_ID@Subscription.Logon=pKey.Logon", "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On",
+            "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued", "SendEmail v put Email !Queued", "reportError v put Error !Reported",
+            "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client", "maintClientNew i put Client Client_ID=pClientId",
+            "fetchClientGroups s sel ClientGroup Client_ID=pClientId", "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId",
+            "fetchClientBilling s sel ClientBilling Client_ID=pClientId", "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId",
+            "fetchClientContacts s sel ClientContact Client_ID=pClientId", "maintClientContact i put ClientContact Contact_ID=pContactId",
+            "fetchClientFiles s sel ClientFile Client_ID=pClientId", "fetchClientFile s sel ClientFile File_ID=pFileId", "maintClientFileNew i put ClientFile File_ID=pFileId",
+            "eraseClientFile v del ClientFile File_ID=pFileId", "fetchClientFileContents B sel ClientFileContents File_Name=pFileName",
+            "maintClientFileContents v put ClientFileContents File_Name=pFileName", "fetchRemainingMessagesAll s sel RemainingAirtime Client_ID=pClientId",
+            "fetchAirtimeStatusNew s sel AirtimeStatus Client_ID=pClientId Airtime_Type_ID=pAirtimeChannnel", "fetchPreferenceLogon s sel Preference Logon=pLogon",
+            "fetchPreferences s sel Preference Subscription_ID=pSubscriptionId", "maintPreference b put Preference Subscription_ID=pSubscriptionId",
+            "fetchDistributionChannels s sel DistributionChannel", "fetchCountries s sel Country", "fetchSecurityFunctions s sel SecurityFunction",
+            "fetchSecurityProfiles s sel SecurityProfile Client_ID=pClientId", "maintSecurityProfileNew i put SecurityProfile Profile_ID=pProfileId",
+            "directAircrafts s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "fetchAircraft s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID",
+            "fetchAircraftsNew s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "fetchSubscriptionAircrafts s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId", "directAircraft s sel Aircraft Aircraft_ID=pAircraftId",
+            "fetchAircraftSingleNew s sel Aircraft Aircraft_ID=pAircraftId", "fetchClientAircrafts s sel Aircraft Client_ID=pClientId",
+            "fetchAircraftRegistrationNew s sel Aircraft Registration=pRegistration", "reportInactiveAircraft s sel Aircraft Client_ID=pClientId",
+            "maintAircraftNewest i put Aircraft Aircraft_ID=pAircraftId &SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "maintAircraftActivate b put Aircraft Aircraft_ID=pAircraftId :Activated_Date=pActivatedDate",
+            "fetchAircraftSubscriptions s sel Subscription Subscription_ID@SubscriptionAircraft.Aircraft_ID=pAircraftId",
+            "maintAircraftSubscription b put SubscriptionAircraft Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
+            "maintSubscriptionAircraft b put SubscriptionAircraft Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId", "fetchAircraftTypes s sel AircraftType",
+            "maintAircraftTypeNew i put AircraftType Aircraft_Type_ID=pAircraftTypeId", "fetchAircraftConfiguration s sel AircraftConfiguration Aircraft_ID=pAircraftId",
+            "maintAircraftConfiguration b put AircraftConfiguration Aircraft_ID=pAircraftID",
+            "maintMobileInterval b put AircraftConfiguration Aircraft_ID=pAircraftId :Tracking_Interval=pSeconds", "maintMobileTakeoff b put AircraftConfiguration Aircraft_ID=pAircraftId",
+            "fetchAircraftConfigurationFalcon s sel AircraftConfigurationFalcon Aircraft_ID=pAircraftId",
+            "maintAircraftConfigurationFalconNew b put AircraftConfigurationFalcon Aircraft_ID=pAircraftId", "fetchFactorySettings x sel FactorySetting Hardware_Type=pHardwareType",
+            "fetchFirmware s sel Firmware", "fetchAircraftContract s sel AircraftContract Aircraft_ID=pAircraftID", "maintAircraftContract i put AircraftContract Contract_ID=pId",
+            "fetchAircraftDB s sel AircraftDB Aircraft_ID=pAircraftId", "fetchAircraftDBReset s sel AircraftDB Aircraft_ID=pAircraftId",
+            "maintAircraftDB b put AircraftDB Aircraft_ID=pAircraftId", "fetchAircraftDowntime s sel AircraftDowntime Aircraft_ID=pAircraftId",
+            "fetchAircraftDowntimeAll s sel AircraftDowntime Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "maintAircraftDowntime i put AircraftDowntime Downtime_ID=pId", "eraseAircraftDowntime b del AircraftDowntime Downtime_ID=pId",
+            "fetchAircraftMarker s sel AircraftMarker Aircraft_ID@Aircraft.Unit_ID=pUnitId", "maintAircraftMarker b put AircraftMarker Aircraft_ID=pAircraftId",
+            "fetchAircraftNotificationsNew s sel AircraftNotification Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
+            "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId", "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
+            "fetchHiddenAircraftNew s sel HiddenAircraft Subscription_ID=pSubscriptionId", "demandAircraftAccess b put AccessRequest Registration=pRegistration !Requested",
+            "fetchObservers s sel Observer Client_ID=pClientId", "insertObserver b put Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
+            "eraseObserver b del Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
+            "fetchAircraftPositionsFleet s sel Position Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Position_Date>pStart Position_Date<pEnd",
+            "fetchAircraftPositions s sel Position Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Position_Date>pLastPosition #top=pRC",
+            "directAircraftPositionsNew s sel Position Aircraft_ID=pAircraftId Position_Date>pStart Position_Date<pEnd",
+            "directAircraftPositionsOpen s sel Position Aircraft_ID=pAircraftId #top=#50", "directAircraftPositionsFlight s sel Position Flight_ID=pFlightId",
+            "directAircraftPositionNearest s sel Position Aircraft_ID=pAircraftId Position_Date>pStart Position_Date<pEnd #top=#1",
+            "maintAircraftPosition b put Position Position_ID=pPositionId", "eraseAircraftPosition b del Position Position_ID=pPositionId",
+            "fetchAircraftPositionReported s sel ReportedPosition Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
+            "maintAircraftPositionReported i put ReportedPosition Reported_Position_ID=pId", "eraseAircraftPositionReported b del ReportedPosition Reported_Position_ID=pId",
+            "fetchAircraftLogDataDate s sel LogData Aircraft_ID=pAircraftId Event_Time>pStartDate Event_Time<pEndDate", "fetchAircraftLogDataFlight s sel LogData Flight_ID=pFlightId",
+            "directTroubleshoot t sel Position Aircraft_ID=pAircraftId #top=#1", "directAircraftMessages s sel Message Aircraft_ID=pAircraftId Received_Date>pStart Received_Date<pEnd",
+            "directAircraftMessagesAll s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Received_Date>pStart Received_Date<pEnd",
+            "directAircraftMessagesRecent s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId #top=pBuffer",
+            "fetchAircraftMessages s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Last_Updated>pRefreshed #top=pRowCount",
+            "directAircraftMessage s sel Message Message_ID=pMessageId", "eraseMessage b del Message Message_ID=pMessageId", "maintAircraftMessage b put Message Message_ID=pMessageId",
+            "transmitMessage t put Message Message_ID=#0 :Direction=#O !Received_Date !Sent_Date !Last_Updated",
+            "SendFalconMessageNew t put Message Message_ID=#0 :Message=pData :Direction=#O !Received_Date !Sent_Date !Last_Updated",
+            "pingAircraftNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
+            "pingAircraftBackupNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
+            "directAlertsOpen s sel Alert Subscription_ID=pSubscriptionId Acknowledged=#", "directAlerts s sel Alert Subscription_ID=pSubscriptionId",
+            "directAlertsDate s sel Alert Subscription_ID=pSubscriptionId Triggered>pStartDate Triggered<pEndDate",
+            "fetchAlertsNew s sel Alert Subscription_ID=pSubscriptionId Last_Updated>pLastLoaded", "maintAlertNew b put Alert Alert_ID=pAlertId !Acknowledged !Last_Updated",
+            "directFlights s sel Flight Aircraft_ID=pAircraftId Flight_Date>pStartDate Flight_Date<pEndDate",
+            "fetchFlightFoliosNew s sel Flight Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pRefreshed #top=pRowcount",
+            "fetchFlightFoliosRAW s sel Position Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
+            "maintFlightFolioNew b put Flight Flight_ID=pFlightId !Last_Updated", "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate",
+            "fetchFlightQuarantine s sel Flight Aircraft_ID=pAircraftId Flight_Date~pFlightDate",
+            "maintFlightFolioRelease b put FlightQuarantine Aircraft_ID=pAircraftId Flight_Date~pFlightDate !Released",
+            "maintFlightFolioRebuild b put FlightRebuild Aircraft_ID=pAircraftId !Requested",
+            "reportDailyFlight s sel Flight Aircraft_ID=pAircraftId Flight_Date>pStartDate Flight_Date<pEndDate",
+            "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate", "reportFleet s sel FleetReport Client_ID=pClientId",
+            "reportDailyServiceStatement s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
+            "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate",
+            "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
+            "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate Operation_Date<pEndDate",
+            "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
+            "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate",
+            "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
+            "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date~pDate",
+            "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date>pStartDate Operation_Date<pEndDate",
+            "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser",
+            "eraseFlightScheduleNew v del FlightSchedule Schedule_ID=pScheduleId", "fetchFlightScheduleWaypoint s sel Waypoint Schedule_ID=pScheduleId",
+            "maintFlightScheduleWaypoint i put Waypoint Waypoint_ID=pId", "eraseFlightScheduleWaypoint b del Waypoint Waypoint_ID=pId",
+            "fetchScheduleRoutes s sel ScheduledRoute Client_ID=pClientId", "maintScheduledRoute i put ScheduledRoute Route_ID=pRouteId",
+            "eraseScheduledRoute v del ScheduledRoute Route_ID=pRouteId", "fetchScheduleRouteLegs s sel ScheduledRouteLeg Route_ID=pRouteId",
+            "maintScheduledRouteLeg i put ScheduledRouteLeg Route_Leg_ID=pRouteLegId", "eraseScheduledRouteLeg v del ScheduledRouteLeg Route_Leg_ID=pRouteLegId",
+            "directKnownLocation s sel KnownLocation Location_ID=pId", "directKnownLocations s sel KnownLocation", "directKnownLocationsPosition s sel KnownLocation",
+            "fetchKnownLocationsNew s sel KnownLocation Loaded_Date>pLastLoaded", "fetchKnownLocationsNewest s sel KnownLocation Loaded_Date>pLastLoaded",
+            "maintKnownLocationNewest i put KnownLocation Location_ID=pLocationId !Loaded_Date", "fetchKnownLocationFuelProviders s sel FuelProvider Location_ID=pLocationId",
+            "maintKnownLocationFuelProvider i put FuelProvider Fuel_Provider_ID=pFuelProviderId", "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId",
+            "fetchGeofences s sel Geofence Client_ID=pClientId", "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
+            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId", "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
+            "eraseGeofenceAircraft b del GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId", "fetchReports s sel Report Subscription_ID=pSubscriptionId",
+            "maintReport i put Report Report_ID=pReportId", "eraseReport b del Report Report_ID=pId", "fetchSQLUpdates s sel SQLUpdate Update_ID>pId", "fetchMETARs s sel METAR",
+            "fetchMapTiles s sel MapTile Refreshed>pRefreshed", "maintMapTile b put MapTile Map_Filename=pFilename !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename",
+            "directMap s sel MapTile", "directMapZoomIn s sel MapTile", "directMapZoomOut s sel MapTile", "directMapFile s sel MapTile Map_Filename=pFilename", "fetchCloudDate d fn",
+            "fetchClouds B fn", "fetchMapArchiveSize l fn", "fetchLicensePrices s sel LicensePrice", "fetchAircraftLicenses s sel AircraftLicense",
+            "fetchAircraftLicensesAll s sel AircraftLicense Purchased_Date>pStart Purchased_Date<pEnd",
+            "fetchAircraftLicensesClient s sel AircraftLicense Aircraft_ID@Aircraft.Client_ID=pClientId", "directAircraftLicense s sel AircraftLicense Transaction_Reference=pTxnReference",
+            "reportLicensesUnpaid s sel AircraftLicense Payment_Reference=#", "reportLicensePurchaseSummary s sel AircraftLicense Purchased_Date>pStartDate Purchased_Date<pEndDate",
+            "maintAircraftLicense b no", "maintAircraftLicenseFleet b no", "startAirtime b no", "maintAircraftPackage b no", "fetchAircraftPackages s sel AircraftPackage",
+            "fetchAircraftPackagesClient s sel AircraftPackage Aircraft_ID@Aircraft.Client_ID=pClientId",
+            "directAircraftIridiumPackageSearch s sel AircraftPackage Transaction_Reference=pTxnReference", "fetchAirtime s sel ClientAirtime",
+            "fetchAirtimeAll s sel ClientAirtime Purchased_Date>pStart Purchased_Date<pEnd", "fetchAirtimeClient s sel ClientAirtime Client_ID=pClientId",
+            "directClientAirtime s sel ClientAirtime Transaction_Reference=pTxnReference", "directClientFixedLicense s sel ClientFixedLicense Transaction_Reference=pTxnReference",
+            "reportAirtimeStatement s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate", "reportAirtimeSummary s sel AirtimeSummary Client_ID=pClientId",
+            "reportFullAirtimeSummary s sel AirtimeSummary", "reportAirtimeItemized s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
+            "fetchPurchase s sel Purchase Transaction_Reference=pTxnReference", "fetchPurchaseDeleteRequests s sel Purchase Delete_Requested=#True",
+            "directPurchasesOpen s sel Purchase Payment_Reference=#", "maintPurchaseDelete b del Purchase Transaction_Reference=pTxnReference",
+            "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser",
+            "directPaymentReconSearchAircraft s sel Purchase Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
+            "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate", "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>pStartDate Purchased_Date<pEndDate",
+            "directPaymentReconSearchInactive s sel Purchase Active=#False", "directPaymentReconSearchOutstanding s sel Purchase Payment_Reference=#",
+            "directPaymentReconSearchInvoice s sel Purchase Invoice_Number=pInvoice", "directPaymentReconSearchPmtRef s sel Purchase Payment_Reference=pPmtRef",
+            "directPaymentReconSearchTxnRef s sel Purchase Transaction_Reference=pTxnRef",
+        };
+
+        readonly Store _store;
+        readonly Dictionary<string, string[]> _methods = new Dictionary<string, string[]>();
+
+        public Service(Store store)
+        {
+            _store = store;
+            foreach (string m in Methods)
+            {
+                string[] parts = m.Split(' ');
+                _methods[parts[0]] = parts;
+            }
+        }
+
+        public byte[] Handle(byte[] body, out int status)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(Encoding.UTF8.GetString(body));
+            XmlElement call = null;
+            foreach (XmlNode n in doc.DocumentElement.ChildNodes)
+            {
+                if (n is XmlElement && n.LocalName == "Body")
+                {
+                    call = n.ChildNodes.OfType<XmlElement>().First();
+                }
+            }
+            string name = call.LocalName;
+            string ns = call.NamespaceURI;
+            Dictionary<string, string> prms = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (XmlElement p in call.ChildNodes.OfType<XmlElement>())
+            {
+                if (p.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance") == "true") continue;
+                if (p.ChildNodes.OfType<XmlElement>().Any())
+                {
+                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>()) prms[p.LocalName + "." + c.LocalName] = c.InnerText;
+                }
+                else
+                {
+                    prms[p.LocalName] = p.InnerText;
+                }
+            }
+            string[] spec;
+            status = 200;
+            Console.WriteLine("  " + name + "(" + string.Join(", ", prms.Where(k => !k.Key.Contains(".")).Select(k => k.Key + "=" + (k.Value.Length > 40 ? k.Value.Substring(0, 40) + "…" : k.Value))) + ")");
+            if (!_methods.TryGetValue(name, out spec))
+            {
+                status = 500;
+                return Envelope("<soap:Fault><faultcode>soap:Client</faultcode><faultstring>" + SecurityElement.Escape("Server did not recognize the value of HTTP Header SOAPAction: " + ns + "/" + name + ".") + "</faultstring></soap:Fault>");
+            }
+            string result;
+            lock (_store.Lock)
+            {
+                result = Run(spec, prms);
+            }
+            StringBuilder reply = new StringBuilder();
+            reply.Append("<").Append(name).Append("Response xmlns=\"").Append(SecurityElement.Escape(ns)).Append("\">");
+            if (spec[1] != "v") reply.Append("<").Append(name).Append("Result>").Append(spec[1] == "B" ? result : SecurityElement.Escape(result)).Append("</").Append(name).Append("Result>");
+            if (name == "loadBalanceWeighting")
+            {
+                string outName = prms.Keys.FirstOrDefault(k => !k.Contains(".")) ?? "pServerInfo";
+                reply.Append("<").Append(outName).Append(">").Append(SecurityElement.Escape(prms.ContainsKey(outName) ? prms[outName] : "ok")).Append("</").Append(outName).Append(">");
+            }
+            reply.Append("</").Append(name).Append("Response>");
+            return Envelope(reply.ToString());
+        }
+
+        static byte[] Envelope(string body)
+        {
+            return Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
+        }
+
+        string Run(string[] spec, Dictionary<string, string> prms)
+        {
+            string kind = spec[1], op = spec[2];
+            if (op == "fn") return Function(spec[0], prms);
+            if (op == "no") return kind == "b" ? "false" : kind == "s" || kind == "t" ? "ERROR: refused by the service" : "0";
+            Table table = _store[spec[3]];
+            List<string> filters = spec.Skip(4).ToList();
+            if (op == "sel")
+            {
+                List<Dictionary<string, string>> rows = Select(table, filters, prms);
+                if (kind == "B") return rows.Count == 0 ? "" : Get(rows[0], "Contents");
+                if (kind == "x" || kind == "t") return rows.Count == 0 ? "" : Get(rows[0], "Text");
+                return Rows(rows);
+            }
+            if (op == "del")
+            {
+                int removed = table.Rows.RemoveAll(r => Match(r, filters, prms));
+                _store.Save(table);
+                return kind == "i" ? removed.ToString() : removed > 0 ? "true" : "false";
+            }
+            // put
+            string keyFilter = filters.FirstOrDefault(f => !"!:&".Contains(f[0]));
+            string keyColumn = keyFilter == null ? table.Key : keyFilter.Split('=')[0];
+            string keyParam = keyFilter == null ? null : keyFilter.Split('=')[1];
+            List<Dictionary<string, string>> found = keyFilter == null ? new List<Dictionary<string, string>>() : table.Rows.Where(r => Match(r, filters, prms)).ToList();
+            string remove;
+            if ((prms.TryGetValue("pRemove", out remove) || prms.TryGetValue("pDelete", out remove)) && remove == "true")
+            {
+                table.Rows.RemoveAll(found.Contains);
+                _store.Save(table);
+                return kind == "i" ? "0" : "true";
+            }
+            Dictionary<string, string> row = found.FirstOrDefault();
+            if (row == null)
+            {
+                row = new Dictionary<string, string>(table.Defaults, StringComparer.OrdinalIgnoreCase);
+                if (table.Key != "")
+                {
+                    string given;
+                    int id;
+                    if (keyColumn == table.Key && keyParam != null && prms.TryGetValue(keyParam, out given) && int.TryParse(given, out id) && id > 0) { }
+                    else id = table.Next;
+                    if (id >= table.Next) table.Next = id + 1;
+                    row[table.Key] = id.ToString(CultureInfo.InvariantCulture);
+                }
+                table.Rows.Add(row);
+            }
+            foreach (KeyValuePair<string, string> p in prms)
+            {
+                if (p.Key.Contains(".") || p.Key == "pRemove" || p.Key == "pDelete") continue;
+                if (table.Key != "" && keyColumn == table.Key && p.Key == keyParam) continue;
+                string alias = filters.FirstOrDefault(f => f.EndsWith("=" + p.Key) && !f.Contains("@") && f[0] != '&');
+                string column = alias != null ? alias.TrimStart(':').Split('=')[0] : Store.Column(table, p.Key) ?? Store.Snake(p.Key);
+                if (p.Key == "pFileContents" || p.Key == "pMapData") column = "Contents";
+                row[column] = Value(p.Value, row.ContainsKey(column) ? row[column] : null);
+            }
+            foreach (string set in filters.Where(f => f.StartsWith(":") && f.Contains("=#"))) row[set.Substring(1, set.IndexOf('=') - 1)] = set.Substring(set.IndexOf('=') + 2);
+            foreach (string link in filters.Where(f => f.StartsWith("&")))
+            {
+                string[] lt = link.Substring(1).Split('=')[0].Split('.');
+                string linkValue;
+                if (table.Key == "" || !prms.TryGetValue(link.Split('=')[1], out linkValue)) continue;
+                Table linked = _store[lt[0]];
+                if (!linked.Rows.Any(r => Get(r, lt[1]) == linkValue && Get(r, table.Key) == row[table.Key]))
+                {
+                    Dictionary<string, string> lr = new Dictionary<string, string>(linked.Defaults, StringComparer.OrdinalIgnoreCase);
+                    lr[lt[1]] = linkValue;
+                    lr[table.Key] = row[table.Key];
+                    linked.Rows.Add(lr);
+                    _store.Save(linked);
+                }
+            }
+            foreach (string stamp in filters.Where(f => f.StartsWith("!"))) row[stamp.Substring(1)] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss");
+            string logon;
+            if (row.ContainsKey("Logon") && row["Logon"] == "" && prms.TryGetValue("pKey.Logon", out logon)) row["Logon"] = logon;
+            _store.Save(table);
+            if (kind == "i" || kind == "t") return table.Key != "" && row.ContainsKey(table.Key) ? row[table.Key] : "1";
+            return "true";
+        }
+
+        // A request value stored in the column's own style: dates as yyyy-MM-ddTHH:mm:ss, booleans as the column's 1/0 or True/False.
+        static string Value(string value, string current)
+        {
+            DateTime d;
+            if (value.Length >= 19 && value[4] == '-' && value[10] == 'T' && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out d))
+            {
+                return d.ToString("yyyy-MM-ddTHH:mm:ss");
+            }
+            if (value == "true" || value == "false")
+            {
+                if (current == "0" || current == "1") return value == "true" ? "1" : "0";
+                return value == "true" ? "True" : "False";
+            }
+            return value;
+        }
+
+        List<Dictionary<string, string>> Select(Table table, List<string> filters, Dictionary<string, string> prms)
+        {
+            List<Dictionary<string, string>> rows = table.Rows.Where(r => Match(r, filters, prms)).ToList();
+            string top = filters.FirstOrDefault(f => f.StartsWith("#top="));
+            string n = null;
+            if (top != null && (top.StartsWith("#top=#") ? (n = top.Substring(6)) != null : prms.TryGetValue(top.Substring(5), out n)) && int.Parse(n) > 0)
+            {
+                rows = rows.AsEnumerable().Reverse().Take(int.Parse(n)).ToList();
+            }
+            return rows;
+        }
+
+        bool Match(Dictionary<string, string> row, List<string> filters, Dictionary<string, string> prms)
+        {
+            foreach (string f in filters)
+            {
+                if ("#!:&".Contains(f[0])) continue;
+                int at = f.IndexOfAny(new[] { '=', '>', '<', '~' });
+                string column = f.Substring(0, at), source = f.Substring(at + 1);
+                char cmp = f[at];
+                string wanted;
+                if (source.StartsWith("#")) wanted = source.Substring(1);
+                else if (!prms.TryGetValue(source, out wanted)) continue;
+                string have;
+                if (column.Contains("@"))
+                {
+                    string[] via = column.Split('@');
+                    string[] link = via[1].Split('.');
+                    if (!row.TryGetValue(via[0], out have)) return false;
+                    if (!_store[link[0]].Rows.Any(r => r.ContainsKey(link[1]) && Same(r[link[1]], wanted) && r.ContainsKey(via[0]) && Same(r[via[0]], have))) return false;
+                    continue;
+                }
+                if (!row.TryGetValue(column, out have)) return false;
+                if (cmp == '=' && !Same(have, wanted)) return false;
+                double x, y;
+                if ((cmp == '>' || cmp == '<') && double.TryParse(have, NumberStyles.Float, CultureInfo.InvariantCulture, out x) && double.TryParse(wanted, NumberStyles.Float, CultureInfo.InvariantCulture, out y))
+                {
+                    if (cmp == '>' ? x <= y : x > y) return false;
+                    continue;
+                }
+                DateTime a, b;
+                if (cmp != '=' && wanted != "" && DateTime.TryParse(have, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out a)
+                    && DateTime.TryParse(wanted, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out b))
+                {
+                    if (cmp == '>' && a < b) return false;
+                    if (cmp == '<' && a > b) return false;
+                    if (cmp == '~' && a.Date != b.Date) return false;
+                }
+            }
+            return true;
+        }
+
+        static bool Same(string a, string b)
+        {
+            double x, y;
+            if (double.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out x) && double.TryParse(b, NumberStyles.Float, CultureInfo.InvariantCulture, out y)) return x == y;
+            if ((a == "1" || a == "0") && (b.ToLowerInvariant() == "true" || b.ToLowerInvariant() == "false")) return (a == "1") == (b.ToLowerInvariant() == "true");
+            return string.Equals(a.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        static string Get(Dictionary<string, string> row, string column)
+        {
+            string v;
+            return row.TryGetValue(column, out v) ? v : "";
+        }
+
+        public static string Rows(IEnumerable<Dictionary<string, string>> rows)
+        {
+            List<Dictionary<string, string>> list = rows.ToList();
+            StringBuilder sb = new StringBuilder();
+            sb.Append("<root rows=\"").Append(list.Count).Append("\">");
+            foreach (Dictionary<string, string> r in list)
+            {
+                sb.Append("<row");
+                foreach (KeyValuePair<string, string> c in r) sb.Append(' ').Append(c.Key).Append("=\"").Append(SecurityElement.Escape(c.Value)).Append('"');
+                sb.Append("/>");
+            }
+            sb.Append("</root>");
+            return sb.ToString();
+        }
+
+        string Function(string name, Dictionary<string, string> prms)
+        {
+            switch (name)
+            {
+                case "testService":
+                    return "Success";
+                case "currentVersion":
+                    return Setting("Current_Version");
+                case "loadBalanceWeighting":
+                    return Setting("Load_Balance_Weighting");
+                case "testLogon":
+                    return _store["Subscription"].Rows.Any(r => Same(Get(r, "Logon"), prms.ContainsKey("pLogon") ? prms["pLogon"] : "")) ? "true" : "false";
+                case "fetchCloudDate":
+                    return DateTime.UtcNow.Date.ToString("yyyy-MM-ddTHH:mm:ss");
+                case "fetchClouds":
+                    return Convert.ToBase64String(Site.BlankPng(256, 256));
+                case "fetchMapArchiveSize":
+                    return Site.MapArchive(Path.GetFileNameWithoutExtension(prms.ContainsKey("pFilename") ? prms["pFilename"] : "map")).Length.ToString();
+            }
+            throw new InvalidOperationException("no function " + name);
+        }
+
+        string Setting(string column)
+        {
+            Table t = _store["Setting"];
+            return t.Rows.Count > 0 && t.Rows[0].ContainsKey(column) ? t.Rows[0][column] : "";
+        }
+    }
+}
