@@ -276,12 +276,12 @@ namespace DordaVia
 
             // A pin type may be used by only one pin, and NONE may repeat. Pin23 takes part in the
             // check even though this form has no control for it.
-            if ((_aircraft.Configuration.Pin20Type != eDigitalInput.NONE && _aircraft.Configuration.Pin20Type == _aircraft.Configuration.Pin21Type) ||
-                (_aircraft.Configuration.Pin20Type != eDigitalInput.NONE && _aircraft.Configuration.Pin20Type == _aircraft.Configuration.Pin22Type) ||
-                (_aircraft.Configuration.Pin20Type != eDigitalInput.NONE && _aircraft.Configuration.Pin20Type == _aircraft.Configuration.Pin23Type) ||
-                (_aircraft.Configuration.Pin21Type != eDigitalInput.NONE && _aircraft.Configuration.Pin21Type == _aircraft.Configuration.Pin22Type) ||
-                (_aircraft.Configuration.Pin21Type != eDigitalInput.NONE && _aircraft.Configuration.Pin21Type == _aircraft.Configuration.Pin23Type) ||
-                (_aircraft.Configuration.Pin22Type != eDigitalInput.NONE && _aircraft.Configuration.Pin22Type == _aircraft.Configuration.Pin23Type)) {
+            if ((_aircraft.Configuration.Pin20Type != eDigitalInput.NotConnected && _aircraft.Configuration.Pin20Type == _aircraft.Configuration.Pin21Type) ||
+                (_aircraft.Configuration.Pin20Type != eDigitalInput.NotConnected && _aircraft.Configuration.Pin20Type == _aircraft.Configuration.Pin22Type) ||
+                (_aircraft.Configuration.Pin20Type != eDigitalInput.NotConnected && _aircraft.Configuration.Pin20Type == _aircraft.Configuration.Pin23Type) ||
+                (_aircraft.Configuration.Pin21Type != eDigitalInput.NotConnected && _aircraft.Configuration.Pin21Type == _aircraft.Configuration.Pin22Type) ||
+                (_aircraft.Configuration.Pin21Type != eDigitalInput.NotConnected && _aircraft.Configuration.Pin21Type == _aircraft.Configuration.Pin23Type) ||
+                (_aircraft.Configuration.Pin22Type != eDigitalInput.NotConnected && _aircraft.Configuration.Pin22Type == _aircraft.Configuration.Pin23Type)) {
                 MessageBox.Show(this, cGeneralFunctions.ResourceString("The digital pin allocation types must be unique. Please correct and retry."), cGeneralFunctions.ResourceString("Duplicate Pin Allocations"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }

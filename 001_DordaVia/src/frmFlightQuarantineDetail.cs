@@ -71,7 +71,7 @@ namespace DordaVia
 						// "N" is the configuration value that marks this sensor as in use. The
 						// same test drives column visibility on reload.
 						chkPower.Checked = (_aircraft.Configuration.PowerAction == "N");
-						chkEngine.Checked = _aircraft.Configuration.CheckDigital(eDigitalInput.AircraftEngineMonitoring, "N");
+						chkEngine.Checked = _aircraft.Configuration.CheckDigital(eDigitalInput.EngineOn, "N");
 						chkBlock.Checked = (_aircraft.Configuration.BlockAction == "N");
 						chkTakeoff.Checked = (_aircraft.Configuration.TakeoffAction == "N");
 						break;
@@ -648,10 +648,10 @@ namespace DordaVia
 				case "Indigo One Remote" :
 					gcPowerStart.Visible = (_aircraft.Configuration.PowerAction == "N");
 					gcPowerEnd.Visible = (_aircraft.Configuration.PowerAction == "N");
-					gcDoorsClosed.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.DoorAccessSensor, "N");
-					gcDoorsOpened.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.DoorAccessSensor, "N");
-					gcEngineOn.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.AircraftEngineMonitoring, "N");
-					gcEngineOff.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.AircraftEngineMonitoring, "N");
+					gcDoorsClosed.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.DoorOpen, "N");
+					gcDoorsOpened.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.DoorOpen, "N");
+					gcEngineOn.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.EngineOn, "N");
+					gcEngineOff.Visible = _aircraft.Configuration.CheckDigital(eDigitalInput.EngineOn, "N");
 					gcBlockStart.Visible = (_aircraft.Configuration.BlockAction == "N");
 					gcBlockEnd.Visible = (_aircraft.Configuration.BlockAction == "N");
 					break;

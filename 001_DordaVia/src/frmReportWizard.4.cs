@@ -105,24 +105,24 @@ namespace DordaVia
 
                         // Door events can be reported only when at least one of pins 20 to 27 is
                         // set up as Door_Status with action "N".
-                        chkDoors.Enabled = ((maint.Configuration.Pin20Type == eDigitalInput.Door_Status && maint.Configuration.Pin20Action == "N") || 
-                                            (maint.Configuration.Pin21Type == eDigitalInput.Door_Status && maint.Configuration.Pin21Action == "N") ||
-                                            (maint.Configuration.Pin22Type == eDigitalInput.Door_Status && maint.Configuration.Pin22Action == "N") ||
-                                            (maint.Configuration.Pin23Type == eDigitalInput.Door_Status && maint.Configuration.Pin23Action == "N") ||
-                                            (maint.Configuration.Pin24Type == eDigitalInput.Door_Status && maint.Configuration.Pin24Action == "N") ||
-                                            (maint.Configuration.Pin25Type == eDigitalInput.Door_Status && maint.Configuration.Pin25Action == "N") ||
-                                            (maint.Configuration.Pin26Type == eDigitalInput.Door_Status && maint.Configuration.Pin26Action == "N") ||
-                                            (maint.Configuration.Pin27Type == eDigitalInput.Door_Status && maint.Configuration.Pin27Action == "N"));
+                        chkDoors.Enabled = ((maint.Configuration.Pin20Type == eDigitalInput.DoorOpen && maint.Configuration.Pin20Action == "N") || 
+                                            (maint.Configuration.Pin21Type == eDigitalInput.DoorOpen && maint.Configuration.Pin21Action == "N") ||
+                                            (maint.Configuration.Pin22Type == eDigitalInput.DoorOpen && maint.Configuration.Pin22Action == "N") ||
+                                            (maint.Configuration.Pin23Type == eDigitalInput.DoorOpen && maint.Configuration.Pin23Action == "N") ||
+                                            (maint.Configuration.Pin24Type == eDigitalInput.DoorOpen && maint.Configuration.Pin24Action == "N") ||
+                                            (maint.Configuration.Pin25Type == eDigitalInput.DoorOpen && maint.Configuration.Pin25Action == "N") ||
+                                            (maint.Configuration.Pin26Type == eDigitalInput.DoorOpen && maint.Configuration.Pin26Action == "N") ||
+                                            (maint.Configuration.Pin27Type == eDigitalInput.DoorOpen && maint.Configuration.Pin27Action == "N"));
                         // Engine events follow the same rule as doors, but for Engine_Status pins.
                         // Engine cycles share the result through the next line.
-                        chkEngine.Enabled = ((maint.Configuration.Pin20Type == eDigitalInput.Engine_Status && maint.Configuration.Pin20Action == "N") || 
-                                             (maint.Configuration.Pin21Type == eDigitalInput.Engine_Status && maint.Configuration.Pin21Action == "N") ||
-                                             (maint.Configuration.Pin22Type == eDigitalInput.Engine_Status && maint.Configuration.Pin22Action == "N") ||
-                                             (maint.Configuration.Pin23Type == eDigitalInput.Engine_Status && maint.Configuration.Pin23Action == "N") ||
-                                             (maint.Configuration.Pin24Type == eDigitalInput.Engine_Status && maint.Configuration.Pin24Action == "N") ||
-                                             (maint.Configuration.Pin25Type == eDigitalInput.Engine_Status && maint.Configuration.Pin25Action == "N") ||
-                                             (maint.Configuration.Pin26Type == eDigitalInput.Engine_Status && maint.Configuration.Pin26Action == "N") ||
-                                             (maint.Configuration.Pin27Type == eDigitalInput.Engine_Status && maint.Configuration.Pin27Action == "N"));
+                        chkEngine.Enabled = ((maint.Configuration.Pin20Type == eDigitalInput.EngineOn && maint.Configuration.Pin20Action == "N") || 
+                                             (maint.Configuration.Pin21Type == eDigitalInput.EngineOn && maint.Configuration.Pin21Action == "N") ||
+                                             (maint.Configuration.Pin22Type == eDigitalInput.EngineOn && maint.Configuration.Pin22Action == "N") ||
+                                             (maint.Configuration.Pin23Type == eDigitalInput.EngineOn && maint.Configuration.Pin23Action == "N") ||
+                                             (maint.Configuration.Pin24Type == eDigitalInput.EngineOn && maint.Configuration.Pin24Action == "N") ||
+                                             (maint.Configuration.Pin25Type == eDigitalInput.EngineOn && maint.Configuration.Pin25Action == "N") ||
+                                             (maint.Configuration.Pin26Type == eDigitalInput.EngineOn && maint.Configuration.Pin26Action == "N") ||
+                                             (maint.Configuration.Pin27Type == eDigitalInput.EngineOn && maint.Configuration.Pin27Action == "N"));
                         chkEngineCycle.Enabled = chkEngine.Enabled;
 
                         // Clearing the tick on each disabled box means an option the hardware

@@ -91,8 +91,7 @@ namespace DordaVia
     public enum eDigitalInput
     {
         NotConnected, BayDoorOpen, DoorOpen, EngineOn, LandingGearUp, SprayOpen, WeightOnWheels, FlapsExtended, BambiBucketEmpty,
-        EngineOn_1, EngineOn_2, EngineOn_3, EngineOn_4, APUOn, SilentAlarm, MainGearboxPressure, LHHydraulicPressure, RHHydraulicPressure,
-        NONE = NotConnected, Door_Status = DoorOpen, DoorAccessSensor = DoorOpen, Engine_Status = EngineOn, AircraftEngineMonitoring = EngineOn
+        EngineOn_1, EngineOn_2, EngineOn_3, EngineOn_4, APUOn, SilentAlarm, MainGearboxPressure, LHHydraulicPressure, RHHydraulicPressure
     }
 
     public enum eAnalogInput { NotConnected }

@@ -112,7 +112,7 @@ namespace DordaVia
                             // response is passed straight to XML parsing without a second check.
                             if (strRes.IndexOf("Unable to find") != -1)
                             {
-                                ApexServices.WS.maintLoggedOnEncrypted((object)cGeneralFunctions.Subscription.Id, (object)cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+                                ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
                                 strRes = ApexServices.WS.directAircraftMessagesAll(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, pStart, pEnd);
                             }
                             else
@@ -214,7 +214,7 @@ namespace DordaVia
                         {
                             if (strRes.IndexOf("Unable to find") != -1)
                             {
-                                ApexServices.WS.maintLoggedOnEncrypted((object)cGeneralFunctions.Subscription.Id, (object)cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+                                ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
                                 strRes = ApexServices.WS.directAircraftMessages(cGeneralFunctions.Subscription.Key, pAircraft.AircraftId, pStart, pEnd);
                             }
                             else
@@ -321,7 +321,7 @@ namespace DordaVia
                         {
                             if (strRes.IndexOf("Unable to find") != -1)
                             {
-                                ApexServices.WS.maintLoggedOnEncrypted((object)cGeneralFunctions.Subscription.Id, (object)cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+                                ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
                                 strRes = ApexServices.WS.directAircraftMessagesRecent(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, pBuffer);
                             }
                             else
@@ -405,7 +405,7 @@ namespace DordaVia
                         {
                             if (tempString.IndexOf("Unable to find") != -1)
                             {
-                                ApexServices.WS.maintLoggedOnEncrypted((object)cGeneralFunctions.Subscription.Id, (object)cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+                                ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
                                 tempString = (ApexServices.WS.fetchAircraftMessages(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, LastupdatedUTC == new DateTime() || LastupdatedUTC < cGeneralFunctions.Preferences.StartDate ? cGeneralFunctions.Preferences.StartDate : LastupdatedUTC, pRowCount));
                             }
                             else

@@ -8,6 +8,9 @@ namespace DordaVia
     public partial class cGeneralFunctions
     {
         public static cPreference Preferences;
+        private static cKnownLocations _locations;
+        private static cGeofences _geofences;
+        private static System.Data.SqlClient.SqlConnection _sqlConnection;
         public static ArrayList Forms = new ArrayList();
         public static bool OS64Bit { get { return Environment.Is64BitOperatingSystem; } }
 

@@ -276,15 +276,15 @@ namespace DordaVia
 				this._height = this._latScale * 3f;
 				// A DBNull neighbour means there is no tile in that direction. The centre tile is
 				// always created.
-				this._tileNW = ((!(dataRow["NW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NW"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileN = ((!(dataRow["N"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["N"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileNE = ((!(dataRow["NE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NE"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileW = ((!(dataRow["W"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["W"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileC = new global::DordaVia.cMapTile(dataRow["Map_Filename"].ToString(), bMissing: false, pSQLConnection);
-				this._tileE = ((!(dataRow["E"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["E"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileSW = ((!(dataRow["SW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SW"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileS = ((!(dataRow["S"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["S"].ToString(), bMissing: false, pSQLConnection) : null);
-				this._tileSE = ((!(dataRow["SE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SE"].ToString(), bMissing: false, pSQLConnection) : null);
+				this._tileNW = ((!(dataRow["NW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NW"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileN = ((!(dataRow["N"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["N"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileNE = ((!(dataRow["NE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NE"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileW = ((!(dataRow["W"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["W"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileC = new global::DordaVia.cMapTile(dataRow["Map_Filename"].ToString(), pAlwaysUseSQL: false, pSQLConnection);
+				this._tileE = ((!(dataRow["E"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["E"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileSW = ((!(dataRow["SW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SW"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileS = ((!(dataRow["S"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["S"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+				this._tileSE = ((!(dataRow["SE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SE"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
 				this._panNorth = this._tileNW != null || this._tileN != null || this._tileNE != null;
 				this._panSouth = this._tileSW != null || this._tileS != null || this._tileSE != null;
 				return;
@@ -339,15 +339,15 @@ namespace DordaVia
 					this._width = this._longScale * 3f;
 					this._height = this._latScale * 3f;
 					// In XML an empty attribute, rather than a null, marks a missing neighbour.
-					this._tileNW = ((row.Attributes["NW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NW"].Value, bMissing: false, pSQLConnection));
-					this._tileN = ((row.Attributes["N"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["N"].Value, bMissing: false, pSQLConnection));
-					this._tileNE = ((row.Attributes["NE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NE"].Value, bMissing: false, pSQLConnection));
-					this._tileW = ((row.Attributes["W"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["W"].Value, bMissing: false, pSQLConnection));
-					this._tileC = new global::DordaVia.cMapTile(row.Attributes["Map_Filename"].Value, bMissing: false, pSQLConnection);
-					this._tileE = ((row.Attributes["E"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["E"].Value, bMissing: false, pSQLConnection));
-					this._tileSW = ((row.Attributes["SW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SW"].Value, bMissing: false, pSQLConnection));
-					this._tileS = ((row.Attributes["S"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["S"].Value, bMissing: false, pSQLConnection));
-					this._tileSE = ((row.Attributes["SE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SE"].Value, bMissing: false, pSQLConnection));
+					this._tileNW = ((row.Attributes["NW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NW"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileN = ((row.Attributes["N"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["N"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileNE = ((row.Attributes["NE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NE"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileW = ((row.Attributes["W"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["W"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileC = new global::DordaVia.cMapTile(row.Attributes["Map_Filename"].Value, pAlwaysUseSQL: false, pSQLConnection);
+					this._tileE = ((row.Attributes["E"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["E"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileSW = ((row.Attributes["SW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SW"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileS = ((row.Attributes["S"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["S"].Value, pAlwaysUseSQL: false, pSQLConnection));
+					this._tileSE = ((row.Attributes["SE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SE"].Value, pAlwaysUseSQL: false, pSQLConnection));
 					this._panNorth = this._tileNW != null || this._tileN != null || this._tileNE != null;
 					this._panSouth = this._tileSW != null || this._tileS != null || this._tileSE != null;
 				}
@@ -512,15 +512,15 @@ namespace DordaVia
 					}
 					this._width = this._longScale * 3f;
 					this._height = this._latScale * 3f;
-					this._tileNW = ((!(dataRow["NW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NW"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileN = ((!(dataRow["N"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["N"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileNE = ((!(dataRow["NE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NE"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileW = ((!(dataRow["W"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["W"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileC = new global::DordaVia.cMapTile(dataRow["Map_Filename"].ToString(), bMissing: false, pSQLConnection);
-					this._tileE = ((!(dataRow["E"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["E"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileSW = ((!(dataRow["SW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SW"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileS = ((!(dataRow["S"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["S"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileSE = ((!(dataRow["SE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SE"].ToString(), bMissing: false, pSQLConnection) : null);
+					this._tileNW = ((!(dataRow["NW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NW"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileN = ((!(dataRow["N"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["N"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileNE = ((!(dataRow["NE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NE"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileW = ((!(dataRow["W"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["W"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileC = new global::DordaVia.cMapTile(dataRow["Map_Filename"].ToString(), pAlwaysUseSQL: false, pSQLConnection);
+					this._tileE = ((!(dataRow["E"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["E"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileSW = ((!(dataRow["SW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SW"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileS = ((!(dataRow["S"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["S"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileSE = ((!(dataRow["SE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SE"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
 					this._panNorth = this._tileNW != null || this._tileN != null || this._tileNE != null;
 					this._panSouth = this._tileSW != null || this._tileS != null || this._tileSE != null;
 				}
@@ -570,15 +570,15 @@ namespace DordaVia
 				}
 				this._width = this._longScale * 3f;
 				this._height = this._latScale * 3f;
-				this._tileNW = ((row.Attributes["NW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NW"].Value, bMissing: false, pSQLConnection));
-				this._tileN = ((row.Attributes["N"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["N"].Value, bMissing: false, pSQLConnection));
-				this._tileNE = ((row.Attributes["NE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NE"].Value, bMissing: false, pSQLConnection));
-				this._tileW = ((row.Attributes["W"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["W"].Value, bMissing: false, pSQLConnection));
-				this._tileC = new global::DordaVia.cMapTile(row.Attributes["Map_Filename"].Value, bMissing: false, pSQLConnection);
-				this._tileE = ((row.Attributes["E"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["E"].Value, bMissing: false, pSQLConnection));
-				this._tileSW = ((row.Attributes["SW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SW"].Value, bMissing: false, pSQLConnection));
-				this._tileS = ((row.Attributes["S"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["S"].Value, bMissing: false, pSQLConnection));
-				this._tileSE = ((row.Attributes["SE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SE"].Value, bMissing: false, pSQLConnection));
+				this._tileNW = ((row.Attributes["NW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NW"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileN = ((row.Attributes["N"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["N"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileNE = ((row.Attributes["NE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NE"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileW = ((row.Attributes["W"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["W"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileC = new global::DordaVia.cMapTile(row.Attributes["Map_Filename"].Value, pAlwaysUseSQL: false, pSQLConnection);
+				this._tileE = ((row.Attributes["E"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["E"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileSW = ((row.Attributes["SW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SW"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileS = ((row.Attributes["S"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["S"].Value, pAlwaysUseSQL: false, pSQLConnection));
+				this._tileSE = ((row.Attributes["SE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SE"].Value, pAlwaysUseSQL: false, pSQLConnection));
 				this._panNorth = this._tileNW != null || this._tileN != null || this._tileNE != null;
 				this._panSouth = this._tileSW != null || this._tileS != null || this._tileSE != null;
 			}
@@ -821,15 +821,15 @@ namespace DordaVia
 					}
 					this._width = this._longScale * 3f;
 					this._height = this._latScale * 3f;
-					this._tileNW = ((!(dataRow["NW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NW"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileN = ((!(dataRow["N"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["N"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileNE = ((!(dataRow["NE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NE"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileW = ((!(dataRow["W"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["W"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileC = new global::DordaVia.cMapTile(dataRow["Map_Filename"].ToString(), bMissing: false, pSQLConnection);
-					this._tileE = ((!(dataRow["E"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["E"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileSW = ((!(dataRow["SW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SW"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileS = ((!(dataRow["S"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["S"].ToString(), bMissing: false, pSQLConnection) : null);
-					this._tileSE = ((!(dataRow["SE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SE"].ToString(), bMissing: false, pSQLConnection) : null);
+					this._tileNW = ((!(dataRow["NW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NW"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileN = ((!(dataRow["N"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["N"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileNE = ((!(dataRow["NE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["NE"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileW = ((!(dataRow["W"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["W"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileC = new global::DordaVia.cMapTile(dataRow["Map_Filename"].ToString(), pAlwaysUseSQL: false, pSQLConnection);
+					this._tileE = ((!(dataRow["E"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["E"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileSW = ((!(dataRow["SW"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SW"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileS = ((!(dataRow["S"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["S"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
+					this._tileSE = ((!(dataRow["SE"] == DBNull.Value)) ? new global::DordaVia.cMapTile(dataRow["SE"].ToString(), pAlwaysUseSQL: false, pSQLConnection) : null);
 					this._panNorth = this._tileNW != null || this._tileN != null || this._tileNE != null;
 					this._panSouth = this._tileSW != null || this._tileS != null || this._tileSE != null;
 					this.ResetBaseMap();
@@ -879,15 +879,15 @@ namespace DordaVia
 						}
 						this._width = this._longScale * 3f;
 						this._height = this._latScale * 3f;
-						this._tileNW = ((row.Attributes["NW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NW"].Value, bMissing: false, pSQLConnection));
-						this._tileN = ((row.Attributes["N"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["N"].Value, bMissing: false, pSQLConnection));
-						this._tileNE = ((row.Attributes["NE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NE"].Value, bMissing: false, pSQLConnection));
-						this._tileW = ((row.Attributes["W"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["W"].Value, bMissing: false, pSQLConnection));
-						this._tileC = new global::DordaVia.cMapTile(row.Attributes["Map_Filename"].Value, bMissing: false, pSQLConnection);
-						this._tileE = ((row.Attributes["E"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["E"].Value, bMissing: false, pSQLConnection));
-						this._tileSW = ((row.Attributes["SW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SW"].Value, bMissing: false, pSQLConnection));
-						this._tileS = ((row.Attributes["S"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["S"].Value, bMissing: false, pSQLConnection));
-						this._tileSE = ((row.Attributes["SE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SE"].Value, bMissing: false, pSQLConnection));
+						this._tileNW = ((row.Attributes["NW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NW"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileN = ((row.Attributes["N"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["N"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileNE = ((row.Attributes["NE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["NE"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileW = ((row.Attributes["W"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["W"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileC = new global::DordaVia.cMapTile(row.Attributes["Map_Filename"].Value, pAlwaysUseSQL: false, pSQLConnection);
+						this._tileE = ((row.Attributes["E"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["E"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileSW = ((row.Attributes["SW"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SW"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileS = ((row.Attributes["S"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["S"].Value, pAlwaysUseSQL: false, pSQLConnection));
+						this._tileSE = ((row.Attributes["SE"].Value == "") ? null : new global::DordaVia.cMapTile(row.Attributes["SE"].Value, pAlwaysUseSQL: false, pSQLConnection));
 						this._panNorth = this._tileNW != null || this._tileN != null || this._tileNE != null;
 						this._panSouth = this._tileSW != null || this._tileS != null || this._tileSE != null;
 						result = true;
