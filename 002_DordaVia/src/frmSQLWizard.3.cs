@@ -25,7 +25,7 @@ namespace DordaVia
                 Config.SqlUser = txtCreateDBUser.Text;
                 Config.SqlPassword = txtCreateDBPassword.Text;
                 lblCreateDBStatus.Text = "Creating DordaVia database...";
-                BuildDB(false);
+                BuildDB(false, false, "");
 
                 // Update failures are logged and shown on the status label but do not stop the
                 // wizard. Both the create step and the update step have their own handlers.

@@ -8,7 +8,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-using TaskLog;
 
 #endregion
 

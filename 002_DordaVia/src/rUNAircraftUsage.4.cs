@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using IndigoTrack.Library;
 
 namespace DordaVia {
     public partial class rUNAircraftUsage : XtraReport {
