@@ -1,0 +1,241 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using IndigoTrackLibrary;
+
+namespace DordaVia
+{
+    public partial class frmConfigureIndigoOne
+    {
+        // Controls used by the settings helpers in frmConfigureIndigoOne.2.cs; created in InitializeComponent.
+        private DevExpress.XtraEditors.LabelControl lblReportTime;
+        private DevExpress.XtraEditors.LabelControl lblReportTimeCustom;
+        private DevExpress.XtraEditors.SimpleButton btnOK;
+        private System.Windows.Forms.RadioButton rbtnEventAircraftConfig;
+        private DevExpress.XtraEditors.CheckEdit chkRotor;
+        private DevExpress.XtraEditors.SimpleButton btnCustomFixed;
+        private DevExpress.XtraEditors.SimpleButton btnCustomAdj;
+        private DevExpress.XtraEditors.SimpleButton btnCustomObscured;
+        private DevExpress.XtraEditors.SimpleButton btnCustomFreeform;
+        private DevExpress.XtraEditors.TextEdit txtCurrentAnalog1MaxValue;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbNewAirframeType;
+        private DevExpress.XtraGrid.GridControl dgNewMessages;
+        private DevExpress.XtraEditors.TextEdit txtInitialiseNew;
+        private System.Windows.Forms.RadioButton rbtnEventStart;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentService;
+        private DevExpress.XtraEditors.CheckEdit chkDisableCurrent;
+        private DevExpress.XtraEditors.TextEdit txtTrackingCurrent;
+        private DevExpress.XtraEditors.TextEdit txtMinCurrent;
+        private DevExpress.XtraEditors.TextEdit txtBlockCurrent;
+        private DevExpress.XtraEditors.TextEdit txtTakeoffCurrent;
+        private DevExpress.XtraEditors.TextEdit txtLandingCurrent;
+        private DevExpress.XtraEditors.TextEdit txtBlockEndCurrent;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentPower;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentBlock;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentTakeoff;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentVoltage;
+        private DevExpress.XtraEditors.CheckEdit chkAudioCurrent;
+        private DevExpress.XtraEditors.CheckEdit chkPilotPINCurrent;
+        private DevExpress.XtraEditors.TextEdit txtTextSpeedCurrent;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentAnalog1Action;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentAnalog1Type;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentAnalog1Instrument;
+        private DevExpress.XtraEditors.TextEdit txtCurrentAnalog1MinValue;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentAnalog2Action;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentAnalog2Type;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCurrentAnalog2Instrument;
+        private DevExpress.XtraEditors.TextEdit txtCurrentAnalog2MinValue;
+        private DevExpress.XtraEditors.TextEdit txtCurrentAnalog2MaxValue;
+        private DevExpress.XtraGrid.GridControl dgCurrentMessages;
+        private DevExpress.XtraEditors.TextEdit txtNewFirstName;
+        private DevExpress.XtraEditors.TextEdit txtNewLastName;
+        private DevExpress.XtraEditors.TextEdit txtNewTailNo;
+        private DevExpress.XtraEditors.DateEdit dtActivationDateNew;
+        private DevExpress.XtraEditors.SpinEdit spnReversionTimeoutNew;
+        private DevExpress.XtraEditors.TextEdit txtPilotIDNew;
+        private DevExpress.XtraEditors.TextEdit txtEmailNew;
+        private DevExpress.XtraEditors.TextEdit txtSMSNew;
+        private DevExpress.XtraEditors.LabelControl lblAdjusted;
+        private DevExpress.XtraEditors.LabelControl lblDefault;
+        private DevExpress.XtraEditors.LabelControl lblFixed;
+        private DevExpress.XtraEditors.TextEdit txtInitialiseCurrent;
+        private DevExpress.XtraEditors.MemoEdit rtbInitialiseCurrent;
+        private DevExpress.XtraEditors.MemoEdit rtbInitialiseNew;
+        private DevExpress.XtraGrid.GridControl dgCustomMessages;
+
+        private string _drive = "";
+
+        public cAircraftMaint Aircraft
+        {
+            get { return _aircraft; }
+            set
+            {
+                _aircraft = value;
+                this.Text = "Aircraft Configuration - Indigo ONE System - " + _aircraft.Registration + " Unit Serial [" + _aircraft.HardwareSerial + "]";
+            }
+        }
+
+        private void FetchUSBDrives()
+        {
+            cmbUSB.Properties.Items.Clear();
+            foreach (DriveInfo drive in DriveInfo.GetDrives())
+            {
+                if (drive.DriveType == DriveType.Removable && drive.IsReady)
+                    cmbUSB.Properties.Items.Add(drive.RootDirectory.FullName);
+            }
+            if (_drive != "" && !cmbUSB.Properties.Items.Contains(_drive))
+                cmbUSB.Properties.Items.Add(_drive);
+        }
+
+        private void LoadUnit(string drive)
+        {
+            try
+            {
+                if (!File.Exists(Path.Combine(drive, IndigoOne.SettingsFileName)))
+                {
+                    MessageBox.Show(this, cGeneralFunctions.ResourceString("No Indigo One unit was found in ") + drive, cGeneralFunctions.ResourceString("Indigo One"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                _drive = drive;
+                m_indigo = IndigoOne.Load(drive);
+                ShowCurrentSettings();
+                ShowNewSettings();
+            }
+            catch (Exception ex)
+            {
+                cGeneralFunctions.ApplicationError(ex);
+            }
+        }
+
+        private void btnSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            try
+            {
+                if (_drive == "")
+                {
+                    MessageBox.Show(this, cGeneralFunctions.ResourceString("Select the Indigo One unit's drive on the USB page first."), cGeneralFunctions.ResourceString("Indigo One"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                m_indigo.Save(_drive);
+                if (_aircraft != null)
+                    _aircraft.Configuration.Persist("");
+            }
+            catch (Exception ex)
+            {
+                cGeneralFunctions.ApplicationError(ex);
+            }
+        }
+
+        private void btnClose_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Close();
+        }
+
+        private void btnUSB_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                _drive = dlg.SelectedPath;
+                FetchUSBDrives();
+                cmbUSB.SelectedItem = _drive;
+                LoadUnit(_drive);
+            }
+        }
+
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            FetchUSBDrives();
+            if (cmbUSB.SelectedItem != null)
+                LoadUnit(cmbUSB.SelectedItem.ToString());
+        }
+
+        private void btnFirmware_Click(object sender, EventArgs e)
+        {
+            System.Threading.ThreadPool.QueueUserWorkItem(GetFirmwareVersion);
+        }
+
+        private void rgUSB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            gpDownload.Enabled = rgUSB.SelectedIndex == 0;
+            gpFirmware.Enabled = rgUSB.SelectedIndex == 1;
+        }
+
+        private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            UpdateFormButtons();
+        }
+
+        private void DigitalChanged(DevExpress.XtraEditors.ComboBoxEdit type, DevExpress.XtraEditors.ComboBoxEdit state, DevExpress.XtraEditors.ComboBoxEdit action)
+        {
+            bool used = type.SelectedIndex > 0;
+            state.Enabled = used;
+            action.Enabled = used;
+        }
+
+        private void cmbDigital1Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital1Type, cmbDigital1State, cmbDigital1Action); }
+        private void cmbDigital2Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital2Type, cmbDigital2State, cmbDigital2Action); }
+        private void cmbDigital3Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital3Type, cmbDigital3State, cmbDigital3Action); }
+        private void cmbDigital4Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital4Type, cmbDigital4State, cmbDigital4Action); }
+        private void cmbDigital5Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital5Type, cmbDigital5State, cmbDigital5Action); }
+        private void cmbDigital6Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital6Type, cmbDigital6State, cmbDigital6Action); }
+        private void cmbDigital7Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital7Type, cmbDigital7State, cmbDigital7Action); }
+        private void cmbDigital8Type_SelectedIndexChanged(object sender, EventArgs e) { DigitalChanged(cmbDigital8Type, cmbDigital8State, cmbDigital8Action); }
+
+        // State and action changes only mark the settings as changed; they are read when saving.
+        private void DigitalSettingChanged(object sender, EventArgs e) { UpdateFormButtons(); }
+        private void cmbDigital1State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital2State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital3State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital4State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital5State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital6State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital7State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital8State_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital1Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital2Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital3Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital4Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital5Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital6Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital7Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+        private void cmbDigital8Action_SelectedIndexChanged(object sender, EventArgs e) { DigitalSettingChanged(sender, e); }
+
+        private void cmbAnalog1Action_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            spnAnalog1TriggerMin.Enabled = cmbAnalog1Action.SelectedIndex > 0;
+            spnAnalog1TriggerMax.Enabled = cmbAnalog1Action.SelectedIndex > 0;
+        }
+
+        private void cmbAnalog2Action_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            spnAnalog2TriggerMin.Enabled = cmbAnalog2Action.SelectedIndex > 0;
+            spnAnalog2TriggerMax.Enabled = cmbAnalog2Action.SelectedIndex > 0;
+        }
+
+        private void gvStandard_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            UpdateFormButtons();
+        }
+
+        private void gvCustom_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            UpdateFormButtons();
+        }
+
+        private void repBtnRemove_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            System.Data.DataTable table = grdCustom.DataSource as System.Data.DataTable;
+            if (table != null && gvCustom.FocusedRowHandle >= 0 && gvCustom.FocusedRowHandle < table.Rows.Count)
+                table.Rows.RemoveAt(gvCustom.FocusedRowHandle);
+        }
+
+        private void frmConfigureIndigoOne_KeyDown(object sender, KeyEventArgs e)
+        {
+            if ((e.KeyCode == Keys.F1) && (this.Tag != null))
+                System.Diagnostics.Process.Start("http://helpdesk.example/hc/en-us/articles/" + this.Tag.ToString());
+        }
+    }
+}
