@@ -1,0 +1,1122 @@
+// Plain stand-in for DevExpress DevExpress.XtraGrid.Views.Base, built on Windows Forms.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+        public virtual GridControl GridControl { get; set; }
+
+        // Views shown as a grid's main view have no parent row.
+        public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+
+        internal virtual void Attach(GridControl control)
+        {
+            GridControl = control;
+        }
+
+        internal virtual void Detach()
+        {
+        }
+
+        internal virtual void SetDataSource(object source)
+        {
+        }
+
+        public virtual void RefreshData()
+        {
+        }
+
+        internal virtual void Relayout()
+        {
+            RefreshData();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    // Holds the rows of a list (filtered and sorted) and the columns, and shows them in the
+    // DataGridView of the GridControl whose main view it is. A row handle is the row's position
+    // in the shown (filtered, sorted) rows.
+    public class ColumnView : BaseView
+    {
+        static readonly Dictionary<string, PropertyDescriptor> properties = new Dictionary<string, PropertyDescriptor>();
+
+        readonly List<int> rows = new List<int>();
+        readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
+        object dataSource, newRow;
+        IList list;
+        IBindingList bindingList;
+        Func<Func<string, object>, bool> filter;
+        string activeFilterString = "";
+        int focused = GridControl.InvalidRowHandle, styledRow = -1, editingColumn = -1, rowHeight = -1;
+        bool syncing, rowDirty, refreshPending, layoutPending, allowNew;
+        AppearanceObject rowAppearance;
+        DataGridView grid;
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event RowAllowEventHandler BeforeLeaveRow;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event InvalidValueExceptionEventHandler InvalidValueException;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler EndSorting;
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event InitNewRowEventHandler InitNewRow;
+        public event FilterPopupListBoxEventHandler ShowFilterPopupListBox;
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection(this);
+            OptionsView = new ViewOptionsView(this);
+            OptionsBehavior = new ViewOptionsBehavior(this);
+            ActiveFilter = new ViewFilter(this);
+        }
+
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; }
+        public ViewAppearances Appearance { get; } = new ViewAppearances();
+        public ViewOptionsView OptionsView { get; }
+        public ViewOptionsBehavior OptionsBehavior { get; }
+        public ViewOptionsFilter OptionsFilter { get; } = new ViewOptionsFilter();
+        public ViewOptionsDetail OptionsDetail { get; } = new ViewOptionsDetail();
+        public ViewOptionsPrint OptionsPrint { get; } = new ViewOptionsPrint();
+        public ViewOptionsLayout OptionsLayout { get; } = new ViewOptionsLayout();
+        public ViewFilter ActiveFilter { get; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public string NewItemRowText { get; set; } = "";
+        public BorderStyles BorderStyle { get; set; }
+        public object DataSource { get { return dataSource; } }
+        public int RowCount { get { return rows.Count; } }
+
+        public int RowHeight
+        {
+            get { return rowHeight; }
+            set
+            {
+                rowHeight = value;
+                if (grid != null && value > 0) grid.RowTemplate.Height = value;
+            }
+        }
+
+        public GridColumnReadOnlyCollection SortedColumns
+        {
+            get
+            {
+                List<GridColumn> sorted = new List<GridColumn>();
+                foreach (GridColumn column in Columns)
+                    if (column.SortOrder != ColumnSortOrder.None) sorted.Add(column);
+                sorted.Sort((a, b) => a.SortIndex.CompareTo(b.SortIndex));
+                return new GridColumnReadOnlyCollection(sorted);
+            }
+        }
+
+        public string ActiveFilterString
+        {
+            get { return activeFilterString; }
+            set
+            {
+                value = value ?? "";
+                try
+                {
+                    filter = FilterCriteria.Parse(value);
+                }
+                catch (FormatException)
+                {
+                    filter = null;
+                }
+                activeFilterString = value;
+                RefreshData();
+                ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public int FocusedRowHandle
+        {
+            get { return focused; }
+            set
+            {
+                if (value >= rows.Count) value = rows.Count - 1;
+                if (value < 0 && value != GridControl.NewItemRowHandle) value = rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+                SetFocused(value, true);
+            }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get
+            {
+                if (grid == null || grid.CurrentCell == null) return null;
+                return grid.Columns[grid.CurrentCell.ColumnIndex].Tag as GridColumn;
+            }
+            set
+            {
+                if (grid == null || value == null || grid.CurrentCell == null) return;
+                foreach (DataGridViewColumn shown in grid.Columns)
+                    if (shown.Tag == value) MoveCurrentCell(grid.CurrentCell.RowIndex, shown.Index);
+            }
+        }
+
+        // Rows
+
+        public object GetRow(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle) return newRow;
+            if (rowHandle < 0 || rowHandle >= rows.Count || list == null || rows[rowHandle] >= list.Count) return null;
+            return list[rows[rowHandle]];
+        }
+
+        public object GetFocusedRow()
+        {
+            return GetRow(focused);
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            return column == null ? null : GetValue(GetRow(rowHandle), column.FieldName);
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            return GetValue(GetRow(rowHandle), fieldName);
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column)
+        {
+            return GetRowCellValue(focused, column);
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            return column == null ? "" : DisplayText(column, GetRowCellValue(rowHandle, column));
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, string fieldName)
+        {
+            GridColumn column = Columns[fieldName];
+            return column != null ? GetRowCellDisplayText(rowHandle, column) : Convert.ToString(GetRowCellValue(rowHandle, fieldName));
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null || column == null) return;
+            SetValue(row, column.FieldName, value);
+            if (rowHandle == focused) rowDirty = true;
+            RefreshRow(rowHandle);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetValue(row, column.FieldName)));
+        }
+
+        public void RefreshRow(int rowHandle)
+        {
+            int index = rowHandle == GridControl.NewItemRowHandle ? rows.Count : rowHandle;
+            styledRow = -1;
+            if (grid != null && index >= 0 && index < grid.RowCount) grid.InvalidateRow(index);
+        }
+
+        public RowVisibleState IsRowVisible(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < rows.Count ? RowVisibleState.Visible : RowVisibleState.Hidden;
+        }
+
+        public bool IsFilterRow(int rowHandle)
+        {
+            return rowHandle == GridControl.AutoFilterRowHandle;
+        }
+
+        public string GetFilterDisplayText(ViewFilter filter)
+        {
+            return filter == null ? "" : filter.ToString();
+        }
+
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            if (column == null) return;
+            if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(column);
+            else columnErrors[column] = errorText;
+            grid?.Invalidate();
+        }
+
+        public void ClearColumnErrors()
+        {
+            columnErrors.Clear();
+            grid?.Invalidate();
+        }
+
+        public void ClearSorting()
+        {
+            foreach (GridColumn column in Columns) column.SortOrder = ColumnSortOrder.None;
+        }
+
+        public void Focus()
+        {
+            grid?.Focus();
+        }
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            if (grid == null) return new GridHitInfo(GridControl.InvalidRowHandle, null, false, point);
+            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            int handle = hit.RowIndex >= 0 ? HandleOf(hit.RowIndex) : GridControl.InvalidRowHandle;
+            GridColumn column = hit.ColumnIndex >= 0 ? grid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            bool inRow = hit.RowIndex >= 0 && (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader);
+            return new GridHitInfo(handle, column, inRow, point);
+        }
+
+        // Groups, master rows and cards are not drawn apart from plain rows here.
+        public void ExpandAllGroups()
+        {
+        }
+
+        public void CollapseAllDetails()
+        {
+        }
+
+        public bool IsMasterRow(int rowHandle)
+        {
+            IRelationList relations = list as IRelationList;
+            return relations != null && rowHandle >= 0 && rowHandle < rows.Count && relations.RelationCount > 0 && !relations.IsMasterRowEmpty(rows[rowHandle], 0);
+        }
+
+        public void ExpandMasterRow(int rowHandle)
+        {
+        }
+
+        public void SetMasterRowExpanded(int rowHandle, bool expanded)
+        {
+        }
+
+        // Layout: the columns' visibility, order, width and sorting, and the filter.
+
+        public void SaveLayoutToXml(string path)
+        {
+            SaveLayoutToXml(path, OptionsLayoutBase.FullLayout);
+        }
+
+        public void SaveLayoutToXml(string path, OptionsLayoutBase options)
+        {
+            XmlDocument document = new XmlDocument();
+            XmlElement root = document.CreateElement("GridLayout");
+            root.SetAttribute("View", Name ?? "");
+            root.SetAttribute("ActiveFilterString", activeFilterString);
+            document.AppendChild(root);
+            foreach (GridColumn column in Columns)
+            {
+                XmlElement element = document.CreateElement("Column");
+                element.SetAttribute("Name", column.Name);
+                element.SetAttribute("FieldName", column.FieldName);
+                element.SetAttribute("VisibleIndex", column.VisibleIndex.ToString(CultureInfo.InvariantCulture));
+                element.SetAttribute("Width", column.Width.ToString(CultureInfo.InvariantCulture));
+                element.SetAttribute("SortIndex", column.SortIndex.ToString(CultureInfo.InvariantCulture));
+                element.SetAttribute("SortOrder", column.SortOrder.ToString());
+                root.AppendChild(element);
+            }
+            string folder = Path.GetDirectoryName(path);
+            if (!string.IsNullOrEmpty(folder)) Directory.CreateDirectory(folder);
+            document.Save(path);
+        }
+
+        public void RestoreLayoutFromXml(string path)
+        {
+            RestoreLayoutFromXml(path, OptionsLayoutBase.FullLayout);
+        }
+
+        public void RestoreLayoutFromXml(string path, OptionsLayoutBase options)
+        {
+            XmlDocument document = new XmlDocument();
+            document.Load(path);
+            XmlElement root = document.DocumentElement;
+            layoutPending = true;
+            try
+            {
+                foreach (XmlElement element in root.SelectNodes("Column"))
+                {
+                    GridColumn column = Columns.ColumnByName(element.GetAttribute("Name"));
+                    if (column == null) continue;
+                    column.VisibleIndex = int.Parse(element.GetAttribute("VisibleIndex"), CultureInfo.InvariantCulture);
+                    column.Width = int.Parse(element.GetAttribute("Width"), CultureInfo.InvariantCulture);
+                    column.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), element.GetAttribute("SortOrder"));
+                    column.SortIndex = int.Parse(element.GetAttribute("SortIndex"), CultureInfo.InvariantCulture);
+                }
+            }
+            finally
+            {
+                layoutPending = false;
+            }
+            ActiveFilterString = root.GetAttribute("ActiveFilterString");
+            LayoutColumns();
+        }
+
+        // Data
+
+        internal override void SetDataSource(object source)
+        {
+            if (bindingList != null) bindingList.ListChanged -= OnListChanged;
+            dataSource = source;
+            list = source is IListSource ? ((IListSource)source).GetList() : source as IList;
+            bindingList = list as IBindingList;
+            if (bindingList != null) bindingList.ListChanged += OnListChanged;
+            newRow = null;
+            RefreshData();
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (syncing || (newRow != null && e.ListChangedType == ListChangedType.ItemAdded)) return;
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                int handle = rows.IndexOf(e.NewIndex);
+                if (handle >= 0) RunOnGrid(() => RefreshRow(handle));
+                return;
+            }
+            RunOnGrid(RefreshData);
+        }
+
+        void RunOnGrid(Action action)
+        {
+            if (grid != null && grid.IsHandleCreated && grid.InvokeRequired) grid.BeginInvoke(action);
+            else action();
+        }
+
+        public override void RefreshData()
+        {
+            if (grid != null && grid.IsHandleCreated && grid.InvokeRequired)
+            {
+                grid.BeginInvoke(new Action(RefreshData));
+                return;
+            }
+            if (grid != null && (grid.IsCurrentCellInEditMode || newRow != null))
+            {
+                refreshPending = true;
+                return;
+            }
+            refreshPending = false;
+            object focusedRow = GetRow(focused);
+            rows.Clear();
+            if (list != null)
+            {
+                for (int i = 0; i < list.Count; i++)
+                {
+                    object row = list[i];
+                    if (filter == null || Matches(row)) rows.Add(i);
+                }
+                GridColumnReadOnlyCollection sorted = SortedColumns;
+                if (sorted.Count > 0) rows.Sort((a, b) => CompareRows(a, b, sorted));
+            }
+            styledRow = -1;
+            SyncGrid();
+            int handle = focusedRow == null ? -1 : IndexOfRow(focusedRow);
+            SetFocused(handle >= 0 ? handle : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, true);
+        }
+
+        bool Matches(object row)
+        {
+            try
+            {
+                return filter(field => GetValue(row, field));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        int IndexOfRow(object row)
+        {
+            for (int i = 0; i < rows.Count; i++)
+                if (ReferenceEquals(list[rows[i]], row)) return i;
+            return -1;
+        }
+
+        int CompareRows(int a, int b, GridColumnReadOnlyCollection sorted)
+        {
+            foreach (GridColumn column in sorted)
+            {
+                object x = GetValue(list[a], column.FieldName), y = GetValue(list[b], column.FieldName);
+                if (column.SortMode == ColumnSortMode.DisplayText)
+                {
+                    x = DisplayText(column, x);
+                    y = DisplayText(column, y);
+                }
+                int result = x == null || x is DBNull ? (y == null || y is DBNull ? 0 : -1) : y == null || y is DBNull ? 1 : FilterCriteria.Compare(x, y) ?? 0;
+                if (result != 0) return column.SortOrder == ColumnSortOrder.Descending ? -result : result;
+            }
+            return a.CompareTo(b);
+        }
+
+        static PropertyDescriptor FindProperty(object row, string field)
+        {
+            if (row is ICustomTypeDescriptor) return TypeDescriptor.GetProperties(row).Find(field, true);
+            string key = row.GetType().FullName + "|" + field;
+            PropertyDescriptor property;
+            lock (properties)
+            {
+                if (!properties.TryGetValue(key, out property))
+                    properties[key] = property = TypeDescriptor.GetProperties(row).Find(field, true);
+            }
+            return property;
+        }
+
+        internal static object GetValue(object row, string field)
+        {
+            if (row == null || string.IsNullOrEmpty(field)) return null;
+            PropertyDescriptor property = FindProperty(row, field);
+            return property == null ? null : property.GetValue(row);
+        }
+
+        internal static void SetValue(object row, string field, object value)
+        {
+            if (row == null || string.IsNullOrEmpty(field)) return;
+            PropertyDescriptor property = FindProperty(row, field);
+            if (property == null || property.IsReadOnly) return;
+            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            if (value is string && (string)value == "" && type != typeof(string)) value = property.PropertyType.IsValueType && type == property.PropertyType ? Activator.CreateInstance(type) : null;
+            else if (value != null && !(value is DBNull) && !type.IsInstanceOfType(value))
+                value = value is string ? property.Converter.ConvertFromString(null, CultureInfo.CurrentCulture, (string)value) : type.IsEnum ? Enum.ToObject(type, value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
+            property.SetValue(row, value);
+        }
+
+        internal string DisplayText(GridColumn column, object value)
+        {
+            string text;
+            if (column.DisplayFormat.FormatType != FormatType.None) text = column.DisplayFormat.GetDisplayText(value);
+            else if (column.ColumnEdit != null && !(column.ColumnEdit is RepositoryItemCheckEdit)) text = column.ColumnEdit.GetDisplayText(value);
+            else text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
+            if (CustomColumnDisplayText == null) return text;
+            CustomColumnDisplayTextEventArgs e = new CustomColumnDisplayTextEventArgs(column, value, text);
+            CustomColumnDisplayText(this, e);
+            return e.DisplayText ?? "";
+        }
+
+        // Focus
+
+        void SetFocused(int handle, bool moveGrid)
+        {
+            int previous = focused;
+            focused = handle;
+            if (moveGrid && grid != null)
+            {
+                int index = handle == GridControl.NewItemRowHandle ? rows.Count : handle;
+                if (index >= 0 && index < grid.RowCount && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != index))
+                    MoveCurrentCell(index, grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : -1);
+            }
+            if (previous != handle)
+            {
+                columnErrors.Clear();
+                rowDirty = false;
+                styledRow = -1;
+                grid?.Invalidate();
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            }
+        }
+
+        void MoveCurrentCell(int rowIndex, int columnIndex)
+        {
+            if (columnIndex < 0 || columnIndex >= grid.ColumnCount) columnIndex = 0;
+            if (columnIndex >= grid.ColumnCount || rowIndex >= grid.RowCount) return;
+            bool wasSyncing = syncing;
+            syncing = true;
+            try
+            {
+                grid.CurrentCell = grid[columnIndex, rowIndex];
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            finally
+            {
+                syncing = wasSyncing;
+            }
+        }
+
+        int HandleOf(int gridRow)
+        {
+            return gridRow < rows.Count ? gridRow : GridControl.NewItemRowHandle;
+        }
+
+        // The DataGridView
+
+        internal override void Attach(GridControl control)
+        {
+            base.Attach(control);
+            grid = control.Grid;
+            grid.CellValueNeeded += OnCellValueNeeded;
+            grid.CellValuePushed += OnCellValuePushed;
+            grid.CellFormatting += OnCellFormatting;
+            grid.RowPrePaint += OnRowPrePaint;
+            grid.CurrentCellChanged += OnCurrentCellChanged;
+            grid.CellBeginEdit += OnCellBeginEdit;
+            grid.CellEndEdit += OnCellEndEdit;
+            grid.CellValidating += OnCellValidating;
+            grid.CellErrorTextNeeded += OnCellErrorTextNeeded;
+            grid.CellContentClick += OnCellContentClick;
+            grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
+            grid.ColumnWidthChanged += OnColumnWidthChanged;
+            grid.DataError += OnDataError;
+            grid.KeyDown += OnKeyDown;
+            grid.MouseClick += OnMouseClick;
+            grid.MouseDoubleClick += OnMouseDoubleClick;
+            grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
+            if (rowHeight > 0) grid.RowTemplate.Height = rowHeight;
+            LayoutColumns();
+        }
+
+        internal override void Detach()
+        {
+            if (grid == null) return;
+            grid.CellValueNeeded -= OnCellValueNeeded;
+            grid.CellValuePushed -= OnCellValuePushed;
+            grid.CellFormatting -= OnCellFormatting;
+            grid.RowPrePaint -= OnRowPrePaint;
+            grid.CurrentCellChanged -= OnCurrentCellChanged;
+            grid.CellBeginEdit -= OnCellBeginEdit;
+            grid.CellEndEdit -= OnCellEndEdit;
+            grid.CellValidating -= OnCellValidating;
+            grid.CellErrorTextNeeded -= OnCellErrorTextNeeded;
+            grid.CellContentClick -= OnCellContentClick;
+            grid.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
+            grid.ColumnWidthChanged -= OnColumnWidthChanged;
+            grid.DataError -= OnDataError;
+            grid.KeyDown -= OnKeyDown;
+            grid.MouseClick -= OnMouseClick;
+            grid.MouseDoubleClick -= OnMouseDoubleClick;
+            grid.CurrentCellDirtyStateChanged -= OnCurrentCellDirtyStateChanged;
+            grid.Columns.Clear();
+            grid = null;
+        }
+
+        internal List<GridColumn> ShownColumns()
+        {
+            List<GridColumn> shown = new List<GridColumn>();
+            foreach (GridColumn column in Columns)
+                if (column.Visible) shown.Add(column);
+            List<GridColumn> order = new List<GridColumn>(Columns);
+            shown.Sort((a, b) => a.VisibleIndex != b.VisibleIndex ? a.VisibleIndex.CompareTo(b.VisibleIndex) : order.IndexOf(a).CompareTo(order.IndexOf(b)));
+            return shown;
+        }
+
+        internal override void Relayout()
+        {
+            LayoutColumns();
+        }
+
+        internal void OnColumnChanged(GridColumn column, bool layout)
+        {
+            if (grid == null || layoutPending || (layout && GridControl.IsUpdating)) return;
+            if (layout)
+            {
+                layoutPending = true;
+                RunLater(() =>
+                {
+                    layoutPending = false;
+                    LayoutColumns();
+                });
+                return;
+            }
+            foreach (DataGridViewColumn shown in grid.Columns)
+                if (shown.Tag == column)
+                {
+                    shown.HeaderText = column.OptionsColumn.ShowCaption ? column.Caption : "";
+                    SetWidth(shown, column);
+                    shown.ReadOnly = !column.CanEdit;
+                }
+        }
+
+        internal void OnLayoutChanged()
+        {
+            OnColumnChanged(null, true);
+        }
+
+        internal void OnSortChanged()
+        {
+            if (grid == null || layoutPending || GridControl.IsUpdating) return;
+            layoutPending = true;
+            RunLater(() =>
+            {
+                layoutPending = false;
+                RefreshData();
+            });
+        }
+
+        void RunLater(Action action)
+        {
+            if (grid.IsHandleCreated) grid.BeginInvoke(action);
+            else action();
+        }
+
+        void LayoutColumns()
+        {
+            if (grid == null) return;
+            bool wasSyncing = syncing;
+            syncing = true;
+            try
+            {
+                grid.Rows.Clear();
+                grid.Columns.Clear();
+                grid.RowHeadersVisible = OptionsView.ShowIndicator;
+                grid.ReadOnly = !OptionsBehavior.Editable;
+                if (Appearance.Empty.Options.UseBackColor && !Appearance.Empty.BackColor.IsEmpty) grid.BackgroundColor = Appearance.Empty.BackColor;
+                foreach (GridColumn column in ShownColumns()) grid.Columns.Add(CreateColumn(column));
+            }
+            finally
+            {
+                syncing = wasSyncing;
+            }
+            RefreshData();
+        }
+
+        DataGridViewColumn CreateColumn(GridColumn column)
+        {
+            DataGridViewColumn shown;
+            RepositoryItem editor = column.ColumnEdit;
+            Type type = FieldType(column.FieldName);
+            if (editor is RepositoryItemCheckEdit || (editor == null && type == typeof(bool))) shown = new DataGridViewCheckBoxColumn();
+            else if (editor != null && editor.GetType() == typeof(RepositoryItemButtonEdit) && (column.FieldName == "" || ((RepositoryItemButtonEdit)editor).TextEditStyle == TextEditStyles.HideTextEditor))
+                shown = new DataGridViewButtonColumn();
+            else if (editor is RepositoryItemComboBox && !(editor is RepositoryItemImageComboBox))
+            {
+                DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayStyleForCurrentCellOnly = true, FlatStyle = FlatStyle.Flat };
+                foreach (object item in ((RepositoryItemComboBox)editor).Items) combo.Items.Add(Convert.ToString(item));
+                shown = combo;
+            }
+            else shown = new DataGridViewTextBoxColumn();
+            shown.Name = column.Name;
+            shown.Tag = column;
+            shown.HeaderText = column.OptionsColumn.ShowCaption ? column.Caption : "";
+            SetWidth(shown, column);
+            shown.ReadOnly = !column.CanEdit || (editor != null && (editor.ReadOnly || !editor.Enabled) && !(shown is DataGridViewButtonColumn));
+            shown.SortMode = DataGridViewColumnSortMode.Programmatic;
+            shown.ToolTipText = column.ToolTip ?? "";
+            shown.Frozen = false;
+            shown.Resizable = column.OptionsColumn.AllowSize && !column.OptionsColumn.FixedWidth ? DataGridViewTriState.True : DataGridViewTriState.False;
+            ApplyStyle(column.AppearanceHeader, shown.HeaderCell.Style);
+            ApplyStyle(column.AppearanceCell, shown.DefaultCellStyle);
+            if (column.SortOrder != ColumnSortOrder.None)
+                shown.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+            return shown;
+        }
+
+        static void SetWidth(DataGridViewColumn shown, GridColumn column)
+        {
+            int width = Math.Max(column.Width, 5);
+            shown.MinimumWidth = 2;
+            shown.Width = width;
+            shown.MinimumWidth = Math.Max(2, Math.Min(column.MinWidth, width));
+        }
+
+        Type FieldType(string field)
+        {
+            if (list == null || string.IsNullOrEmpty(field)) return null;
+            PropertyDescriptor property = ListBindingHelper.GetListItemProperties(list).Find(field, true);
+            return property == null ? null : property.PropertyType;
+        }
+
+        static void ApplyStyle(AppearanceObject appearance, DataGridViewCellStyle style)
+        {
+            if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty) style.BackColor = appearance.BackColor;
+            if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty) style.ForeColor = appearance.ForeColor;
+            if (appearance.Options.UseFont) style.Font = appearance.Font;
+            if (appearance.Options.UseTextOptions && appearance.TextOptions.HAlignment != HorzAlignment.Default)
+                style.Alignment = (DataGridViewContentAlignment)appearance.TextOptions.ToContentAlignment();
+        }
+
+        void SyncGrid()
+        {
+            if (grid == null) return;
+            bool wasSyncing = syncing;
+            syncing = true;
+            try
+            {
+                bool canAdd = OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && list != null
+                    && (bindingList != null ? bindingList.AllowNew : !list.IsFixedSize && !list.IsReadOnly);
+                allowNew = canAdd && grid.ColumnCount > 0;
+                int first = grid.FirstDisplayedScrollingRowIndex;
+                int count = grid.ColumnCount == 0 ? 0 : rows.Count + (allowNew ? 1 : 0);
+                if (count == 0 && grid.RowCount > 0) grid.Rows.Clear();
+                else if (count > 0) grid.RowCount = count;
+                foreach (DataGridViewColumn shown in grid.Columns)
+                {
+                    GridColumn column = (GridColumn)shown.Tag;
+                    shown.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.None ? SortOrder.None : column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+                }
+                if (first >= 0 && first < grid.RowCount) grid.FirstDisplayedScrollingRowIndex = first;
+                grid.Invalidate();
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            finally
+            {
+                syncing = wasSyncing;
+            }
+        }
+
+        object RowAt(int gridRow)
+        {
+            return gridRow < rows.Count ? GetRow(gridRow) : newRow;
+        }
+
+        void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            object row = RowAt(e.RowIndex);
+            if (column == null) return;
+            DataGridViewColumn shown = grid.Columns[e.ColumnIndex];
+            if (shown is DataGridViewButtonColumn)
+            {
+                List<string> captions = new List<string>();
+                foreach (EditorButton button in ((RepositoryItemButtonEdit)column.ColumnEdit).Buttons)
+                    if (button.Visible) captions.Add(button.DisplayText);
+                e.Value = string.Join(" | ", captions.ToArray());
+                return;
+            }
+            if (row == null)
+            {
+                if (e.ColumnIndex == 0 && shown is DataGridViewTextBoxColumn && editingColumn != 0) e.Value = NewItemRowText;
+                return;
+            }
+            object value = GetValue(row, column.FieldName);
+            if (shown is DataGridViewCheckBoxColumn)
+            {
+                RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
+                e.Value = check != null ? Equals(value, check.ValueChecked) || (value is bool && (bool)value && Equals(check.ValueChecked, true)) : value is bool && (bool)value;
+            }
+            else if (e.ColumnIndex == editingColumn && e.RowIndex == grid.CurrentCell?.RowIndex)
+                e.Value = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
+            else
+            {
+                string text = DisplayText(column, value);
+                DataGridViewComboBoxColumn combo = shown as DataGridViewComboBoxColumn;
+                if (combo != null && !combo.Items.Contains(text)) combo.Items.Add(text);
+                e.Value = text;
+            }
+        }
+
+        void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            object row = RowAt(e.RowIndex) ?? (e.RowIndex >= rows.Count && allowNew ? AddNewRow() : null);
+            if (column == null || row == null) return;
+            object value = e.Value;
+            RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
+            if (check != null && value is bool) value = (bool)value ? check.ValueChecked : check.ValueUnchecked;
+            try
+            {
+                syncing = true;
+                SetValue(row, column.FieldName, value);
+            }
+            finally
+            {
+                syncing = false;
+            }
+            rowDirty = true;
+            int handle = HandleOf(e.RowIndex);
+            styledRow = -1;
+            if (check != null) check.RaiseCheckedChanged(this);
+            column.ColumnEdit?.RaiseEditValueChanged(this);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, GetValue(row, column.FieldName)));
+        }
+
+        void OnCurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (ShowingEditor != null)
+            {
+                CancelEventArgs args = new CancelEventArgs();
+                ShowingEditor(this, args);
+                if (args.Cancel)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+            editingColumn = e.ColumnIndex;
+        }
+
+        void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            editingColumn = -1;
+            grid.InvalidateCell(e.ColumnIndex, e.RowIndex);
+        }
+
+        void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (syncing || !grid.IsCurrentCellDirty) return;
+            GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null || grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            string error = null;
+            object value = e.FormattedValue;
+            if (ValidatingEditor != null)
+            {
+                BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
+                ValidatingEditor(this, args);
+                if (!args.Valid) error = args.ErrorText ?? "Invalid value.";
+            }
+            if (error == null)
+            {
+                Type type = FieldType(column.FieldName);
+                type = type == null ? null : Nullable.GetUnderlyingType(type) ?? type;
+                string text = Convert.ToString(value);
+                if (type != null && type != typeof(string) && text != "")
+                {
+                    try
+                    {
+                        TypeDescriptor.GetConverter(type).ConvertFromString(null, CultureInfo.CurrentCulture, text);
+                    }
+                    catch (Exception)
+                    {
+                        error = "Invalid value: " + text;
+                    }
+                }
+            }
+            if (error == null) return;
+            InvalidValueExceptionEventArgs invalid = new InvalidValueExceptionEventArgs(error, value);
+            InvalidValueException?.Invoke(this, invalid);
+            if (invalid.ExceptionMode == ExceptionMode.Ignore)
+            {
+                grid.CancelEdit();
+                return;
+            }
+            if (invalid.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(grid, invalid.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (invalid.ExceptionMode == ExceptionMode.ThrowException) throw new FormatException(invalid.ErrorText);
+            e.Cancel = true;
+        }
+
+        // Leaving a row: BeforeLeaveRow, then ValidateRow when it was edited; a new row is then
+        // kept in the list. Returns false when the focus has to stay on the row.
+        bool LeaveRow(int gridRow)
+        {
+            int handle = HandleOf(gridRow);
+            if (BeforeLeaveRow != null)
+            {
+                RowAllowEventArgs allow = new RowAllowEventArgs(handle, true);
+                BeforeLeaveRow(this, allow);
+                if (!allow.Allow) return false;
+            }
+            object row = RowAt(gridRow);
+            if (row == null || !rowDirty) return true;
+            ValidateRowEventArgs validate = new ValidateRowEventArgs(handle, row);
+            ValidateRow?.Invoke(this, validate);
+            if (!validate.Valid)
+            {
+                InvalidRowExceptionEventArgs invalid = new InvalidRowExceptionEventArgs(validate.ErrorText, row);
+                InvalidRowException?.Invoke(this, invalid);
+                if (invalid.ExceptionMode == ExceptionMode.ThrowException) throw new InvalidOperationException(invalid.ErrorText);
+                if (invalid.ExceptionMode == ExceptionMode.NoAction) return false;
+                if (invalid.ExceptionMode == ExceptionMode.DisplayError
+                    && MessageBox.Show(grid, invalid.ErrorText + "\r\n\r\nDo you want to correct the value?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes) return false;
+            }
+            rowDirty = false;
+            if (newRow != null || refreshPending)
+            {
+                newRow = null;
+                RunLater(RefreshData);
+            }
+            return true;
+        }
+
+        // The last grid row is the new item row when the list takes new rows; its object is made
+        // when a value is first typed into it, and Escape drops it again.
+        object AddNewRow()
+        {
+            syncing = true;
+            try
+            {
+                if (bindingList != null) newRow = bindingList.AddNew();
+                else
+                {
+                    newRow = Activator.CreateInstance(ListBindingHelper.GetListItemType(list));
+                    list.Add(newRow);
+                }
+            }
+            finally
+            {
+                syncing = false;
+            }
+            focused = GridControl.NewItemRowHandle;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
+            return newRow;
+        }
+
+        void OnKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Escape || newRow == null || grid.IsCurrentCellInEditMode) return;
+            syncing = true;
+            try
+            {
+                list.Remove(newRow);
+            }
+            finally
+            {
+                syncing = false;
+            }
+            newRow = null;
+            rowDirty = false;
+            RefreshData();
+        }
+
+        void OnCellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
+        {
+            string error;
+            GridColumn column = e.ColumnIndex >= 0 ? grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
+            if (column != null && e.RowIndex >= 0 && HandleOf(e.RowIndex) == focused && columnErrors.TryGetValue(column, out error)) e.ErrorText = error;
+        }
+
+        void OnCurrentCellChanged(object sender, EventArgs e)
+        {
+            if (syncing || grid.CurrentCell == null) return;
+            int previous = focused == GridControl.NewItemRowHandle ? rows.Count : focused;
+            if (previous >= 0 && previous != grid.CurrentCell.RowIndex && previous < grid.RowCount && !LeaveRow(previous))
+            {
+                RunLater(() => MoveCurrentCell(previous, -1));
+                return;
+            }
+            SetFocused(HandleOf(grid.CurrentCell.RowIndex), false);
+        }
+
+        void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+            RepositoryItemButtonEdit editor = (RepositoryItemButtonEdit)((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit;
+            SetFocused(HandleOf(e.RowIndex), true);
+            List<EditorButton> buttons = new List<EditorButton>();
+            foreach (EditorButton button in editor.Buttons)
+                if (button.Visible && button.Enabled) buttons.Add(button);
+            if (buttons.Count == 1) editor.RaiseButtonClick(this, buttons[0]);
+            else if (buttons.Count > 1)
+            {
+                ContextMenuStrip menu = new ContextMenuStrip();
+                foreach (EditorButton button in buttons)
+                {
+                    EditorButton chosen = button;
+                    menu.Items.Add(button.DisplayText, button.Image, (s, a) => editor.RaiseButtonClick(this, chosen));
+                }
+                Rectangle cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                menu.Show(grid, new Point(cell.Left, cell.Bottom));
+            }
+        }
+
+        void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null || e.Button != MouseButtons.Left || column.OptionsColumn.AllowSort == DefaultBoolean.False) return;
+            ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            layoutPending = true;
+            try
+            {
+                if ((Control.ModifierKeys & Keys.Control) == 0)
+                    foreach (GridColumn other in Columns)
+                        if (other != column) other.SortOrder = ColumnSortOrder.None;
+                column.SortOrder = order;
+            }
+            finally
+            {
+                layoutPending = false;
+            }
+            RefreshData();
+            EndSorting?.Invoke(this, EventArgs.Empty);
+        }
+
+        void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            GridColumn column = e.Column.Tag as GridColumn;
+            if (column == null || syncing) return;
+            layoutPending = true;
+            column.Width = e.Column.Width;
+            layoutPending = false;
+        }
+
+        void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+        }
+
+        void OnMouseClick(object sender, MouseEventArgs e)
+        {
+            Click?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+        }
+
+        void OnMouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            DoubleClick?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+        }
+
+        // Colours: the view's row appearance, the column's cell appearance, then RowStyle and
+        // RowCellStyle handlers; the focused row takes the FocusedRow colours unless a handler set its own.
+
+        void OnRowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            styledRow = -1;
+        }
+
+        void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            int handle = HandleOf(e.RowIndex);
+            bool isFocused = handle == focused;
+            if (styledRow != e.RowIndex)
+            {
+                rowAppearance = new AppearanceObject();
+                if (RowStyle != null && RowAt(e.RowIndex) != null) RowStyle(this, new RowStyleEventArgs(handle, rowAppearance));
+                styledRow = e.RowIndex;
+            }
+            ApplyStyle(e.RowIndex < rows.Count ? Appearance.Row : Appearance.TopNewRow, e.CellStyle);
+            if (column != null) ApplyStyle(column.AppearanceCell, e.CellStyle);
+            if (isFocused)
+            {
+                if (Appearance.FocusedRow.Options.UseBackColor && !Appearance.FocusedRow.BackColor.IsEmpty) e.CellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
+                if (Appearance.FocusedRow.Options.UseForeColor && !Appearance.FocusedRow.ForeColor.IsEmpty) e.CellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
+            }
+            ApplyHandlerStyle(rowAppearance, e.CellStyle, isFocused);
+            if (RowCellStyle != null && column != null && RowAt(e.RowIndex) != null)
+            {
+                AppearanceObject cell = new AppearanceObject();
+                RowCellStyle(this, new RowCellStyleEventArgs(handle, column, cell));
+                ApplyHandlerStyle(cell, e.CellStyle, isFocused);
+            }
+        }
+
+        static void ApplyHandlerStyle(AppearanceObject appearance, DataGridViewCellStyle style, bool isFocused)
+        {
+            ApplyStyle(appearance, style);
+            if (!isFocused) return;
+            if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty) style.SelectionBackColor = appearance.BackColor;
+            if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty) style.SelectionForeColor = appearance.ForeColor;
+        }
+    }
+}
