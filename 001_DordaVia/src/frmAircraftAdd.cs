@@ -132,7 +132,7 @@ namespace DordaVia
                         // The remaining airtime list is indexed by the numeric value of the
                         // aircraft's airtime channel. Its order must therefore match the
                         // eAirtimeChannel values.
-                        txtAirtime.Text =client.RemainingAirtimes[(int)aircraft.AirtimeChannel].RemainingAirtime.ToString();
+                        txtAirtime.Text =((cClientRemainingAirtime)client.RemainingAirtimes[(int)aircraft.AirtimeChannel]).RemainingAirtime.ToString();
                     }
                     
                     cAircraftSubscriptions linkedSubscriptions = new cAircraftSubscriptions(_aircraft);
@@ -367,7 +367,7 @@ namespace DordaVia
                 // equipment.
                 if (txtHardwareId.Text.Trim() == "")
                 {
-                    if (_aircraft.ApexEquipment || _aircraft.IndigoSatEquipment)
+                    if (_aircraft.ApexEquipment || _aircraft.RennoTecEquipment)
                     {
                         MessageBox.Show(this, "You must enter the equipment hardware ID number (DCC) for this tracking system.", "No Hardware ID",
                                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

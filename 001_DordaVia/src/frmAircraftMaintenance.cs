@@ -1755,7 +1755,7 @@ namespace DordaVia
 					// its initial state.
 					if (cGeneralFunctions.Subscription.Id != 1 && aircraft != null)
 					{
-						if ((aircraft.ApexEquipment || aircraft.IndigoSatEquipment) && aircraft.Registration == aircraft.HardwareSerial
+						if ((aircraft.ApexEquipment || aircraft.RennoTecEquipment) && aircraft.Registration == aircraft.HardwareSerial
 						    && aircraft.ClientId != 0
 						    && aircraft.ClientId != 1
 						    && gvAircraftMaints.FocusedColumn.Name != "gcClient"
@@ -1774,7 +1774,7 @@ namespace DordaVia
 					{
 						if (gvAircraftMaints.FocusedColumn.Name == "gcInterval")
 						{
-							if (aircraft.ApexEquipment || aircraft.IndigoSatEquipment)
+							if (aircraft.ApexEquipment || aircraft.RennoTecEquipment)
 							{
 								e.ErrorText = "You must use the Hardware Configuration tool to set the position interval for this equipment type.";
 								e.Valid = false;

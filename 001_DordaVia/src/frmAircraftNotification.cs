@@ -1145,7 +1145,7 @@ namespace DordaVia
                                 // Block events are unavailable only on IndigoSat Iridium
                                 // equipment, so this test is narrower than the engine, power and
                                 // voltage tests below.
-                                if (aircraft.IndigoSatIridiumEquipment)
+                                if (aircraft.RennoTecIridiumEquipment)
                                 {
                                     e.Appearance.BackColor = Color.DarkGray;
                                     e.Appearance.BackColor2 = Color.LightGray;
@@ -1157,7 +1157,7 @@ namespace DordaVia
                             {
                                 // Engine events need Apex or IndigoSat equipment, and Iridium
                                 // units are excluded even if they have one of those flags.
-                                if (aircraft.IndigoSatIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.IndigoSatEquipment == false))
+                                if (aircraft.RennoTecIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.RennoTecEquipment == false))
                                 {
                                     e.Appearance.BackColor = Color.DarkGray;
                                     e.Appearance.BackColor2 = Color.LightGray;
@@ -1167,7 +1167,7 @@ namespace DordaVia
                         case "gcPowerEmail":
                         case "gcPowerSMS":
                             {
-                                if (aircraft.IndigoSatIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.IndigoSatEquipment == false))
+                                if (aircraft.RennoTecIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.RennoTecEquipment == false))
                                 {
                                     e.Appearance.BackColor = Color.DarkGray;
                                     e.Appearance.BackColor2 = Color.LightGray;
@@ -1177,7 +1177,7 @@ namespace DordaVia
                         case "gcVoltageEmail":
                         case "gcVoltageSMS":
                             {
-                                if (aircraft.IndigoSatIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.IndigoSatEquipment == false))
+                                if (aircraft.RennoTecIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.RennoTecEquipment == false))
                                 {
                                     e.Appearance.BackColor = Color.DarkGray;
                                     e.Appearance.BackColor2 = Color.LightGray;
@@ -1218,7 +1218,7 @@ namespace DordaVia
                     case "gcBlockSMS":
                         {
                             // This is the same equipment rule as the grey-out for Block cells.
-                            if (aircraft.IndigoSatIridiumEquipment == true)
+                            if (aircraft.RennoTecIridiumEquipment == true)
                             {
                                 e.Cancel = true;
                                 return;
@@ -1228,7 +1228,7 @@ namespace DordaVia
                     case "gcEngineEmail":
                     case "gcEngineSMS":
                         {
-                            if (aircraft.IndigoSatIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.IndigoSatEquipment == false))
+                            if (aircraft.RennoTecIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.RennoTecEquipment == false))
                             {
                                 e.Cancel = true;
                                 return;
@@ -1238,7 +1238,7 @@ namespace DordaVia
                     case "gcPowerEmail":
                     case "gcPowerSMS":
                         {
-                            if (aircraft.IndigoSatIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.IndigoSatEquipment == false))
+                            if (aircraft.RennoTecIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.RennoTecEquipment == false))
                             {
                                 e.Cancel = true;
                                 return;
@@ -1248,7 +1248,7 @@ namespace DordaVia
                     case "gcVoltageEmail":
                     case "gcVoltageSMS":
                         {
-                            if (aircraft.IndigoSatIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.IndigoSatEquipment == false))
+                            if (aircraft.RennoTecIridiumEquipment || (aircraft.ApexEquipment == false && aircraft.RennoTecEquipment == false))
                             {
                                 e.Cancel = true;
                                 return;

@@ -452,7 +452,7 @@ namespace DordaVia
             try
             {
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                gcClient.Visible = cGeneralFunctions.Subscription.IsIndigoTrack;
+                gcClient.Visible = cGeneralFunctions.Subscription.IsDordaVia;
             }
             catch (System.Exception ex)
             {

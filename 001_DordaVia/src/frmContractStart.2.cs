@@ -196,9 +196,9 @@ namespace DordaVia
                     // Apex first, then Iridium, then IndigoSat, with Voyager as the fallback.
                     if (aircraft.ApexEquipment)
                         aircraft.AirtimeChannel = eAirtimeChannel.echIndigoApex;
-                    else if (aircraft.IndigoSatIridiumEquipment)
+                    else if (aircraft.RennoTecIridiumEquipment)
                         aircraft.AirtimeChannel = eAirtimeChannel.echIndigoIridium;
-                    else if (aircraft.IndigoSatEquipment)
+                    else if (aircraft.RennoTecEquipment)
                         aircraft.AirtimeChannel = eAirtimeChannel.echIndigoSat;
                     else
                         aircraft.AirtimeChannel = eAirtimeChannel.echVoyager;

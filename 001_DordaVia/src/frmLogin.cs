@@ -742,7 +742,7 @@ namespace DordaVia
 					return;
 				}
 				Config.Username=txtUser.Text.Trim();
-				if (ZalraNo.BetaServer && cGeneralFunctions.Subscription!=null && !cGeneralFunctions.Subscription.IsIndigoTrack)
+				if (ZalraNo.BetaServer && cGeneralFunctions.Subscription!=null && !cGeneralFunctions.Subscription.IsDordaVia)
 				{
 				  Cursor=Cursors.Default;
 				  if (MessageBox.Show(this, "This installation is running on the IndigoTrack Test Servers and due to the nature of the environment,\r\nmay be less stable than the production version. Please contact support@northwindaviation.example if you do not\r\nwant to use the Beta version, or press OK to continue.", "Beta Test Mode", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)==DialogResult.Cancel)

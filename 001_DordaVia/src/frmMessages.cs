@@ -744,7 +744,7 @@ namespace DordaVia
                 Cursor = Cursors.WaitCursor;
 
                 // Reset buttons
-                btnSysInfo.Enabled = _aircraft != null && _aircraft.ZenroZa;
+                btnSysInfo.Enabled = _aircraft != null && _aircraft.ApexEquipment;
 
                 if (_aircraft == null)
                 {

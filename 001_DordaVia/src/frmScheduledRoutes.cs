@@ -136,7 +136,7 @@ namespace DordaVia
                     // i=1, and the second A then sits at 1 and is checked next.
                     while (i < _schedules.Count)
                     {
-                        if (_schedules[i].ClientGroup != "<All Groups>" && _schedules[i].ClientGroup != cGeneralFunctions.Subscription.ClientGroup)
+                        if (((cScheduledRoute)_schedules[i]).ClientGroup != "<All Groups>" && ((cScheduledRoute)_schedules[i]).ClientGroup != cGeneralFunctions.Subscription.ClientGroup)
                         {
                             _schedules.RemoveAt(i);
                         }

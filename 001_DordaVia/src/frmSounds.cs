@@ -51,9 +51,6 @@ namespace DordaVia
             try
             {
                 Config.AudioAlert = chkAudioAlert.Checked;
-                Config.AlertSound = txtAlertSound.Text.Trim();
-                Config.ActiveSound = txtActiveSound.Text.Trim();
-                Config.GeneralSound = txtGeneralSound.Text.Trim();
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -125,11 +125,11 @@ namespace DordaVia
           // entry into slot i.
           while (i < _available.Count)
           {
-            if (_available[i].Deactivated || _available[i].Archived)
+            if (((cAircraft)_available[i]).Deactivated || ((cAircraft)_available[i]).Archived)
               _available.RemoveAt(i);
-            else if (_aircraftOnly && _available[i].VesselName != "")
+            else if (_aircraftOnly && ((cAircraft)_available[i]).VesselName != "")
               _available.RemoveAt(i);
-            else if (!_aircraftOnly && _available[i].VesselName == "")
+            else if (!_aircraftOnly && ((cAircraft)_available[i]).VesselName == "")
               _available.RemoveAt(i);
             else
               i++;
@@ -146,9 +146,9 @@ namespace DordaVia
             {
               if (_aircraftOnly)
               {
-                if (_available[i].Registration == aircraft.Registration)
+                if (((cAircraft)_available[i]).Registration == aircraft.Registration)
                 {
-                  if (_available[i].Deactivated || _available[i].Archived)
+                  if (((cAircraft)_available[i]).Deactivated || ((cAircraft)_available[i]).Archived)
                     aircraft.State = eState.Deleted;
                   _available.RemoveAt(i);
                 }
@@ -157,9 +157,9 @@ namespace DordaVia
               }
               else
               {
-                if (_available[i].VesselName == aircraft.Registration)
+                if (((cAircraft)_available[i]).VesselName == aircraft.Registration)
                 {
-                  if (_available[i].Deactivated || _available[i].Archived)
+                  if (((cAircraft)_available[i]).Deactivated || ((cAircraft)_available[i]).Archived)
                     aircraft.State = eState.Deleted;
                   _available.RemoveAt(i);
                 }

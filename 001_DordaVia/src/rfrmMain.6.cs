@@ -114,7 +114,7 @@ namespace DordaVia
                     return;
                 }
                 // Any failure to signal the service is swallowed and the click does nothing.
-                cAwakener.Wakeup(cAwakener.Signal.Show);
+                cAwakener.Wakeup(cAwakener.Signal.ShowDataService);
             }
             catch
             {
@@ -209,7 +209,7 @@ namespace DordaVia
 
                     // Holding Ctrl while clicking lets the swap-out dialog open for hardware that
                     // is otherwise not supported.
-                    if (aircraft.ApexEquipment || aircraft.IndigoSatEquipment || ((Control.ModifierKeys & Keys.Control) == Keys.Control)) //for users during pilot
+                    if (aircraft.ApexEquipment || aircraft.RennoTecEquipment || ((Control.ModifierKeys & Keys.Control) == Keys.Control)) //for users during pilot
                     {
                         this.Cursor = Cursors.WaitCursor;
                         Application.DoEvents();

@@ -108,9 +108,9 @@ namespace DordaVia
         public static DateTime LastUpdateWarning { get { return Get("LastUpdateWarning", DateTime.MinValue); } set { Set("LastUpdateWarning", value); } }
         public static DateTime LastRepaired { get { return Get("LastRepaired", DateTime.MinValue); } }
         public static DateTime LastWarning { get { return Get("LastWarning", DateTime.MinValue); } }
-        public static string AlertSound { get { return Get("AlertSound", ""); } }
-        public static string ActiveSound { get { return Get("ActiveSound", ""); } }
-        public static string GeneralSound { get { return Get("GeneralSound", ""); } }
+        public static string AlertSound { get { return Get("AlertSound", ""); } set { Set("AlertSound", value); } }
+        public static string ActiveSound { get { return Get("ActiveSound", ""); } set { Set("ActiveSound", value); } }
+        public static string GeneralSound { get { return Get("GeneralSound", ""); } set { Set("GeneralSound", value); } }
 
         public static int GEHours { get { return Get("GEHours", 1); } set { Set("GEHours", value); } }
         public static bool GEShowRegistrations { get { return Get("GEShowRegistrations", true); } set { Set("GEShowRegistrations", value); } }

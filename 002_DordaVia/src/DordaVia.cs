@@ -734,7 +734,7 @@ namespace DordaVia
         /// <param name="pUpdateServer"></param>
         /// <param name="pSQLConnection"></param>
         /// <returns></returns>
-        public bool Persist(bool pUpdateServer, string pSQLConnection)
+        public bool Persist(bool pUpdateServer, string pSQLConnection = "")
         {
             try
             {

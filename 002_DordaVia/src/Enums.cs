@@ -67,10 +67,11 @@ namespace DordaVia
     // (a binary search over the values in declaration order) returns the e-prefixed name.
     public enum eDatabaseMode
     {
-        StandAlone = 0, Standalone = 0, eStandAlone = 0, StandaloneLocal = 0, StandAloneOracle = 0,
-        Workstation = 1, eWorkstation = 1, WorkStation = 1, WorkstationLocal = 1, WorkstationMode = 1, WorkstationOracle = 1,
+        StandAlone = 0, Standalone = 0, eStandAlone = 0,
+        Workstation = 1, eWorkstation = 1, WorkStation = 1, WorkstationMode = 1,
         SharedServer = 2, eSharedServer = 2, DedicatedServer = 3, eDedicatedServer = 3, Server = 3,
-        eStandAloneLegacy, eWorkstationLegacy, JetPool, SQLPool, OleDb, ThinClient, Development, MS_SQL_2000, Archive, SQLLocal, SQLDirect, MySQL, Remote
+        eStandAloneLegacy, eWorkstationLegacy, JetPool, SQLPool, OleDb, ThinClient, Development, MS_SQL_2000, Archive, SQLLocal, SQLDirect, MySQL, Remote,
+        StandaloneLocal, WorkstationLocal, StandAloneOracle = eStandAloneLegacy, WorkstationOracle = eWorkstationLegacy
     }
 
     public enum eFlightScheduleStatus

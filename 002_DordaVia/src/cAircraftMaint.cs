@@ -1155,7 +1155,7 @@ namespace DordaVia
         /// Inserts or updates through one procedure. The returned id replaces _id, so a New record
         /// gets its database id here. A Delete state is refused.
         /// </summary>
-        public void Persist(int pSubscriptionId, string pSQLConnection) {
+        public void Persist(int pSubscriptionId, string pSQLConnection = "") {
             if (_state != eState.Clean) {
                 if (pSQLConnection != "") {
                     // Connected directly to the database...

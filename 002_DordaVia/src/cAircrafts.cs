@@ -1541,7 +1541,7 @@ namespace DordaVia
         /// </summary>
         /// <param name="itemKey"></param>
         /// <returns></returns>
-        public cAircraft this[string itemKey, eAircraftLookup pLookupType]
+        public cAircraft this[string itemKey, eAircraftLookup pLookupType = eAircraftLookup.AircraftID]
         {
             get
             {

@@ -640,7 +640,7 @@ namespace DordaVia {
 			return false;
 		}
 
-		public bool Persist(bool pUpdateServer, string pSQLConnection){
+		public bool Persist(bool pUpdateServer = true, string pSQLConnection = ""){
 			// The schedule is marked Clean before its items are saved, so the result depends only
 			// on the items' Persist.
 			_state = eState.Clean;

@@ -1820,7 +1820,7 @@ namespace DordaVia
 		/// database. Returns false on key violations and when the local cache step meets an id of
 		/// -1. Any other exception is logged and rethrown.
 		/// </summary>
-		public bool Persist(bool pUpdateServer, string pSQLConnection)
+		public bool Persist(bool pUpdateServer = true, string pSQLConnection = "")
 		{
 			bool success = false;
 

@@ -1096,7 +1096,7 @@ namespace DordaVia {
 		/// <summary>
 		/// Save the collection or ensure that it is in a persistable state.
 		/// </summary>
-		public bool Persist(bool pUpdateServer, string pSQLConnection) {
+		public bool Persist(bool pUpdateServer, string pSQLConnection = "") {
 			bool vReturn = true;
 			// The index advances only when the item stays in the list. RemoveAt shifts the next
 			// item into the same slot, so incrementing after a removal would skip an item.

@@ -316,7 +316,7 @@ namespace DordaVia
                 }
 			}
 
-			public static string SendEmail(string pAccount, string pFrom, string pRecipients, string pCC, string pBCC, string pSubject, string pHTMLTemplate, Dictionary<string,string> pParameters, MailBee.Mime.MailPriority pPriority, string pFileName, MemoryStream pStream)
+			public static string SendEmail(string pAccount, string pFrom, string pRecipients, string pCC, string pBCC, string pSubject, string pHTMLTemplate, Dictionary<string,string> pParameters, MailBee.Mime.MailPriority pPriority = MailBee.Mime.MailPriority.Normal, string pFileName = null, MemoryStream pStream = null)
 			{
                 StreamReader template;
                 if (pHTMLTemplate.IndexOf("http") == 0)

@@ -21,7 +21,7 @@ namespace DordaVia
     {
         #region Time Calculations
 
-        public static void SynchronizeAllTimes(cFlightSchedule fs, cKnownLocations pLocations, double pTimezoneAdjustment, bool pPersist, string pSQLConnection, EventLog pEventLog)
+        public static void SynchronizeAllTimes(cFlightSchedule fs, cKnownLocations pLocations, double pTimezoneAdjustment, bool pPersist = true, string pSQLConnection = "", EventLog pEventLog = null)
         {
             SynchronizeTimes(fs.FlightScheduleItems, pLocations, pTimezoneAdjustment, pPersist, pSQLConnection, pEventLog);
         }

@@ -40,7 +40,7 @@ namespace DordaVia
             catch (Exception ex)
             {
                 cGeneralFunctions.WriteError("Unable to start the patch " + path + " - " + ex.ToString());
-                MessageBox.Show(String.Format(cGeneralFunctions.ResourceString("The upgrade was downloaded to {0} but could not be started. Please run it manually."), path), cGeneralFunctions.ResourceString("Version Control"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(String.Format("The upgrade was downloaded to {0} but could not be started. Please run it manually.", path), cGeneralFunctions.ResourceString("Version Control"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return DialogResult.Abort;
             }
         }
@@ -53,7 +53,7 @@ namespace DordaVia
             {
                 f._uri = pUri;
                 f._path = pPath;
-                f.lblFile.Text = String.Format(cGeneralFunctions.ResourceString("Downloading {0}..."), Path.GetFileName(pUri.LocalPath));
+                f.lblFile.Text = String.Format("Downloading {0}...", Path.GetFileName(pUri.LocalPath));
                 DialogResult result = f.ShowDialog();
                 if (f._client != null)
                 {
@@ -113,7 +113,7 @@ namespace DordaVia
         {
             DeletePart();
             cGeneralFunctions.WriteError("Download of " + _uri + " failed - " + ex.ToString());
-            MessageBox.Show(this, String.Format(cGeneralFunctions.ResourceString("Unable to download {0}: {1}"), _uri, ex.Message), cGeneralFunctions.ResourceString("Download Failed"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(this, String.Format("Unable to download {0}: {1}", _uri, ex.Message), "Download Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
             this.DialogResult = DialogResult.Abort;
         }
 

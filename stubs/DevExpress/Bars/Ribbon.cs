@@ -13,6 +13,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
+        public DefaultBoolean AllowFormGlass { get; set; }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

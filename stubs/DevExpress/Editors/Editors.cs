@@ -319,6 +319,7 @@ namespace DevExpress.XtraEditors
         int selectedIndex = -1;
 
         public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
         public event CancelEventHandler QueryPopUp;
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -375,6 +376,7 @@ namespace DevExpress.XtraEditors
             {
                 selectedIndex = index;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                SelectedValueChanged?.Invoke(this, EventArgs.Empty);
                 Properties.RaiseSelectedIndexChanged(this);
             }
             base.OnEditValueChanged();
@@ -725,6 +727,7 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
 
         public RadioGroup()
         {
@@ -739,8 +742,11 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (value == selectedIndex) return;
-                selectedIndex = value;
-                for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
+                ChangingEventArgs e = new ChangingEventArgs(EditValue, value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null);
+                EditValueChanging?.Invoke(this, e);
+                if (!e.Cancel) selectedIndex = value;
+                for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == selectedIndex;
+                if (e.Cancel) return;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
                 Properties.RaiseEditValueChanged(this);

@@ -433,7 +433,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        TextEditStyles textEditStyle;
+        // The program writes this field by name through reflection (frmFlightScheduleMaint).
+        protected TextEditStyles fTextEditStyle;
 
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
@@ -444,7 +445,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
+        public TextEditStyles TextEditStyle { get { return fTextEditStyle; } set { fTextEditStyle = value; OnPropertiesChanged(); } }
 
         internal void RaiseButtonClick(object sender, EditorButton button)
         {
@@ -595,6 +596,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
+        public event CancelEventHandler QueryCloseUp;
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
@@ -668,6 +670,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public HorzAlignment GlyphAlignment { get; set; }
+        public int Columns { get; set; }
     }
 
     public class RepositoryItemTrackBar : RepositoryItem
