@@ -563,6 +563,8 @@ namespace DordaVia
             this.gcFlightTime = new GridColumn();
             this.rpgFilterOptions4 = new RibbonPageGroup();
             this.rpgFilterOptions5 = new RibbonPageGroup();
+            this.bgwUpdateFleet = new BackgroundWorker();
+            this.bgwMissingMaps = new BackgroundWorker();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

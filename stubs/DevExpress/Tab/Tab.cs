@@ -256,7 +256,8 @@ namespace DevExpress.XtraTab
         {
             XtraTabPage prev = current;
             current = SelectedTabPage;
-            if (prev != current) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, current));
+            // Like the designer-time control, no page change is reported before the control exists.
+            if (prev != current && IsHandleCreated) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, current));
         }
     }
 }
