@@ -32,18 +32,12 @@ namespace DordaVia
             ((System.ComponentModel.ISupportInitialize)(this.grdAFF)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvAFF)).BeginInit();
             this.SuspendLayout();
-            // 
-            // grdAFF
-            // 
             this.grdAFF.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdAFF.MainView = this.gvAFF;
             this.grdAFF.Name = "grdAFF";
             this.grdAFF.TabIndex = 0;
             this.grdAFF.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvAFF});
-            // 
-            // gvAFF
-            // 
             this.gvAFF.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcRegistration,
             this.gcCallSign,
@@ -56,72 +50,45 @@ namespace DordaVia
             this.gvAFF.Name = "gvAFF";
             this.gvAFF.OptionsBehavior.Editable = false;
             this.gvAFF.OptionsView.ShowGroupPanel = false;
-            // 
-            // gcRegistration
-            // 
             this.gcRegistration.Caption = "Registration";
             this.gcRegistration.FieldName = "Registration";
             this.gcRegistration.Name = "gcRegistration";
             this.gcRegistration.Visible = true;
             this.gcRegistration.VisibleIndex = 0;
-            // 
-            // gcCallSign
-            // 
             this.gcCallSign.Caption = "Call Sign";
             this.gcCallSign.FieldName = "CallSign";
             this.gcCallSign.Name = "gcCallSign";
             this.gcCallSign.Visible = true;
             this.gcCallSign.VisibleIndex = 1;
-            // 
-            // gcUnitId
-            // 
             this.gcUnitId.Caption = "Unit ID";
             this.gcUnitId.FieldName = "UnitId";
             this.gcUnitId.Name = "gcUnitId";
             this.gcUnitId.Visible = true;
             this.gcUnitId.VisibleIndex = 2;
-            // 
-            // gcHardware
-            // 
             this.gcHardware.Caption = "Hardware";
             this.gcHardware.FieldName = "HardwareModel";
             this.gcHardware.Name = "gcHardware";
             this.gcHardware.Visible = true;
             this.gcHardware.VisibleIndex = 3;
-            // 
-            // gcHardwareSerial
-            // 
             this.gcHardwareSerial.Caption = "Hardware Serial";
             this.gcHardwareSerial.FieldName = "HardwareSerial";
             this.gcHardwareSerial.Name = "gcHardwareSerial";
             this.gcHardwareSerial.Visible = true;
             this.gcHardwareSerial.VisibleIndex = 4;
-            // 
-            // gcLicense
-            // 
             this.gcLicense.Caption = "License";
             this.gcLicense.FieldName = "LicenseTypeStr";
             this.gcLicense.Name = "gcLicense";
             this.gcLicense.Visible = true;
             this.gcLicense.VisibleIndex = 5;
-            // 
-            // gcLicenseExpiry
-            // 
             this.gcLicenseExpiry.Caption = "License Expiry";
             this.gcLicenseExpiry.FieldName = "LicenseExpiryStr";
             this.gcLicenseExpiry.Name = "gcLicenseExpiry";
             this.gcLicenseExpiry.Visible = true;
             this.gcLicenseExpiry.VisibleIndex = 6;
-            // 
-            // pnlButtons
-            // 
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(720, 40);
             this.pnlButtons.TabIndex = 1;
-            // 
-            // btnCopy
-            // 
             this.btnCopy.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnCopy.Location = new System.Drawing.Point(552, 8);
             this.btnCopy.Name = "btnCopy";
@@ -129,9 +96,6 @@ namespace DordaVia
             this.btnCopy.TabIndex = 2;
             this.btnCopy.Text = "Copy";
             this.btnCopy.Click += new System.EventHandler(this.btnCopy_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(633, 8);
             this.btnClose.Name = "btnClose";

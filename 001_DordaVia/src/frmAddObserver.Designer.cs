@@ -24,38 +24,23 @@ namespace DordaVia
             this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblLogon
-            // 
             this.lblLogon.Location = new System.Drawing.Point(12, 15);
             this.lblLogon.Name = "lblLogon";
             this.lblLogon.Size = new System.Drawing.Size(112, 13);
             this.lblLogon.Text = "Observer Logon";
-            // 
-            // txtLogon
-            // 
             this.txtLogon.Location = new System.Drawing.Point(130, 12);
             this.txtLogon.Name = "txtLogon";
             this.txtLogon.Size = new System.Drawing.Size(260, 20);
             this.txtLogon.TabIndex = 0;
-            // 
-            // lblAircraft
-            // 
             this.lblAircraft.Location = new System.Drawing.Point(12, 43);
             this.lblAircraft.Name = "lblAircraft";
             this.lblAircraft.Size = new System.Drawing.Size(112, 13);
             this.lblAircraft.Text = "Aircraft";
-            // 
-            // cmbAircraft
-            // 
             this.cmbAircraft.Location = new System.Drawing.Point(130, 40);
             this.cmbAircraft.Name = "cmbAircraft";
             this.cmbAircraft.Size = new System.Drawing.Size(260, 20);
             this.cmbAircraft.TabIndex = 1;
             this.cmbAircraft.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            // 
-            // btnAdd
-            // 
             this.btnAdd.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnAdd.Location = new System.Drawing.Point(234, 70);
             this.btnAdd.Name = "btnAdd";
@@ -63,9 +48,6 @@ namespace DordaVia
             this.btnAdd.TabIndex = 2;
             this.btnAdd.Text = "Add";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
-            // 
-            // btnCancel
-            // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnCancel.Location = new System.Drawing.Point(318, 70);
             this.btnCancel.Name = "btnCancel";

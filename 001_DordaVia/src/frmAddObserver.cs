@@ -25,13 +25,13 @@ namespace DordaVia
         {
             try
             {
-                if (cmbAircraft.SelectedIndex < 0 || txtLogon.Text.Trim() == "") { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please enter the observer's logon and select an aircraft."), cGeneralFunctions.ResourceString("Missing Details"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (cmbAircraft.SelectedIndex < 0 || txtLogon.Text.Trim() == "") { MessageBox.Show(this, "Please enter the observer's logon and select an aircraft.", "Missing Details", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 this.Cursor = Cursors.WaitCursor;
                 cSubscription observer = new cSubscription(txtLogon.Text.Trim());
                 if (observer.Id <= 0)
                 {
                     this.Cursor = Cursors.Default;
-                    MessageBox.Show(this, cGeneralFunctions.ResourceString("No user was found with this logon."), cGeneralFunctions.ResourceString("Unknown Observer"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(this, "No user was found with this logon.", "Unknown Observer", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 cAircraft aircraft = _fleet[cmbAircraft.SelectedIndex];

@@ -23,73 +23,46 @@ namespace DordaVia
             this.txtHardware = new DevExpress.XtraEditors.TextEdit();
             this.lblStatus = new DevExpress.XtraEditors.LabelControl();
             this.txtStatus = new DevExpress.XtraEditors.TextEdit();
-            this.lblctivated = new DevExpress.XtraEditors.LabelControl();
+            this.lblActivated = new DevExpress.XtraEditors.LabelControl();
             this.dtActivated = new DevExpress.XtraEditors.DateEdit();
             this.btnActivate = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblRegistration
-            // 
             this.lblRegistration.Location = new System.Drawing.Point(12, 15);
             this.lblRegistration.Name = "lblRegistration";
             this.lblRegistration.Size = new System.Drawing.Size(112, 13);
             this.lblRegistration.Text = "Registration";
-            // 
-            // txtRegistration
-            // 
             this.txtRegistration.Location = new System.Drawing.Point(130, 12);
             this.txtRegistration.Name = "txtRegistration";
             this.txtRegistration.Size = new System.Drawing.Size(260, 20);
             this.txtRegistration.TabIndex = 0;
             this.txtRegistration.Properties.ReadOnly = true;
-            // 
-            // lblHardware
-            // 
             this.lblHardware.Location = new System.Drawing.Point(12, 43);
             this.lblHardware.Name = "lblHardware";
             this.lblHardware.Size = new System.Drawing.Size(112, 13);
             this.lblHardware.Text = "Hardware";
-            // 
-            // txtHardware
-            // 
             this.txtHardware.Location = new System.Drawing.Point(130, 40);
             this.txtHardware.Name = "txtHardware";
             this.txtHardware.Size = new System.Drawing.Size(260, 20);
             this.txtHardware.TabIndex = 1;
             this.txtHardware.Properties.ReadOnly = true;
-            // 
-            // lblStatus
-            // 
             this.lblStatus.Location = new System.Drawing.Point(12, 71);
             this.lblStatus.Name = "lblStatus";
             this.lblStatus.Size = new System.Drawing.Size(112, 13);
             this.lblStatus.Text = "Status";
-            // 
-            // txtStatus
-            // 
             this.txtStatus.Location = new System.Drawing.Point(130, 68);
             this.txtStatus.Name = "txtStatus";
             this.txtStatus.Size = new System.Drawing.Size(260, 20);
             this.txtStatus.TabIndex = 2;
             this.txtStatus.Properties.ReadOnly = true;
-            // 
-            // lblctivated
-            // 
-            this.lblctivated.Location = new System.Drawing.Point(12, 99);
-            this.lblctivated.Name = "lblctivated";
-            this.lblctivated.Size = new System.Drawing.Size(112, 13);
-            this.lblctivated.Text = "Activation Date";
-            // 
-            // dtActivated
-            // 
+            this.lblActivated.Location = new System.Drawing.Point(12, 99);
+            this.lblActivated.Name = "lblActivated";
+            this.lblActivated.Size = new System.Drawing.Size(112, 13);
+            this.lblActivated.Text = "Activation Date";
             this.dtActivated.Location = new System.Drawing.Point(130, 96);
             this.dtActivated.Name = "dtActivated";
             this.dtActivated.Size = new System.Drawing.Size(260, 20);
             this.dtActivated.TabIndex = 3;
-            // 
-            // btnActivate
-            // 
             this.btnActivate.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnActivate.Location = new System.Drawing.Point(234, 125);
             this.btnActivate.Name = "btnActivate";
@@ -97,9 +70,6 @@ namespace DordaVia
             this.btnActivate.TabIndex = 4;
             this.btnActivate.Text = "Activate";
             this.btnActivate.Click += new System.EventHandler(this.btnActivate_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(318, 125);
             this.btnClose.Name = "btnClose";
@@ -119,7 +89,7 @@ namespace DordaVia
             this.Controls.Add(this.txtHardware);
             this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.txtStatus);
-            this.Controls.Add(this.lblctivated);
+            this.Controls.Add(this.lblActivated);
             this.Controls.Add(this.dtActivated);
             this.Controls.Add(this.btnActivate);
             this.Controls.Add(this.btnClose);
@@ -140,7 +110,7 @@ namespace DordaVia
         private DevExpress.XtraEditors.TextEdit txtHardware;
         private DevExpress.XtraEditors.LabelControl lblStatus;
         private DevExpress.XtraEditors.TextEdit txtStatus;
-        private DevExpress.XtraEditors.LabelControl lblctivated;
+        private DevExpress.XtraEditors.LabelControl lblActivated;
         private DevExpress.XtraEditors.DateEdit dtActivated;
         private DevExpress.XtraEditors.SimpleButton btnActivate;
         private DevExpress.XtraEditors.SimpleButton btnClose;

@@ -21,7 +21,7 @@ namespace DordaVia
                 _aircraft = value;
                 txtRegistration.Text = _aircraft.Registration;
                 txtHardware.Text = _aircraft.HardwareType + " " + _aircraft.HardwareSerial;
-                txtStatus.Text = (_aircraft.Activated ? cGeneralFunctions.ResourceString("Activated") + " " + _aircraft.ActivatedDate.ToString("dd MMM yyyy") : cGeneralFunctions.ResourceString("Not activated"));
+                txtStatus.Text = (_aircraft.Activated ? "Activated" + " " + _aircraft.ActivatedDate.ToString("dd MMM yyyy") : "Not activated");
                 dtActivated.DateTime = (_aircraft.Activated ? _aircraft.ActivatedDate : cGeneralFunctions.Today());
             }
         }
@@ -37,7 +37,7 @@ namespace DordaVia
                 // changed.
                 _aircraft.Activate("");
                 this.Cursor = Cursors.Default;
-                MessageBox.Show(this, cGeneralFunctions.ResourceString("The unit has been activated."), cGeneralFunctions.ResourceString("Activation Successful"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, "The unit has been activated.", "Activation Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

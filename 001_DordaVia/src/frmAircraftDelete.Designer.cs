@@ -26,54 +26,33 @@ namespace DordaVia
             this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblRegistration
-            // 
             this.lblRegistration.Location = new System.Drawing.Point(12, 15);
             this.lblRegistration.Name = "lblRegistration";
             this.lblRegistration.Size = new System.Drawing.Size(112, 13);
             this.lblRegistration.Text = "Registration";
-            // 
-            // txtRegistration
-            // 
             this.txtRegistration.Location = new System.Drawing.Point(130, 12);
             this.txtRegistration.Name = "txtRegistration";
             this.txtRegistration.Size = new System.Drawing.Size(260, 20);
             this.txtRegistration.TabIndex = 0;
             this.txtRegistration.Properties.ReadOnly = true;
-            // 
-            // lblHardware
-            // 
             this.lblHardware.Location = new System.Drawing.Point(12, 43);
             this.lblHardware.Name = "lblHardware";
             this.lblHardware.Size = new System.Drawing.Size(112, 13);
             this.lblHardware.Text = "Hardware";
-            // 
-            // txtHardware
-            // 
             this.txtHardware.Location = new System.Drawing.Point(130, 40);
             this.txtHardware.Name = "txtHardware";
             this.txtHardware.Size = new System.Drawing.Size(260, 20);
             this.txtHardware.TabIndex = 1;
             this.txtHardware.Properties.ReadOnly = true;
-            // 
-            // lblTransfer
-            // 
             this.lblTransfer.Location = new System.Drawing.Point(12, 71);
             this.lblTransfer.Name = "lblTransfer";
             this.lblTransfer.Size = new System.Drawing.Size(112, 13);
             this.lblTransfer.Text = "Transfer History To";
-            // 
-            // cmbTransfer
-            // 
             this.cmbTransfer.Location = new System.Drawing.Point(130, 68);
             this.cmbTransfer.Name = "cmbTransfer";
             this.cmbTransfer.Size = new System.Drawing.Size(260, 20);
             this.cmbTransfer.TabIndex = 2;
             this.cmbTransfer.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            // 
-            // btnDelete
-            // 
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnDelete.Location = new System.Drawing.Point(234, 95);
             this.btnDelete.Name = "btnDelete";
@@ -81,9 +60,6 @@ namespace DordaVia
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "Delete";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(318, 95);
             this.btnClose.Name = "btnClose";

@@ -23,7 +23,7 @@ namespace DordaVia
                 _aircraft = value;
                 txtRegistration.Text = _aircraft.Registration;
                 txtHardware.Text = _aircraft.HardwareType + " " + _aircraft.HardwareSerial;
-                cmbTransfer.Properties.Items.Add(cGeneralFunctions.ResourceString("(do not transfer)"));
+                cmbTransfer.Properties.Items.Add("(do not transfer)");
                 foreach (cAircraft aircraft in cGeneralFunctions.Subscription.Fleet)
                 {
                     if (aircraft.AircraftId == _aircraft.Id) { continue; }
@@ -38,13 +38,13 @@ namespace DordaVia
         {
             try
             {
-                if (MessageBox.Show(this, cGeneralFunctions.ResourceString("WARNING: Are you sure you want to delete this aircraft?") + "\n" + _aircraft.Registration, cGeneralFunctions.ResourceString("Delete Aircraft"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
+                if (MessageBox.Show(this, "WARNING: Are you sure you want to delete this aircraft?" + "\n" + _aircraft.Registration, "Delete Aircraft", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
                 this.Cursor = Cursors.WaitCursor;
                 // Transfer id 0 deletes the aircraft with its history.
                 int transferId = (cmbTransfer.SelectedIndex > 0 ? _fleet[cmbTransfer.SelectedIndex - 1].AircraftId : 0);
                 bool deleted = ApexServices.WS.eraseAircraft(cGeneralFunctions.Subscription.Key, _aircraft.Id, transferId);
                 this.Cursor = Cursors.Default;
-                if (!deleted) { MessageBox.Show(this, cGeneralFunctions.ResourceString("The aircraft could not be deleted."), cGeneralFunctions.ResourceString("Delete Failed"), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                if (!deleted) { MessageBox.Show(this, "The aircraft could not be deleted.", "Delete Failed", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -41,8 +41,8 @@ namespace DordaVia
         {
             try
             {
-                if (cmbAircraft.SelectedIndex < 0) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please select an aircraft."), cGeneralFunctions.ResourceString("Missing Aircraft"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
-                if (dtEnd.DateTime.Date < dtStart.DateTime.Date) { MessageBox.Show(this, cGeneralFunctions.ResourceString("The end date cannot be before the start date."), cGeneralFunctions.ResourceString("Invalid Date"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (cmbAircraft.SelectedIndex < 0) { MessageBox.Show(this, "Please select an aircraft.", "Missing Aircraft", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (dtEnd.DateTime.Date < dtStart.DateTime.Date) { MessageBox.Show(this, "The end date cannot be before the start date.", "Invalid Date", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 this.Cursor = Cursors.WaitCursor;
                 bool isNew = (_downtime.State == eState.New);
                 if (_downtime.Aircraft != _fleet[cmbAircraft.SelectedIndex])

@@ -24,81 +24,51 @@ namespace DordaVia
             this.lblNewClient = new DevExpress.XtraEditors.LabelControl();
             this.cmbNewClient = new DevExpress.XtraEditors.ComboBoxEdit();
             this.chkExpireSubscription = new DevExpress.XtraEditors.CheckEdit();
-            this.lblirtime = new DevExpress.XtraEditors.LabelControl();
+            this.lblAirtime = new DevExpress.XtraEditors.LabelControl();
             this.dtAirtime = new DevExpress.XtraEditors.DateEdit();
             this.btnTransfer = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblAircraft
-            // 
             this.lblAircraft.Location = new System.Drawing.Point(12, 15);
             this.lblAircraft.Name = "lblAircraft";
             this.lblAircraft.Size = new System.Drawing.Size(112, 13);
             this.lblAircraft.Text = "Aircraft";
-            // 
-            // txtAircraft
-            // 
             this.txtAircraft.Location = new System.Drawing.Point(130, 12);
             this.txtAircraft.Name = "txtAircraft";
             this.txtAircraft.Size = new System.Drawing.Size(260, 20);
             this.txtAircraft.TabIndex = 0;
             this.txtAircraft.Properties.ReadOnly = true;
-            // 
-            // lblClient
-            // 
             this.lblClient.Location = new System.Drawing.Point(12, 43);
             this.lblClient.Name = "lblClient";
             this.lblClient.Size = new System.Drawing.Size(112, 13);
             this.lblClient.Text = "Current Client";
-            // 
-            // txtClient
-            // 
             this.txtClient.Location = new System.Drawing.Point(130, 40);
             this.txtClient.Name = "txtClient";
             this.txtClient.Size = new System.Drawing.Size(260, 20);
             this.txtClient.TabIndex = 1;
             this.txtClient.Properties.ReadOnly = true;
-            // 
-            // lblNewClient
-            // 
             this.lblNewClient.Location = new System.Drawing.Point(12, 71);
             this.lblNewClient.Name = "lblNewClient";
             this.lblNewClient.Size = new System.Drawing.Size(112, 13);
             this.lblNewClient.Text = "New Client";
-            // 
-            // cmbNewClient
-            // 
             this.cmbNewClient.Location = new System.Drawing.Point(130, 68);
             this.cmbNewClient.Name = "cmbNewClient";
             this.cmbNewClient.Size = new System.Drawing.Size(260, 20);
             this.cmbNewClient.TabIndex = 2;
             this.cmbNewClient.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            // 
-            // chkExpireSubscription
-            // 
             this.chkExpireSubscription.Location = new System.Drawing.Point(128, 96);
             this.chkExpireSubscription.Name = "chkExpireSubscription";
             this.chkExpireSubscription.Size = new System.Drawing.Size(260, 19);
             this.chkExpireSubscription.TabIndex = 3;
             this.chkExpireSubscription.Text = "Remove access of the current users";
-            // 
-            // lblirtime
-            // 
-            this.lblirtime.Location = new System.Drawing.Point(12, 125);
-            this.lblirtime.Name = "lblirtime";
-            this.lblirtime.Size = new System.Drawing.Size(112, 13);
-            this.lblirtime.Text = "Transfer Airtime From";
-            // 
-            // dtAirtime
-            // 
+            this.lblAirtime.Location = new System.Drawing.Point(12, 125);
+            this.lblAirtime.Name = "lblAirtime";
+            this.lblAirtime.Size = new System.Drawing.Size(112, 13);
+            this.lblAirtime.Text = "Transfer Airtime From";
             this.dtAirtime.Location = new System.Drawing.Point(130, 122);
             this.dtAirtime.Name = "dtAirtime";
             this.dtAirtime.Size = new System.Drawing.Size(150, 20);
             this.dtAirtime.TabIndex = 4;
-            // 
-            // btnTransfer
-            // 
             this.btnTransfer.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnTransfer.Location = new System.Drawing.Point(234, 148);
             this.btnTransfer.Name = "btnTransfer";
@@ -106,9 +76,6 @@ namespace DordaVia
             this.btnTransfer.TabIndex = 5;
             this.btnTransfer.Text = "Transfer";
             this.btnTransfer.Click += new System.EventHandler(this.btnTransfer_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(318, 148);
             this.btnClose.Name = "btnClose";
@@ -129,7 +96,7 @@ namespace DordaVia
             this.Controls.Add(this.lblNewClient);
             this.Controls.Add(this.cmbNewClient);
             this.Controls.Add(this.chkExpireSubscription);
-            this.Controls.Add(this.lblirtime);
+            this.Controls.Add(this.lblAirtime);
             this.Controls.Add(this.dtAirtime);
             this.Controls.Add(this.btnTransfer);
             this.Controls.Add(this.btnClose);
@@ -151,7 +118,7 @@ namespace DordaVia
         private DevExpress.XtraEditors.LabelControl lblNewClient;
         private DevExpress.XtraEditors.ComboBoxEdit cmbNewClient;
         private DevExpress.XtraEditors.CheckEdit chkExpireSubscription;
-        private DevExpress.XtraEditors.LabelControl lblirtime;
+        private DevExpress.XtraEditors.LabelControl lblAirtime;
         private DevExpress.XtraEditors.DateEdit dtAirtime;
         private DevExpress.XtraEditors.SimpleButton btnTransfer;
         private DevExpress.XtraEditors.SimpleButton btnClose;

@@ -37,14 +37,14 @@ namespace DordaVia
         {
             try
             {
-                if (cmbNewClient.SelectedIndex < 0) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please select the client to transfer the aircraft to."), cGeneralFunctions.ResourceString("No Client Selected"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (cmbNewClient.SelectedIndex < 0) { MessageBox.Show(this, "Please select the client to transfer the aircraft to.", "No Client Selected", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 cClient client = _clients[cmbNewClient.SelectedIndex];
-                if (MessageBox.Show(this, cGeneralFunctions.ResourceString("Are you sure you want to transfer this aircraft to") + " " + client.Name + "?", cGeneralFunctions.ResourceString("Transfer Aircraft"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
+                if (MessageBox.Show(this, "Are you sure you want to transfer this aircraft to" + " " + client.Name + "?", "Transfer Aircraft", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
                 this.Cursor = Cursors.WaitCursor;
                 bool done = ApexServices.WS.setAircraftTransfer(cGeneralFunctions.Subscription.Key.Token, _aircraft.AircraftId, client.Id, chkExpireSubscription.Checked, dtAirtime.DateTime.Date);
                 this.Cursor = Cursors.Default;
-                if (!done) { MessageBox.Show(this, cGeneralFunctions.ResourceString("The aircraft could not be transferred."), cGeneralFunctions.ResourceString("Transfer Failed"), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
-                MessageBox.Show(this, cGeneralFunctions.ResourceString("The aircraft has been transferred."), cGeneralFunctions.ResourceString("Transfer Successful"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (!done) { MessageBox.Show(this, "The aircraft could not be transferred.", "Transfer Failed", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                MessageBox.Show(this, "The aircraft has been transferred.", "Transfer Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.Yes;
                 this.Close();
             }

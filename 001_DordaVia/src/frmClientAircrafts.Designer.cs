@@ -30,20 +30,13 @@ namespace DordaVia
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.grdAircraft)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvAircraft)).BeginInit();
-            this.pnlButtons.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // grdAircraft
-            // 
             this.grdAircraft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdAircraft.MainView = this.gvAircraft;
             this.grdAircraft.Name = "grdAircraft";
             this.grdAircraft.TabIndex = 0;
             this.grdAircraft.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvAircraft});
-            // 
-            // gvAircraft
-            // 
             this.gvAircraft.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcRegistration,
             this.gcCallSign,
@@ -56,9 +49,6 @@ namespace DordaVia
             this.gvAircraft.Name = "gvAircraft";
             this.gvAircraft.OptionsBehavior.Editable = false;
             this.gvAircraft.OptionsView.ShowGroupPanel = false;
-            // 
-            // grid columns
-            // 
             this.gcRegistration.Caption = "Registration";
             this.gcRegistration.FieldName = "Registration";
             this.gcRegistration.Name = "gcRegistration";
@@ -94,22 +84,15 @@ namespace DordaVia
             this.gcLicenseExpiry.Name = "gcLicenseExpiry";
             this.gcLicenseExpiry.Visible = true;
             this.gcLicenseExpiry.VisibleIndex = 6;
-            // 
-            // pnlButtons
-            // 
-            this.pnlButtons.Controls.Add(this.btnClose);
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(720, 40);
             this.pnlButtons.TabIndex = 1;
-            // 
-            // btnClose
-            // 
-            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(633, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 23);
-            this.btnClose.TabIndex = 0;
+            this.btnClose.TabIndex = 2;
             this.btnClose.Text = "Close";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
@@ -118,6 +101,7 @@ namespace DordaVia
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(720, 400);
+            this.pnlButtons.Controls.Add(this.btnClose);
             this.Controls.Add(this.grdAircraft);
             this.Controls.Add(this.pnlButtons);
             this.Name = "frmClientAircrafts";
@@ -125,7 +109,6 @@ namespace DordaVia
             this.Text = "Aircraft Association";
             ((System.ComponentModel.ISupportInitialize)(this.grdAircraft)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvAircraft)).EndInit();
-            this.pnlButtons.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 

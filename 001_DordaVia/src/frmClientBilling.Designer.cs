@@ -42,164 +42,95 @@ namespace DordaVia
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblCompany
-            // 
             this.lblCompany.Location = new System.Drawing.Point(12, 15);
             this.lblCompany.Name = "lblCompany";
             this.lblCompany.Size = new System.Drawing.Size(112, 13);
             this.lblCompany.Text = "Company";
-            // 
-            // txtCompany
-            // 
             this.txtCompany.Location = new System.Drawing.Point(130, 12);
             this.txtCompany.Name = "txtCompany";
             this.txtCompany.Size = new System.Drawing.Size(260, 20);
             this.txtCompany.TabIndex = 0;
-            // 
-            // lblBillingType
-            // 
             this.lblBillingType.Location = new System.Drawing.Point(12, 43);
             this.lblBillingType.Name = "lblBillingType";
             this.lblBillingType.Size = new System.Drawing.Size(112, 13);
             this.lblBillingType.Text = "Billing Type";
-            // 
-            // cmbBillingType
-            // 
             this.cmbBillingType.Location = new System.Drawing.Point(130, 40);
             this.cmbBillingType.Name = "cmbBillingType";
             this.cmbBillingType.Size = new System.Drawing.Size(260, 20);
             this.cmbBillingType.TabIndex = 1;
             this.cmbBillingType.Properties.Items.AddRange(new object[] {"PREPAID", "ACCOUNT"});
-            // 
-            // lblTerms
-            // 
             this.lblTerms.Location = new System.Drawing.Point(12, 71);
             this.lblTerms.Name = "lblTerms";
             this.lblTerms.Size = new System.Drawing.Size(112, 13);
             this.lblTerms.Text = "Terms";
-            // 
-            // txtTerms
-            // 
             this.txtTerms.Location = new System.Drawing.Point(130, 68);
             this.txtTerms.Name = "txtTerms";
             this.txtTerms.Size = new System.Drawing.Size(260, 20);
             this.txtTerms.TabIndex = 2;
-            // 
-            // lblCurrency
-            // 
             this.lblCurrency.Location = new System.Drawing.Point(12, 99);
             this.lblCurrency.Name = "lblCurrency";
             this.lblCurrency.Size = new System.Drawing.Size(112, 13);
             this.lblCurrency.Text = "Currency";
-            // 
-            // txtCurrency
-            // 
             this.txtCurrency.Location = new System.Drawing.Point(130, 96);
             this.txtCurrency.Name = "txtCurrency";
             this.txtCurrency.Size = new System.Drawing.Size(260, 20);
             this.txtCurrency.TabIndex = 3;
-            // 
-            // lblCountry
-            // 
             this.lblCountry.Location = new System.Drawing.Point(12, 127);
             this.lblCountry.Name = "lblCountry";
             this.lblCountry.Size = new System.Drawing.Size(112, 13);
             this.lblCountry.Text = "Country";
-            // 
-            // txtCountry
-            // 
             this.txtCountry.Location = new System.Drawing.Point(130, 124);
             this.txtCountry.Name = "txtCountry";
             this.txtCountry.Size = new System.Drawing.Size(260, 20);
             this.txtCountry.TabIndex = 4;
-            // 
-            // lblTaxNumber
-            // 
             this.lblTaxNumber.Location = new System.Drawing.Point(12, 155);
             this.lblTaxNumber.Name = "lblTaxNumber";
             this.lblTaxNumber.Size = new System.Drawing.Size(112, 13);
             this.lblTaxNumber.Text = "Tax Number";
-            // 
-            // txtTaxNumber
-            // 
             this.txtTaxNumber.Location = new System.Drawing.Point(130, 152);
             this.txtTaxNumber.Name = "txtTaxNumber";
             this.txtTaxNumber.Size = new System.Drawing.Size(260, 20);
             this.txtTaxNumber.TabIndex = 5;
-            // 
-            // lblContact
-            // 
             this.lblContact.Location = new System.Drawing.Point(12, 183);
             this.lblContact.Name = "lblContact";
             this.lblContact.Size = new System.Drawing.Size(112, 13);
             this.lblContact.Text = "Contact Person";
-            // 
-            // txtContact
-            // 
             this.txtContact.Location = new System.Drawing.Point(130, 180);
             this.txtContact.Name = "txtContact";
             this.txtContact.Size = new System.Drawing.Size(260, 20);
             this.txtContact.TabIndex = 6;
-            // 
-            // lblEmail
-            // 
             this.lblEmail.Location = new System.Drawing.Point(12, 211);
             this.lblEmail.Name = "lblEmail";
             this.lblEmail.Size = new System.Drawing.Size(112, 13);
             this.lblEmail.Text = "E-mail Address";
-            // 
-            // txtEmail
-            // 
             this.txtEmail.Location = new System.Drawing.Point(130, 208);
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Size = new System.Drawing.Size(260, 20);
             this.txtEmail.TabIndex = 7;
-            // 
-            // lblTelephone
-            // 
             this.lblTelephone.Location = new System.Drawing.Point(12, 239);
             this.lblTelephone.Name = "lblTelephone";
             this.lblTelephone.Size = new System.Drawing.Size(112, 13);
             this.lblTelephone.Text = "Telephone";
-            // 
-            // txtTelephone
-            // 
             this.txtTelephone.Location = new System.Drawing.Point(130, 236);
             this.txtTelephone.Name = "txtTelephone";
             this.txtTelephone.Size = new System.Drawing.Size(260, 20);
             this.txtTelephone.TabIndex = 8;
-            // 
-            // lblFax
-            // 
             this.lblFax.Location = new System.Drawing.Point(12, 267);
             this.lblFax.Name = "lblFax";
             this.lblFax.Size = new System.Drawing.Size(112, 13);
             this.lblFax.Text = "Fax";
-            // 
-            // txtFax
-            // 
             this.txtFax.Location = new System.Drawing.Point(130, 264);
             this.txtFax.Name = "txtFax";
             this.txtFax.Size = new System.Drawing.Size(260, 20);
             this.txtFax.TabIndex = 9;
-            // 
-            // lblAddress
-            // 
             this.lblAddress.Location = new System.Drawing.Point(12, 295);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.Size = new System.Drawing.Size(112, 13);
             this.lblAddress.Text = "Billing Address";
-            // 
-            // txtAddress
-            // 
             this.txtAddress.Location = new System.Drawing.Point(130, 292);
             this.txtAddress.Name = "txtAddress";
             this.txtAddress.Size = new System.Drawing.Size(260, 60);
             this.txtAddress.TabIndex = 10;
-            // 
-            // btnSave
-            // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnSave.Location = new System.Drawing.Point(234, 385);
             this.btnSave.Name = "btnSave";
@@ -207,9 +138,6 @@ namespace DordaVia
             this.btnSave.TabIndex = 11;
             this.btnSave.Text = "Save";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(318, 385);
             this.btnClose.Name = "btnClose";

@@ -36,18 +36,12 @@ namespace DordaVia
             ((System.ComponentModel.ISupportInitialize)(this.grdGroups)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvGroups)).BeginInit();
             this.SuspendLayout();
-            // 
-            // grdGroups
-            // 
             this.grdGroups.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdGroups.MainView = this.gvGroups;
             this.grdGroups.Name = "grdGroups";
             this.grdGroups.TabIndex = 0;
             this.grdGroups.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvGroups});
-            // 
-            // gvGroups
-            // 
             this.gvGroups.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcName,
             this.gcDescription,
@@ -61,88 +55,55 @@ namespace DordaVia
             this.gvGroups.GridControl = this.grdGroups;
             this.gvGroups.Name = "gvGroups";
             this.gvGroups.OptionsView.ShowGroupPanel = false;
-            // 
-            // gcName
-            // 
             this.gcName.Caption = "Name";
             this.gcName.FieldName = "Name";
             this.gcName.Name = "gcName";
             this.gcName.Visible = true;
             this.gcName.VisibleIndex = 0;
-            // 
-            // gcDescription
-            // 
             this.gcDescription.Caption = "Description";
             this.gcDescription.FieldName = "Description";
             this.gcDescription.Name = "gcDescription";
             this.gcDescription.Visible = true;
             this.gcDescription.VisibleIndex = 1;
-            // 
-            // gcScheduleHeader
-            // 
             this.gcScheduleHeader.Caption = "Schedule Header";
             this.gcScheduleHeader.FieldName = "ScheduleHeader";
             this.gcScheduleHeader.Name = "gcScheduleHeader";
             this.gcScheduleHeader.Visible = true;
             this.gcScheduleHeader.VisibleIndex = 2;
-            // 
-            // gcScheduleFooter
-            // 
             this.gcScheduleFooter.Caption = "Schedule Footer";
             this.gcScheduleFooter.FieldName = "ScheduleFooter";
             this.gcScheduleFooter.Name = "gcScheduleFooter";
             this.gcScheduleFooter.Visible = true;
             this.gcScheduleFooter.VisibleIndex = 3;
-            // 
-            // gcSignatory1
-            // 
             this.gcSignatory1.Caption = "Signatory 1";
             this.gcSignatory1.FieldName = "Signatory1";
             this.gcSignatory1.Name = "gcSignatory1";
             this.gcSignatory1.Visible = true;
             this.gcSignatory1.VisibleIndex = 4;
-            // 
-            // gcSignatory2
-            // 
             this.gcSignatory2.Caption = "Signatory 2";
             this.gcSignatory2.FieldName = "Signatory2";
             this.gcSignatory2.Name = "gcSignatory2";
             this.gcSignatory2.Visible = true;
             this.gcSignatory2.VisibleIndex = 5;
-            // 
-            // gcSignatory3
-            // 
             this.gcSignatory3.Caption = "Signatory 3";
             this.gcSignatory3.FieldName = "Signatory3";
             this.gcSignatory3.Name = "gcSignatory3";
             this.gcSignatory3.Visible = true;
             this.gcSignatory3.VisibleIndex = 6;
-            // 
-            // gcSMSList
-            // 
             this.gcSMSList.Caption = "SMS List";
             this.gcSMSList.FieldName = "SMSList";
             this.gcSMSList.Name = "gcSMSList";
             this.gcSMSList.Visible = true;
             this.gcSMSList.VisibleIndex = 7;
-            // 
-            // gcEmailList
-            // 
             this.gcEmailList.Caption = "E-mail List";
             this.gcEmailList.FieldName = "EmailList";
             this.gcEmailList.Name = "gcEmailList";
             this.gcEmailList.Visible = true;
             this.gcEmailList.VisibleIndex = 8;
-            // 
-            // pnlButtons
-            // 
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(760, 40);
             this.pnlButtons.TabIndex = 1;
-            // 
-            // btnAdd
-            // 
             this.btnAdd.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnAdd.Location = new System.Drawing.Point(430, 8);
             this.btnAdd.Name = "btnAdd";
@@ -150,9 +111,6 @@ namespace DordaVia
             this.btnAdd.TabIndex = 2;
             this.btnAdd.Text = "Add";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
-            // 
-            // btnDelete
-            // 
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnDelete.Location = new System.Drawing.Point(511, 8);
             this.btnDelete.Name = "btnDelete";
@@ -160,9 +118,6 @@ namespace DordaVia
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "Delete";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
-            // 
-            // btnSave
-            // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnSave.Location = new System.Drawing.Point(592, 8);
             this.btnSave.Name = "btnSave";
@@ -170,9 +125,6 @@ namespace DordaVia
             this.btnSave.TabIndex = 4;
             this.btnSave.Text = "Save";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(673, 8);
             this.btnClose.Name = "btnClose";

@@ -28,7 +28,7 @@ namespace DordaVia
                 _client = cGeneralFunctions.Subscription.ClientObj;
                 _groups = new cClientGroups(_client, "");
                 grdGroups.DataSource = _groups;
-                this.Text = cGeneralFunctions.ResourceString("Manage Groups") + " - " + _client.Name;
+                this.Text = "Manage Groups" + " - " + _client.Name;
                 this.Cursor = Cursors.Default;
             }
             catch (Exception ex)
@@ -51,7 +51,7 @@ namespace DordaVia
             {
                 cClientGroup group = gvGroups.GetRow(gvGroups.FocusedRowHandle) as cClientGroup;
                 if (group == null) { return; }
-                if (MessageBox.Show(this, cGeneralFunctions.ResourceString("Are you sure you want to remove this group?"), cGeneralFunctions.ResourceString("Delete Group"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
+                if (MessageBox.Show(this, "Are you sure you want to remove this group?", "Delete Group", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
                 this.Cursor = Cursors.WaitCursor;
                 // A group never saved has nothing stored to remove.
                 if (group.State != eState.New)
@@ -77,7 +77,7 @@ namespace DordaVia
                 this.Cursor = Cursors.WaitCursor;
                 foreach (cClientGroup group in _groups)
                 {
-                    if (group.Name.Trim() == "") { this.Cursor = Cursors.Default; MessageBox.Show(this, cGeneralFunctions.ResourceString("Every group needs a name."), cGeneralFunctions.ResourceString("Missing Name"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                    if (group.Name.Trim() == "") { this.Cursor = Cursors.Default; MessageBox.Show(this, "Every group needs a name.", "Missing Name", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 }
                 _groups.Persist();
                 this.Cursor = Cursors.Default;

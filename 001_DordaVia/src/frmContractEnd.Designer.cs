@@ -23,90 +23,57 @@ namespace DordaVia
             this.txtReference = new DevExpress.XtraEditors.TextEdit();
             this.lblStartDate = new DevExpress.XtraEditors.LabelControl();
             this.txtStartDate = new DevExpress.XtraEditors.TextEdit();
-            this.lblndDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblEndDate = new DevExpress.XtraEditors.LabelControl();
             this.dtEndDate = new DevExpress.XtraEditors.DateEdit();
             this.lblReason = new DevExpress.XtraEditors.LabelControl();
             this.txtReason = new DevExpress.XtraEditors.MemoEdit();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblAircraft
-            // 
             this.lblAircraft.Location = new System.Drawing.Point(12, 15);
             this.lblAircraft.Name = "lblAircraft";
             this.lblAircraft.Size = new System.Drawing.Size(112, 13);
             this.lblAircraft.Text = "Aircraft";
-            // 
-            // cmbAircraft
-            // 
             this.cmbAircraft.Location = new System.Drawing.Point(130, 12);
             this.cmbAircraft.Name = "cmbAircraft";
             this.cmbAircraft.Size = new System.Drawing.Size(260, 20);
             this.cmbAircraft.TabIndex = 0;
             this.cmbAircraft.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbAircraft.SelectedIndexChanged += new System.EventHandler(this.cmbAircraft_SelectedIndexChanged);
-            // 
-            // lblReference
-            // 
             this.lblReference.Location = new System.Drawing.Point(12, 43);
             this.lblReference.Name = "lblReference";
             this.lblReference.Size = new System.Drawing.Size(112, 13);
             this.lblReference.Text = "Contract Reference";
-            // 
-            // txtReference
-            // 
             this.txtReference.Location = new System.Drawing.Point(130, 40);
             this.txtReference.Name = "txtReference";
             this.txtReference.Size = new System.Drawing.Size(260, 20);
             this.txtReference.TabIndex = 1;
             this.txtReference.Properties.ReadOnly = true;
-            // 
-            // lblStartDate
-            // 
             this.lblStartDate.Location = new System.Drawing.Point(12, 71);
             this.lblStartDate.Name = "lblStartDate";
             this.lblStartDate.Size = new System.Drawing.Size(112, 13);
             this.lblStartDate.Text = "Contract Start";
-            // 
-            // txtStartDate
-            // 
             this.txtStartDate.Location = new System.Drawing.Point(130, 68);
             this.txtStartDate.Name = "txtStartDate";
             this.txtStartDate.Size = new System.Drawing.Size(260, 20);
             this.txtStartDate.TabIndex = 2;
             this.txtStartDate.Properties.ReadOnly = true;
-            // 
-            // lblndDate
-            // 
-            this.lblndDate.Location = new System.Drawing.Point(12, 99);
-            this.lblndDate.Name = "lblndDate";
-            this.lblndDate.Size = new System.Drawing.Size(112, 13);
-            this.lblndDate.Text = "Contract End";
-            // 
-            // dtEndDate
-            // 
+            this.lblEndDate.Location = new System.Drawing.Point(12, 99);
+            this.lblEndDate.Name = "lblEndDate";
+            this.lblEndDate.Size = new System.Drawing.Size(112, 13);
+            this.lblEndDate.Text = "Contract End";
             this.dtEndDate.Location = new System.Drawing.Point(130, 96);
             this.dtEndDate.Name = "dtEndDate";
             this.dtEndDate.Size = new System.Drawing.Size(260, 20);
             this.dtEndDate.TabIndex = 3;
-            // 
-            // lblReason
-            // 
             this.lblReason.Location = new System.Drawing.Point(12, 127);
             this.lblReason.Name = "lblReason";
             this.lblReason.Size = new System.Drawing.Size(112, 13);
             this.lblReason.Text = "Reason";
-            // 
-            // txtReason
-            // 
             this.txtReason.Location = new System.Drawing.Point(130, 124);
             this.txtReason.Name = "txtReason";
             this.txtReason.Size = new System.Drawing.Size(260, 60);
             this.txtReason.TabIndex = 4;
-            // 
-            // btnSave
-            // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnSave.Location = new System.Drawing.Point(234, 215);
             this.btnSave.Name = "btnSave";
@@ -114,9 +81,6 @@ namespace DordaVia
             this.btnSave.TabIndex = 5;
             this.btnSave.Text = "Save";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(318, 215);
             this.btnClose.Name = "btnClose";
@@ -136,7 +100,7 @@ namespace DordaVia
             this.Controls.Add(this.txtReference);
             this.Controls.Add(this.lblStartDate);
             this.Controls.Add(this.txtStartDate);
-            this.Controls.Add(this.lblndDate);
+            this.Controls.Add(this.lblEndDate);
             this.Controls.Add(this.dtEndDate);
             this.Controls.Add(this.lblReason);
             this.Controls.Add(this.txtReason);
@@ -159,7 +123,7 @@ namespace DordaVia
         private DevExpress.XtraEditors.TextEdit txtReference;
         private DevExpress.XtraEditors.LabelControl lblStartDate;
         private DevExpress.XtraEditors.TextEdit txtStartDate;
-        private DevExpress.XtraEditors.LabelControl lblndDate;
+        private DevExpress.XtraEditors.LabelControl lblEndDate;
         private DevExpress.XtraEditors.DateEdit dtEndDate;
         private DevExpress.XtraEditors.LabelControl lblReason;
         private DevExpress.XtraEditors.MemoEdit txtReason;

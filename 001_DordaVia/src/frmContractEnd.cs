@@ -39,7 +39,7 @@ namespace DordaVia
                 _contract = _fleet[cmbAircraft.SelectedIndex].Contract;
                 this.Cursor = Cursors.Default;
                 // A contract id of 0 means the aircraft has no stored contract to end.
-                if (_contract.Id == 0) { txtReference.Text = cGeneralFunctions.ResourceString("No contract on record"); return; }
+                if (_contract.Id == 0) { txtReference.Text = "No contract on record"; return; }
                 txtReference.Text = _contract.Reference;
                 txtStartDate.Text = _contract.StartDate.ToString("dd MMM yyyy");
                 if (_contract.EndDate > _contract.StartDate) { dtEndDate.DateTime = _contract.EndDate; }
@@ -55,8 +55,8 @@ namespace DordaVia
         {
             try
             {
-                if (_contract == null || _contract.Id == 0) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please select an aircraft with contract details."), cGeneralFunctions.ResourceString("No Contract"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
-                if (dtEndDate.DateTime < _contract.StartDate) { MessageBox.Show(this, cGeneralFunctions.ResourceString("The end date cannot be before the start of the contract."), cGeneralFunctions.ResourceString("Invalid Date"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (_contract == null || _contract.Id == 0) { MessageBox.Show(this, "Please select an aircraft with contract details.", "No Contract", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (dtEndDate.DateTime < _contract.StartDate) { MessageBox.Show(this, "The end date cannot be before the start of the contract.", "Invalid Date", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 this.Cursor = Cursors.WaitCursor;
                 _contract.EndDate = dtEndDate.DateTime.Date;
                 if (txtReason.Text.Trim() != "") { _contract.Comments = (_contract.Comments + "\r\nContract ended " + dtEndDate.DateTime.ToString("dd MMM yyyy") + ": " + txtReason.Text.Trim()).Trim(); }

@@ -19,59 +19,38 @@ namespace DordaVia
         {
             this.lblAircraft = new DevExpress.XtraEditors.LabelControl();
             this.cmbAircraft = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.lbltart = new DevExpress.XtraEditors.LabelControl();
+            this.lblStart = new DevExpress.XtraEditors.LabelControl();
             this.dtStart = new DevExpress.XtraEditors.DateEdit();
-            this.lblnd = new DevExpress.XtraEditors.LabelControl();
+            this.lblEnd = new DevExpress.XtraEditors.LabelControl();
             this.dtEnd = new DevExpress.XtraEditors.DateEdit();
             this.btnExport = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblAircraft
-            // 
             this.lblAircraft.Location = new System.Drawing.Point(12, 15);
             this.lblAircraft.Name = "lblAircraft";
             this.lblAircraft.Size = new System.Drawing.Size(112, 13);
             this.lblAircraft.Text = "Aircraft";
-            // 
-            // cmbAircraft
-            // 
             this.cmbAircraft.Location = new System.Drawing.Point(130, 12);
             this.cmbAircraft.Name = "cmbAircraft";
             this.cmbAircraft.Size = new System.Drawing.Size(260, 20);
             this.cmbAircraft.TabIndex = 0;
             this.cmbAircraft.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            // 
-            // lbltart
-            // 
-            this.lbltart.Location = new System.Drawing.Point(12, 43);
-            this.lbltart.Name = "lbltart";
-            this.lbltart.Size = new System.Drawing.Size(112, 13);
-            this.lbltart.Text = "From";
-            // 
-            // dtStart
-            // 
+            this.lblStart.Location = new System.Drawing.Point(12, 43);
+            this.lblStart.Name = "lblStart";
+            this.lblStart.Size = new System.Drawing.Size(112, 13);
+            this.lblStart.Text = "From";
             this.dtStart.Location = new System.Drawing.Point(130, 40);
             this.dtStart.Name = "dtStart";
             this.dtStart.Size = new System.Drawing.Size(260, 20);
             this.dtStart.TabIndex = 1;
-            // 
-            // lblnd
-            // 
-            this.lblnd.Location = new System.Drawing.Point(12, 71);
-            this.lblnd.Name = "lblnd";
-            this.lblnd.Size = new System.Drawing.Size(112, 13);
-            this.lblnd.Text = "To";
-            // 
-            // dtEnd
-            // 
+            this.lblEnd.Location = new System.Drawing.Point(12, 71);
+            this.lblEnd.Name = "lblEnd";
+            this.lblEnd.Size = new System.Drawing.Size(112, 13);
+            this.lblEnd.Text = "To";
             this.dtEnd.Location = new System.Drawing.Point(130, 68);
             this.dtEnd.Name = "dtEnd";
             this.dtEnd.Size = new System.Drawing.Size(260, 20);
             this.dtEnd.TabIndex = 2;
-            // 
-            // btnExport
-            // 
             this.btnExport.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnExport.Location = new System.Drawing.Point(234, 95);
             this.btnExport.Name = "btnExport";
@@ -79,9 +58,6 @@ namespace DordaVia
             this.btnExport.TabIndex = 3;
             this.btnExport.Text = "Export";
             this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(318, 95);
             this.btnClose.Name = "btnClose";
@@ -97,9 +73,9 @@ namespace DordaVia
             this.ClientSize = new System.Drawing.Size(412, 130);
             this.Controls.Add(this.lblAircraft);
             this.Controls.Add(this.cmbAircraft);
-            this.Controls.Add(this.lbltart);
+            this.Controls.Add(this.lblStart);
             this.Controls.Add(this.dtStart);
-            this.Controls.Add(this.lblnd);
+            this.Controls.Add(this.lblEnd);
             this.Controls.Add(this.dtEnd);
             this.Controls.Add(this.btnExport);
             this.Controls.Add(this.btnClose);
@@ -116,9 +92,9 @@ namespace DordaVia
 
         private DevExpress.XtraEditors.LabelControl lblAircraft;
         private DevExpress.XtraEditors.ComboBoxEdit cmbAircraft;
-        private DevExpress.XtraEditors.LabelControl lbltart;
+        private DevExpress.XtraEditors.LabelControl lblStart;
         private DevExpress.XtraEditors.DateEdit dtStart;
-        private DevExpress.XtraEditors.LabelControl lblnd;
+        private DevExpress.XtraEditors.LabelControl lblEnd;
         private DevExpress.XtraEditors.DateEdit dtEnd;
         private DevExpress.XtraEditors.SimpleButton btnExport;
         private DevExpress.XtraEditors.SimpleButton btnClose;

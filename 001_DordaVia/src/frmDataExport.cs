@@ -35,7 +35,7 @@ namespace DordaVia
             try
             {
                 if (cmbAircraft.SelectedIndex < 0) { return; }
-                if (dtEnd.DateTime < dtStart.DateTime) { MessageBox.Show(this, cGeneralFunctions.ResourceString("The end date cannot be before the start date."), cGeneralFunctions.ResourceString("Invalid Date"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (dtEnd.DateTime < dtStart.DateTime) { MessageBox.Show(this, "The end date cannot be before the start date.", "Invalid Date", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 cAircraft aircraft = _fleet[cmbAircraft.SelectedIndex];
                 string file;
                 using (SaveFileDialog dlg = new SaveFileDialog())
@@ -58,7 +58,7 @@ namespace DordaVia
                     }
                 }
                 this.Cursor = Cursors.Default;
-                MessageBox.Show(this, positions.Count.ToString() + " " + cGeneralFunctions.ResourceString("positions exported to") + " " + file, cGeneralFunctions.ResourceString("Data Export"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, positions.Count.ToString() + " " + "positions exported to" + " " + file, "Data Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {

@@ -36,18 +36,12 @@ namespace DordaVia
             ((System.ComponentModel.ISupportInitialize)(this.grdPositions)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvPositions)).BeginInit();
             this.SuspendLayout();
-            // 
-            // grdPositions
-            // 
             this.grdPositions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdPositions.MainView = this.gvPositions;
             this.grdPositions.Name = "grdPositions";
             this.grdPositions.TabIndex = 0;
             this.grdPositions.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvPositions});
-            // 
-            // gvPositions
-            // 
             this.gvPositions.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcPositionDate,
             this.gcLatitude,
@@ -58,86 +52,53 @@ namespace DordaVia
             this.gvPositions.Name = "gvPositions";
             this.gvPositions.OptionsBehavior.Editable = false;
             this.gvPositions.OptionsView.ShowGroupPanel = false;
-            // 
-            // gcPositionDate
-            // 
             this.gcPositionDate.Caption = "Position Date";
             this.gcPositionDate.FieldName = "PositionDate";
             this.gcPositionDate.Name = "gcPositionDate";
             this.gcPositionDate.Visible = true;
             this.gcPositionDate.VisibleIndex = 0;
-            // 
-            // gcLatitude
-            // 
             this.gcLatitude.Caption = "Latitude";
             this.gcLatitude.FieldName = "LatitudeStr";
             this.gcLatitude.Name = "gcLatitude";
             this.gcLatitude.Visible = true;
             this.gcLatitude.VisibleIndex = 1;
-            // 
-            // gcLongitude
-            // 
             this.gcLongitude.Caption = "Longitude";
             this.gcLongitude.FieldName = "LongitudeStr";
             this.gcLongitude.Name = "gcLongitude";
             this.gcLongitude.Visible = true;
             this.gcLongitude.VisibleIndex = 2;
-            // 
-            // gcSpeed
-            // 
             this.gcSpeed.Caption = "Speed";
             this.gcSpeed.FieldName = "SpeedStr";
             this.gcSpeed.Name = "gcSpeed";
             this.gcSpeed.Visible = true;
             this.gcSpeed.VisibleIndex = 3;
-            // 
-            // gcAltitude
-            // 
             this.gcAltitude.Caption = "Altitude";
             this.gcAltitude.FieldName = "AltitudeStr";
             this.gcAltitude.Name = "gcAltitude";
             this.gcAltitude.Visible = true;
             this.gcAltitude.VisibleIndex = 4;
-            // 
-            // pnlTop
-            // 
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTop.Name = "pnlTop";
             this.pnlTop.Size = new System.Drawing.Size(560, 68);
             this.pnlTop.TabIndex = 1;
-            // 
-            // lblAircraft
-            // 
             this.lblAircraft.Location = new System.Drawing.Point(12, 15);
             this.lblAircraft.Name = "lblAircraft";
             this.lblAircraft.Size = new System.Drawing.Size(112, 13);
             this.lblAircraft.Text = "Aircraft";
-            // 
-            // cmbAircraft
-            // 
             this.cmbAircraft.Location = new System.Drawing.Point(130, 12);
             this.cmbAircraft.Name = "cmbAircraft";
             this.cmbAircraft.Size = new System.Drawing.Size(260, 20);
             this.cmbAircraft.TabIndex = 2;
             this.cmbAircraft.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            // 
-            // lblFiles
-            // 
             this.lblFiles.Location = new System.Drawing.Point(12, 43);
             this.lblFiles.Name = "lblFiles";
             this.lblFiles.Size = new System.Drawing.Size(112, 13);
             this.lblFiles.Text = "Logfiles";
-            // 
-            // txtFiles
-            // 
             this.txtFiles.Location = new System.Drawing.Point(130, 40);
             this.txtFiles.Name = "txtFiles";
             this.txtFiles.Size = new System.Drawing.Size(330, 20);
             this.txtFiles.TabIndex = 3;
             this.txtFiles.Properties.ReadOnly = true;
-            // 
-            // btnOpen
-            // 
             this.btnOpen.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
             this.btnOpen.Location = new System.Drawing.Point(466, 39);
             this.btnOpen.Name = "btnOpen";
@@ -145,16 +106,10 @@ namespace DordaVia
             this.btnOpen.TabIndex = 4;
             this.btnOpen.Text = "Open...";
             this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
-            // 
-            // pnlButtons
-            // 
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(560, 40);
             this.pnlButtons.TabIndex = 5;
-            // 
-            // btnImport
-            // 
             this.btnImport.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnImport.Location = new System.Drawing.Point(392, 8);
             this.btnImport.Name = "btnImport";
@@ -162,9 +117,6 @@ namespace DordaVia
             this.btnImport.TabIndex = 6;
             this.btnImport.Text = "Import";
             this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(473, 8);
             this.btnClose.Name = "btnClose";

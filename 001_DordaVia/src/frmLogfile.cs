@@ -88,11 +88,11 @@ namespace DordaVia
         {
             try
             {
-                if (_positions.Count == 0) { MessageBox.Show(this, cGeneralFunctions.ResourceString("There are no logfile positions to import."), cGeneralFunctions.ResourceString("Nothing to Import"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (_positions.Count == 0) { MessageBox.Show(this, "There are no logfile positions to import.", "Nothing to Import", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 this.Cursor = Cursors.WaitCursor;
                 _positions.Persist();
                 this.Cursor = Cursors.Default;
-                MessageBox.Show(this, _positions.Count.ToString() + " " + cGeneralFunctions.ResourceString("positions imported."), cGeneralFunctions.ResourceString("Import Successful"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, _positions.Count.ToString() + " " + "positions imported.", "Import Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
             }
             catch (Exception ex)

@@ -40,18 +40,12 @@ namespace DordaVia
             ((System.ComponentModel.ISupportInitialize)(this.grdPurchases)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvPurchases)).BeginInit();
             this.SuspendLayout();
-            // 
-            // grdPurchases
-            // 
             this.grdPurchases.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdPurchases.MainView = this.gvPurchases;
             this.grdPurchases.Name = "grdPurchases";
             this.grdPurchases.TabIndex = 0;
             this.grdPurchases.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvPurchases});
-            // 
-            // gvPurchases
-            // 
             this.gvPurchases.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcTxnReference,
             this.gcClient,
@@ -66,94 +60,58 @@ namespace DordaVia
             this.gvPurchases.OptionsBehavior.Editable = false;
             this.gvPurchases.OptionsView.ShowGroupPanel = false;
             this.gvPurchases.DoubleClick += new System.EventHandler(this.gvPurchases_DoubleClick);
-            // 
-            // gcTxnReference
-            // 
             this.gcTxnReference.Caption = "Transaction Reference";
             this.gcTxnReference.FieldName = "TxnReference";
             this.gcTxnReference.Name = "gcTxnReference";
             this.gcTxnReference.Visible = true;
             this.gcTxnReference.VisibleIndex = 0;
-            // 
-            // gcClient
-            // 
             this.gcClient.Caption = "Client";
             this.gcClient.FieldName = "Client";
             this.gcClient.Name = "gcClient";
             this.gcClient.Visible = true;
             this.gcClient.VisibleIndex = 1;
-            // 
-            // gcDeleteRequested
-            // 
             this.gcDeleteRequested.Caption = "Reversal Requested";
             this.gcDeleteRequested.FieldName = "DeleteRequested";
             this.gcDeleteRequested.Name = "gcDeleteRequested";
             this.gcDeleteRequested.Visible = true;
             this.gcDeleteRequested.VisibleIndex = 2;
-            // 
-            // gcRequestedBy
-            // 
             this.gcRequestedBy.Caption = "Requested By";
             this.gcRequestedBy.FieldName = "RequestedBy";
             this.gcRequestedBy.Name = "gcRequestedBy";
             this.gcRequestedBy.Visible = true;
             this.gcRequestedBy.VisibleIndex = 3;
-            // 
-            // gcReason
-            // 
             this.gcReason.Caption = "Reason";
             this.gcReason.FieldName = "Reason";
             this.gcReason.Name = "gcReason";
             this.gcReason.Visible = true;
             this.gcReason.VisibleIndex = 4;
-            // 
-            // gcAirtime
-            // 
             this.gcAirtime.Caption = "Airtime";
             this.gcAirtime.FieldName = "AirtimePurchase";
             this.gcAirtime.Name = "gcAirtime";
             this.gcAirtime.Visible = true;
             this.gcAirtime.VisibleIndex = 5;
-            // 
-            // gcFixedLicense
-            // 
             this.gcFixedLicense.Caption = "Fixed License";
             this.gcFixedLicense.FieldName = "FixedLicense";
             this.gcFixedLicense.Name = "gcFixedLicense";
             this.gcFixedLicense.Visible = true;
             this.gcFixedLicense.VisibleIndex = 6;
-            // 
-            // gcAircraftLicense
-            // 
             this.gcAircraftLicense.Caption = "Aircraft License";
             this.gcAircraftLicense.FieldName = "AircraftLicense";
             this.gcAircraftLicense.Name = "gcAircraftLicense";
             this.gcAircraftLicense.Visible = true;
             this.gcAircraftLicense.VisibleIndex = 7;
-            // 
-            // pnlTop
-            // 
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTop.Name = "pnlTop";
             this.pnlTop.Size = new System.Drawing.Size(720, 104);
             this.pnlTop.TabIndex = 1;
-            // 
-            // lblReference
-            // 
             this.lblReference.Location = new System.Drawing.Point(12, 15);
             this.lblReference.Name = "lblReference";
             this.lblReference.Size = new System.Drawing.Size(112, 13);
             this.lblReference.Text = "Transaction Reference";
-            // 
-            // txtReference
-            // 
             this.txtReference.Location = new System.Drawing.Point(130, 12);
             this.txtReference.Name = "txtReference";
             this.txtReference.Size = new System.Drawing.Size(260, 20);
             this.txtReference.TabIndex = 2;
-            // 
-            // btnFind
-            // 
             this.btnFind.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
             this.btnFind.Location = new System.Drawing.Point(396, 11);
             this.btnFind.Name = "btnFind";
@@ -161,30 +119,18 @@ namespace DordaVia
             this.btnFind.TabIndex = 3;
             this.btnFind.Text = "Find";
             this.btnFind.Click += new System.EventHandler(this.btnFind_Click);
-            // 
-            // lblReason
-            // 
             this.lblReason.Location = new System.Drawing.Point(12, 43);
             this.lblReason.Name = "lblReason";
             this.lblReason.Size = new System.Drawing.Size(112, 13);
             this.lblReason.Text = "Reason";
-            // 
-            // txtReason
-            // 
             this.txtReason.Location = new System.Drawing.Point(130, 40);
             this.txtReason.Name = "txtReason";
             this.txtReason.Size = new System.Drawing.Size(341, 56);
             this.txtReason.TabIndex = 4;
-            // 
-            // pnlButtons
-            // 
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(720, 40);
             this.pnlButtons.TabIndex = 5;
-            // 
-            // btnRequest
-            // 
             this.btnRequest.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnRequest.Location = new System.Drawing.Point(471, 8);
             this.btnRequest.Name = "btnRequest";
@@ -192,9 +138,6 @@ namespace DordaVia
             this.btnRequest.TabIndex = 6;
             this.btnRequest.Text = "Request";
             this.btnRequest.Click += new System.EventHandler(this.btnRequest_Click);
-            // 
-            // btnReverse
-            // 
             this.btnReverse.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnReverse.Location = new System.Drawing.Point(552, 8);
             this.btnReverse.Name = "btnReverse";
@@ -202,9 +145,6 @@ namespace DordaVia
             this.btnReverse.TabIndex = 7;
             this.btnReverse.Text = "Reverse";
             this.btnReverse.Click += new System.EventHandler(this.btnReverse_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(633, 8);
             this.btnClose.Name = "btnClose";

@@ -53,7 +53,7 @@ namespace DordaVia
                 _purchase = new cWebsitePurchases(txtReference.Text.Trim());
                 grdPurchases.DataSource = _purchase;
                 this.Cursor = Cursors.Default;
-                if (_purchase.Count == 0) { _purchase = null; MessageBox.Show(this, cGeneralFunctions.ResourceString("No purchase was found with this transaction reference."), cGeneralFunctions.ResourceString("Not Found"), MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                if (_purchase.Count == 0) { _purchase = null; MessageBox.Show(this, "No purchase was found with this transaction reference.", "Not Found", MessageBoxButtons.OK, MessageBoxIcon.Information); }
             }
             catch (Exception ex)
             {
@@ -66,12 +66,12 @@ namespace DordaVia
         {
             try
             {
-                if (_purchase == null) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please find the purchase first."), cGeneralFunctions.ResourceString("No Purchase"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
-                if (txtReason.Text.Trim() == "") { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please give a reason for the reversal."), cGeneralFunctions.ResourceString("Missing Reason"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (_purchase == null) { MessageBox.Show(this, "Please find the purchase first.", "No Purchase", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (txtReason.Text.Trim() == "") { MessageBox.Show(this, "Please give a reason for the reversal.", "Missing Reason", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
                 this.Cursor = Cursors.WaitCursor;
                 _purchase.RequestReversal(txtReason.Text.Trim());
                 this.Cursor = Cursors.Default;
-                MessageBox.Show(this, cGeneralFunctions.ResourceString("The reversal has been requested."), cGeneralFunctions.ResourceString("Reversal Requested"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, "The reversal has been requested.", "Reversal Requested", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Find();
             }
             catch (Exception ex)
@@ -85,14 +85,14 @@ namespace DordaVia
         {
             try
             {
-                if (_purchase == null) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please find the purchase first."), cGeneralFunctions.ResourceString("No Purchase"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
-                if (MessageBox.Show(this, cGeneralFunctions.ResourceString("WARNING: This will permanently reverse the purchase. Are you sure you want to proceed?"), cGeneralFunctions.ResourceString("Reverse Transaction"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
+                if (_purchase == null) { MessageBox.Show(this, "Please find the purchase first.", "No Purchase", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (MessageBox.Show(this, "WARNING: This will permanently reverse the purchase. Are you sure you want to proceed?", "Reverse Transaction", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
                 this.Cursor = Cursors.WaitCursor;
                 _purchase.ReversePurchase();
                 _purchase = null;
                 grdPurchases.DataSource = new cWebsitePurchases();
                 this.Cursor = Cursors.Default;
-                MessageBox.Show(this, cGeneralFunctions.ResourceString("The purchase has been reversed."), cGeneralFunctions.ResourceString("Reversal Complete"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, "The purchase has been reversed.", "Reversal Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {

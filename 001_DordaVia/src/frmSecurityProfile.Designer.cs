@@ -24,39 +24,24 @@ namespace DordaVia
             this.btnApply = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // lblUser
-            // 
             this.lblUser.Location = new System.Drawing.Point(12, 15);
             this.lblUser.Name = "lblUser";
             this.lblUser.Size = new System.Drawing.Size(112, 13);
             this.lblUser.Text = "User";
-            // 
-            // txtUser
-            // 
             this.txtUser.Location = new System.Drawing.Point(130, 12);
             this.txtUser.Name = "txtUser";
             this.txtUser.Size = new System.Drawing.Size(260, 20);
             this.txtUser.TabIndex = 0;
             this.txtUser.Properties.ReadOnly = true;
-            // 
-            // lblProfile
-            // 
             this.lblProfile.Location = new System.Drawing.Point(12, 43);
             this.lblProfile.Name = "lblProfile";
             this.lblProfile.Size = new System.Drawing.Size(112, 13);
             this.lblProfile.Text = "Security Profile";
-            // 
-            // cmbProfile
-            // 
             this.cmbProfile.Location = new System.Drawing.Point(130, 40);
             this.cmbProfile.Name = "cmbProfile";
             this.cmbProfile.Size = new System.Drawing.Size(260, 20);
             this.cmbProfile.TabIndex = 1;
             this.cmbProfile.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            // 
-            // btnApply
-            // 
             this.btnApply.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnApply.Location = new System.Drawing.Point(234, 70);
             this.btnApply.Name = "btnApply";
@@ -64,9 +49,6 @@ namespace DordaVia
             this.btnApply.TabIndex = 2;
             this.btnApply.Text = "Apply";
             this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
-            // 
-            // btnCancel
-            // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnCancel.Location = new System.Drawing.Point(318, 70);
             this.btnCancel.Name = "btnCancel";

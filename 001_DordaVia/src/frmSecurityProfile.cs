@@ -40,7 +40,7 @@ namespace DordaVia
         // saves the subscription.
         private void btnApply_Click(object sender, EventArgs e)
         {
-            if (cmbProfile.SelectedIndex < 0) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please select a security profile."), cGeneralFunctions.ResourceString("No Profile"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+            if (cmbProfile.SelectedIndex < 0) { MessageBox.Show(this, "Please select a security profile.", "No Profile", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             cDefaultProfile profile = (cDefaultProfile)_profiles[cmbProfile.SelectedIndex];
             _subscription.ClearSecurityAccess();
             // Functions are numbered 1 to 180 across the six security words.

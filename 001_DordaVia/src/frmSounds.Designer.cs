@@ -33,113 +33,71 @@ namespace DordaVia
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // chkAudioAlert
-            // 
             this.chkAudioAlert.Location = new System.Drawing.Point(128, 12);
             this.chkAudioAlert.Name = "chkAudioAlert";
             this.chkAudioAlert.Size = new System.Drawing.Size(200, 19);
             this.chkAudioAlert.TabIndex = 0;
             this.chkAudioAlert.Text = "Play audio alerts";
-            // 
-            // lblAlertSound
-            // 
             this.lblAlertSound.Location = new System.Drawing.Point(12, 43);
             this.lblAlertSound.Name = "lblAlertSound";
             this.lblAlertSound.Size = new System.Drawing.Size(112, 13);
             this.lblAlertSound.Text = "Alert Sound";
-            // 
-            // txtAlertSound
-            // 
             this.txtAlertSound.Location = new System.Drawing.Point(130, 40);
             this.txtAlertSound.Name = "txtAlertSound";
             this.txtAlertSound.Size = new System.Drawing.Size(220, 20);
             this.txtAlertSound.TabIndex = 1;
-            // 
-            // btnAlertBrowse
-            // 
             this.btnAlertBrowse.Location = new System.Drawing.Point(356, 39);
             this.btnAlertBrowse.Name = "btnAlertBrowse";
             this.btnAlertBrowse.Size = new System.Drawing.Size(26, 23);
             this.btnAlertBrowse.TabIndex = 2;
             this.btnAlertBrowse.Text = "...";
             this.btnAlertBrowse.Click += new System.EventHandler(this.btnAlertBrowse_Click);
-            // 
-            // btnAlertPlay
-            // 
             this.btnAlertPlay.Location = new System.Drawing.Point(386, 39);
             this.btnAlertPlay.Name = "btnAlertPlay";
             this.btnAlertPlay.Size = new System.Drawing.Size(40, 23);
             this.btnAlertPlay.TabIndex = 3;
             this.btnAlertPlay.Text = "Play";
             this.btnAlertPlay.Click += new System.EventHandler(this.btnAlertPlay_Click);
-            // 
-            // lblActiveSound
-            // 
             this.lblActiveSound.Location = new System.Drawing.Point(12, 71);
             this.lblActiveSound.Name = "lblActiveSound";
             this.lblActiveSound.Size = new System.Drawing.Size(112, 13);
             this.lblActiveSound.Text = "Active Sound";
-            // 
-            // txtActiveSound
-            // 
             this.txtActiveSound.Location = new System.Drawing.Point(130, 68);
             this.txtActiveSound.Name = "txtActiveSound";
             this.txtActiveSound.Size = new System.Drawing.Size(220, 20);
             this.txtActiveSound.TabIndex = 4;
-            // 
-            // btnActiveBrowse
-            // 
             this.btnActiveBrowse.Location = new System.Drawing.Point(356, 67);
             this.btnActiveBrowse.Name = "btnActiveBrowse";
             this.btnActiveBrowse.Size = new System.Drawing.Size(26, 23);
             this.btnActiveBrowse.TabIndex = 5;
             this.btnActiveBrowse.Text = "...";
             this.btnActiveBrowse.Click += new System.EventHandler(this.btnActiveBrowse_Click);
-            // 
-            // btnActivePlay
-            // 
             this.btnActivePlay.Location = new System.Drawing.Point(386, 67);
             this.btnActivePlay.Name = "btnActivePlay";
             this.btnActivePlay.Size = new System.Drawing.Size(40, 23);
             this.btnActivePlay.TabIndex = 6;
             this.btnActivePlay.Text = "Play";
             this.btnActivePlay.Click += new System.EventHandler(this.btnActivePlay_Click);
-            // 
-            // lblGeneralSound
-            // 
             this.lblGeneralSound.Location = new System.Drawing.Point(12, 99);
             this.lblGeneralSound.Name = "lblGeneralSound";
             this.lblGeneralSound.Size = new System.Drawing.Size(112, 13);
             this.lblGeneralSound.Text = "General Sound";
-            // 
-            // txtGeneralSound
-            // 
             this.txtGeneralSound.Location = new System.Drawing.Point(130, 96);
             this.txtGeneralSound.Name = "txtGeneralSound";
             this.txtGeneralSound.Size = new System.Drawing.Size(220, 20);
             this.txtGeneralSound.TabIndex = 7;
-            // 
-            // btnGeneralBrowse
-            // 
             this.btnGeneralBrowse.Location = new System.Drawing.Point(356, 95);
             this.btnGeneralBrowse.Name = "btnGeneralBrowse";
             this.btnGeneralBrowse.Size = new System.Drawing.Size(26, 23);
             this.btnGeneralBrowse.TabIndex = 8;
             this.btnGeneralBrowse.Text = "...";
             this.btnGeneralBrowse.Click += new System.EventHandler(this.btnGeneralBrowse_Click);
-            // 
-            // btnGeneralPlay
-            // 
             this.btnGeneralPlay.Location = new System.Drawing.Point(386, 95);
             this.btnGeneralPlay.Name = "btnGeneralPlay";
             this.btnGeneralPlay.Size = new System.Drawing.Size(40, 23);
             this.btnGeneralPlay.TabIndex = 9;
             this.btnGeneralPlay.Text = "Play";
             this.btnGeneralPlay.Click += new System.EventHandler(this.btnGeneralPlay_Click);
-            // 
-            // btnSave
-            // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnSave.Location = new System.Drawing.Point(270, 130);
             this.btnSave.Name = "btnSave";
@@ -147,9 +105,6 @@ namespace DordaVia
             this.btnSave.TabIndex = 10;
             this.btnSave.Text = "Save";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(351, 130);
             this.btnClose.Name = "btnClose";

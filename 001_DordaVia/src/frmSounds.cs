@@ -51,6 +51,9 @@ namespace DordaVia
             try
             {
                 Config.AudioAlert = chkAudioAlert.Checked;
+                Config.AlertSound = txtAlertSound.Text.Trim();
+                Config.ActiveSound = txtActiveSound.Text.Trim();
+                Config.GeneralSound = txtGeneralSound.Text.Trim();
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -27,18 +27,12 @@ namespace DordaVia
             ((System.ComponentModel.ISupportInitialize)(this.grdStandardOps)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvStandardOps)).BeginInit();
             this.SuspendLayout();
-            // 
-            // grdStandardOps
-            // 
             this.grdStandardOps.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdStandardOps.MainView = this.gvStandardOps;
             this.grdStandardOps.Name = "grdStandardOps";
             this.grdStandardOps.TabIndex = 0;
             this.grdStandardOps.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvStandardOps});
-            // 
-            // gvStandardOps
-            // 
             this.gvStandardOps.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcStandardOpsId,
             this.gcState});
@@ -46,32 +40,20 @@ namespace DordaVia
             this.gvStandardOps.Name = "gvStandardOps";
             this.gvStandardOps.OptionsBehavior.Editable = false;
             this.gvStandardOps.OptionsView.ShowGroupPanel = false;
-            // 
-            // gcStandardOpsId
-            // 
             this.gcStandardOpsId.Caption = "Standard Ops Id";
             this.gcStandardOpsId.FieldName = "StandardOpsId";
             this.gcStandardOpsId.Name = "gcStandardOpsId";
             this.gcStandardOpsId.Visible = true;
             this.gcStandardOpsId.VisibleIndex = 0;
-            // 
-            // gcState
-            // 
             this.gcState.Caption = "State";
             this.gcState.FieldName = "State";
             this.gcState.Name = "gcState";
             this.gcState.Visible = true;
             this.gcState.VisibleIndex = 1;
-            // 
-            // pnlButtons
-            // 
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(520, 40);
             this.pnlButtons.TabIndex = 1;
-            // 
-            // btnSave
-            // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnSave.Location = new System.Drawing.Point(352, 8);
             this.btnSave.Name = "btnSave";
@@ -79,9 +61,6 @@ namespace DordaVia
             this.btnSave.TabIndex = 2;
             this.btnSave.Text = "Save";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            // 
-            // btnClose
-            // 
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnClose.Location = new System.Drawing.Point(433, 8);
             this.btnClose.Name = "btnClose";

@@ -38,14 +38,14 @@ namespace DordaVia
         {
             try
             {
-                if (cmbNewUnit.SelectedIndex < 0) { MessageBox.Show(this, cGeneralFunctions.ResourceString("Please select the replacement unit."), cGeneralFunctions.ResourceString("No Unit Selected"), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
-                if (MessageBox.Show(this, cGeneralFunctions.ResourceString("Are you sure you want to swap out this unit?"), cGeneralFunctions.ResourceString("Hardware Swapout"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
+                if (cmbNewUnit.SelectedIndex < 0) { MessageBox.Show(this, "Please select the replacement unit.", "No Unit Selected", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (MessageBox.Show(this, "Are you sure you want to swap out this unit?", "Hardware Swapout", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) { return; }
                 this.Cursor = Cursors.WaitCursor;
                 bool done = ApexServices.WS.setAircraftSwapoutNew(cGeneralFunctions.Subscription.Key.Token, _aircraft.AircraftId, _units[cmbNewUnit.SelectedIndex].AircraftId,
                     chkTransferAirtime.Checked, chkTransferLicense.Checked, chkBackToStock.Checked, dtLicenseStart.DateTime.Date, chkMigrateHistory.Checked, dtAirtimeStart.DateTime.Date);
                 this.Cursor = Cursors.Default;
-                if (!done) { MessageBox.Show(this, cGeneralFunctions.ResourceString("The unit could not be swapped out."), cGeneralFunctions.ResourceString("Swapout Failed"), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
-                MessageBox.Show(this, cGeneralFunctions.ResourceString("The unit has been swapped out."), cGeneralFunctions.ResourceString("Swapout Successful"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (!done) { MessageBox.Show(this, "The unit could not be swapped out.", "Swapout Failed", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                MessageBox.Show(this, "The unit has been swapped out.", "Swapout Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.Yes;
                 this.Close();
             }

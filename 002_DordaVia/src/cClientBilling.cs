@@ -121,6 +121,7 @@ namespace DordaVia
 							}
 						}
 					}
+					_clientId = pClientId;
 					// Convert to XML document
 					XmlDocument xml = new XmlDocument();
 					// LoadXml throws if the reply, after any retry, is not well-formed XML.
