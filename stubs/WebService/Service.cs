@@ -15,44 +15,59 @@ namespace WebService
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
         // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
-        // request parameter (skipped when absent) or #constant. put only: :Col=p sets a column, !Col stamps the time,
-        // &Table.Col=p links the row's key into Table. sel only: #top=p keeps the last p rows.
+        // request parameter (skipped when absent), -p (p days ago) or #constant. put only: :Col=p sets a column, !Col stamps the time,
+        // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
+        // sel only: #top=p keeps the last p rows, +Table.Col adds the columns of the Table row with the same Col (the row's own
+        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col.
         static readonly string[] Methods =
         {
             "testService t fn", "currentVersion t fn", "loadBalanceWeighting i fn", "testLogon b fn", "fetchSubscription s sel Subscription Logon=pLogon",
             "reloadSubscriptionNew s sel Subscription Subscription_ID=pSubscriptionId", "fetchSubscriptionsClient s sel Subscription Client_ID=pClientId",
-            "fetchSubscriptionsNew s sel Subscription Client_ID@Subscription.Subscription_ID=pSubscriptionId", "maintSubscriptionNew i put Subscription Subscription_ID=pId",
-            "maintSubscriptionPassword b put Subscription Subscription_ID=pId", "eraseSubscription b del Subscription Subscription_ID=pId",
-            "fetchSecurityFunctionUsers s sel Subscription Client_ID@Subscription.Logon=pKey.Logon", "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On",
-            "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued", "SendEmail v put Email !Queued", "reportError v put Error !Reported",
-            "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client", "maintClientNew i put Client Client_ID=pClientId",
-            "fetchClientGroups s sel ClientGroup Client_ID=pClientId", "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId",
-            "fetchClientBilling s sel ClientBilling Client_ID=pClientId", "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId",
-            "fetchClientContacts s sel ClientContact Client_ID=pClientId", "maintClientContact i put ClientContact Contact_ID=pContactId",
-            "fetchClientFiles s sel ClientFile Client_ID=pClientId", "fetchClientFile s sel ClientFile File_ID=pFileId", "maintClientFileNew i put ClientFile File_ID=pFileId",
-            "eraseClientFile v del ClientFile File_ID=pFileId", "fetchClientFileContents B sel ClientFileContents File_Name=pFileName",
-            "maintClientFileContents v put ClientFileContents File_Name=pFileName", "fetchRemainingMessagesAll s sel RemainingAirtime Client_ID=pClientId",
-            "fetchAirtimeStatusNew s sel AirtimeStatus Client_ID=pClientId Airtime_Type_ID=pAirtimeChannnel", "fetchPreferenceLogon s sel Preference Logon=pLogon",
+            "fetchSubscriptionsNew s sel Subscription Client_ID@Subscription.Subscription_ID=pSubscriptionId",
+            "maintSubscriptionNew i put Subscription Subscription_ID=pId", "maintSubscriptionPassword b put Subscription Subscription_ID=pId",
+            "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s sel Subscription Client_ID@Subscription.Logon=pKey.Logon",
+            "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued",
+            "SendEmail v put Email !Queued", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client",
+            "maintClientNew i put Client Client_ID=pClientId", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
+            "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId", "fetchClientBilling s sel ClientBilling Client_ID=pClientId",
+            "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId", "fetchClientContacts s sel ClientContact Client_ID=pClientId",
+            "maintClientContact i put ClientContact Contact_ID=pContactId", "fetchClientFiles s sel ClientFile Client_ID=pClientId",
+            "fetchClientFile s sel ClientFile File_ID=pFileId", "maintClientFileNew i put ClientFile File_ID=pFileId", "eraseClientFile v del ClientFile File_ID=pFileId",
+            "fetchClientFileContents B sel ClientFileContents File_Name=pFileName", "maintClientFileContents v put ClientFileContents File_Name=pFileName",
+            "fetchRemainingMessagesAll s sel RemainingAirtime Client_ID=pClientId",
+            "fetchAirtimeStatusNew s sel RemainingAirtime Client_ID=pClientId Airtime_Type_ID=pAirtimeChannnel", "fetchPreferenceLogon s sel Preference Logon=pLogon",
             "fetchPreferences s sel Preference Subscription_ID=pSubscriptionId", "maintPreference b put Preference Subscription_ID=pSubscriptionId",
             "fetchDistributionChannels s sel DistributionChannel", "fetchCountries s sel Country", "fetchSecurityFunctions s sel SecurityFunction",
-            "fetchSecurityProfiles s sel SecurityProfile Client_ID=pClientId", "maintSecurityProfileNew i put SecurityProfile Profile_ID=pProfileId",
+            "fetchSecurityProfiles s sel SecurityProfile Client_ID=pClientId", "maintSecurityProfileNew i put SecurityProfile Profile_ID=pProfileId :Name=pDescription",
             "directAircrafts s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
             "fetchAircraft s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID",
             "fetchAircraftsNew s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
-            "fetchSubscriptionAircrafts s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId", "directAircraft s sel Aircraft Aircraft_ID=pAircraftId",
-            "fetchAircraftSingleNew s sel Aircraft Aircraft_ID=pAircraftId", "fetchClientAircrafts s sel Aircraft Client_ID=pClientId",
-            "fetchAircraftRegistrationNew s sel Aircraft Registration=pRegistration", "reportInactiveAircraft s sel Aircraft Client_ID=pClientId",
-            "maintAircraftNewest i put Aircraft Aircraft_ID=pAircraftId &SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "fetchSubscriptionAircrafts s sel SubscriptionAircraft Subscription_ID=pSubscriptionId +Aircraft.Aircraft_ID",
+            "directAircraft s sel Aircraft Aircraft_ID=pAircraftId", "fetchAircraftSingleNew s sel Aircraft Aircraft_ID=pAircraftId",
+            "fetchClientAircrafts s sel Aircraft Client_ID=pClientId", "fetchAircraftRegistrationNew s sel Aircraft Registration=pRegistration",
+            "reportInactiveAircraft s sel Aircraft Client_ID=pClientId Last_Position<-pNumberOfDays %LastReport=Last_Position %DaysSince=days:Last_Position",
+            "maintAircraftNewest i put Aircraft Aircraft_ID=pAircraftId :Airtime_Type_ID=pAirtimeChannel :Hardware_Model=pHardwareType"
+            + " :Main_Firmware=pMainboardFirmware ^Client=Client.Name ^Aircraft_Type=AircraftType.Description ^Fixedwing=AircraftType.Fixedwing"
+            + " &SubscriptionAircraft.Subscription_ID=pSubscriptionId",
             "maintAircraftActivate b put Aircraft Aircraft_ID=pAircraftId :Activated_Date=pActivatedDate",
             "fetchAircraftSubscriptions s sel Subscription Subscription_ID@SubscriptionAircraft.Aircraft_ID=pAircraftId",
             "maintAircraftSubscription b put SubscriptionAircraft Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
             "maintSubscriptionAircraft b put SubscriptionAircraft Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId", "fetchAircraftTypes s sel AircraftType",
             "maintAircraftTypeNew i put AircraftType Aircraft_Type_ID=pAircraftTypeId", "fetchAircraftConfiguration s sel AircraftConfiguration Aircraft_ID=pAircraftId",
             "maintAircraftConfiguration b put AircraftConfiguration Aircraft_ID=pAircraftID",
-            "maintMobileInterval b put AircraftConfiguration Aircraft_ID=pAircraftId :Tracking_Interval=pSeconds", "maintMobileTakeoff b put AircraftConfiguration Aircraft_ID=pAircraftId",
+            "maintMobileInterval b put AircraftConfiguration Aircraft_ID=pAircraftId :Tracking_Interval=pSeconds",
+            "maintMobileTakeoff b put AircraftConfiguration Aircraft_ID=pAircraftId",
             "fetchAircraftConfigurationFalcon s sel AircraftConfigurationFalcon Aircraft_ID=pAircraftId",
-            "maintAircraftConfigurationFalconNew b put AircraftConfigurationFalcon Aircraft_ID=pAircraftId", "fetchFactorySettings x sel FactorySetting Hardware_Type=pHardwareType",
-            "fetchFirmware s sel Firmware", "fetchAircraftContract s sel AircraftContract Aircraft_ID=pAircraftID", "maintAircraftContract i put AircraftContract Contract_ID=pId",
+            "maintAircraftConfigurationFalconNew b put AircraftConfigurationFalcon Aircraft_ID=pAircraftId",
+            "fetchFactorySettings x sel FactorySetting Hardware_Type=pHardwareType", "fetchFirmware s sel Firmware",
+            "fetchAircraftContract s sel AircraftContract Aircraft_ID=pAircraftID",
+            "maintAircraftContract i put AircraftContract Contract_ID=pId :Contract_Reference=pReference :Contract_Type=pType :Max_Cargo_Weight=pMaxWeight"
+            + " :Max_Cargo_Volume=pMaxVolume :Max_Takeoff_Weight=pMTOW :Operator_Telephone=pOperatorPhone :SP_Telephone=pSPPhone"
+            + " :ContractReference_File_ID=pContractReferenceId :CertificateOfRegistration_File_ID=pCertificateOfRegistrationId"
+            + " :CertificateOfAirworthiness_File_ID=pCertificateOfAirworthinessId :AircraftInsurance_File_ID=pAircraftInsuranceId"
+            + " :ThirdPartyInsurance_File_ID=pThirdPartyInsuranceId :WorkerInsurance_File_ID=pWorkerInsuranceId :RegionalClearance_File_ID=pRegionalClearanceId"
+            + " :AOC_File_ID=pAOCId :ELTCertificate_File_ID=pELTCertificateId :RadioLicense_File_ID=pRadioLicenseId :NoiseCertificate_File_ID=pNoiseCertificateId"
+            + " :CSP_File_ID=pCSPId",
             "fetchAircraftDB s sel AircraftDB Aircraft_ID=pAircraftId", "fetchAircraftDBReset s sel AircraftDB Aircraft_ID=pAircraftId",
             "maintAircraftDB b put AircraftDB Aircraft_ID=pAircraftId", "fetchAircraftDowntime s sel AircraftDowntime Aircraft_ID=pAircraftId",
             "fetchAircraftDowntimeAll s sel AircraftDowntime Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
@@ -60,9 +75,11 @@ namespace WebService
             "fetchAircraftMarker s sel AircraftMarker Aircraft_ID@Aircraft.Unit_ID=pUnitId", "maintAircraftMarker b put AircraftMarker Aircraft_ID=pAircraftId",
             "fetchAircraftNotificationsNew s sel AircraftNotification Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
             "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
-            "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId", "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
-            "fetchHiddenAircraftNew s sel HiddenAircraft Subscription_ID=pSubscriptionId", "demandAircraftAccess b put AccessRequest Registration=pRegistration !Requested",
-            "fetchObservers s sel Observer Client_ID=pClientId", "insertObserver b put Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
+            "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId",
+            "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
+            "fetchHiddenAircraftNew s sel HiddenAircraft Subscription_ID=pSubscriptionId",
+            "demandAircraftAccess b put AccessRequest Registration=pRegistration !Requested", "fetchObservers s sel Observer Client_ID=pClientId",
+            "insertObserver b put Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
             "eraseObserver b del Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
             "fetchAircraftPositionsFleet s sel Position Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Position_Date>pStart Position_Date<pEnd",
             "fetchAircraftPositions s sel Position Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Position_Date>pLastPosition #top=pRC",
@@ -71,40 +88,48 @@ namespace WebService
             "directAircraftPositionNearest s sel Position Aircraft_ID=pAircraftId Position_Date>pStart Position_Date<pEnd #top=#1",
             "maintAircraftPosition b put Position Position_ID=pPositionId", "eraseAircraftPosition b del Position Position_ID=pPositionId",
             "fetchAircraftPositionReported s sel ReportedPosition Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
-            "maintAircraftPositionReported i put ReportedPosition Reported_Position_ID=pId", "eraseAircraftPositionReported b del ReportedPosition Reported_Position_ID=pId",
-            "fetchAircraftLogDataDate s sel LogData Aircraft_ID=pAircraftId Event_Time>pStartDate Event_Time<pEndDate", "fetchAircraftLogDataFlight s sel LogData Flight_ID=pFlightId",
-            "directTroubleshoot t sel Position Aircraft_ID=pAircraftId #top=#1", "directAircraftMessages s sel Message Aircraft_ID=pAircraftId Received_Date>pStart Received_Date<pEnd",
+            "maintAircraftPositionReported i put ReportedPosition Reported_Position_ID=pId",
+            "eraseAircraftPositionReported b del ReportedPosition Reported_Position_ID=pId",
+            "fetchAircraftLogDataDate s sel LogData Aircraft_ID=pAircraftId Event_Time>pStartDate Event_Time<pEndDate",
+            "fetchAircraftLogDataFlight s sel LogData Flight_ID=pFlightId", "directTroubleshoot t sel Position Aircraft_ID=pAircraftId #top=#1",
+            "directAircraftMessages s sel Message Aircraft_ID=pAircraftId Received_Date>pStart Received_Date<pEnd",
             "directAircraftMessagesAll s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Received_Date>pStart Received_Date<pEnd",
             "directAircraftMessagesRecent s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId #top=pBuffer",
             "fetchAircraftMessages s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Last_Updated>pRefreshed #top=pRowCount",
-            "directAircraftMessage s sel Message Message_ID=pMessageId", "eraseMessage b del Message Message_ID=pMessageId", "maintAircraftMessage b put Message Message_ID=pMessageId",
+            "directAircraftMessage s sel Message Message_ID=pMessageId", "eraseMessage b del Message Message_ID=pMessageId",
+            "maintAircraftMessage b put Message Message_ID=pMessageId",
             "transmitMessage t put Message Message_ID=#0 :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "SendFalconMessageNew t put Message Message_ID=#0 :Message=pData :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "pingAircraftNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "pingAircraftBackupNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "directAlertsOpen s sel Alert Subscription_ID=pSubscriptionId Acknowledged=#", "directAlerts s sel Alert Subscription_ID=pSubscriptionId",
             "directAlertsDate s sel Alert Subscription_ID=pSubscriptionId Triggered>pStartDate Triggered<pEndDate",
-            "fetchAlertsNew s sel Alert Subscription_ID=pSubscriptionId Last_Updated>pLastLoaded", "maintAlertNew b put Alert Alert_ID=pAlertId !Acknowledged !Last_Updated",
+            "fetchAlertsNew s sel Alert Subscription_ID=pSubscriptionId Last_Updated>pLastLoaded",
+            "maintAlertNew b put Alert Alert_ID=pAlertId !Acknowledged !Last_Updated",
             "directFlights s sel Flight Aircraft_ID=pAircraftId Flight_Date>pStartDate Flight_Date<pEndDate",
             "fetchFlightFoliosNew s sel Flight Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pRefreshed #top=pRowcount",
             "fetchFlightFoliosRAW s sel Position Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
-            "maintFlightFolioNew b put Flight Flight_ID=pFlightId !Last_Updated", "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate",
+            "maintFlightFolioNew b put Flight Flight_ID=pFlightId !Last_Updated",
+            "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate",
             "fetchFlightQuarantine s sel Flight Aircraft_ID=pAircraftId Flight_Date~pFlightDate",
             "maintFlightFolioRelease b put FlightQuarantine Aircraft_ID=pAircraftId Flight_Date~pFlightDate !Released",
             "maintFlightFolioRebuild b put FlightRebuild Aircraft_ID=pAircraftId !Requested",
             "reportDailyFlight s sel Flight Aircraft_ID=pAircraftId Flight_Date>pStartDate Flight_Date<pEndDate",
-            "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate", "reportFleet s sel FleetReport Client_ID=pClientId",
-            "reportDailyServiceStatement s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate",
+            "reportFleet s sel FleetReport Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID",
+            "reportDailyServiceStatement s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId %Callsign=CallSign",
             "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
             "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate",
             "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
-            "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate Operation_Date<pEndDate",
+            "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate"
+            + " Operation_Date<pEndDate",
             "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
             "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate",
             "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
-            "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date~pDate",
+            "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date~pDate +Aircraft.Aircraft_ID",
             "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date>pStartDate Operation_Date<pEndDate",
-            "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser",
+            "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser"
+            + " :Discharge_Port_Arrival_Confirmed=pDischargedPortArrivalConfirmed !Last_Updated",
             "eraseFlightScheduleNew v del FlightSchedule Schedule_ID=pScheduleId", "fetchFlightScheduleWaypoint s sel Waypoint Schedule_ID=pScheduleId",
             "maintFlightScheduleWaypoint i put Waypoint Waypoint_ID=pId", "eraseFlightScheduleWaypoint b del Waypoint Waypoint_ID=pId",
             "fetchScheduleRoutes s sel ScheduledRoute Client_ID=pClientId", "maintScheduledRoute i put ScheduledRoute Route_ID=pRouteId",
@@ -112,30 +137,46 @@ namespace WebService
             "maintScheduledRouteLeg i put ScheduledRouteLeg Route_Leg_ID=pRouteLegId", "eraseScheduledRouteLeg v del ScheduledRouteLeg Route_Leg_ID=pRouteLegId",
             "directKnownLocation s sel KnownLocation Location_ID=pId", "directKnownLocations s sel KnownLocation", "directKnownLocationsPosition s sel KnownLocation",
             "fetchKnownLocationsNew s sel KnownLocation Loaded_Date>pLastLoaded", "fetchKnownLocationsNewest s sel KnownLocation Loaded_Date>pLastLoaded",
-            "maintKnownLocationNewest i put KnownLocation Location_ID=pLocationId !Loaded_Date", "fetchKnownLocationFuelProviders s sel FuelProvider Location_ID=pLocationId",
-            "maintKnownLocationFuelProvider i put FuelProvider Fuel_Provider_ID=pFuelProviderId", "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId",
-            "fetchGeofences s sel Geofence Client_ID=pClientId", "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
-            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId", "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
+            "maintKnownLocationNewest i put KnownLocation Location_ID=pLocationId :State=pProvince !Loaded_Date",
+            "fetchKnownLocationFuelProviders s sel FuelProvider Location_ID=pLocationId",
+            "maintKnownLocationFuelProvider i put FuelProvider Fuel_Provider_ID=pFuelProviderId",
+            "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId", "fetchGeofences s sel Geofence Client_ID=pClientId",
+            "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
+            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId",
+            "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
             "eraseGeofenceAircraft b del GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId", "fetchReports s sel Report Subscription_ID=pSubscriptionId",
-            "maintReport i put Report Report_ID=pReportId", "eraseReport b del Report Report_ID=pId", "fetchSQLUpdates s sel SQLUpdate Update_ID>pId", "fetchMETARs s sel METAR",
-            "fetchMapTiles s sel MapTile Refreshed>pRefreshed", "maintMapTile b put MapTile Map_Filename=pFilename !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename",
-            "directMap s sel MapTile", "directMapZoomIn s sel MapTile", "directMapZoomOut s sel MapTile", "directMapFile s sel MapTile Map_Filename=pFilename", "fetchCloudDate d fn",
-            "fetchClouds B fn", "fetchMapArchiveSize l fn", "fetchLicensePrices s sel LicensePrice", "fetchAircraftLicenses s sel AircraftLicense",
-            "fetchAircraftLicensesAll s sel AircraftLicense Purchased_Date>pStart Purchased_Date<pEnd",
-            "fetchAircraftLicensesClient s sel AircraftLicense Aircraft_ID@Aircraft.Client_ID=pClientId", "directAircraftLicense s sel AircraftLicense Transaction_Reference=pTxnReference",
-            "reportLicensesUnpaid s sel AircraftLicense Payment_Reference=#", "reportLicensePurchaseSummary s sel AircraftLicense Purchased_Date>pStartDate Purchased_Date<pEndDate",
-            "maintAircraftLicense b no", "maintAircraftLicenseFleet b no", "startAirtime b no", "maintAircraftPackage b no", "fetchAircraftPackages s sel AircraftPackage",
-            "fetchAircraftPackagesClient s sel AircraftPackage Aircraft_ID@Aircraft.Client_ID=pClientId",
-            "directAircraftIridiumPackageSearch s sel AircraftPackage Transaction_Reference=pTxnReference", "fetchAirtime s sel ClientAirtime",
-            "fetchAirtimeAll s sel ClientAirtime Purchased_Date>pStart Purchased_Date<pEnd", "fetchAirtimeClient s sel ClientAirtime Client_ID=pClientId",
-            "directClientAirtime s sel ClientAirtime Transaction_Reference=pTxnReference", "directClientFixedLicense s sel ClientFixedLicense Transaction_Reference=pTxnReference",
-            "reportAirtimeStatement s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate", "reportAirtimeSummary s sel AirtimeSummary Client_ID=pClientId",
-            "reportFullAirtimeSummary s sel AirtimeSummary", "reportAirtimeItemized s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
+            "maintReport i put Report Report_ID=pReportId :Distance_Format=pDistanceUnit", "eraseReport b del Report Report_ID=pId",
+            "fetchSQLUpdates s sel SQLUpdate Update_ID>pId", "fetchMETARs s sel METAR", "fetchMapTiles s sel MapTile Refreshed>pRefreshed",
+            "maintMapTile b put MapTile Map_Filename=pFilename !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s sel MapTile",
+            "directMapZoomIn s sel MapTile", "directMapZoomOut s sel MapTile", "directMapFile s sel MapTile Map_Filename=pFilename", "fetchCloudDate d fn",
+            "fetchClouds B fn", "fetchMapArchiveSize l fn", "fetchLicensePrices s sel LicensePrice",
+            "fetchAircraftLicenses s sel AircraftLicense +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "fetchAircraftLicensesAll s sel AircraftLicense Purchased_Date>pStart Purchased_Date<pEnd +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "fetchAircraftLicensesClient s sel AircraftLicense Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "directAircraftLicense s sel AircraftLicense Transaction_Reference=pTxnReference +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "reportLicensesUnpaid s sel AircraftLicense Payment_Reference=# +Aircraft.Aircraft_ID %Name=Client %Days_Overdue=days:Purchased_Date",
+            "reportLicensePurchaseSummary s sel AircraftLicense Purchased_Date>pStartDate Purchased_Date<pEndDate +Aircraft.Aircraft_ID %Value=Cost"
+            + " %Period=License_Period %Reference=Transaction_Reference %Report_Group=Client",
+            "maintAircraftLicense b no", "maintAircraftLicenseFleet b no", "startAirtime b no", "maintAircraftPackage b no",
+            "fetchAircraftPackages s sel AircraftPackage +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "fetchAircraftPackagesClient s sel AircraftPackage Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "directAircraftIridiumPackageSearch s sel AircraftPackage Transaction_Reference=pTxnReference +Aircraft.Aircraft_ID %Callsign=CallSign",
+            "fetchAirtime s sel ClientAirtime", "fetchAirtimeAll s sel ClientAirtime Purchased_Date>pStart Purchased_Date<pEnd",
+            "fetchAirtimeClient s sel ClientAirtime Client_ID=pClientId", "directClientAirtime s sel ClientAirtime Transaction_Reference=pTxnReference",
+            "directClientFixedLicense s sel ClientFixedLicense Transaction_Reference=pTxnReference",
+            "reportAirtimeStatement s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
+            "reportAirtimeSummary s sel AirtimeSummary Client_ID=pClientId",
+            "reportFullAirtimeSummary s sel RemainingAirtime +Client.Client_ID %Client=Name %Fleet=Number_Of_Aircraft %Licensed=Number_Of_Aircraft"
+            + " %Activated=Total_Activated %Used=Recent_Usage",
+            "reportAirtimeItemized s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
             "fetchPurchase s sel Purchase Transaction_Reference=pTxnReference", "fetchPurchaseDeleteRequests s sel Purchase Delete_Requested=#True",
-            "directPurchasesOpen s sel Purchase Payment_Reference=#", "maintPurchaseDelete b del Purchase Transaction_Reference=pTxnReference",
+            "directPurchasesOpen s sel Purchase Payment_Reference=#", "reportAirtimeUnpaid s sel ClientAirtime Payment_Reference=#",
+            "reportAirtimePurchaseSummary s sel ClientAirtime Purchased_Date>pStartDate Purchased_Date<pEndDate",
+            "maintPurchaseDelete b del Purchase Transaction_Reference=pTxnReference",
             "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser",
             "directPaymentReconSearchAircraft s sel Purchase Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
-            "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate", "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>pStartDate Purchased_Date<pEndDate",
+            "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate",
+            "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>pStartDate Purchased_Date<pEndDate",
             "directPaymentReconSearchInactive s sel Purchase Active=#False", "directPaymentReconSearchOutstanding s sel Purchase Payment_Reference=#",
             "directPaymentReconSearchInvoice s sel Purchase Invoice_Number=pInvoice", "directPaymentReconSearchPmtRef s sel Purchase Payment_Reference=pPmtRef",
             "directPaymentReconSearchTxnRef s sel Purchase Transaction_Reference=pTxnRef",
@@ -232,7 +273,7 @@ namespace WebService
                 return kind == "i" ? removed.ToString() : removed > 0 ? "true" : "false";
             }
             // put
-            string keyFilter = filters.FirstOrDefault(f => !"!:&".Contains(f[0]));
+            string keyFilter = filters.FirstOrDefault(f => !"!:&^".Contains(f[0]));
             string keyColumn = keyFilter == null ? table.Key : keyFilter.Split('=')[0];
             string keyParam = keyFilter == null ? null : keyFilter.Split('=')[1];
             List<Dictionary<string, string>> found = keyFilter == null ? new List<Dictionary<string, string>>() : table.Rows.Where(r => Match(r, filters, prms)).ToList();
@@ -284,6 +325,13 @@ namespace WebService
                 }
             }
             foreach (string stamp in filters.Where(f => f.StartsWith("!"))) row[stamp.Substring(1)] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss");
+            foreach (string fill in filters.Where(f => f.StartsWith("^")))
+            {
+                string[] ft = fill.Substring(1).Replace('=', '.').Split('.');
+                Table from = _store[ft[1]];
+                Dictionary<string, string> source = from.Rows.FirstOrDefault(r => from.Key != "" && Same(Get(r, from.Key), Get(row, from.Key)));
+                if (source != null) row[ft[0]] = Get(source, ft[2]);
+            }
             string logon;
             if (row.ContainsKey("Logon") && row["Logon"] == "" && prms.TryGetValue("pKey.Logon", out logon)) row["Logon"] = logon;
             _store.Save(table);
@@ -310,6 +358,23 @@ namespace WebService
         List<Dictionary<string, string>> Select(Table table, List<string> filters, Dictionary<string, string> prms)
         {
             List<Dictionary<string, string>> rows = table.Rows.Where(r => Match(r, filters, prms)).ToList();
+            foreach (string join in filters.Where(f => f[0] == '+'))
+            {
+                string[] j = join.Substring(1).Split('.');
+                rows = rows.Select(r => Join(r, _store[j[0]].Rows.FirstOrDefault(o => Same(Get(o, j[1]), Get(r, j[1]))))).ToList();
+            }
+            foreach (string alias in filters.Where(f => f[0] == '%'))
+            {
+                string name = alias.Substring(1, alias.IndexOf('=') - 1), from = alias.Substring(alias.IndexOf('=') + 1);
+                rows = rows.Select(r =>
+                {
+                    Dictionary<string, string> copy = new Dictionary<string, string>(r, StringComparer.OrdinalIgnoreCase);
+                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : Get(r, from);
+                    copy.Remove(name);
+                    copy[name] = value;
+                    return copy;
+                }).ToList();
+            }
             string top = filters.FirstOrDefault(f => f.StartsWith("#top="));
             string n = null;
             if (top != null && (top.StartsWith("#top=#") ? (n = top.Substring(6)) != null : prms.TryGetValue(top.Substring(5), out n)) && int.Parse(n) > 0)
@@ -319,17 +384,33 @@ namespace WebService
             return rows;
         }
 
+        // Whole days from a stored time to now (0 when there is none).
+        static string Days(string since)
+        {
+            DateTime d;
+            return DateTime.TryParse(since, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out d) ? ((int)(DateTime.UtcNow - d).TotalDays).ToString() : "0";
+        }
+
+        // The joined row's columns under the row's own (the row's own win).
+        static Dictionary<string, string> Join(Dictionary<string, string> row, Dictionary<string, string> other)
+        {
+            Dictionary<string, string> joined = new Dictionary<string, string>(other ?? row, StringComparer.OrdinalIgnoreCase);
+            foreach (KeyValuePair<string, string> c in row) joined[c.Key] = c.Value;
+            return joined;
+        }
+
         bool Match(Dictionary<string, string> row, List<string> filters, Dictionary<string, string> prms)
         {
             foreach (string f in filters)
             {
-                if ("#!:&".Contains(f[0])) continue;
+                if ("#!:&+%^".Contains(f[0])) continue;
                 int at = f.IndexOfAny(new[] { '=', '>', '<', '~' });
                 string column = f.Substring(0, at), source = f.Substring(at + 1);
                 char cmp = f[at];
                 string wanted;
                 if (source.StartsWith("#")) wanted = source.Substring(1);
-                else if (!prms.TryGetValue(source, out wanted)) continue;
+                else if (!prms.TryGetValue(source.TrimStart('-'), out wanted)) continue;
+                else if (source[0] == '-') wanted = DateTime.UtcNow.AddDays(-int.Parse(wanted)).ToString("yyyy-MM-ddTHH:mm:ss");
                 string have;
                 if (column.Contains("@"))
                 {
