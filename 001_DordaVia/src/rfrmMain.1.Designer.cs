@@ -565,6 +565,15 @@ namespace DordaVia
             this.rpgFilterOptions5 = new RibbonPageGroup();
             this.bgwUpdateFleet = new BackgroundWorker();
             this.bgwMissingMaps = new BackgroundWorker();
+            this.gcOrder = new GridColumn();
+            this.gcStatus = new GridColumn();
+            this.gcFlightNo = new GridColumn();
+            this.gcOrigin = new GridColumn();
+            this.gcDestination = new GridColumn();
+            this.gcDescription = new GridColumn();
+            this.gcPlannedDeparture = new GridColumn();
+            this.gcActualDeparture = new GridColumn();
+            this.gcWaypointCount = new GridColumn();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

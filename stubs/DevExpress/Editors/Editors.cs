@@ -1002,6 +1002,12 @@ namespace DevExpress.XtraEditors
 
     public class PopupContainerControl : PanelControl
     {
+        // A pop-up panel stays hidden on its form until it is popped up or shown.
+        public PopupContainerControl()
+        {
+            Visible = false;
+        }
+
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
