@@ -13,7 +13,7 @@ namespace DordaVia.Tests
     /// </summary>
     public sealed class StandIns : IDisposable
     {
-        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(StandIns).Assembly.Location), "../../../.."));
         public readonly string MailFolder = Temp("mail");
         private readonly Process _webService, _smtpSink;
 
