@@ -36,6 +36,10 @@ namespace DordaVia
         {
             this.components = new System.ComponentModel.Container();
             this.barManager1 = new BarManager();
+            this.bar2 = new Bar();
+            this.btnSave = new BarButtonItem();
+            this.btnClose = new BarButtonItem();
+            this.btnSuspend = new BarButtonItem();
             this.barDockControlTop = new BarDockControl();
             this.barDockControlBottom = new BarDockControl();
             this.barDockControlLeft = new BarDockControl();
@@ -283,12 +287,84 @@ namespace DordaVia
             this.rtbInitialiseCurrent = new DevExpress.XtraEditors.MemoEdit();
             this.rtbInitialiseNew = new DevExpress.XtraEditors.MemoEdit();
             this.dgCustomMessages = new DevExpress.XtraGrid.GridControl();
+            this.btnSave.Caption = "Save";
+            this.btnSave.Id = 0;
+            this.btnSave.Name = "btnSave";
+            this.btnClose.Caption = "Close";
+            this.btnClose.Id = 1;
+            this.btnClose.Name = "btnClose";
+            this.btnSuspend.Caption = "Suspend";
+            this.btnSuspend.Id = 2;
+            this.btnSuspend.Name = "btnSuspend";
+            this.bar2.BarName = "Tools";
+            this.bar2.DockStyle = BarDockStyle.Top;
+            this.bar2.LinksPersistInfo.AddRange(new LinkPersistInfo[] {
+            new LinkPersistInfo(this.btnSave),
+            new LinkPersistInfo(this.btnClose, true)});
+            this.bar2.Text = "Tools";
+            this.barManager1.Bars.AddRange(new Bar[] {
+            this.bar2});
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new BarItem[] {
+            this.btnSave,
+            this.btnClose,
+            this.btnSuspend});
+            this.barManager1.MainMenu = this.bar2;
+            this.barManager1.MaxItemId = 3;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
+            XtraTabPage tabNewPilot = new XtraTabPage();
+            tabNewPilot.Text = "Pilot / Airframe";
+            this.tctlNewSettings.TabPages.Add(tabNewPilot);
+            this.tabSettingsNew.Controls.Add(this.tctlNewSettings);
+            this.tabSettingsNew.Text = "New Settings";
+            this.tabSettings.Text = "Current Settings";
+            this.tctlPages.Dock = DockStyle.Fill;
+            this.tctlPages.TabPages.AddRange(new XtraTabPage[] { this.tabUSB, this.tabSettings, this.tabSettingsNew, this.tabMessages });
+            this.tctlPages.SelectedTabPage = this.tabUSB;
+            this.dgCurrentMessages.Size = new Size(420, 120);
+            this.dgNewMessages.Size = new Size(420, 120);
+            LayOut(this.tabSettings, "Satellite service", this.cmbCurrentService, "Tracking", this.chkTracking, "Tracking interval", this.txtTrackingCurrent,
+                "Power", this.cmbCurrentPower, "Block", this.cmbCurrentBlock, "Block start speed", this.txtBlockCurrent, "Block end speed", this.txtBlockEndCurrent,
+                "Takeoff", this.cmbCurrentTakeoff, "Takeoff speed", this.txtTakeoffCurrent, "Landing speed", this.txtLandingCurrent,
+                "Low voltage", this.cmbCurrentVoltage, "Minimum voltage", this.txtMinCurrent, "Text speed", this.txtTextSpeedCurrent,
+                "Pilot audio", this.chkAudioCurrent, "Pilot disable", this.chkDisableCurrent, "Pilot PIN", this.chkPilotPINCurrent,
+                "Analog 1 type", this.cmbCurrentAnalog1Type, "Analog 1 instrument", this.cmbCurrentAnalog1Instrument, "Analog 1 action", this.cmbCurrentAnalog1Action,
+                "Analog 1 minimum", this.txtCurrentAnalog1MinValue, "Analog 1 maximum", this.txtCurrentAnalog1MaxValue,
+                "Analog 2 type", this.cmbCurrentAnalog2Type, "Analog 2 instrument", this.cmbCurrentAnalog2Instrument, "Analog 2 action", this.cmbCurrentAnalog2Action,
+                "Analog 2 minimum", this.txtCurrentAnalog2MinValue, "Analog 2 maximum", this.txtCurrentAnalog2MaxValue, "Messages", this.dgCurrentMessages);
+            LayOut(tabNewPilot, "Airframe type", this.cmbNewAirframeType, "Rotor", this.chkRotor, "Tail number", this.txtNewTailNo,
+                "First name", this.txtNewFirstName, "Last name", this.txtNewLastName, "Pilot ID", this.txtPilotIDNew, "E-mail", this.txtEmailNew,
+                "SMS", this.txtSMSNew, "Activation date", this.dtActivationDateNew, "Reversion timeout", this.spnReversionTimeoutNew, "Messages", this.dgNewMessages);
             this.btnSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSave_ItemClick);
             this.btnClose.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnClose_ItemClick);
+        }
+
+        private static void LayOut(Control page, params object[] rows)
+        {
+            TableLayoutPanel table = new TableLayoutPanel();
+            table.Dock = DockStyle.Fill;
+            table.AutoScroll = true;
+            table.ColumnCount = 2;
+            for (int i = 0; i < rows.Length; i += 2)
+            {
+                Label caption = new Label();
+                caption.Text = (string)rows[i];
+                caption.AutoSize = true;
+                caption.Anchor = AnchorStyles.Left;
+                Control control = (Control)rows[i + 1];
+                control.Dock = DockStyle.None;
+                control.Anchor = AnchorStyles.Left;
+                table.Controls.Add(caption);
+                table.Controls.Add(control);
+            }
+            page.Controls.Add(table);
         }
     }
 }

@@ -117,14 +117,65 @@ namespace DordaVia
                     MessageBox.Show(this, cGeneralFunctions.ResourceString("Select the Indigo One unit's drive on the USB page first."), cGeneralFunctions.ResourceString("Indigo One"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
+                ApplyNewSettings();
                 m_indigo.Save(_drive);
                 if (_aircraft != null)
+                {
+                    _aircraft.Configuration.TrackingEnabled = chkTrackingNew.Checked;
+                    _aircraft.Configuration.TrackingInterval = (int)spnTrackingNew.Value;
+                    _aircraft.Configuration.TakeoffSpeed = (int)spnTakeoffNew.Value;
+                    _aircraft.Configuration.LandingSpeed = (int)spnLandingNew.Value;
                     _aircraft.Configuration.Persist("");
+                }
+                ShowCurrentSettings();
             }
             catch (Exception ex)
             {
                 cGeneralFunctions.ApplicationError(ex);
             }
+        }
+
+        // Writes the new-settings editors into the unit's settings, the inverse of ShowCurrentSettings.
+        private void ApplyNewSettings()
+        {
+            IndigoOneBase.UnitCase unit = m_indigo.Case;
+            unit.ckRedundant = chkDuplicates.Checked ? '1' : '0';
+            unit.ckPilotDisable = chkDisableNew.Checked ? '1' : '0';
+            unit.ckTracking = chkTrackingNew.Checked ? '1' : '0';
+            unit.ckReportRate = (byte)spnTrackingNew.Value;
+            unit.ckMinimumVoltage = (byte)spnMinVoltNew.Value;
+            unit.ckBlockStartSpeed = (ushort)spnBlockStartNew.Value;
+            unit.ckTakeoffSpeed = (ushort)spnTakeoffNew.Value;
+            unit.ckLandingSpeed = (ushort)spnLandingNew.Value;
+            unit.ckStopSpeed = (ushort)spnBlockEndNew.Value;
+            unit.ckAvionics = Trigger(cmbPower);
+            unit.ckBlockEvent = Trigger(cmbBlock);
+            unit.ckTakeoffEvent = Trigger(cmbTakeoff);
+            unit.ckLowVoltage = Trigger(cmbVoltage);
+            unit.ckAlarm = chkAudioNew.Checked ? '1' : '0';
+            unit.ckPin = chkPilotPINNew.Checked ? '1' : '0';
+            unit.ckAlphaScrollRate = (byte)(IndigoOneBase.TextScrollSpeed)Enum.Parse(typeof(IndigoOneBase.TextScrollSpeed), txtTextSpeed.Text);
+            unit.ckAnalog1Trigger = Trigger(cmbAnalog1Action);
+            unit.ckAnalog1Flags = (byte)(IndigoOneBase.AnalogInputType)Enum.Parse(typeof(IndigoOneBase.AnalogInputType), cmbAnalog1Type.Text);
+            unit.csPilotAnalog1Inst = cmbAnalog1Instrument.Text;
+            unit.ckAnalog1Min = (ushort)spnAnalog1TriggerMin.Value;
+            unit.ckAnalog1Max = (ushort)spnAnalog1TriggerMax.Value;
+            unit.ckAnalog2Trigger = Trigger(cmbAnalog2Action);
+            unit.ckAnalog2Flags = (byte)(IndigoOneBase.AnalogInputType)Enum.Parse(typeof(IndigoOneBase.AnalogInputType), cmbAnalog2Type.Text);
+            unit.csPilotAnalog2Inst = cmbAnalog2Instrument.Text;
+            unit.ckAnalog2Min = (ushort)spnAnalog2TriggerMin.Value;
+            unit.ckAnalog2Max = (ushort)spnAnalog2TriggerMax.Value;
+            m_indigo.PilotFirstName = txtNewFirstName.Text;
+            m_indigo.PilotLastName = txtNewLastName.Text;
+            m_indigo.AircraftTailNo = txtNewTailNo.Text;
+            m_indigo.PilotContact = txtPilotIDNew.Text;
+            m_indigo.PilotEmail = txtEmailNew.Text;
+            m_indigo.PilotSMS = txtSMSNew.Text;
+        }
+
+        private static byte Trigger(DevExpress.XtraEditors.ComboBoxEdit action)
+        {
+            return (byte)(IndigoEventTriggerType)Enum.Parse(typeof(IndigoEventTriggerType), action.Text);
         }
 
         private void btnClose_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -179,6 +179,7 @@ namespace DordaVia
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Single day"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Date range")});
             this.rgDate.Properties.Columns = 2;
+            this.rgDate.SelectedIndex = 0;
             // labelControl2
             this.labelControl2.Location = new System.Drawing.Point(8, 151);
             this.labelControl2.Size = new System.Drawing.Size(110, 13);

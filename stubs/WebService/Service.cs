@@ -73,7 +73,7 @@ namespace WebService
             "fetchAircraftDowntimeAll s sel AircraftDowntime Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
             "maintAircraftDowntime i put AircraftDowntime Downtime_ID=pId", "eraseAircraftDowntime b del AircraftDowntime Downtime_ID=pId",
             "fetchAircraftMarker s sel AircraftMarker Aircraft_ID@Aircraft.Unit_ID=pUnitId", "maintAircraftMarker b put AircraftMarker Aircraft_ID=pAircraftId",
-            "fetchAircraftNotificationsNew s sel AircraftNotification Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "fetchAircraftNotificationsNew s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId +AircraftNotification.Aircraft_ID",
             "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
             "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId",
             "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
@@ -91,7 +91,7 @@ namespace WebService
             "maintAircraftPositionReported i put ReportedPosition Reported_Position_ID=pId",
             "eraseAircraftPositionReported b del ReportedPosition Reported_Position_ID=pId",
             "fetchAircraftLogDataDate s sel LogData Aircraft_ID=pAircraftId Event_Time>pStartDate Event_Time<pEndDate",
-            "fetchAircraftLogDataFlight s sel LogData Flight_ID=pFlightId", "directTroubleshoot t sel Position Aircraft_ID=pAircraftId #top=#1",
+            "fetchAircraftLogDataFlight s sel LogData Flight_ID=pFlightId", "directTroubleshoot s sel Position Aircraft_ID=pAircraftId #top=#1 %Aircraft_Position=Position_Date %Channel_Position=Received_Date %Channel_Refreshed=Server_Date",
             "directAircraftMessages s sel Message Aircraft_ID=pAircraftId Received_Date>pStart Received_Date<pEnd",
             "directAircraftMessagesAll s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Received_Date>pStart Received_Date<pEnd",
             "directAircraftMessagesRecent s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId #top=pBuffer",
@@ -257,6 +257,8 @@ namespace WebService
             string kind = spec[1], op = spec[2];
             if (op == "fn") return Function(spec[0], prms);
             if (op == "no") return kind == "b" ? "false" : kind == "s" || kind == "t" ? "ERROR: refused by the service" : "0";
+            // A session opens only for a subscription that exists and presents its own token.
+            if (spec[0] == "maintLoggedOnEncrypted" && !_store["Subscription"].Rows.Any(r => Get(r, "Subscription_ID") == (prms.ContainsKey("pSubscriptionId") ? prms["pSubscriptionId"] : "") && Same(Get(r, "Token"), prms.ContainsKey("pToken") ? prms["pToken"] : ""))) return "false";
             Table table = _store[spec[3]];
             List<string> filters = spec.Skip(4).ToList();
             if (op == "sel")
@@ -333,9 +335,10 @@ namespace WebService
                 if (source != null) row[ft[0]] = Get(source, ft[2]);
             }
             string logon;
-            if (row.ContainsKey("Logon") && row["Logon"] == "" && prms.TryGetValue("pKey.Logon", out logon)) row["Logon"] = logon;
+            if (table.Name != "Subscription" && row.ContainsKey("Logon") && row["Logon"] == "" && prms.TryGetValue("pKey.Logon", out logon)) row["Logon"] = logon;
             _store.Save(table);
-            if (kind == "i" || kind == "t") return table.Key != "" && row.ContainsKey(table.Key) ? row[table.Key] : "1";
+            if (kind == "t") return "";
+            if (kind == "i") return table.Key != "" && row.ContainsKey(table.Key) ? row[table.Key] : "1";
             return "true";
         }
 
@@ -361,7 +364,7 @@ namespace WebService
             foreach (string join in filters.Where(f => f[0] == '+'))
             {
                 string[] j = join.Substring(1).Split('.');
-                rows = rows.Select(r => Join(r, _store[j[0]].Rows.FirstOrDefault(o => Same(Get(o, j[1]), Get(r, j[1]))))).ToList();
+                rows = rows.Select(r => Join(r, _store[j[0]].Rows.FirstOrDefault(o => Same(Get(o, j[1]), Get(r, j[1]))) ?? _store[j[0]].Defaults)).ToList();
             }
             foreach (string alias in filters.Where(f => f[0] == '%'))
             {

@@ -47,6 +47,7 @@ namespace DevExpress.XtraBars
     public class BarItem : Component
     {
         readonly List<ToolStripItem> views = new List<ToolStripItem>();
+        readonly HashSet<ToolStripItem> ribbonViews = new HashSet<ToolStripItem>();
         string caption, hint;
         bool enabled = true;
         Image glyph;
@@ -97,7 +98,8 @@ namespace DevExpress.XtraBars
             }
             if (Alignment == BarItemLinkAlignment.Right) view.Alignment = ToolStripItemAlignment.Right;
             views.Add(view);
-            view.Disposed += (s, e) => views.Remove(view);
+            if (large) ribbonViews.Add(view);
+            view.Disposed += (s, e) => { views.Remove(view); ribbonViews.Remove(view); };
             UpdateView(view);
             return view;
         }
@@ -120,7 +122,7 @@ namespace DevExpress.XtraBars
             bool large = view.TextImageRelation == TextImageRelation.ImageAboveText;
             view.Image = large ? LargeGlyph ?? glyph : glyph;
             view.DisplayStyle = PaintStyle == BarItemPaintStyle.Caption || view.Image == null ? ToolStripItemDisplayStyle.Text
-                : PaintStyle == BarItemPaintStyle.CaptionGlyph || large || view is ToolStripMenuItem ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
+                : PaintStyle == BarItemPaintStyle.CaptionGlyph || large || ribbonViews.Contains(view) || view is ToolStripMenuItem ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
             view.ToolTipText = superTip != null ? superTip.ToString() : hint ?? caption;
         }
     }
@@ -258,7 +260,7 @@ namespace DevExpress.XtraBars
             updating = true;
             if (view is ToolStripComboBox box)
             {
-                int index = box.Items.IndexOf(editValue);
+                int index = editValue == null ? -1 : box.Items.IndexOf(editValue);
                 if (index >= 0) box.SelectedIndex = index; else box.Text = Convert.ToString(editValue);
             }
             else if (view is ToolStripTextBox text) text.Text = Convert.ToString(editValue);
@@ -461,6 +463,13 @@ namespace DevExpress.XtraBars
 
     public class BarDockControls : Collection<BarDockControl>
     {
+        static readonly DockStyle[] order = { DockStyle.Top, DockStyle.Bottom, DockStyle.Left, DockStyle.Right };
+
+        protected override void InsertItem(int index, BarDockControl item)
+        {
+            base.InsertItem(index, item);
+            if (item.Dock == DockStyle.None && Count <= order.Length) item.Dock = order[Count - 1];
+        }
     }
 
     public class BarAndDockingControllerProperties

@@ -151,7 +151,7 @@ namespace DevExpress.XtraEditors
                 if (!Properties.Appearance.Options.UseBackColor) BackColor = SystemColors.Window;
             }
             foreach (Control old in new System.Collections.Generic.List<Control>(EditorHelper.Children(this))) old.Dispose();
-            for (int i = Properties.Buttons.Count - 1; i >= 0; i--)
+            for (int i = 0; i < Properties.Buttons.Count; i++)
             {
                 EditorButton b = Properties.Buttons[i];
                 if (!b.Visible) continue;
@@ -276,6 +276,12 @@ namespace DevExpress.XtraEditors
         public void ClosePopup()
         {
             dropDown?.Close();
+        }
+
+        // A grid cell's popup is closed through this editor.
+        internal void HostDropDown(ToolStripDropDown shown)
+        {
+            dropDown = shown;
         }
 
         void OnPopupClosed()
@@ -586,6 +592,19 @@ namespace DevExpress.XtraEditors
             editValue = Value;
             ApplyFormat();
             OnEditValueChanged();
+        }
+
+        // An empty editor starts at midnight when the user types a digit, spins or presses Up/Down, so there is a field to edit.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (editValue == null && (char.IsDigit((char)e.KeyValue) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)) EditValue = Value.Date;
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (editValue == null && e.X >= Width - 20) EditValue = Value.Date;
+            base.OnMouseDown(e);
         }
 
         void ApplyFormat()

@@ -167,7 +167,13 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value >= rows.Count) value = rows.Count - 1;
-                if (value < 0 && value != GridControl.NewItemRowHandle) value = rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+                if (value < 0 && value != GridControl.NewItemRowHandle)
+                {
+                    // No row: the focused row is left (BeforeLeaveRow, ValidateRow) and nothing is focused.
+                    if (grid != null && grid.CurrentCell != null && !LeaveRow(grid.CurrentCell.RowIndex, true)) return;
+                    SetFocused(GridControl.InvalidRowHandle, false);
+                    return;
+                }
                 SetFocused(value, true);
             }
         }
@@ -587,6 +593,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseClick += OnMouseClick;
             grid.MouseDoubleClick += OnMouseDoubleClick;
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
+            grid.Validating += OnGridValidating;
             if (rowHeight > 0) grid.RowTemplate.Height = rowHeight;
             LayoutColumns();
         }
@@ -611,6 +618,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseClick -= OnMouseClick;
             grid.MouseDoubleClick -= OnMouseDoubleClick;
             grid.CurrentCellDirtyStateChanged -= OnCurrentCellDirtyStateChanged;
+            grid.Validating -= OnGridValidating;
             grid.Columns.Clear();
             grid = null;
         }
@@ -864,7 +872,38 @@ namespace DevExpress.XtraGrid.Views.Base
                     return;
                 }
             }
+            GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            RepositoryItemPopupContainerEdit pop = column?.ColumnEdit as RepositoryItemPopupContainerEdit;
+            if (pop != null && pop.PopupControl != null)
+            {
+                e.Cancel = true;
+                int columnIndex = e.ColumnIndex, rowIndex = e.RowIndex;
+                RunLater(() => ShowCellPopup(pop, column, columnIndex, rowIndex));
+                return;
+            }
             editingColumn = e.ColumnIndex;
+        }
+
+        // A popup container column opens its popup control under the cell instead of a text editor.
+        void ShowCellPopup(RepositoryItemPopupContainerEdit pop, GridColumn column, int columnIndex, int rowIndex)
+        {
+            if (!pop.RaiseQueryPopUp(this)) return;
+            int handle = HandleOf(rowIndex);
+            XtraEditors.PopupContainerControl popup = pop.PopupControl;
+            ToolStripDropDown dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+            popup.OwnerEdit = new XtraEditors.PopupContainerEdit();
+            popup.OwnerEdit.HostDropDown(dropDown);
+            popup.Visible = true;
+            dropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            dropDown.Closed += (s, a) =>
+            {
+                object value = GetRowCellValue(handle, column);
+                CloseUpEventArgs up = pop.RaiseCloseUp(this, value);
+                if (up.AcceptValue && !Equals(up.Value, value)) SetRowCellValue(handle, column, up.Value);
+            };
+            pop.RaisePopup(this);
+            Rectangle cell = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            dropDown.Show(grid, new Point(cell.Left, cell.Bottom));
         }
 
         void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -918,10 +957,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // Leaving a row: BeforeLeaveRow, then ValidateRow when it was edited; a new row is then
         // kept in the list. Returns false when the focus has to stay on the row.
-        bool LeaveRow(int gridRow)
+        bool LeaveRow(int gridRow, bool leaving)
         {
             int handle = HandleOf(gridRow);
-            if (BeforeLeaveRow != null)
+            if (leaving && BeforeLeaveRow != null)
             {
                 RowAllowEventArgs allow = new RowAllowEventArgs(handle, true);
                 BeforeLeaveRow(this, allow);
@@ -996,11 +1035,19 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column != null && e.RowIndex >= 0 && HandleOf(e.RowIndex) == focused && columnErrors.TryGetValue(column, out error)) e.ErrorText = error;
         }
 
+        // The grid losing the focus ends the edit and validates the focused row, as leaving the row does.
+        void OnGridValidating(object sender, CancelEventArgs e)
+        {
+            if (grid.CurrentCell == null) return;
+            if (grid.IsCurrentCellInEditMode && !grid.EndEdit()) { e.Cancel = true; return; }
+            if (!LeaveRow(grid.CurrentCell.RowIndex, false)) e.Cancel = true;
+        }
+
         void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing || grid.CurrentCell == null) return;
             int previous = focused == GridControl.NewItemRowHandle ? rows.Count : focused;
-            if (previous >= 0 && previous != grid.CurrentCell.RowIndex && previous < grid.RowCount && !LeaveRow(previous))
+            if (previous >= 0 && previous != grid.CurrentCell.RowIndex && previous < grid.RowCount && !LeaveRow(previous, true))
             {
                 RunLater(() => MoveCurrentCell(previous, -1));
                 return;
@@ -1023,7 +1070,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (EditorButton button in buttons)
                 {
                     EditorButton chosen = button;
-                    menu.Items.Add(button.DisplayText, button.Image, (s, a) => editor.RaiseButtonClick(this, chosen));
+                    menu.Items.Add(button.DisplayText != "" ? button.DisplayText : button.ToolTip, button.Image, (s, a) => editor.RaiseButtonClick(this, chosen));
                 }
                 Rectangle cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                 menu.Show(grid, new Point(cell.Left, cell.Bottom));

@@ -16,6 +16,28 @@ namespace DevExpress.XtraGrid
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
     public enum ColumnFilterMode { Value, DisplayText }
 
+    // Views added to a grid (detail level templates too) belong to it, so their GridControl is set.
+    public class GridViewCollection : System.Collections.ObjectModel.Collection<BaseView>
+    {
+        readonly GridControl owner;
+
+        internal GridViewCollection(GridControl owner)
+        {
+            this.owner = owner;
+        }
+
+        public void AddRange(BaseView[] views)
+        {
+            foreach (BaseView view in views) Add(view);
+        }
+
+        protected override void InsertItem(int index, BaseView item)
+        {
+            base.InsertItem(index, item);
+            if (item.GridControl == null) item.GridControl = owner;
+        }
+    }
+
     public class GridLevelNode
     {
         public string RelationName { get; set; }
@@ -92,7 +114,8 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView FocusedView { get { return mainView; } }
-        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        GridViewCollection viewCollection;
+        public GridViewCollection ViewCollection { get { return viewCollection ?? (viewCollection = new GridViewCollection(this)); } }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();

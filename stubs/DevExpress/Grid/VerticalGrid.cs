@@ -130,7 +130,7 @@ namespace DevExpress.XtraVerticalGrid
     {
         readonly DataGridView grid;
         BaseRow focusedRow;
-        bool syncing, layoutPending;
+        bool syncing, layoutPending, filling;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
@@ -166,8 +166,24 @@ namespace DevExpress.XtraVerticalGrid
             {
                 TextBox box = e.Control as TextBox;
                 if (box != null) box.PasswordChar = PasswordChar(grid.CurrentCell.RowIndex);
+                // Mono's combo editing control does not mark the cell dirty when an item is picked, so the pick is committed here.
+                ComboBox combo = e.Control as ComboBox;
+                if (combo != null)
+                {
+                    combo.SelectedIndexChanged -= OnComboPicked;
+                    combo.SelectedIndexChanged += OnComboPicked;
+                }
+                filling = false;
             };
+            grid.CellBeginEdit += (s, e) => filling = true;
             Controls.Add(grid);
+            // Mono creates the binding context on the first combo edit and rebinds the grid then, which ends that edit with an empty value.
+            BindingContext = new BindingContext();
+        }
+
+        void OnComboPicked(object sender, EventArgs e)
+        {
+            if (!filling && grid.IsCurrentCellInEditMode) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         public VGridRows Rows { get; }

@@ -194,7 +194,7 @@ namespace DevExpress.XtraReports.UI
             {
                 value = scope.Sum(dataMember, Summary.Running == SummaryRunning.Report);
             }
-            if (string.IsNullOrEmpty(Summary.FormatString) || value == null || value is DBNull)
+            if (string.IsNullOrEmpty(Summary.FormatString) || value == null || value is DBNull || value is TimeSpan)
             {
                 return RenderScope.ToText(value);
             }
