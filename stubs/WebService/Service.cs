@@ -15,10 +15,10 @@ namespace WebService
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
         // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
-        // request parameter (skipped when absent), -p (p days ago) or #constant. put only: :Col=p sets a column, !Col stamps the time,
+        // request parameter (skipped when absent), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
         // sel only: #top=p keeps the last p rows, +Table.Col adds the columns of the Table row with the same Col (the row's own
-        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col.
+        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
         static readonly string[] Methods =
         {
             "testService t fn", "currentVersion t fn", "loadBalanceWeighting i fn", "testLogon b fn", "fetchSubscription s sel Subscription Logon=pLogon",
@@ -39,7 +39,7 @@ namespace WebService
             "fetchPreferences s sel Preference Subscription_ID=pSubscriptionId", "maintPreference b put Preference Subscription_ID=pSubscriptionId",
             "fetchDistributionChannels s sel DistributionChannel", "fetchCountries s sel Country", "fetchSecurityFunctions s sel SecurityFunction",
             "fetchSecurityProfiles s sel SecurityProfile Client_ID=pClientId", "maintSecurityProfileNew i put SecurityProfile Profile_ID=pProfileId :Name=pDescription",
-            "directAircrafts s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
+            "directAircrafts s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId %Flight_Schedules=today:FlightSchedule.Operation_Date",
             "fetchAircraft s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID",
             "fetchAircraftsNew s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
             "fetchSubscriptionAircrafts s sel SubscriptionAircraft Subscription_ID=pSubscriptionId +Aircraft.Aircraft_ID",
@@ -140,7 +140,7 @@ namespace WebService
             "maintKnownLocationNewest i put KnownLocation Location_ID=pLocationId :State=pProvince !Loaded_Date",
             "fetchKnownLocationFuelProviders s sel FuelProvider Location_ID=pLocationId",
             "maintKnownLocationFuelProvider i put FuelProvider Fuel_Provider_ID=pFuelProviderId",
-            "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId", "fetchGeofences s sel Geofence Client_ID=pClientId",
+            "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId", "fetchGeofences s sel Geofence Client_ID=pClientId|#0",
             "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
             "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId",
             "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
@@ -372,7 +372,7 @@ namespace WebService
                 rows = rows.Select(r =>
                 {
                     Dictionary<string, string> copy = new Dictionary<string, string>(r, StringComparer.OrdinalIgnoreCase);
-                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : Get(r, from);
+                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : from.StartsWith("today:") ? Today(r, table.Key, from.Substring(6)) : Get(r, from);
                     copy.Remove(name);
                     copy[name] = value;
                     return copy;
@@ -385,6 +385,16 @@ namespace WebService
                 rows = rows.AsEnumerable().Reverse().Take(int.Parse(n)).ToList();
             }
             return rows;
+        }
+
+        // How many rows of Table (other than status C) belong to this row by its key and fall on today's date in Col ("Table.Col").
+        string Today(Dictionary<string, string> row, string key, string tableColumn)
+        {
+            string[] tc = tableColumn.Split('.');
+            DateTime day;
+            return _store[tc[0]].Rows.Count(o => Same(Get(o, key), Get(row, key)) && Get(o, "Status") != "C"
+                && DateTime.TryParse(Get(o, tc[1]), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out day)
+                && day.Date == DateTime.UtcNow.Date).ToString();
         }
 
         // Whole days from a stored time to now (0 when there is none).
@@ -409,6 +419,8 @@ namespace WebService
                 if ("#!:&+%^".Contains(f[0])) continue;
                 int at = f.IndexOfAny(new[] { '=', '>', '<', '~' });
                 string column = f.Substring(0, at), source = f.Substring(at + 1);
+                string[] also = source.Split('|');
+                source = also[0];
                 char cmp = f[at];
                 string wanted;
                 if (source.StartsWith("#")) wanted = source.Substring(1);
@@ -424,7 +436,7 @@ namespace WebService
                     continue;
                 }
                 if (!row.TryGetValue(column, out have)) return false;
-                if (cmp == '=' && !Same(have, wanted)) return false;
+                if (cmp == '=' && !Same(have, wanted) && !also.Skip(1).Any(o => Same(have, o.TrimStart('#')))) return false;
                 double x, y;
                 if ((cmp == '>' || cmp == '<') && double.TryParse(have, NumberStyles.Float, CultureInfo.InvariantCulture, out x) && double.TryParse(wanted, NumberStyles.Float, CultureInfo.InvariantCulture, out y))
                 {

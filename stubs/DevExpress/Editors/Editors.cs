@@ -650,10 +650,17 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // A typed number counts once it is read or the editor is left, as the designer-time editor posts it.
         public new decimal Value
         {
-            get { return base.Value; }
+            get { if (UserEdit) ValidateEditText(); return base.Value; }
             set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (UserEdit) ValidateEditText();
+            base.OnLeave(e);
         }
 
         protected override void OnValueChanged(EventArgs e)
