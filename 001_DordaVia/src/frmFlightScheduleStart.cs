@@ -15,6 +15,7 @@ namespace DordaVia
         {
             InitializeComponent();
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            cGeneralFunctions.PopulateTimezone(ref cmbDepartureTimezone);
         }
 
         public cFlightScheduleItem FlightScheduleItem
@@ -61,7 +62,7 @@ namespace DordaVia
                 _fsi.Captain = txtCaptain.Text.Trim();
                 _fsi.FirstOfficer = txtFirstOfficer.Text.Trim();
                 _fsi.ActualPax = Convert.ToInt32(spnPax.Value);
-                _fsi.Status = eFlightScheduleStatus.Departed;
+                _fsi.Status = eFlightScheduleStatus.InFlight;
                 _fsi.Persist(true, "");
                 this.Cursor = Cursors.Default;
                 MessageBox.Show(this, cGeneralFunctions.ResourceString("Flight Schedule has been started manually."), cGeneralFunctions.ResourceString("Details Saved"), MessageBoxButtons.OK, MessageBoxIcon.Information);

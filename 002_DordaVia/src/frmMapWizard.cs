@@ -713,7 +713,7 @@ namespace DordaVia
 					if (Convert.ToBoolean(this._mapArchives[sFilename]))
 					{
 						Uri vUri = new Uri(ApexServices.FullWebsite + "/kml/maps/" + sFilename + ".zip");
-						ocMapMaint.ImportZipfile(vUri, sFilename, cGeneralFunctions.DynamicStoragePath + "\\Data\\" + sFilename + ".zip", cGeneralFunctions.DynamicStoragePath + "\\Maps");
+						ocMapMaint.ImportZipfile(vUri, sFilename, cGeneralFunctions.DynamicStoragePath + "\\Data\\" + sFilename + ".zip", cGeneralFunctions.DynamicStoragePath + "\\maps");
 					}
 					this.pbImport.Position++;
 					if (this._cancel)

@@ -338,7 +338,8 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            get { return selectedIndex < Properties.Items.Count ? selectedIndex : -1; }
+            // A value set before its items were added is found among them.
+            get { return selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? selectedIndex : IndexOf(EditValue); }
             set
             {
                 if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
@@ -624,6 +625,7 @@ namespace DevExpress.XtraEditors
 
         public SpinEdit()
         {
+            foreach (Control c in Controls) c.LostFocus += (s, e) => PostText();
             Properties.PropertiesChanged += (s, e) => ApplyProperties();
             ApplyProperties();
         }
@@ -653,14 +655,20 @@ namespace DevExpress.XtraEditors
         // A typed number counts once it is read or the editor is left, as the designer-time editor posts it.
         public new decimal Value
         {
-            get { if (UserEdit) ValidateEditText(); return base.Value; }
+            get { PostText(); return base.Value; }
             set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
         }
 
         protected override void OnLeave(EventArgs e)
         {
-            if (UserEdit) ValidateEditText();
+            PostText();
             base.OnLeave(e);
+        }
+
+        void PostText()
+        {
+            decimal d;
+            if (decimal.TryParse(base.Text, out d) && d != base.Value) Value = d;
         }
 
         protected override void OnValueChanged(EventArgs e)

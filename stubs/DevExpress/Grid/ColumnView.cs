@@ -894,6 +894,7 @@ namespace DevExpress.XtraGrid.Views.Base
             popup.OwnerEdit = new XtraEditors.PopupContainerEdit();
             popup.OwnerEdit.HostDropDown(dropDown);
             popup.Visible = true;
+            popup.Location = Point.Empty;
             dropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty });
             dropDown.Closed += (s, a) =>
             {
