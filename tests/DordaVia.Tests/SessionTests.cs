@@ -56,12 +56,14 @@ namespace DordaVia.Tests
             Assert.Equal("Administrator", cGeneralFunctions.Subscription.Name);
         }
 
-        [Fact]
-        public void WrongPasswordIsRefused()
+        [Theory]
+        [InlineData("admin", "wrong", "You have not entered the correct password.")]
+        [InlineData("nobody", "admin", "This is an invalid username")]
+        public void WrongLogonIsRefusedWithTheProgramsMessage(string pUser, string pPassword, string pMessage)
         {
             frmLogin form = null;
-            string message = AnswerMessageBox("Retry", () => form = LogIn("admin", "wrong"));
-            Assert.Contains("You have not entered the correct password.", message);
+            string message = AnswerMessageBox("Retry", () => form = LogIn(pUser, pPassword));
+            Assert.Contains(pMessage, message);
             Assert.NotEqual(DialogResult.OK, form.DialogResult);
         }
     }
