@@ -80,6 +80,9 @@ namespace WebService
 
         string Page(string path)
         {
+            // The flight-following mail template: the program fills in the $name$ fields.
+            if (path == "/templates/flighttracker.htm")
+                return "<html><body><img src=\"$clientlogo$\"/><p>Dear $client$,</p><p>$operator$ has shared flight $flight$ with you. Follow it here: <a href=\"$link$\">$link$</a></p><p>Questions: $operatoremail$</p></body></html>";
             StringBuilder sb = new StringBuilder("<html><head><title>DordaVia</title></head><body><h3>DordaVia stand-in: ");
             sb.Append(SecurityElement.Escape(path)).Append("</h3><table border=\"1\"><tr><th>Registration</th><th>Latitude</th><th>Longitude</th><th>Last position</th></tr>");
             foreach (Dictionary<string, string> a in Fleet())

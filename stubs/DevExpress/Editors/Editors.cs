@@ -129,6 +129,13 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
+
+        // An editor that is not being edited has no selection of its own, so the text set replaces all of it.
+        public new string SelectedText
+        {
+            get { return base.SelectedText; }
+            set { if (!Focused) SelectAll(); base.SelectedText = value; }
+        }
     }
 
     public class ButtonEdit : TextEdit
