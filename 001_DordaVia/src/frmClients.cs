@@ -48,6 +48,8 @@ namespace DordaVia
         private GridColumn gcLogoURL;
         private GridColumn gcBillingDetails;
         private RepositoryItemButtonEdit repBtnBillingDetails;
+        private RepositoryItemButtonEdit repBtnAction;
+        private GridColumn gcAction;
         private GridColumn gcTopupMonths;
         private GridColumn gcTopupAirtime;
         private RepositoryItemComboBox repCmbTopupMonths;
@@ -150,6 +152,8 @@ namespace DordaVia
             this.gcLogin = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcAircraft = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcBillingDetails = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcAction = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repBtnAction = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.repBtnBillingDetails = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
@@ -340,6 +344,7 @@ namespace DordaVia
             this.repMemAddress,
             this.repSpnWarning,
             this.repBtnBillingDetails,
+            this.repBtnAction,
             this.repCmbTopupMonths,
             this.repCmbTopupAirtime,
             this.repChkSecure,
@@ -392,7 +397,8 @@ namespace DordaVia
             this.gcLogoURL,
             this.gcLogin,
             this.gcAircraft,
-            this.gcBillingDetails});
+            this.gcBillingDetails,
+            this.gcAction});
             this.gvClients.GridControl = this.grdClients;
             this.gvClients.Name = "gvClients";
             this.gvClients.NewItemRowText = "Click here to add a new Client Record";
@@ -682,6 +688,19 @@ namespace DordaVia
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Billing", -1, true, true, false, DevExpress.Utils.HorzAlignment.Near, global::DordaVia.Properties.Resources.Banking16)});
             this.repBtnBillingDetails.Name = "repBtnBillingDetails";
             this.repBtnBillingDetails.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repBtnBillingDetails_ButtonClick);
+            // 
+            // gcAction / repBtnAction: opens the client's aircraft association
+            // 
+            this.gcAction.ColumnEdit = this.repBtnAction;
+            this.gcAction.Name = "gcAction";
+            this.gcAction.Visible = true;
+            this.gcAction.VisibleIndex = 13;
+            this.gcAction.Width = 60;
+            this.repBtnAction.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Aircraft", -1, true, true, false, DevExpress.Utils.HorzAlignment.Near, null)});
+            this.repBtnAction.Name = "repBtnAction";
+            this.repBtnAction.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repBtnAction.ButtonPressed += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repBtnAction_ButtonPressed);
             // 
             // barManager1
             // 

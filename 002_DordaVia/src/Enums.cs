@@ -3,9 +3,9 @@ namespace DordaVia
     // In memory only: Clean after load, New on create; HasChanges means != Clean.
     public enum eState
     {
-        Clean, New, Dirty, Delete, Persisting, Actioned, Rejected, Active,
+        Clean, New, Dirty, Delete, Persisting, Actioned, Active,
         NewItem = New, NewRecord = New, NEW = New, stateNew = New, Created = New, Added = New, Inserted = New, FirstTime = New, A = New, BaseNewRecord = New,
-        Deleted = Delete, Removed = Delete, REMOVED = Delete, Dead = Delete, D = Delete,
+        Deleted = Delete, Rejected = Delete, Removed = Delete, REMOVED = Delete, Dead = Delete, D = Delete,
         Modified = Dirty, Changed = Dirty, Updated = Dirty, Edited = Dirty, Unsaved = Dirty,
         UNCHANGED = Clean, NoChange = Clean, None = Clean, Empty = Clean
     }
