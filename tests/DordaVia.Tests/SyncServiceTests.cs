@@ -50,6 +50,18 @@ namespace DordaVia.Tests
         }
 
         [Fact]
+        public void LeavesTheDataServiceAloneInCloudMode()
+        {
+            Config.DirectDataMode = true;
+            Config.DatabaseMode = eDatabaseMode.MySQL;
+            Process service = StartService();
+            Thread.Sleep(3000);
+            Assert.False(DataServiceRunning(false));
+            Assert.Contains("Starting DordaVia Sync Service", File.ReadAllText(Path.Combine(_bin, "Data/debuglog.txt")));
+            service.Kill();
+        }
+
+        [Fact]
         public void ClosesTheDataServiceWhenItRunsLocally()
         {
             Config.DatabaseMode = eDatabaseMode.Remote;
