@@ -85,7 +85,7 @@ namespace DordaVia
                 map.ResetRouteOverlay();
                 picMap.Image = map.OverlayMap;
                 picMap.Invalidate();
-                lblStatus.Text = _fleet.Count.ToString() + " " + cGeneralFunctions.ResourceString("aircraft") + " - " + cGeneralFunctions.ResourceString("updated") + " " + DateTime.Now.ToString("HH:mm:ss") + (WorkOffline ? " (" + cGeneralFunctions.ResourceString("offline") + ")" : "");
+                lblStatus.Text = _fleet.Count.ToString() + " " + cGeneralFunctions.ResourceString("Aircraft").ToLower() + " - " + cGeneralFunctions.ResourceString("updated") + " " + DateTime.Now.ToString("HH:mm:ss") + (WorkOffline ? " (" + cGeneralFunctions.ResourceString("offline") + ")" : "");
             }
             catch (Exception ex)
             {

@@ -62,7 +62,7 @@ namespace DordaVia
                     picMap.Image = slide.RouteMap.OverlayMap;
                     picMap.Invalidate();
                     this.Text = "Aircraft Slideshow - " + aircraft.MapRegistration;
-                    lblStatus.Text = (_index + 1).ToString() + " / " + _fleet.Count.ToString() + " - " + aircraft.MapRegistration + " - " + cGeneralFunctions.ResourceString("last position") + " " + aircraft.LastPosition;
+                    lblStatus.Text = (_index + 1).ToString() + " / " + _fleet.Count.ToString() + " - " + aircraft.MapRegistration + " - " + cGeneralFunctions.ResourceString("Last Position").ToLower() + " " + aircraft.LastPosition;
                     return;
                 }
             }

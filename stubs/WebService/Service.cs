@@ -15,7 +15,7 @@ namespace WebService
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
         // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
-        // request parameter (skipped when absent), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
+        // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
         // sel only: #top=p keeps the last p rows, +Table.Col adds the columns of the Table row with the same Col (the row's own
         // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
@@ -126,8 +126,11 @@ namespace WebService
             "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
             "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate",
             "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
-            "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date~pDate +Aircraft.Aircraft_ID",
-            "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId Operation_Date>pStartDate Operation_Date<pEndDate",
+            // Client 0 with a user id (observers, Print All) means the aircraft that user's subscription sees.
+            "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
+            + " Operation_Date~pDate +Aircraft.Aircraft_ID",
+            "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
+            + " Operation_Date>pStartDate Operation_Date<pEndDate",
             "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser"
             + " :Discharge_Port_Arrival_Confirmed=pDischargedPortArrivalConfirmed !Last_Updated",
             "eraseFlightScheduleNew v del FlightSchedule Schedule_ID=pScheduleId", "fetchFlightScheduleWaypoint s sel Waypoint Schedule_ID=pScheduleId",
@@ -424,7 +427,7 @@ namespace WebService
                 char cmp = f[at];
                 string wanted;
                 if (source.StartsWith("#")) wanted = source.Substring(1);
-                else if (!prms.TryGetValue(source.TrimStart('-'), out wanted)) continue;
+                else if (!prms.TryGetValue(source.TrimStart('-').TrimEnd('?'), out wanted) || (source.EndsWith("?") && Same(wanted, "0"))) continue;
                 else if (source[0] == '-') wanted = DateTime.UtcNow.AddDays(-int.Parse(wanted)).ToString("yyyy-MM-ddTHH:mm:ss");
                 string have;
                 if (column.Contains("@"))

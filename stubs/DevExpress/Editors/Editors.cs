@@ -597,7 +597,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnValueChanged(eventargs);
             if (editValue is DateTime d && d == Value) return;
-            editValue = Value;
+            // Only the time of day is edited; the date part of the value stays (0001-01-01 included).
+            editValue = editValue is DateTime old ? old.Date + Value.TimeOfDay : Value;
             ApplyFormat();
             OnEditValueChanged();
         }

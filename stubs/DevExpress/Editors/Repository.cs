@@ -559,7 +559,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        decimal minValue, maxValue = 100, increment = 1;
+        decimal minValue, maxValue, increment = 1;
         bool isFloatValue = true;
 
         public decimal MinValue { get { return minValue; } set { minValue = value; OnPropertiesChanged(); } }
