@@ -1,11 +1,13 @@
+using System.ComponentModel;
+using System.Linq;
 using Xunit;
 
 namespace DordaVia.Tests
 {
     [Collection("stand-ins")]
-    public class ClientTests
+    public class ManageTests
     {
-        public ClientTests(StandIns pStandIns)
+        public ManageTests(StandIns pStandIns)
         {
             SessionTests.LogIn("admin", "admin");
         }
@@ -19,6 +21,17 @@ namespace DordaVia.Tests
             billing.Company = "Stand-in Aviation Pty Ltd";
             billing.Persist("");
             Assert.Equal("Stand-in Aviation Pty Ltd", new cClientBilling(clientId, "").Company);
+        }
+
+        /// <summary>Manage ▸ Aircraft Types: a new type saved from the list is there when the list is loaded again.</summary>
+        [Fact]
+        public void NewAircraftTypeIsStoredAndListedAgain()
+        {
+            cAircraftTypes types = new cAircraftTypes();
+            cAircraftType type = (cAircraftType)((IBindingList)types).AddNew();
+            type.Description = "Airbus H125";
+            types.Persist("");
+            Assert.Contains("Airbus H125", new cAircraftTypes().Cast<cAircraftType>().Select(t => t.Description));
         }
     }
 }
