@@ -63,7 +63,8 @@ namespace DevExpress.Utils
 
         public void ApplyTo(Control control)
         {
-            if (Options.UseBackColor && !backColor.IsEmpty) control.BackColor = backColor;
+            // Text and spin boxes take no see-through back colour; they keep their own.
+            if (Options.UseBackColor && !backColor.IsEmpty && (backColor.A == 255 || !(control is TextBoxBase || control is UpDownBase))) control.BackColor = backColor;
             if (Options.UseForeColor && !foreColor.IsEmpty) control.ForeColor = foreColor;
             if (Options.UseFont && font != null) control.Font = font;
             if (Options.UseImage && image != null) control.BackgroundImage = image;
