@@ -589,7 +589,7 @@ namespace DordaVia {
                     string[] pathComponents;
                     // The path is split on backslashes, and the last element is the bare file
                     // name.
-                    pathComponents = btnImage.Text.Split(Convert.ToChar(@"\"));
+                    pathComponents = btnImage.Text.Split(Convert.ToChar(@"\"), '/');
                     map = new cMapMaint();
 
                     map.FileName = pathComponents[pathComponents.GetUpperBound(0)];
@@ -735,7 +735,7 @@ namespace DordaVia {
                         // read-only. Re-running a folder then picks up only files not yet sent.
                         if ((System.IO.File.GetAttributes(possible) & System.IO.FileAttributes.ReadOnly) != System.IO.FileAttributes.ReadOnly) {
                             // Get the filename from the full path
-                            pathComponents = possible.Split(Convert.ToChar(@"\"));
+                            pathComponents = possible.Split(Convert.ToChar(@"\"), '/');
                             filename = pathComponents[pathComponents.GetUpperBound(0)];
 
                             hyphen = filename.IndexOf("W");

@@ -84,8 +84,9 @@ namespace DordaVia
 
     public enum eAircraftLookup
     {
-        AircraftID, Registration, UnitID, MapRegistration, Call_Sign, RegistrationAircraftType, mapRef, DisplayRegistration, DemoRegistration,
-        AircraftId = AircraftID, ByID = AircraftID, ByAircraftId = AircraftID, Id = AircraftID, REGISTRATION = Registration, Callsign = Call_Sign
+        AircraftID, Registration, UnitID, MapRegistration, Call_Sign, DisplayRegistration, DemoRegistration,
+        AircraftId = AircraftID, ByID = AircraftID, ByAircraftId = AircraftID, Id = AircraftID, REGISTRATION = Registration, Callsign = Call_Sign,
+        RegistrationAircraftType = Registration, mapRef = MapRegistration
     }
 
     // Digital_Pin20..27_Type; values run 0..N-1 because the combo index is the value.

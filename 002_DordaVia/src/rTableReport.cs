@@ -120,7 +120,7 @@ namespace DordaVia
 		}
 
 		// A scheduled run covers the pFrequency period before its next run ("" for the run day
-		// alone); any other run uses the report's own dates. With pShift both are shifted by
+		// alone); any other run uses the report's own dates and times. With pShift both are shifted by
 		// StartHour less Timezone; schedules are kept by operation date, so they are not shifted.
 		protected void GetPeriod(out DateTime pStart, out DateTime pEnd, string pFrequency, bool pShift)
 		{
@@ -148,8 +148,8 @@ namespace DordaVia
 			}
 			else
 			{
-				pStart = _report.ReportStartDate.Date;
-				pEnd = _report.ReportEndDate.Date;
+				pStart = _report.ReportStartDate;
+				pEnd = _report.ReportEndDate;
 			}
 			lblDates.Text = (pEnd - pStart).TotalHours > 24 ? pStart.ToString("dd MMM yyyy") + " to " + pEnd.ToString("dd MMM yyyy") : pStart.ToString("dd MMM yyyy");
 			if (pShift)

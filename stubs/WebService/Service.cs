@@ -23,9 +23,9 @@ namespace WebService
         {
             "testService t fn", "currentVersion t fn", "loadBalanceWeighting i fn", "testLogon b fn", "fetchSubscription s sel Subscription Logon=pLogon",
             "reloadSubscriptionNew s sel Subscription Subscription_ID=pSubscriptionId", "fetchSubscriptionsClient s sel Subscription Client_ID=pClientId",
-            "fetchSubscriptionsNew s sel Subscription Client_ID@Subscription.Subscription_ID=pSubscriptionId",
+            "fetchSubscriptionsNew s fn",
             "maintSubscriptionNew i put Subscription Subscription_ID=pId", "maintSubscriptionPassword b put Subscription Subscription_ID=pId",
-            "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s sel Subscription Client_ID@Subscription.Logon=pKey.Logon",
+            "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s fn",
             "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued",
             "SendEmail v put Email !Queued", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client",
             "maintClientNew i put Client Client_ID=pClientId", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
@@ -108,9 +108,9 @@ namespace WebService
             "maintAlertNew b put Alert Alert_ID=pAlertId !Acknowledged !Last_Updated",
             "directFlights s sel Flight Aircraft_ID=pAircraftId Flight_Date>pStartDate Flight_Date<pEndDate",
             "fetchFlightFoliosNew s sel Flight Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pRefreshed #top=pRowcount",
-            "fetchFlightFoliosRAW s sel Position Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
+            "fetchFlightFoliosRAW s fn",
             "maintFlightFolioNew b put Flight Flight_ID=pFlightId !Last_Updated",
-            "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate",
+            "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate Released=#",
             "fetchFlightQuarantine s sel Flight Aircraft_ID=pAircraftId Flight_Date~pFlightDate",
             "maintFlightFolioRelease b put FlightQuarantine Aircraft_ID=pAircraftId Flight_Date~pFlightDate !Released",
             "maintFlightFolioRebuild b put FlightRebuild Aircraft_ID=pAircraftId !Requested",
@@ -147,10 +147,10 @@ namespace WebService
             "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
             "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId",
             "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
-            "eraseGeofenceAircraft b del GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId", "fetchReports s sel Report Subscription_ID=pSubscriptionId",
+            "eraseGeofenceAircraft b del GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId", "fetchReports s fn",
             "maintReport i put Report Report_ID=pReportId :Distance_Format=pDistanceUnit", "eraseReport b del Report Report_ID=pId",
             "fetchSQLUpdates s sel SQLUpdate Update_ID>pId", "fetchMETARs s sel METAR", "fetchMapTiles s sel MapTile Refreshed>pRefreshed",
-            "maintMapTile b put MapTile Map_Filename=pFilename !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s sel MapTile",
+            "maintMapTile b put MapTile Map_Filename=pFilename :Longitudinal_Scale=pLongitudeScale :Latitudinal_Scale=pLatitudeScale !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s sel MapTile",
             "directMapZoomIn s sel MapTile", "directMapZoomOut s sel MapTile", "directMapFile s sel MapTile Map_Filename=pFilename", "fetchCloudDate d fn",
             "fetchClouds B fn", "fetchMapArchiveSize l fn", "fetchLicensePrices s sel LicensePrice",
             "fetchAircraftLicenses s sel AircraftLicense +Aircraft.Aircraft_ID %Callsign=CallSign",
@@ -176,13 +176,14 @@ namespace WebService
             "directPurchasesOpen s sel Purchase Payment_Reference=#", "reportAirtimeUnpaid s sel ClientAirtime Payment_Reference=#",
             "reportAirtimePurchaseSummary s sel ClientAirtime Purchased_Date>pStartDate Purchased_Date<pEndDate",
             "maintPurchaseDelete b del Purchase Transaction_Reference=pTxnReference",
-            "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser",
-            "directPaymentReconSearchAircraft s sel Purchase Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
+            "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser :Reason=pReason",
+            "directPaymentReconSearchAircraft s sel Purchase Transaction_Reference@AircraftLicense.Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
             "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate",
             "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>pStartDate Purchased_Date<pEndDate",
             "directPaymentReconSearchInactive s sel Purchase Active=#False", "directPaymentReconSearchOutstanding s sel Purchase Payment_Reference=#",
             "directPaymentReconSearchInvoice s sel Purchase Invoice_Number=pInvoice", "directPaymentReconSearchPmtRef s sel Purchase Payment_Reference=pPmtRef",
             "directPaymentReconSearchTxnRef s sel Purchase Transaction_Reference=pTxnRef",
+            "setAircraftSwapoutNew b fn", "setAircraftTransfer b fn",
         };
 
         readonly Store _store;
@@ -499,14 +500,118 @@ namespace WebService
                     return Setting("Load_Balance_Weighting");
                 case "testLogon":
                     return _store["Subscription"].Rows.Any(r => Same(Get(r, "Logon"), prms.ContainsKey("pLogon") ? prms["pLogon"] : "")) ? "true" : "false";
+                case "fetchSubscriptionsNew":
+                    {
+                        // The maker's own staff (client 1, or 0) are given every subscription; anyone else their own client's.
+                        Dictionary<string, string> caller = _store["Subscription"].Rows.FirstOrDefault(r => Get(r, "Subscription_ID") == prms["pSubscriptionId"]);
+                        if (Maker(caller)) return Rows(_store["Subscription"].Rows);
+                        return Rows(Select(_store["Subscription"], new List<string> { "Client_ID@Subscription.Subscription_ID=pSubscriptionId" }, prms));
+                    }
+                case "fetchReports":
+                    {
+                        // The maker's own staff are given every subscription's reports, anyone else their own; each with its owner as
+                        // "Name (Logon)", its client's name, its aircraft's registration and its user's name.
+                        Dictionary<string, string> caller = _store["Subscription"].Rows.FirstOrDefault(r => Get(r, "Subscription_ID") == prms["pSubscriptionId"]);
+                        bool maker = Maker(caller);
+                        return Rows(_store["Report"].Rows.Where(r => maker || Get(r, "Subscription_ID") == prms["pSubscriptionId"]).Select(r =>
+                        {
+                            Dictionary<string, string> row = new Dictionary<string, string>(r, StringComparer.OrdinalIgnoreCase);
+                            Dictionary<string, string> owner = _store["Subscription"].Rows.FirstOrDefault(o => Get(o, "Subscription_ID") == Get(r, "Subscription_ID"));
+                            Dictionary<string, string> user = _store["Subscription"].Rows.FirstOrDefault(o => Get(o, "Subscription_ID") == Get(r, "User_ID"));
+                            Dictionary<string, string> client = _store["Client"].Rows.FirstOrDefault(o => Get(o, "Client_ID") == Get(r, "Client_ID"));
+                            Dictionary<string, string> aircraft = _store["Aircraft"].Rows.FirstOrDefault(o => Get(o, "Aircraft_ID") == Get(r, "Aircraft_ID"));
+                            if (owner != null) row["Subscription"] = Get(owner, "Name") + " (" + Get(owner, "Logon") + ")";
+                            if (user != null) row["User"] = Get(user, "Name");
+                            if (client != null) row["Client"] = Get(client, "Name");
+                            if (aircraft != null) row["Registration"] = Get(aircraft, "Registration");
+                            return row;
+                        }));
+                    }
+                case "fetchSecurityFunctionUsers":
+                    {
+                        // The users holding the function (bit (n-1)%30 of their Security_a_To_b column), among the same users
+                        // fetchSubscriptionsNew gives the caller: every one for the maker's own staff, else the caller's client's.
+                        int fn = int.Parse(prms["pFunctionId"]) - 1;
+                        string column = "Security_" + (fn / 30 * 30 + 1) + "_To_" + (fn / 30 * 30 + 30);
+                        Dictionary<string, string> caller = _store["Subscription"].Rows.FirstOrDefault(r => Same(Get(r, "Logon"), prms.ContainsKey("pKey.Logon") ? prms["pKey.Logon"] : ""));
+                        bool maker = Maker(caller);
+                        return Rows((maker ? _store["Subscription"].Rows : Select(_store["Subscription"], new List<string> { "Client_ID@Subscription.Logon=pKey.Logon" }, prms))
+                            .Where(r => ((long.TryParse(Get(r, column), out long bits) ? bits : 0) >> (fn % 30) & 1) == 1));
+                    }
+                case "fetchFlightFoliosRAW":
+                    // The aircraft's positions in the period, each with the message sent at it.
+                    return Rows(Select(_store["Position"], new List<string> { "Aircraft_ID=pAircraftId", "Position_Date>pStartDate", "Position_Date<pEndDate" }, prms).Select(r =>
+                    {
+                        Dictionary<string, string> m = _store["Message"].Rows.FirstOrDefault(o => Get(o, "Position_ID") != "" && Get(o, "Position_ID") == Get(r, "Position_ID"));
+                        Dictionary<string, string> row = new Dictionary<string, string>(r, StringComparer.OrdinalIgnoreCase);
+                        if (m != null) { row["Message_ID"] = Get(m, "Message_ID"); row["Message"] = Get(m, "Message"); row["Message_Date"] = Get(m, "Sent_Date"); }
+                        return row;
+                    }));
                 case "fetchCloudDate":
                     return DateTime.UtcNow.Date.ToString("yyyy-MM-ddTHH:mm:ss");
                 case "fetchClouds":
                     return Convert.ToBase64String(Site.BlankPng(256, 256));
                 case "fetchMapArchiveSize":
                     return Site.MapArchive(Path.GetFileNameWithoutExtension(prms.ContainsKey("pFilename") ? prms["pFilename"] : "map")).Length.ToString();
+                case "setAircraftSwapoutNew":
+                    {
+                        // The replacement unit's record takes over what was chosen; the old one goes back to stock if asked.
+                        Dictionary<string, string> old = Aircraft(prms["pOldAircraftId"]), unit = Aircraft(prms["pNewAircraftId"]);
+                        if (old == null || unit == null) return "false";
+                        if (prms["pTransferLicense"] == "true") Move("AircraftLicense", old, unit, "Start_Date", prms["pLicenseStart"]);
+                        if (prms["pTransferAirtime"] == "true")
+                        {
+                            Move("AircraftPackage", old, unit, "Start_Date", prms["pAirtimeStart"]);
+                            unit["Remaining_Bytes"] = old["Remaining_Bytes"];
+                            old["Remaining_Bytes"] = "0";
+                        }
+                        if (prms["pMigrateHistory"] == "true") { Move("Position", old, unit, null, null); Move("Flight", old, unit, null, null); }
+                        if (prms["pBackToStock"] == "true") old["Deactivated"] = "True";
+                        _store.Save(_store["Aircraft"]);
+                        return "true";
+                    }
+                case "setAircraftTransfer":
+                    {
+                        Dictionary<string, string> aircraft = Aircraft(prms["pAircraftId"]);
+                        Dictionary<string, string> client = _store["Client"].Rows.FirstOrDefault(r => Get(r, "Client_ID") == prms["pNewClientId"]);
+                        if (aircraft == null || client == null) return "false";
+                        // Expiring the subscriptions drops the old client's users' links to the aircraft.
+                        if (prms["pExpireSubscription"] == "true")
+                        {
+                            HashSet<string> users = new HashSet<string>(_store["Subscription"].Rows.Where(r => Get(r, "Client_ID") == aircraft["Client_ID"]).Select(r => Get(r, "Subscription_ID")));
+                            _store["SubscriptionAircraft"].Rows.RemoveAll(r => Get(r, "Aircraft_ID") == aircraft["Aircraft_ID"] && users.Contains(Get(r, "Subscription_ID")));
+                            _store.Save(_store["SubscriptionAircraft"]);
+                        }
+                        aircraft["Client_ID"] = client["Client_ID"];
+                        aircraft["Client"] = Get(client, "Name");
+                        _store.Save(_store["Aircraft"]);
+                        return "true";
+                    }
             }
             throw new InvalidOperationException("no function " + name);
+        }
+
+        // The maker's own staff are the users of client 1 (or 0).
+        static bool Maker(Dictionary<string, string> subscription)
+        {
+            return subscription != null && (Get(subscription, "Client_ID") == "1" || Get(subscription, "Client_ID") == "0");
+        }
+
+        Dictionary<string, string> Aircraft(string id)
+        {
+            return _store["Aircraft"].Rows.FirstOrDefault(r => Get(r, "Aircraft_ID") == id);
+        }
+
+        // Hands the rows of a table from one aircraft to another, optionally restarting them on a date.
+        void Move(string tableName, Dictionary<string, string> from, Dictionary<string, string> to, string dateColumn, string date)
+        {
+            Table table = _store[tableName];
+            foreach (Dictionary<string, string> r in table.Rows.Where(r => Get(r, "Aircraft_ID") == from["Aircraft_ID"]))
+            {
+                r["Aircraft_ID"] = to["Aircraft_ID"];
+                if (dateColumn != null) r[dateColumn] = date;
+            }
+            _store.Save(table);
         }
 
         string Setting(string column)

@@ -18,23 +18,29 @@ namespace DordaVia.Tests
             frmLogin form = new frmLogin("", "");
             ((Control)Field(form, "txtUser")).Text = pUser;
             ((Control)Field(form, "txtPassword")).Text = pPassword;
-            typeof(frmLogin).GetMethod("btnLogin_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            Click(form, "btnLogin_Click");
             return form;
         }
 
-        /// <summary>Answers the next message box with the given button and returns its text.</summary>
-        public static string AnswerMessageBox(string pButton, System.Action pAction)
+        /// <summary>Answers the message boxes that come up with the given buttons in turn and returns their texts; an error dialog is closed and noted.</summary>
+        public static string AnswerMessageBox(System.Action pAction, params string[] pButtons)
         {
-            string text = null;
+            string text = "";
+            int answered = 0;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null)
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" || f is frmError);
+                if (box is frmError)
+                {
+                    text += "Unknown Error\n";
+                    box.Close();
                     return;
-                timer.Stop();
-                text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == pButton).PerformClick();
+                }
+                if (box == null || answered == pButtons.Length)
+                    return;
+                text += string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) + "\n";
+                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == pButtons[answered++]).PerformClick();
             };
             timer.Start();
             pAction();
@@ -42,9 +48,14 @@ namespace DordaVia.Tests
             return text;
         }
 
-        private static object Field(object pObject, string pName)
+        public static object Field(object pObject, string pName)
         {
             return pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
+        }
+
+        public static void Click(object pObject, string pHandler)
+        {
+            pObject.GetType().GetMethod(pHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
         }
 
         [Fact]
@@ -62,7 +73,7 @@ namespace DordaVia.Tests
         public void WrongLogonIsRefusedWithTheProgramsMessage(string pUser, string pPassword, string pMessage)
         {
             frmLogin form = null;
-            string message = AnswerMessageBox("Retry", () => form = LogIn(pUser, pPassword));
+            string message = AnswerMessageBox(() => form = LogIn(pUser, pPassword), "Retry");
             Assert.Contains(pMessage, message);
             Assert.NotEqual(DialogResult.OK, form.DialogResult);
         }

@@ -3,24 +3,32 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Xml.Linq;
 using Xunit;
 
 namespace DordaVia.Tests
 {
     /// <summary>
     /// Starts the web-service stand-in and the SMTP sink on free loopback ports with empty folders,
-    /// and points the program's settings at them as README's start command does.
+    /// and points the program's settings at them as README's start command does. The program reads
+    /// its proxy setting once, so all tests share this one stand-in.
     /// </summary>
     public sealed class StandIns : IDisposable
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(StandIns).Assembly.Location), "../../../.."));
         public readonly string MailFolder = Temp("mail");
-        private readonly Process _webService, _smtpSink;
+        private readonly Process _smtpSink;
+        private Process _webService;
 
         public StandIns()
         {
             int webPort = FreePort(), smtpPort = FreePort();
-            _webService = Start("stubs/WebService/bin/Debug/WebService.exe", "--port " + webPort + " --data \"" + Temp("data") + "\"");
+            string data = Temp("data"), arguments = "--port " + webPort + " --data \"" + data + "\"";
+            _webService = Start("stubs/WebService/bin/Debug/WebService.exe", arguments);
+            _webService.Kill();
+            _webService.WaitForExit();
+            AddMakerStaff(data);
+            _webService = Start("stubs/WebService/bin/Debug/WebService.exe", arguments);
             _smtpSink = Start("stubs/SmtpSink/bin/Debug/SmtpSink.exe", "--port " + smtpPort + " --dir \"" + MailFolder + "\"");
             Config.ProxyServer = "127.0.0.1";
             Config.ProxyPort = webPort.ToString();
@@ -28,6 +36,31 @@ namespace DordaVia.Tests
             Config.DirectDataMode = true;
             Config.Online = true;
             Environment.SetEnvironmentVariable("DORDAVIA_SMTP", "127.0.0.1:" + smtpPort);
+        }
+
+        // The maker's own staff (client 1) reach the Admin jobs. No seeded login is one, so these tests add
+        // "staff" (admin's password, every right, the three aircraft) to their own stand-in's data.
+        private static void AddMakerStaff(string pData)
+        {
+            XElement admin = XDocument.Load(Path.Combine(pData, "Subscription.xml")).Root.Element("row");
+            Add(pData, "Client", "Client_ID", "1", "Name", "DordaVia");
+            Add(pData, "Subscription", "Subscription_ID", "9", "Client_ID", "1", "Client", "DordaVia", "Name", "Staff", "Logon", "staff", "Password", (string)admin.Attribute("Password"),
+                "Token", Guid.NewGuid().ToString(), "Phrase", "stand-in", "Security_1_To_30", "1073741823", "Security_31_To_60", "1073741823", "Security_61_To_90", "1073741823",
+                "Security_91_To_120", "1073741823", "Security_121_To_150", "1073741823", "Security_151_To_180", "1073741823");
+            Add(pData, "Preference", "Subscription_ID", "9", "Logon", "staff");
+            foreach (string aircraft in new[] { "1", "2", "3" })
+                Add(pData, "SubscriptionAircraft", "Subscription_ID", "9", "Aircraft_ID", aircraft);
+        }
+
+        private static void Add(string pData, string pTable, params string[] pColumns)
+        {
+            string file = Path.Combine(pData, pTable + ".xml");
+            XDocument table = XDocument.Load(file);
+            XElement row = new XElement("row");
+            for (int i = 0; i < pColumns.Length; i += 2)
+                row.SetAttributeValue(pColumns[i], pColumns[i + 1]);
+            table.Root.Add(row);
+            table.Save(file);
         }
 
         public static string Temp(string name)

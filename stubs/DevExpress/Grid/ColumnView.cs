@@ -1061,6 +1061,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             RepositoryItemButtonEdit editor = (RepositoryItemButtonEdit)((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit;
             SetFocused(HandleOf(e.RowIndex), true);
+            // A click on the in-place button editor is also the repository item's own Click.
+            editor.RaiseClick(this);
             List<EditorButton> buttons = new List<EditorButton>();
             foreach (EditorButton button in editor.Buttons)
                 if (button.Visible && button.Enabled) buttons.Add(button);
