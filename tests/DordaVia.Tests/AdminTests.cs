@@ -33,10 +33,13 @@ namespace DordaVia.Tests
         [Fact]
         public void SwapoutHandsTheLicenceToTheReplacementUnit()
         {
-            frmSwapout form = new frmSwapout { Aircraft = Aircraft("VH-DVA") };
-            ComboBoxEdit units = (ComboBoxEdit)SessionTests.Field(form, "cmbNewUnit");
-            units.SelectedIndex = units.Properties.Items.Cast<string>().ToList().FindIndex(u => u.StartsWith("VH-DVB"));
-            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSwap_Click"), "Yes", "OK");
+            string messages;
+            using (frmSwapout form = new frmSwapout { Aircraft = Aircraft("VH-DVA") })
+            {
+                ComboBoxEdit units = (ComboBoxEdit)SessionTests.Field(form, "cmbNewUnit");
+                units.SelectedIndex = units.Properties.Items.Cast<string>().ToList().FindIndex(u => u.StartsWith("VH-DVB"));
+                messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSwap_Click"), "Yes", "OK");
+            }
             Assert.Contains("The unit has been swapped out.", messages);
             Assert.Equal(2, new cAircraftLicenses(2, "").Cast<cAircraftLicense>().Count(l => l.AircraftId == Aircraft("VH-DVB").AircraftId));
         }
@@ -45,9 +48,11 @@ namespace DordaVia.Tests
         [Fact]
         public void TransferMovesTheAircraftToTheChosenClient()
         {
-            frmAircraftTransfer form = new frmAircraftTransfer { Aircraft = Aircraft("VH-DVC") };
-            ((ComboBoxEdit)SessionTests.Field(form, "cmbNewClient")).SelectedIndex = 0;
-            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnTransfer_Click"), "Yes", "OK");
+            using (frmAircraftTransfer form = new frmAircraftTransfer { Aircraft = Aircraft("VH-DVC") })
+            {
+                ((ComboBoxEdit)SessionTests.Field(form, "cmbNewClient")).SelectedIndex = 0;
+                SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnTransfer_Click"), "Yes", "OK");
+            }
             cGeneralFunctions.Subscription.Fleet = null;
             Assert.Equal(1, Aircraft("VH-DVC").ClientId);
         }
@@ -56,11 +61,14 @@ namespace DordaVia.Tests
         [Fact]
         public void RequestedReversalIsListedAsPending()
         {
-            frmReverse form = new frmReverse();
-            ((Control)SessionTests.Field(form, "txtReference")).Text = "TXN-1002";
-            SessionTests.Click(form, "btnFind_Click");
-            ((Control)SessionTests.Field(form, "txtReason")).Text = "Duplicate order";
-            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnRequest_Click"), "OK");
+            string messages;
+            using (frmReverse form = new frmReverse())
+            {
+                ((Control)SessionTests.Field(form, "txtReference")).Text = "TXN-1002";
+                SessionTests.Click(form, "btnFind_Click");
+                ((Control)SessionTests.Field(form, "txtReason")).Text = "Duplicate order";
+                messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnRequest_Click"), "OK");
+            }
             Assert.Contains("The reversal has been requested.", messages);
             Assert.Equal("TXN-1002", new cWebsitePurchases().Cast<cWebsitePurchase>().Single().TxnReference);
             cWebsitePurchase pending = new cWebsitePurchases("TXN-1002").Cast<cWebsitePurchase>().Single();

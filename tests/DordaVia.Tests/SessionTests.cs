@@ -53,7 +53,7 @@ namespace DordaVia.Tests
             return pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
 
-        public static void Click(object pObject, string pHandler)
+        internal static void Click(object pObject, string pHandler)
         {
             pObject.GetType().GetMethod(pHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
         }

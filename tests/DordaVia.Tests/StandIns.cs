@@ -88,6 +88,9 @@ namespace DordaVia.Tests
 
         public void Dispose()
         {
+            // Forms the tests left undisposed are finalized now, while their fonts still exist, not at the runner's exit.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             _webService.Kill();
             _smtpSink.Kill();
         }
