@@ -1113,7 +1113,7 @@ namespace DordaVia
                 // subscription credentials.
                 ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
                 string lRetValue = ApexServices.WS.fetchAircraftRegistrationNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _registration, false);
-                if (lRetValue.IndexOf("Aircraft_ID") != -1 && lRetValue.IndexOf(_id.ToString()) == -1)
+                if (lRetValue.IndexOf("Aircraft_ID") != -1 && (_id == 0 || lRetValue.IndexOf(_id.ToString()) == -1))
                     return true;
                 return false;
             } catch (System.Exception lEx) {

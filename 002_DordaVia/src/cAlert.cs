@@ -167,7 +167,7 @@ namespace DordaVia
 						if (Config.DirectDataMode)
 						{
 							// Call the web service
-							ApexServices.WS.maintAlertNew(cGeneralFunctions.Subscription.Key, _alertId, cGeneralFunctions.Subscription.Id, _userDetails, _comments);
+							ApexServices.WS.maintAlertNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _alertId, _userDetails, _comments);
 
 						}
 						else
@@ -178,7 +178,7 @@ namespace DordaVia
 								// came from the service (pFromService) or are New are only saved
 								// locally, so they are not sent back.
 								if ((_state == eState.Dirty) && (pFromService == false))
-									ApexServices.WS.maintAlertNew(cGeneralFunctions.Subscription.Key, _alertId, cGeneralFunctions.Subscription.Id, _userDetails, _comments);
+									ApexServices.WS.maintAlertNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _alertId, _userDetails, _comments);
 
 								// insert/update Alert depending on state
 								DordaViaDataAccess.DB.ExecuteSpNonQuery("pAlertMaint"

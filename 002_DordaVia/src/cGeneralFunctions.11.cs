@@ -17,8 +17,8 @@ namespace DordaVia
         IDP_Skywave,
         Iridium_NAL,
         Iridium_GlobalComm,
-        Apex, Bgan, CMS, Core, Data, Default, Disabled, FlightFusion, ACARS, SMS, Globalstar_SBD, Globalstar_SBD_International, IndigoSat, Nimiq, Prepaid, RennoTecIridium, SeaTrackerProp, achnIridium, achnOrbcommVST, echVoyager,
-        None = NoCharge, achnNoCharge = NoCharge, achnGlobalTrack = Inmarsat_GlobalTrack, achnNAL = Iridium_NAL, achnInmarsatMLEOGlobalComm = Iridium_GlobalComm, echIndigoIridium = Iridium_GlobalComm, echIndigoApex = Apex, echIndigoSat = IndigoSat
+        CMS, Core, Data, Default, Disabled, FlightFusion, ACARS, SMS, Globalstar_SBD, Globalstar_SBD_International, IndigoSat, Nimiq, Prepaid, SeaTrackerProp, achnIridium, achnOrbcommVST, echVoyager,
+        Apex = IDP_Skywave, Bgan = Inmarsat_GlobalTrack, RennoTecIridium = Iridium_GlobalComm, None = NoCharge, achnNoCharge = NoCharge, achnGlobalTrack = Inmarsat_GlobalTrack, achnNAL = Iridium_NAL, achnInmarsatMLEOGlobalComm = Iridium_GlobalComm, echIndigoIridium = Iridium_GlobalComm, echIndigoApex = Apex, echIndigoSat = IndigoSat
     }
 
     

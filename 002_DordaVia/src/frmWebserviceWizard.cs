@@ -159,7 +159,7 @@ namespace DordaVia
         {
             try
             {
-                if (!cGeneralFunctions.CheckEmailAddress(txtEmail.Text))
+                if (cGeneralFunctions.CheckEmailAddress(txtEmail.Text))
                 {
                     MessageBox.Show(this, "The email address entered is invalid.", "Email Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

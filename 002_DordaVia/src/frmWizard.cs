@@ -324,7 +324,7 @@ namespace DordaVia
             try
             {
                 // The address is trimmed for this check but sent untrimmed below.
-                if (!cGeneralFunctions.CheckEmailAddress(txtEmail.Text.Trim()))
+                if (cGeneralFunctions.CheckEmailAddress(txtEmail.Text.Trim()))
                 {
                     System.Windows.Forms.MessageBox.Show(this, "The email address entered is invalid.", "Email Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

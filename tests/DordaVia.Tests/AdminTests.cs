@@ -1,5 +1,9 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -126,6 +130,127 @@ namespace DordaVia.Tests
             cReport report = new cReport { ReportType = pType, ReportStartDate = DateTime.Today.AddMonths(-1), ReportEndDate = DateTime.Today.AddDays(1), SubscriptionId = cGeneralFunctions.Subscription.Id };
             cGeneralFunctions.GenerateReport(report, true, true, "");
             Assert.Contains(pRow, Preview());
+        }
+
+        // Answers pDialog with pPath once it is up, as a user typing that file name and pressing Open would.
+        private static void ChooseFile(FileDialog pDialog, string pPath, Action pAction)
+        {
+            Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pDialog);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (!((Form)part("form")).Visible)
+                    return;
+                timer.Stop();
+                ((Control)part("fileNameComboBox")).Text = pPath;
+                ((Button)part("openSaveButton")).PerformClick();
+            };
+            timer.Start();
+            pAction();
+            timer.Dispose();
+        }
+
+        /// <summary>Admin ▸ Upload Maps: a map file chosen by its name is stored on the server.</summary>
+        [Fact]
+        public void UploadedMapIsStoredOnTheServer()
+        {
+            string file = Path.Combine(StandIns.Temp("maps"), "S28E153D2.5.jpg");
+            using (Bitmap image = new Bitmap(8, 8))
+                image.Save(file, ImageFormat.Jpeg);
+            frmMapAdd form = new frmMapAdd();
+            form.Show();
+            ChooseFile((FileDialog)SessionTests.Field(form, "dlgFile"), file, () => SessionTests.Click(form, "btnImage_ButtonClick"));
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnAdd_ItemClick"), "OK");
+            Assert.Contains("Your changes have been saved to the DordaVia Dataserver.", messages);
+            Assert.Equal(File.ReadAllBytes(file), ApexServices.WS.fetchMapTileImage(cGeneralFunctions.Subscription.Key, "S28E153D2.5.jpg"));
+        }
+
+        /// <summary>Admin ▸ Security Function Check: the users holding the chosen function are listed, the others offered.</summary>
+        [Fact]
+        public void SecurityFunctionCheckListsItsHolders()
+        {
+            frmSubscriptionFunction form = new frmSubscriptionFunction();
+            form.Show();
+            try
+            {
+                ((ComboBoxEdit)SessionTests.Field(form, "cmbFunctions")).SelectedItem = "Client Administrator";
+            }
+            finally
+            {
+                form.Close();
+            }
+            cSubscriptions linked = (cSubscriptions)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdLinked")).DataSource;
+            cSubscriptions available = (cSubscriptions)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdAvailable")).DataSource;
+            Assert.Equal(new[] { "admin", "staff" }, linked.Cast<cSubscription>().Select(s => s.Logon).OrderBy(l => l));
+            Assert.Contains("pilot", available.Cast<cSubscription>().Select(s => s.Logon));
+        }
+
+        private static frmFlightData FlightData(string pRegistration)
+        {
+            frmFlightData form = new frmFlightData();
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbClient")).SelectedItem = "Stand-in Aviation";
+            ComboBoxEdit aircraft = (ComboBoxEdit)SessionTests.Field(form, "cmbAircraft");
+            aircraft.SelectedItem = aircraft.Properties.Items.Cast<string>().First(a => a.StartsWith(pRegistration));
+            SessionTests.Click(form, "btnFetchData_Click");
+            return form;
+        }
+
+        /// <summary>Admin ▸ Flight Data: the chosen aircraft's positions of the month are listed with their messages.</summary>
+        [Fact]
+        public void FlightDataReviewListsTheAircraftsPositions()
+        {
+            frmFlightData form = FlightData("VH-DVA");
+            cFlightData data = (cFlightData)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdFlightData")).DataSource;
+            form.Close();
+            Assert.Equal(new[] { 1, 2, 3 }, data.Cast<cFlightDatum>().Select(d => d.PositionId).OrderBy(i => i));
+            Assert.Contains("Departed YBBN", data.Cast<cFlightDatum>().Select(d => d.Message));
+        }
+
+        /// <summary>Admin ▸ Flight Data: a position is not created for a unit whose firmware the form does not know.</summary>
+        [Fact]
+        public void FlightDataCreateForUnknownFirmwareIsRefused()
+        {
+            frmFlightData form = FlightData("VH-DVA");
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbMessageType")).SelectedItem = "POSITION";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnCreate_Click"), "Yes", "OK");
+            form.Close();
+            Assert.Contains("Unknown firmware version", messages);
+            Assert.Equal(3, new cFlightData(Aircraft("VH-DVA").AircraftId, DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Count);
+        }
+
+        /// <summary>Admin ▸ Quarantined Flights: the quarantined day of an aircraft is listed after the form's warning.</summary>
+        [Fact]
+        public void QuarantinedFlightIsListed()
+        {
+            frmFlightQuarantine form = new frmFlightQuarantine();
+            string messages = SessionTests.AnswerMessageBox(() => form.Show(), "OK");
+            SessionTests.Click(form, "btnFetchData_Click");
+            cFlightQuarantineAircrafts days = (cFlightQuarantineAircrafts)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdFlightData")).DataSource;
+            form.Close();
+            Assert.Contains("If you use the regenerate function", messages);
+            Assert.Equal("VH-DVC", days.Cast<cFlightQuarantineAircraft>().Single().Registration);
+        }
+
+        /// <summary>Admin ▸ Payment Recon: a purchase is found by its reference, and recording its payment is refused by the service.</summary>
+        [Fact]
+        public void PaymentRecordedOnReconIsRefusedByTheService()
+        {
+            frmPaymentRecon form = new frmPaymentRecon();
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbSearch")).SelectedItem = "Transaction Reference";
+            ((Control)SessionTests.Field(form, "txtCriteria")).Text = "TXN-1002";
+            SessionTests.Click(form, "btnSearch_Click");
+            cPaymentRecon purchase = ((cPaymentRecons)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdPaymentRecons")).DataSource).Cast<cPaymentRecon>().Single();
+            form.Close();
+            frmPaymentReconItem item = new frmPaymentReconItem { PaymentRecon = purchase };
+            item.Show();
+            ((Control)SessionTests.Field(item, "txtPaymentReference")).Text = "PMT-ADMINTESTS";
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(item, "btnSave_ItemClick"), "OK");
+            cAircraftLicenses licences = (cAircraftLicenses)((DevExpress.XtraGrid.GridControl)SessionTests.Field(item, "grdLicenses")).DataSource;
+            item.Close();
+            Assert.Equal("INV-1002", purchase.InvoiceNumber);
+            Assert.Equal("", licences.Cast<cAircraftLicense>().Single().PaymentReference);
         }
     }
 }

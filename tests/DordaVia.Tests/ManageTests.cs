@@ -1,5 +1,9 @@
+using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Xunit;
 
 namespace DordaVia.Tests
@@ -10,6 +14,46 @@ namespace DordaVia.Tests
         public ManageTests(StandIns pStandIns)
         {
             SessionTests.LogIn("admin", "admin");
+            cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
+        }
+
+        private static T Control<T>(object pForm, string pName)
+        {
+            return (T)SessionTests.Field(pForm, pName);
+        }
+
+        private static cAircraft Aircraft(string pRegistration)
+        {
+            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
+        }
+
+        private static void Select(ComboBoxEdit pCombo, string pStartsWith)
+        {
+            pCombo.SelectedIndex = pCombo.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith(pStartsWith));
+        }
+
+        private static cAircraftMaint Maint(string pRegistration)
+        {
+            return new cAircraftMaint(new cAircraft(pRegistration, false).AircraftId, "");
+        }
+
+        // Manage ▸ Fleet Details ▸ Add, as the maker's staff (the only ones offered it) fill it in.
+        private static string AddAircraft(string pRegistration)
+        {
+            SessionTests.LogIn("staff", "admin");
+            frmAircraftAdd form = new frmAircraftAdd { Aircraft = new cAircraftMaint() };
+            form.Show();
+            Control<Control>(form, "txtRegistration").Text = pRegistration;
+            Select(Control<ComboBoxEdit>(form, "cmbClient"), "DordaVia");
+            Select(Control<ComboBoxEdit>(form, "cmbAircraftType"), "Cessna");
+            Select(Control<ComboBoxEdit>(form, "cmbHardwareType"), "Manual");
+            Select(Control<ComboBoxEdit>(form, "cmbAirtimeChannel"), "");
+            Control<Control>(form, "txtSatelliteId").Text = "T4-" + pRegistration;
+            Control<Control>(form, "txtHardwareSerial").Text = "SN-" + pRegistration;
+            Select(Control<ComboBoxEdit>(form, "cmbInterval"), "");
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            return messages;
         }
 
         /// <summary>Manage ▸ Clients ▸ Billing: a client's first billing details are stored and read back.</summary>
@@ -32,6 +76,251 @@ namespace DordaVia.Tests
             type.Description = "Airbus H125";
             types.Persist("");
             Assert.Contains("Airbus H125", new cAircraftTypes().Cast<cAircraftType>().Select(t => t.Description));
+        }
+
+        /// <summary>Manage ▸ Clients: the own client renamed in the list is stored under its new name (then named back).</summary>
+        [Fact]
+        public void RenamedClientIsStored()
+        {
+            frmClients form = new frmClients();
+            form.Show();
+            cClient client = Control<cClients>(form, "_clients").Cast<cClient>().Single();
+            string name = client.Name;
+            client.Name = "T4 Renamed Aviation";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cClient stored = new cClient(client.Id, "");
+            string storedName = stored.Name;
+            stored.Name = name;
+            stored.Persist("");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("T4 Renamed Aviation", storedName);
+        }
+
+        /// <summary>Manage ▸ Client Groups: a group added and saved is listed for the client; deleted, it is gone.</summary>
+        [Fact]
+        public void NewClientGroupIsStoredAndDeleted()
+        {
+            frmClientGroups form = new frmClientGroups();
+            form.Show();
+            SessionTests.Click(form, "btnAdd_Click");
+            cClientGroups groups = Control<cClientGroups>(form, "_groups");
+            groups.Cast<cClientGroup>().Last().Name = "T4 Group";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
+            Func<string[]> listed = () => new cClientGroups(cGeneralFunctions.Subscription.ClientObj, "").Cast<cClientGroup>().Select(g => g.Name).ToArray();
+            Assert.Contains("T4 Group", listed());
+            DevExpress.XtraGrid.Views.Grid.GridView view = Control<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvGroups");
+            view.FocusedRowHandle = Control<cClientGroups>(form, "_groups").Cast<cClientGroup>().ToList().FindIndex(g => g.Name == "T4 Group");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnDelete_Click"), "Yes");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.DoesNotContain("T4 Group", listed());
+        }
+
+        /// <summary>Manage ▸ Client Groups: a group without a name is refused with the form's message.</summary>
+        [Fact]
+        public void UnnamedClientGroupIsRefused()
+        {
+            frmClientGroups form = new frmClientGroups();
+            form.Show();
+            SessionTests.Click(form, "btnAdd_Click");
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnClose_Click"), "Yes");
+            Assert.Contains("Every group needs a name.", messages);
+            Assert.DoesNotContain("", new cClientGroups(cGeneralFunctions.Subscription.ClientObj, "").Cast<cClientGroup>().Select(g => g.Name));
+        }
+
+        /// <summary>Contracts ▸ Contract Details: a licensed aircraft's contract saved from the form is stored.</summary>
+        [Fact]
+        public void ContractDetailsAreStored()
+        {
+            frmContractStart form = new frmContractStart();
+            form.Show();
+            form.Aircraft = Aircraft("VH-DVA");
+            SessionTests.Click(form, "btnAircraft_ButtonClick");
+            Control<DateEdit>(form, "dtContractStart").DateTime = DateTime.Today.AddDays(-10);
+            Control<Control>(form, "txtContractRef").Text = "T4-CONTRACT";
+            Control<Control>(form, "txtOperator").Text = "T4 Operator";
+            Control<Control>(form, "txtOpContact").Text = "T4 Contact";
+            Control<Control>(form, "txtOpPhone").Text = "0700000000";
+            Control<Control>(form, "txtServiceProvider").Text = "T4 Provider";
+            Control<Control>(form, "txtSpContact").Text = "T4 SP Contact";
+            Control<Control>(form, "txtSpEmail").Text = "sp@t4.example";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "Yes", "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("T4-CONTRACT", new cAircraft("VH-DVA", false).Contract.Reference);
+        }
+
+        /// <summary>Contracts ▸ Contract Details ▸ Documents: an uploaded document is kept with the contract and its contents; deleted, it is gone.</summary>
+        [Fact]
+        public void ContractDocumentIsUploadedAndDeleted()
+        {
+            string file = Path.Combine(StandIns.Temp("doc"), "T4 licence.pdf");
+            File.WriteAllText(file, "%PDF-1.4 T4");
+            cAircraft aircraft = new cAircraft("VH-DVB", false);
+            if (aircraft.Contract.Id == 0) { aircraft.Contract.StartDate = DateTime.Today; aircraft.Contract.Persist(); }
+            cClientFile document = new cClientFile { FileType = eFileType.Contract, ExternalName = "T4 licence.pdf", InternalName = Guid.NewGuid().ToString(), UploadedBy = "admin", ExpiryDate = DateTime.Today.AddYears(1), DateUploaded = DateTime.UtcNow, State = eState.New };
+            aircraft.Contract.RadioLicense = document;
+            aircraft.Contract.Persist();
+            document.UploadFileContents(file);
+            cClientFile stored = new cAircraft("VH-DVB", false).Contract.RadioLicense;
+            string copy = Path.Combine(Path.GetDirectoryName(file), "copy.pdf");
+            stored.DownloadFileContents(copy);
+            Assert.Equal("T4 licence.pdf", stored.ExternalName);
+            Assert.Equal("%PDF-1.4 T4", File.ReadAllText(copy));
+            ApexServices.WS.eraseClientFile(cGeneralFunctions.Subscription.Key, stored.FileId, stored.InternalName);
+            Assert.Equal(0, new cAircraft("VH-DVB", false).Contract.RadioLicense.FileId);
+        }
+
+        /// <summary>Contracts ▸ End Contract: the chosen aircraft's contract is stored with the end date and reason.</summary>
+        [Fact]
+        public void EndedContractKeepsEndDateAndReason()
+        {
+            cAircraft aircraft = new cAircraft("VH-DVB", false);
+            if (aircraft.Contract.Id == 0) { aircraft.Contract.StartDate = DateTime.Today.AddDays(-30); aircraft.Contract.Persist(); }
+            cGeneralFunctions.Subscription.Fleet = null;
+            frmContractEnd form = new frmContractEnd { Aircraft = Aircraft("VH-DVB") };
+            Control<DateEdit>(form, "dtEndDate").DateTime = DateTime.Today.AddDays(5);
+            Control<Control>(form, "txtReason").Text = "T4 ended";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
+            cAircraftContract contract = new cAircraft("VH-DVB", false).Contract;
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(DateTime.Today.AddDays(5), contract.EndDate.Date);
+            Assert.Contains("T4 ended", contract.Comments);
+        }
+
+        /// <summary>Fleet ▸ Downtime: a downtime entered for an aircraft is listed; deleted, it is gone.</summary>
+        [Fact]
+        public void NewDowntimeIsListedAndDeleted()
+        {
+            frmAircraftDowntime list = new frmAircraftDowntime();
+            list.Show();
+            frmAircraftDowntimeItem form = new frmAircraftDowntimeItem { AircraftDowntime = new cAircraftDowntime() };
+            Select(Control<ComboBoxEdit>(form, "cmbAircraft"), "VH-DVA");
+            Control<Control>(form, "txtReason").Text = "T4 engine change";
+            SessionTests.Click(form, "btnSave_Click");
+            list.Close();
+            cAircraftDowntime stored = new cAircraftDowntimes().Cast<cAircraftDowntime>().Single(d => d.Reason == "T4 engine change");
+            Assert.Equal(DateTime.Today, stored.StartDate.Date);
+            stored.State = eState.Deleted;
+            stored.Persist();
+            Assert.DoesNotContain("T4 engine change", new cAircraftDowntimes().Cast<cAircraftDowntime>().Select(d => d.Reason));
+        }
+
+        /// <summary>Fleet ▸ Downtime: no aircraft, or an end before the start, is refused with the form's message.</summary>
+        [Theory]
+        [InlineData("", 0, "Please select an aircraft.")]
+        [InlineData("VH-DVA", -1, "The end date cannot be before the start date.")]
+        public void InvalidDowntimeIsRefused(string pAircraft, int pEndDays, string pMessage)
+        {
+            frmAircraftDowntimeItem form = new frmAircraftDowntimeItem { AircraftDowntime = new cAircraftDowntime() };
+            if (pAircraft != "") Select(Control<ComboBoxEdit>(form, "cmbAircraft"), pAircraft);
+            Control<DateEdit>(form, "dtEnd").DateTime = DateTime.Today.AddDays(pEndDays);
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
+            form.Close();
+            Assert.Contains(pMessage, messages);
+        }
+
+        /// <summary>Report Center: a report saved with a schedule from the wizard is listed as scheduled; deleted, it is gone.</summary>
+        [Fact]
+        public void ScheduledReportIsStoredAndDeleted()
+        {
+            frmReportWizard form = new frmReportWizard { Report = new cReport() };
+            form.Show();
+            Select(Control<ComboBoxEdit>(form, "cmbReportType"), "Airtime Reports");
+            Select(Control<ComboBoxEdit>(form, "cmbSubReport"), "Airtime Summary Report");
+            Control<Control>(form, "txtReportName").Text = "T4 Weekly Airtime";
+            Control<CheckEdit>(form, "chkScheduled").Checked = true;
+            Select(Control<ComboBoxEdit>(form, "cmbFrequency"), "");
+            Control<Control>(form, "txtEmail").Text = "ops@t4.example";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
+            form.Close();
+            Func<cReport> stored = () => new cReports("", cGeneralFunctions.Subscription.Id).Cast<cReport>().SingleOrDefault(r => r.Description == "T4 Weekly Airtime");
+            cReport report = stored();
+            Assert.Equal("", messages);
+            Assert.True(report.Scheduled);
+            report.State = eState.Deleted;
+            report.Persist("");
+            Assert.Null(stored());
+        }
+
+        /// <summary>Report Center: a report without a description is refused with the wizard's message.</summary>
+        [Fact]
+        public void UnnamedReportIsRefused()
+        {
+            frmReportWizard form = new frmReportWizard { Report = new cReport() };
+            form.Show();
+            Control<Control>(form, "txtReportName").Text = "";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
+            form.Close();
+            Assert.Contains("You must enter a valid description for this report.", messages);
+        }
+
+        /// <summary>Manage ▸ Fleet Details: a note changed in the aircraft list is stored with the aircraft.</summary>
+        [Fact]
+        public void FleetDetailsChangeIsStored()
+        {
+            frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = true };
+            form.Show();
+            cAircraftMaint aircraft = Control<cAircraftMaints>(form, "_aircraftMaints").Cast<cAircraftMaint>().Single(a => a.Registration == "VH-DVA");
+            aircraft.Notes = "T4 note";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
+        }
+
+        /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>
+        [Fact]
+        public void AddedAircraftIsStored()
+        {
+            string messages = AddAircraft("VH-T4A");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(1, Maint("VH-T4A").ClientId);
+        }
+
+        /// <summary>Manage ▸ Fleet Details ▸ Add: a registration already in the database is refused.</summary>
+        [Fact]
+        public void DuplicateRegistrationIsRefused()
+        {
+            Assert.Contains("This registration already exists in the database", AddAircraft("VH-DVA"));
+        }
+
+        /// <summary>Manage ▸ Fleet Details ▸ Delete: an aircraft the test added is gone after delete.</summary>
+        [Fact]
+        public void DeletedAircraftIsGone()
+        {
+            AddAircraft("VH-T4C");
+            frmAircraftDelete form = new frmAircraftDelete { Aircraft = Maint("VH-T4C") };
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnDelete_Click"), "Yes", "OK");
+            form.Close();
+            Assert.DoesNotContain("could not be deleted", messages);
+            Assert.Equal(0, Maint("VH-T4C").Id);
+        }
+
+        /// <summary>Ships ▸ Vessel Details: the vessel list shows no aircraft.</summary>
+        [Fact]
+        public void VesselListLeavesOutAircraft()
+        {
+            frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = false };
+            form.Show();
+            DevExpress.XtraGrid.Views.Grid.GridView view = Control<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftMaints");
+            int rows = view.RowCount;
+            form.Close();
+            Assert.Equal(0, rows);
+        }
+
+        /// <summary>Manage ▸ Scheduled Routes: offered to the licensed fleet, refused once an unlicensed aircraft is in it, as the button checks.</summary>
+        [Fact]
+        public void ScheduledRoutesNeedProfessionalLicences()
+        {
+            cAircrafts fleet = cGeneralFunctions.Subscription.Fleet;
+            Assert.True(fleet.LicenseLevel(eLicenseType.Professional, false));
+            fleet.Add(new cAircraft("VH-T4X", false));
+            bool allowed = fleet.LicenseLevel(eLicenseType.Professional, false);
+            cGeneralFunctions.Subscription.Fleet = null;
+            Assert.False(allowed);
         }
     }
 }

@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using MimeKit;
 using Xunit;
 
@@ -15,6 +17,33 @@ namespace DordaVia.Tests
         {
             _standIns = pStandIns;
             SessionTests.LogIn("admin", "admin");
+            cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
+        }
+
+        // Report Center ▸ Generate Report: the form takes the report and its period, runs it and
+        // closes; the report it saved on the way is erased again. Returns its messages and the preview's text.
+        private static string RunInReportCenter(cReport pReport, Action<frmReportPreview> pEdit, out string pPreview)
+        {
+            frmReportPreview form = new frmReportPreview { Report = pReport };
+            form.Show();
+            pEdit?.Invoke(form);
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnRunReport_ItemClick"), "OK");
+            form.Close();
+            if (pReport.ReportId > 0)
+            {
+                pReport.State = eState.Delete;
+                pReport.Persist("");
+            }
+            Form preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Text.StartsWith("Preview"));
+            pPreview = preview == null ? "" : preview.Controls[0].Text;
+            preview?.Close();
+            return messages;
+        }
+
+        private static cReport Report(string pType, int pAircraftId, int pFromDays, int pToDays)
+        {
+            return new cReport { ReportType = pType, Description = "ReportTests " + pType, ClientId = 2, Client = "Stand-in Aviation", AircraftId = pAircraftId,
+                ReportStartDate = DateTime.Today.AddDays(pFromDays), ReportEndDate = pToDays == pFromDays ? DateTime.Today.AddDays(pFromDays + 1).AddSeconds(-1) : DateTime.Today.AddDays(pToDays) };
         }
 
         [Fact]
@@ -36,12 +65,69 @@ namespace DordaVia.Tests
             MemoryStream pdf = new MemoryStream();
             report.ExportToPdf(pdf);
             pdf.Seek(0, SeekOrigin.Begin);
-            cGeneralFunctions.SendEmail("reports", "reports@dordavia.example", "ops@dordavia.example", "", "", "Inactive aircraft", "Attached.", MailBee.Mime.MailPriority.Normal, "Inactive.pdf", pdf);
-            MimeMessage message = MimeMessage.Load(Directory.GetFiles(_standIns.MailFolder).Single());
+            cGeneralFunctions.SendEmail("reports", "reports@dordavia.example", "ops@dordavia.example", "", "", "Inactive aircraft (report tests)", "Attached.", MailBee.Mime.MailPriority.Normal, "Inactive.pdf", pdf);
+            MimeMessage message = Directory.GetFiles(_standIns.MailFolder).Select(f => MimeMessage.Load(f)).Single(m => m.Subject == "Inactive aircraft (report tests)");
             MimePart attachment = (MimePart)message.Attachments.Single();
             StreamReader text = new StreamReader(attachment.Content.Open());
             Assert.Equal("Inactive.pdf", attachment.FileName);
             Assert.Contains("VH-DVA", text.ReadToEnd());
+        }
+
+        /// <summary>Report Center ▸ Generate Report: each report type previews the seeded rows of its period.</summary>
+        [Theory]
+        [InlineData("Flight Summary Report", 2, -3, 2, "Brisbane | Sydney")]
+        [InlineData("Flight Detail Report", 2, -3, 2, "Brisbane | Sydney")]
+        [InlineData("Fleet Summary Report", 0, -3, 2, "VH-DVA | DVA01 | Cessna 208 Caravan")]
+        [InlineData("UN Air Tasking Order", 0, -3, 2, "DVA101 | YBBN - Brisbane | YSSY - Sydney")]
+        [InlineData("UN Aircraft Usage", 1, 0, 0, "VH-DVA")]
+        [InlineData("Fleet Planned Flight Schedule", 0, -3, 2, "DVA101 | YBBN - Brisbane")]
+        [InlineData("Aircraft Planned Flight Schedule", 2, -3, 2, "DVB201 | YSSY - Sydney")]
+        [InlineData("Fleet Completed Flight Schedule", 0, -3, 2, "VH-DVA | DVA01")]
+        [InlineData("Aircraft Completed Flight Schedule", 2, -3, 2, "VH-DVB | DVB02")]
+        [InlineData("Airtime Statement Report", 0, -3, 2, "Usage VH-DVB | 50")]
+        [InlineData("Airtime Itemized Report", 0, -3, 2, "VH-DVB (DVB02)")]
+        [InlineData("License Purchase Summary Report", 0, -400, 2, "INV-1001")]
+        public void ReportCenterPreviewsTheRowsOfItsPeriod(string pType, int pAircraftId, int pFromDays, int pToDays, string pRow)
+        {
+            string preview;
+            string messages = RunInReportCenter(Report(pType, pAircraftId, pFromDays, pToDays), null, out preview);
+            Assert.Equal("", messages);
+            Assert.Contains(pRow, preview);
+        }
+
+        /// <summary>Report Center ▸ Airtime Summary: with no airtime rows the form says so and previews nothing.</summary>
+        [Fact]
+        public void AirtimeSummaryWithoutRowsSaysNoData()
+        {
+            string preview;
+            string messages = RunInReportCenter(Report("Airtime Summary Report", 0, -3, 2), null, out preview);
+            Assert.Contains("No data could be retrieved for this report.", messages);
+            Assert.Equal("", preview);
+        }
+
+        /// <summary>Report Center: the Alert report runs to nothing, the Flight Folio and Geofence reports are refused for want of rules.</summary>
+        [Theory]
+        [InlineData("Alert Report", "")]
+        [InlineData("Flight Folio Report", "No rules have been defined for report type Flight Folio Report")]
+        [InlineData("Geofence Report", "No rules have been defined for report type Geofence Report")]
+        public void ReportTypesWithoutAReportPreviewNothing(string pType, string pMessage)
+        {
+            string preview;
+            string messages = RunInReportCenter(Report(pType, 0, -3, 2), null, out preview);
+            Assert.Contains(pMessage, messages);
+            Assert.Equal("", preview);
+        }
+
+        /// <summary>Report Center: a report without the aircraft or with a period it needs is refused with the form's message.</summary>
+        [Theory]
+        [InlineData("Flight Summary Report", "This report requires an aircraft to be selected.")]
+        [InlineData("Airtime Statement Report", "The date of the report is invalid - please correct.")]
+        public void ReportWithoutItsAircraftOrPeriodIsRefused(string pType, string pMessage)
+        {
+            string preview;
+            string messages = RunInReportCenter(Report(pType, 0, -3, 2), f => ((DateEdit)SessionTests.Field(f, "dteEnd")).DateTime = DateTime.Today.AddDays(-5), out preview);
+            Assert.Contains(pMessage, messages);
+            Assert.Equal("", preview);
         }
     }
 }

@@ -36,6 +36,8 @@ namespace DordaVia.Tests
             Config.DirectDataMode = true;
             Config.Online = true;
             Environment.SetEnvironmentVariable("DORDAVIA_SMTP", "127.0.0.1:" + smtpPort);
+            // The site's pages that the program fetches through the system proxy reach the stand-in, as README's http_proxy does.
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", webPort);
         }
 
         // The maker's own staff (client 1) reach the Admin jobs. No seeded login is one, so these tests add
@@ -44,7 +46,7 @@ namespace DordaVia.Tests
         {
             XElement admin = XDocument.Load(Path.Combine(pData, "Subscription.xml")).Root.Element("row");
             Add(pData, "Client", "Client_ID", "1", "Name", "DordaVia");
-            Add(pData, "Subscription", "Subscription_ID", "9", "Client_ID", "1", "Client", "DordaVia", "Name", "Staff", "Logon", "staff", "Password", (string)admin.Attribute("Password"),
+            Add(pData, "Subscription", "Subscription_ID", "9", "Client_ID", "1", "Client", "DordaVia", "Name", "Staff", "Start_Date", "2020-01-01T00:00:00", "Logon", "staff", "Password", (string)admin.Attribute("Password"),
                 "Token", Guid.NewGuid().ToString(), "Phrase", "stand-in", "Security_1_To_30", "1073741823", "Security_31_To_60", "1073741823", "Security_61_To_90", "1073741823",
                 "Security_91_To_120", "1073741823", "Security_121_To_150", "1073741823", "Security_151_To_180", "1073741823");
             Add(pData, "Preference", "Subscription_ID", "9", "Logon", "staff");
@@ -83,6 +85,8 @@ namespace DordaVia.Tests
         {
             Process process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, exe) + "\" " + arguments) { UseShellExecute = false, RedirectStandardOutput = true });
             process.StandardOutput.ReadLine();
+            // The rest of its log is read away, so a full pipe never stops the stand-in.
+            process.StandardOutput.BaseStream.CopyToAsync(Stream.Null);
             return process;
         }
 

@@ -681,6 +681,8 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValueChanged(EventArgs e)
         {
+            // The text shows the new value before handlers read it back (a read posts the text).
+            UpdateEditText();
             base.OnValueChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseEditValueChanged(this);

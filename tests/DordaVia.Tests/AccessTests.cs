@@ -1,0 +1,366 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace DordaVia.Tests
+{
+    /// <summary>Manage's user, access and notification jobs and the Options status windows, as the client administrator does them.</summary>
+    [Collection("stand-ins")]
+    public class AccessTests
+    {
+        public AccessTests(StandIns pStandIns)
+        {
+            SessionTests.LogIn("admin", "admin");
+            cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
+        }
+
+        // Calls a handler that reads its event arguments.
+        private static void Handle(object pForm, string pHandler, object pArgs)
+        {
+            pForm.GetType().GetMethod(pHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new[] { null, pArgs });
+        }
+
+        private static T Field<T>(object pForm, string pName)
+        {
+            return (T)SessionTests.Field(pForm, pName);
+        }
+
+        // A user of the administrator's client, with its logon as password, made as the users list saves a new row.
+        private static cSubscription NewUser(string pLogon)
+        {
+            cSubscriptions users = new cSubscriptions(false);
+            cSubscription user = (cSubscription)((IBindingList)users).AddNew();
+            user.ClientId = cGeneralFunctions.Subscription.ClientId;
+            user.ClientGroup = cGeneralFunctions.Subscription.ClientGroup;
+            user.Logon = pLogon;
+            user.Name = pLogon;
+            user.Email = pLogon + "@dordavia.example";
+            user.EncryptedPassword = cGeneralFunctions.EncryptData(pLogon);
+            user.SetSecurityAccess(eSecurity.FleetTracking, true);
+            users.Persist(cGeneralFunctions.Subscription.Key, "");
+            return new cSubscription(pLogon);
+        }
+
+        // Opens the users list with the given user focused.
+        private static frmSubscriptions UsersFocusedOn(string pLogon)
+        {
+            frmSubscriptions form = new frmSubscriptions();
+            form.Show();
+            Application.DoEvents();
+            GridView view = Field<GridView>(form, "gvSubscriptions");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cSubscription)view.GetRow(i)).Logon == pLogon);
+            Application.DoEvents();
+            Assert.Equal(pLogon, ((cSubscription)view.GetFocusedRow()).Logon);
+            return form;
+        }
+
+        private static void Focus(GridView pView, Func<object, bool> pRow)
+        {
+            Application.DoEvents();
+            pView.FocusedRowHandle = Enumerable.Range(0, pView.RowCount).First(i => pRow(pView.GetRow(i)));
+        }
+
+        /// <summary>Manage ▸ Users: a new user saved from the list is stored with the standard password (its logon).</summary>
+        [Fact]
+        public void NewUserIsStoredWithItsLogonAsPassword()
+        {
+            string logon = "acc-new-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            frmSubscriptions form = new frmSubscriptions();
+            form.Show();
+            cSubscription user = (cSubscription)((IBindingList)Field<cSubscriptions>(form, "_subscriptions")).AddNew();
+            user.ClientId = cGeneralFunctions.Subscription.ClientId;
+            user.Logon = logon;
+            user.Name = "Access New";
+            user.Email = logon + "@dordavia.example";
+            user.SetSecurityAccess(eSecurity.FleetTracking, true);
+            ValidateRowEventArgs row = new ValidateRowEventArgs(0, user);
+            Handle(form, "gvSubscriptions_ValidateRow", row);
+            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            form.Close();
+            Assert.True(row.Valid);
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(logon, cGeneralFunctions.DecryptData(new cSubscription(logon).EncryptedPassword).TrimEnd('\0'));
+        }
+
+        /// <summary>Manage ▸ Users: a row is refused with the list's own reason when its logon or e-mail is missing or taken.</summary>
+        [Theory]
+        [InlineData("", "x@dordavia.example", "The logon may not be empty.")]
+        [InlineData("pilot", "x@dordavia.example", "The specified Logon already exists. Please choose another logon.")]
+        [InlineData("acc-noemail", "", "You must have a valid email address")]
+        public void InvalidUserRowIsRefused(string pLogon, string pEmail, string pError)
+        {
+            frmSubscriptions form = new frmSubscriptions();
+            form.Show();
+            cSubscription user = (cSubscription)((IBindingList)Field<cSubscriptions>(form, "_subscriptions")).AddNew();
+            user.Logon = pLogon;
+            user.Email = pEmail;
+            ValidateRowEventArgs row = new ValidateRowEventArgs(0, user);
+            Handle(form, "gvSubscriptions_ValidateRow", row);
+            GridView view = Field<GridView>(form, "gvSubscriptions");
+            string error = string.Join(" ", ((System.Collections.IDictionary)typeof(ColumnView).GetField("columnErrors", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).Values.Cast<string>());
+            form.Close();
+            Assert.False(row.Valid);
+            Assert.Contains(pError, error);
+        }
+
+        /// <summary>Manage ▸ Users ▸ Reset Password: the custom password typed by the administrator is the user's new password.</summary>
+        [Fact]
+        public void ResetPasswordStoresTheTypedPassword()
+        {
+            NewUser("acc-reset");
+            frmSubscriptions form = UsersFocusedOn("acc-reset");
+            Field<RadioGroup>(form, "rgPassword").SelectedIndex = 2;
+            Field<TextEdit>(form, "txtPassword").Text = "Fl1ght!Deck";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnPassword_Click"), "Yes", "OK", "OK");
+            form.Close();
+            Assert.Contains("The password has been successfully changed.", messages);
+            Assert.Equal("Fl1ght!Deck", cGeneralFunctions.DecryptData(new cSubscription("acc-reset").EncryptedPassword).TrimEnd('\0'));
+        }
+
+        /// <summary>Manage ▸ Users ▸ Remove: the removed user is gone from the list.</summary>
+        [Fact]
+        public void RemovedUserIsNoLongerListed()
+        {
+            NewUser("acc-remove");
+            frmSubscriptions form = UsersFocusedOn("acc-remove");
+            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "repBtnRemove_ButtonClick", null), "Yes", "OK");
+            form.Close();
+            Assert.Contains("The subscription has been successfully deleted from the database.", messages);
+            Assert.DoesNotContain("acc-remove", new cSubscriptions(true).Cast<cSubscription>().Select(s => s.Logon));
+        }
+
+        /// <summary>Manage ▸ Users ▸ Aircraft: an aircraft linked to a user is in that user's fleet.</summary>
+        [Fact]
+        public void LinkedAircraftIsInTheUsersFleet()
+        {
+            cSubscription user = NewUser("acc-link-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            frmSubscriptionAircrafts form = new frmSubscriptionAircrafts { Aircraft = true, ClientId = user.ClientId, LinkedAircraft = user.Aircrafts };
+            form.Show();
+            Focus(Field<GridView>(form, "gvAvailable"), a => ((cAircraft)a).Registration == "VH-DVB");
+            Handle(form, "repBtnAvAction_ButtonPressed", null);
+            SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            Assert.Equal(DialogResult.Yes, form.DialogResult);
+            Assert.Equal(new[] { "VH-DVB" }, new cSubscription(user.Logon).Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.Registration));
+        }
+
+        /// <summary>Manage ▸ Users: the security profile chosen for a user without rights gives the user the profile's rights.</summary>
+        [Fact]
+        public void ChosenSecurityProfileGivesTheUserItsRights()
+        {
+            cDefaultProfile profile = new cDefaultProfile { Description = "Access Dispatch", ClientId = cGeneralFunctions.Subscription.ClientId };
+            profile.SetSecurityAccess(eSecurity.FleetTracking, true);
+            profile.Persist();
+            cSubscription user = (cSubscription)((IBindingList)new cSubscriptions(false)).AddNew();
+            user.ClientId = cGeneralFunctions.Subscription.ClientId;
+            frmSecurityProfile form = new frmSecurityProfile(user);
+            form.Show();
+            ComboBoxEdit profiles = Field<ComboBoxEdit>(form, "cmbProfile");
+            profiles.SelectedIndex = profiles.Properties.Items.IndexOf("Access Dispatch");
+            SessionTests.Click(form, "btnApply_Click");
+            Assert.True(user.HasSecurityFunction(eSecurity.FleetTracking));
+            Assert.False(user.HasSecurityFunction(eSecurity.ClientMaintenanceAllClients));
+        }
+
+        /// <summary>Manage ▸ Security Profiles: a function added to a new profile is stored with the profile.</summary>
+        [Fact]
+        public void NewSecurityProfileIsStoredWithItsFunctions()
+        {
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            cDefaultProfile profile = (cDefaultProfile)((IBindingList)Field<cDefaultProfiles>(form, "_profiles")).AddNew();
+            profile.Description = "Access Planner";
+            GridView profiles = Field<GridView>(form, "gvProfiles");
+            profiles.RefreshData();
+            Focus(profiles, p => p == profile);
+            Focus(Field<GridView>(form, "gvAvailable"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
+            Handle(form, "repBtnAvAction_ButtonPressed", null);
+            profiles.FocusedRowHandle = -1;
+            form.Close();
+            cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Single(p => p.Description == "Access Planner");
+            Assert.True(stored.HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
+        /// <summary>Manage ▸ AFF: Copy puts the focused aircraft's AFF identifiers on the clipboard.</summary>
+        [Fact]
+        public void AffCopiesTheAircraftsIdentifiers()
+        {
+            frmAFF form = new frmAFF();
+            form.Show();
+            form.Aircraft = cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == "VH-DVB");
+            SessionTests.Click(form, "btnCopy_Click");
+            form.Close();
+            Assert.Equal("VH-DVB\t300234010000002\tIO-0002", Clipboard.GetText());
+        }
+
+        /// <summary>Manage ▸ Notifications: an alert e-mail address saved for an aircraft is there when the list is loaded again.</summary>
+        [Fact]
+        public void NotificationAddressIsStoredAndReadBack()
+        {
+            frmAircraftNotification form = new frmAircraftNotification();
+            form.Show();
+            cAircraftNotification notification = Field<cAircraftNotifications>(form, "_notifications").Cast<cAircraftNotification>().First(n => n.Registration == "VH-DVB");
+            notification.AlertEmail = "alerts@dordavia.example";
+            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("alerts@dordavia.example", new cAircraftNotifications("").Cast<cAircraftNotification>().First(n => n.Registration == "VH-DVB").AlertEmail);
+        }
+
+        /// <summary>Manage ▸ Geofences: a defined geofence is stored and listed again.</summary>
+        [Fact]
+        public void NewGeofenceIsStoredAndListed()
+        {
+            frmGeofence form = new frmGeofence();
+            form.Show();
+            cGeofence geofence = (cGeofence)((IBindingList)Field<cGeofences>(form, "_geofences")).AddNew();
+            geofence.Description = "Access Restricted Zone";
+            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Contains("Access Restricted Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
+        }
+
+        /// <summary>Manage ▸ Geofences: a geofence whose area was never defined is not saved, with the form's reason.</summary>
+        [Fact]
+        public void UndefinedGeofenceIsRefused()
+        {
+            frmGeofence form = new frmGeofence();
+            form.Show();
+            cGeofence geofence = (cGeofence)((IBindingList)Field<cGeofences>(form, "_geofences")).AddNew();
+            geofence.Description = "Access Undrawn Zone";
+            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            form.Close();
+            Assert.Contains("The geofence \"Access Undrawn Zone\" has not been defined", messages);
+            Assert.DoesNotContain("Access Undrawn Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
+        }
+
+        // The location form as Add New Location opens it, filled in as a user would.
+        private static frmLocation NewLocation(string pDescription, string pLatitude, string pLongitude)
+        {
+            frmLocation form = new frmLocation { KnownLocation = new cKnownLocation() };
+            form.Show();
+            Field<Control>(form, "txtDescription").Text = pDescription;
+            Field<Control>(form, "txtLatitude").Text = pLatitude;
+            Field<Control>(form, "txtLongitude").Text = pLongitude;
+            Field<ComboBoxEdit>(form, "cmbType").SelectedIndex = 0;
+            Field<ComboBoxEdit>(form, "cmbTimezone").SelectedIndex = 0;
+            Field<ComboBoxEdit>(form, "cmbCountry").SelectedItem = "AUSTRALIA";
+            return form;
+        }
+
+        /// <summary>Manage ▸ Locations ▸ Add New Location: the new location is in the known locations.</summary>
+        [Fact]
+        public void NewLocationIsStoredAndListed()
+        {
+            frmLocation form = NewLocation("Access Station Strip", "26.5", "151.25");
+            SessionTests.Click(form, "btnSave_ItemClick");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Contains("Access Station Strip", new cKnownLocations(false, "").Cast<cKnownLocation>().Select(l => l.Description));
+        }
+
+        /// <summary>Manage ▸ Locations: a location without a description or at 0,0 is refused with the form's reason.</summary>
+        [Theory]
+        [InlineData("", "26.5", "151.25", "You must enter a description for this location.")]
+        [InlineData("Access Null Island", "0", "0", "You may not define a location at latitude zero and longitude zero.")]
+        [InlineData("Access Nowhere", "north", "151.25", "You must enter a valid latitude for this location.")]
+        public void IncompleteLocationIsRefused(string pDescription, string pLatitude, string pLongitude, string pMessage)
+        {
+            frmLocation form = NewLocation(pDescription, pLatitude, pLongitude);
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains(pMessage, messages);
+        }
+
+        /// <summary>Manage ▸ Sounds: the chosen alert sound is the one the program plays afterwards.</summary>
+        [Fact]
+        public void ChosenAlertSoundIsKept()
+        {
+            frmSounds form = new frmSounds();
+            Field<Control>(form, "txtAlertSound").Text = "/tmp/access-alert.wav";
+            SessionTests.Click(form, "btnSave_Click");
+            Assert.Equal("/tmp/access-alert.wav", Config.AlertSound);
+        }
+
+        /// <summary>Manage ▸ Process Logfile: the logfile's fixes are imported as reported positions of the aircraft.</summary>
+        [Fact]
+        public void LogfilePositionsAreImported()
+        {
+            cAircraft aircraft = cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == "VH-DVC");
+            frmLogfile form = new frmLogfile();
+            Field<ComboBoxEdit>(form, "cmbAircraft").SelectedItem = aircraft.MapRegistration;
+            MethodInfo parse = typeof(frmLogfile).GetMethod("ParseLine", BindingFlags.NonPublic | BindingFlags.Static);
+            cManualPositions positions = Field<cManualPositions>(form, "_positions");
+            foreach (string line in new[] { "Date,Latitude,Longitude", "2026-01-05 03:00:00,-20.75,139.5,120" })
+                if (parse.Invoke(null, new object[] { aircraft, line }) is cManualPosition position)
+                    positions.Add(position);
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnImport_Click"), "OK");
+            Assert.Contains("1 positions imported.", messages);
+            cManualPosition stored = new cManualPositions("", aircraft, new DateTime(2026, 1, 5), new DateTime(2026, 1, 6)).Cast<cManualPosition>().Single();
+            Assert.Equal(-20.75, stored.Latitude, 3);
+        }
+
+        /// <summary>Manage ▸ External Observers: an observer added by logon is listed with the aircraft, and revoking removes it.</summary>
+        [Fact]
+        public void AddedObserverIsListedUntilRevoked()
+        {
+            frmAddObserver add = new frmAddObserver();
+            Field<ComboBoxEdit>(add, "cmbAircraft").SelectedItem = "VH-DVB";
+            Field<Control>(add, "txtLogon").Text = "pilot";
+            SessionTests.Click(add, "btnAdd_Click");
+            frmObservers form = new frmObservers();
+            form.Show();
+            GridView view = Field<GridView>(form, "gvObservers");
+            Focus(view, o => ((cExternalObserver)o).Observer == "Pilot" && ((cExternalObserver)o).Registration == "VH-DVB");
+            SessionTests.AnswerMessageBox(() => Handle(form, "repBtnRevoke_ButtonClick", null), "Yes");
+            int left = view.RowCount;
+            form.Close();
+            Assert.Equal(DialogResult.OK, add.DialogResult);
+            Assert.Equal(0, left);
+        }
+
+        /// <summary>Manage ▸ External Observers: a logon nobody has is refused with the form's reason.</summary>
+        [Fact]
+        public void UnknownObserverLogonIsRefused()
+        {
+            frmAddObserver add = new frmAddObserver();
+            Field<Control>(add, "txtLogon").Text = "acc-nobody";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(add, "btnAdd_Click"), "OK");
+            add.Close();
+            Assert.Contains("No user was found with this logon.", messages);
+        }
+
+        /// <summary>Manage ▸ Hidden Aircraft: requesting access to a hidden aircraft is confirmed.</summary>
+        [Fact]
+        public void AccessToAHiddenAircraftIsRequested()
+        {
+            frmHidden form = new frmHidden();
+            form.Show();
+            Field<cHiddenAircrafts>(form, "_aircraft").Add(new cHiddenAircraft(99, "VH-ZZZ", "ZZZ99", "Pilatus PC-12"));
+            GridView view = Field<GridView>(form, "gvAircraft");
+            view.RefreshData();
+            view.FocusedRowHandle = 0;
+            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "repBtnAction_ButtonClick", null), "OK");
+            form.Close();
+            Assert.Contains("Access has been requested for this aircraft.", messages);
+        }
+
+        /// <summary>Options ▸ Licenses: each aircraft of the fleet is listed with its licence days remaining.</summary>
+        [Fact]
+        public void LicenceStatusListsTheFleetsRemainingDays()
+        {
+            frmAircraftLicense form = new frmAircraftLicense { Aircrafts = cGeneralFunctions.Subscription.Fleet };
+            form.Show();
+            GridView view = Field<GridView>(form, "gvLicenses");
+            string[] rows = Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellDisplayText(i, "DisplayRegistration") + " " + view.GetRowCellDisplayText(i, "LicensedDaysRemaining")).ToArray();
+            form.Close();
+            Assert.Contains(rows, r => r.StartsWith("VH-DVA 36"));
+        }
+    }
+}
