@@ -76,8 +76,9 @@ namespace DordaVia
 
     public enum eFlightScheduleStatus
     {
-        Planned, Scheduled, InFlight, Underway, Departed, Arrived, Closed, ClosedManual, Cancelled, New, None, OffFri, Pending, NotDeparted, Completed,
-        Flying = InFlight
+        Planned, Scheduled, InFlight, Underway, Arrived, Closed, ClosedManual, Cancelled, New, None, OffFri, Pending,
+        // The service stores only the statuses ConvertFlightScheduleStatus names; an entered departure or arrival is one of them.
+        Flying = InFlight, Departed = InFlight, Completed = Arrived, NotDeparted = Planned
     }
 
     public enum eWaypointStatus { Planned, Proposed, Forecast, Enroute, NextLeg, Arrived, Missed, Cancelled, OffFri }

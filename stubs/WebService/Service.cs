@@ -17,7 +17,7 @@ namespace WebService
         // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
         // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
-        // sel only: #top=p keeps the last p rows, +Table.Col adds the columns of the Table row with the same Col (the row's own
+        // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (one schedule per aircraft), +Table.Col adds the columns of the Table row with the same Col (the row's own
         // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
         static readonly string[] Methods =
         {
@@ -128,7 +128,7 @@ namespace WebService
             "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
             // Client 0 with a user id (observers, Print All) means the aircraft that user's subscription sees.
             "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
-            + " Operation_Date~pDate +Aircraft.Aircraft_ID",
+            + " Operation_Date~pDate +Aircraft.Aircraft_ID #one=Aircraft_ID",
             "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
             + " Operation_Date>pStartDate Operation_Date<pEndDate",
             "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser"
@@ -382,6 +382,8 @@ namespace WebService
                     return copy;
                 }).ToList();
             }
+            string one = filters.FirstOrDefault(f => f.StartsWith("#one="));
+            if (one != null) rows = rows.GroupBy(r => Get(r, one.Substring(5))).Select(g => g.First()).ToList();
             string top = filters.FirstOrDefault(f => f.StartsWith("#top="));
             string n = null;
             if (top != null && (top.StartsWith("#top=#") ? (n = top.Substring(6)) != null : prms.TryGetValue(top.Substring(5), out n)) && int.Parse(n) > 0)

@@ -42,6 +42,9 @@ namespace DordaVia.Tests
             {
                 ComboBoxEdit units = (ComboBoxEdit)SessionTests.Field(form, "cmbNewUnit");
                 units.SelectedIndex = units.Properties.Items.Cast<string>().ToList().FindIndex(u => u.StartsWith("VH-DVB"));
+                // The history and the old unit stay as they are, for the tests that read them.
+                ((CheckEdit)SessionTests.Field(form, "chkMigrateHistory")).Checked = false;
+                ((CheckEdit)SessionTests.Field(form, "chkBackToStock")).Checked = false;
                 messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSwap_Click"), "Yes", "OK");
             }
             Assert.Contains("The unit has been swapped out.", messages);

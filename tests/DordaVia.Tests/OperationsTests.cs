@@ -1,0 +1,365 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MimeKit;
+using Xunit;
+
+namespace DordaVia.Tests
+{
+    /// <summary>The Operations tabs: flight schedules, flight following, post-flight and notices.</summary>
+    [Collection("stand-ins")]
+    public class OperationsTests
+    {
+        private readonly StandIns _standIns;
+
+        public OperationsTests(StandIns pStandIns)
+        {
+            _standIns = pStandIns;
+            SessionTests.LogIn("admin", "admin");
+            cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
+        }
+
+        private static cAircraft Aircraft(string pRegistration)
+        {
+            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
+        }
+
+        private static void Set(object pObject, string pName, object pValue)
+        {
+            pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pObject, pValue);
+        }
+
+        /// <summary>The aircraft's schedule of a day as the Pre-Flight tabs load it (client 2, the user's group).</summary>
+        private static cFlightSchedule Schedule(string pRegistration, DateTime pDay)
+        {
+            return new cFlightSchedules(2, cGeneralFunctions.Subscription.ClientGroup, 0, pDay.Date.AddHours(12), false, "").Cast<cFlightSchedule>().SingleOrDefault(s => s.Registration == pRegistration);
+        }
+
+        /// <summary>The stored leg of a flight, read back as the Pre-Flight tabs load it.</summary>
+        private static cFlightScheduleItem Leg(string pRegistration, DateTime pDay, string pFlight)
+        {
+            return Schedule(pRegistration, pDay).FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == pFlight);
+        }
+
+        /// <summary>Stores a one-leg Brisbane–Sydney schedule through the business classes, departing 09:00 and arriving 11:00 UTC.</summary>
+        private static cFlightSchedule NewSchedule(string pRegistration, DateTime pDay, string pFlight)
+        {
+            cAircraft aircraft = Aircraft(pRegistration);
+            cFlightSchedule schedule = new cFlightSchedule { AircraftObj = aircraft, OperationDate = pDay.Date.AddHours(12) };
+            schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+            {
+                AircraftObj = aircraft, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = pFlight, Status = eFlightScheduleStatus.Planned,
+                OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"],
+                PlannedDeparture = pDay.Date.AddHours(9), PlannedArrival = pDay.Date.AddHours(11), LastUser = "admin"
+            });
+            schedule.Persist(true, "");
+            return Schedule(pRegistration, pDay);
+        }
+
+        /// <summary>The schedule maintenance form for a new VH-DVB schedule of the day, with a leg from the origin to Sydney entered and OK pressed.</summary>
+        private static frmFlightScheduleMaint ScheduleFormWithLeg(DateTime pDay, string pOrigin, int pDeparture, int pArrival, string pFlight)
+        {
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = pDay.Date;
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            ((Control)SessionTests.Field(form, "cmbOrigin")).Text = pOrigin;
+            SessionTests.Click(form, "cmbOrigin_Leave");
+            ((Control)SessionTests.Field(form, "cmbDestination")).Text = "YSSY";
+            SessionTests.Click(form, "cmbDestination_Leave");
+            ((TimeEdit)SessionTests.Field(form, "tmDeparture")).EditValue = pDay.Date.AddHours(pDeparture);
+            ((TimeEdit)SessionTests.Field(form, "tmArrival")).EditValue = pDay.Date.AddHours(pArrival);
+            ((Control)SessionTests.Field(form, "txtFlightNo")).Text = pFlight;
+            SessionTests.Click(form, "btnOK_Click");
+            return form;
+        }
+
+        private static rfrmMain Main()
+        {
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            IntPtr handle = main.Handle; // as when shown: its tabs hand their reloads to the window's thread
+            return main;
+        }
+
+        /// <summary>Calls a private method without arguments; an error dialog it raises is closed and fails the test.</summary>
+        private static void Call(object pObject, string pMethod)
+        {
+            Assert.Equal("", SessionTests.AnswerMessageBox(() => pObject.GetType().GetMethod(pMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, null)));
+        }
+
+        /// <summary>The main window on a schedule tab ("tpgCurrent" today, "tpgHistory" yesterday) for the user's client, the aircraft's
+        /// schedule expanded (the stand-in grid asks for a schedule's legs only then) and its first leg focused.</summary>
+        private static rfrmMain MainOnSchedules(string pTab, string pRegistration)
+        {
+            rfrmMain main = Main();
+            ((DevExpress.XtraTab.XtraTabControl)SessionTests.Field(main, "tabSchedules")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)SessionTests.Field(main, pTab);
+            main.ClientId = 2;
+            SessionTests.Click(main, "btnExpandAll_Click");
+            string grid = pTab == "tpgCurrent" ? "gvAircraft" : "gvHistoryAircraft";
+            DevExpress.XtraGrid.Views.Grid.GridView aircraft = (DevExpress.XtraGrid.Views.Grid.GridView)SessionTests.Field(main, grid);
+            aircraft.FocusedRowHandle = Enumerable.Range(0, aircraft.RowCount).Single(i => ((cFlightSchedule)aircraft.GetRow(i)).Registration == pRegistration);
+            Set(main, pTab == "tpgCurrent" ? "_currentAircraftRow" : "_historyAircraftRow", aircraft.FocusedRowHandle);
+            Set(main, pTab == "tpgCurrent" ? "_currentScheduleRow" : "_historyScheduleRow", 0);
+            return main;
+        }
+
+        /// <summary>Pre-Flight ▸ Add: a schedule entered on the maintenance form is saved and listed for its day.</summary>
+        [Fact]
+        public void NewScheduleIsStoredAndListed()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(20);
+            frmFlightScheduleMaint form = ScheduleFormWithLeg(day, "YBBN", 9, 11, "OPS-ADD");
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Flight Schedule details saved successfully.", messages);
+            Assert.Equal("YSSY", Leg("VH-DVB", day, "OPS-ADD").DestinationObj.ICAOCode);
+        }
+
+        /// <summary>Pre-Flight ▸ Add: a leg without a known origin, or arriving before it departs, is refused with the form's message and not added.</summary>
+        [Theory]
+        [InlineData("", 9, 11, "A flight schedule must contain a valid origin.")]
+        [InlineData("YBBN", 11, 9, "You cannot scheduled an arrival before the departure of the aircraft.")]
+        public void InvalidLegIsRefusedWithTheFormsMessage(string pOrigin, int pDeparture, int pArrival, string pMessage)
+        {
+            frmFlightScheduleMaint form = null;
+            string messages = SessionTests.AnswerMessageBox(() => form = ScheduleFormWithLeg(cGeneralFunctions.Today().AddDays(25), pOrigin, pDeparture, pArrival, "OPS-BAD"), "OK");
+            int legs = ((cFlightScheduleItems)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdSchedules")).DataSource).Count;
+            form.Close();
+            Assert.Contains(pMessage, messages);
+            Assert.Equal(0, legs);
+        }
+
+        /// <summary>Pre-Flight ▸ Add: a schedule without any leg is not saved.</summary>
+        [Fact]
+        public void ScheduleWithoutLegsIsNotSaved()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(26);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.Date;
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("You must define at least one flight cycle", messages);
+            Assert.Null(Schedule("VH-DVB", day));
+        }
+
+        /// <summary>Pre-Flight ▸ Delay: a delay of nothing is refused and the leg keeps its times.</summary>
+        [Fact]
+        public void ZeroDelayIsRefused()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(23);
+            frmFlightScheduleDelay form = new frmFlightScheduleDelay { FlightSchedule = NewSchedule("VH-DVB", day, "OPS-NODELAY") };
+            form.Show();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("There is no delay to be saved", messages);
+            Assert.Equal(day.Date.AddHours(9), Leg("VH-DVB", day, "OPS-NODELAY").PlannedDeparture);
+        }
+
+        /// <summary>Pre-Flight ▸ Edit: a changed comment on an existing schedule is saved with it.</summary>
+        [Fact]
+        public void EditedScheduleKeepsItsNewComment()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(21);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = NewSchedule("VH-DVB", day, "OPS-EDIT") };
+            form.Show();
+            ((Control)SessionTests.Field(form, "txtComments")).Text = "Crew change at Sydney";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Flight Schedule details saved successfully.", messages);
+            Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-EDIT").Comments);
+        }
+
+        /// <summary>Pre-Flight ▸ Delay: delaying a leg moves its planned times and notes the delay.</summary>
+        [Fact]
+        public void DelayMovesThePlannedTimesOfTheLeg()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(22);
+            frmFlightScheduleDelay form = new frmFlightScheduleDelay { FlightSchedule = NewSchedule("VH-DVB", day, "OPS-DELAY") };
+            form.Show();
+            ((SpinEdit)SessionTests.Field(form, "spnHours")).Value = 1;
+            ((SpinEdit)SessionTests.Field(form, "spnMinutes")).Value = 30;
+            ((Control)SessionTests.Field(form, "txtReason")).Text = "Weather at Sydney";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-DELAY");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(day.Date.AddHours(10.5), item.PlannedDeparture);
+            Assert.Equal(day.Date.AddHours(12.5), item.PlannedArrival);
+            Assert.Contains("Schedule Delayed: 1 hour 30 minutes", item.Comments);
+            Assert.Contains("Weather at Sydney", item.Comments);
+        }
+
+        /// <summary>Pre-Flight ▸ Today: the day's schedules of the client are listed with their legs.</summary>
+        [Fact]
+        public void TodayTabListsTheSeededFlight()
+        {
+            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVA");
+            cFlightSchedules schedules = (cFlightSchedules)SessionTests.Field(main, "_schedules");
+            main.Dispose();
+            Assert.Contains("DVA101", schedules.Cast<cFlightSchedule>().Single(s => s.Registration == "VH-DVA").FlightScheduleItems.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+        }
+
+        /// <summary>Pre-Flight ▸ Delete: a deleted schedule is no longer listed for its day.</summary>
+        [Fact]
+        public void DeletedScheduleIsNoLongerListed()
+        {
+            DateTime yesterday = cGeneralFunctions.Today().AddDays(-1);
+            NewSchedule("VH-DVB", yesterday, "OPS-DEL");
+            rfrmMain main = MainOnSchedules("tpgHistory", "VH-DVB");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "btnScheduleDelete_ItemClick"), "Yes");
+            main.Dispose();
+            Assert.Null(Schedule("VH-DVB", yesterday));
+        }
+
+        /// <summary>Pre-Flight ▸ Share Flight: the chosen colleague is mailed a flight-following link.</summary>
+        [Fact]
+        public void SharedFlightIsMailedToTheChosenColleague()
+        {
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = Schedule("VH-DVA", cGeneralFunctions.Today()) };
+            form.Show();
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnEmail_ItemClick"), "OK");
+            DataView recipients = (DataView)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdEmail")).DataSource;
+            recipients.Cast<DataRowView>().Single(r => (string)r["Email"] == "pilot@dordavia.example")["Selected"] = true;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnEmailOK_Click"), "OK");
+            form.Close();
+            Assert.Contains("sent a flight-following link", messages);
+            MimeMessage mail = Directory.GetFiles(_standIns.MailFolder).Select(f => MimeMessage.Load(f)).Single(m => m.Subject == "Flight Following Link");
+            Assert.Equal("pilot@dordavia.example", mail.To.Mailboxes.Single().Address);
+            Assert.Contains("singletrack.aspx?", mail.HtmlBody ?? mail.TextBody);
+        }
+
+        /// <summary>Pre-Flight ▸ Today ▸ actual departure: the time entered for a leg is stored and the leg shows as departed.</summary>
+        [Fact]
+        public void EnteredActualDepartureMarksTheLegDeparted()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-DEP");
+            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVB");
+            ((TimeEdit)SessionTests.Field(main, "tmeScheduleDepartureTime")).Time = day.AddHours(9).AddMinutes(5);
+            Set(main, "_cancel", false);
+            SessionTests.Click(main, "repPopActualDeparture_CloseUp");
+            main.Dispose();
+            cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-DEP");
+            Assert.Equal(day.AddHours(9).AddMinutes(5), item.ActualDeparture);
+            Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
+        }
+
+        /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
+        [Fact]
+        public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()
+        {
+            DateTime yesterday = cGeneralFunctions.Today().Date.AddDays(-1);
+            cFlightSchedule schedule = NewSchedule("VH-DVA", yesterday, "OPS-SYNC");
+            cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-SYNC");
+            leg.PlannedDeparture = DateTime.UtcNow.AddHours(-1);
+            leg.PlannedArrival = DateTime.UtcNow.AddHours(1);
+            schedule.FlightScheduleItems.Persist(true, "");
+            rfrmMain main = MainOnSchedules("tpgHistory", "VH-DVA");
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "btnScheduleSync_ItemClick"), "Yes", "OK");
+            main.Dispose();
+            Assert.Contains("have been updated", messages);
+            cFlightScheduleItem item = Leg("VH-DVA", yesterday, "OPS-SYNC");
+            Assert.Equal(eFlightScheduleStatus.InFlight, item.Status);
+            Assert.InRange(item.ActualDeparture, DateTime.UtcNow.AddMinutes(-45), DateTime.UtcNow.AddMinutes(-25));
+        }
+
+        /// <summary>Pre-Flight ▸ Print: the day's planned schedule report lists its flights.</summary>
+        [Fact]
+        public void PrintedPlannedScheduleListsTheDaysFlight()
+        {
+            NewSchedule("VH-DVB", cGeneralFunctions.Today(), "OPS-PRINT");
+            rfrmMain main = Main();
+            SessionTests.Click(main, "btnSchedulePrint_Click");
+            main.Dispose();
+            Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text.StartsWith("Preview"));
+            string text = preview.Controls[0].Text;
+            preview.Close();
+            Assert.Contains("OPS-PRINT | YBBN - Brisbane", text);
+        }
+
+        /// <summary>In Flight: the flight-following board lists the day's legs.</summary>
+        [Fact]
+        public void FlightFollowingBoardListsTheDaysLeg()
+        {
+            rfrmMain main = Main();
+            Call(main, "RefreshFlightFollowing");
+            cFlightScheduleItems board = (cFlightScheduleItems)SessionTests.Field(main, "_flightFollowing");
+            main.Dispose();
+            Assert.Contains("DVA101", board.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+        }
+
+        /// <summary>In Flight ▸ Radio Call: a manual position reported by the crew is stored for the aircraft.</summary>
+        [Fact]
+        public void ManualPositionFromTheCrewIsStored()
+        {
+            cAircraft aircraft = Aircraft("VH-DVB");
+            frmManualPosition form = new frmManualPosition { Position = new cManualPosition(aircraft), OriginTZ = 10, DestinationTZ = 10 };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbTimezone")).SelectedIndex = 1;
+            ((TimeEdit)SessionTests.Field(form, "tmPositionTime")).Time = DateTime.UtcNow.AddMinutes(-10);
+            ((TimeEdit)SessionTests.Field(form, "tmETA")).Time = DateTime.UtcNow.AddHours(cGeneralFunctions.Preferences.TimezoneAdjustment + 1);
+            ((Control)SessionTests.Field(form, "txtLatitude")).Text = "-20.5";
+            ((Control)SessionTests.Field(form, "txtLongitude")).Text = "147.25";
+            SessionTests.Click(form, "txtLongitude_Leave");
+            ((SpinEdit)SessionTests.Field(form, "spnSpeed")).Value = 110;
+            ((SpinEdit)SessionTests.Field(form, "spnTrack")).Value = 200;
+            ((SpinEdit)SessionTests.Field(form, "spnAltitude")).Value = 3500;
+            SessionTests.Click(form, "btnSave_ItemClick");
+            form.Close();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            cManualPosition stored = new cManualPositions("", aircraft, DateTime.UtcNow.AddHours(-1), DateTime.UtcNow).Cast<cManualPosition>().Single();
+            Assert.Equal(-20.5, stored.Latitude, 3);
+            Assert.Equal(147.25, stored.Longitude, 3);
+        }
+
+        /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it.</summary>
+        [Fact]
+        public void PostFlightFiguresAreStoredWithTheLeg()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(-3);
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-POST").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POST");
+            frmPostFlight form = new frmPostFlight { ClientId = 2, FlightScheduleItem = leg };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbFlightRules")).SelectedIndex = 0;
+            ((SpinEdit)SessionTests.Field(form, "spnPaxActual")).Value = 5;
+            ((SpinEdit)SessionTests.Field(form, "spnFuelUplift")).Value = 300;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-POST");
+            Assert.Equal(5, item.ActualPax);
+            Assert.Equal(300, item.FuelUplift);
+        }
+
+        /// <summary>Notices: the tab lists the messages of the user's aircraft from the last day.</summary>
+        [Fact]
+        public void NoticesListTheDaysMessages()
+        {
+            rfrmMain main = Main();
+            Call(main, "RefreshNotices");
+            cAircraftMessages notices = (cAircraftMessages)SessionTests.Field(main, "_msgs");
+            main.Dispose();
+            Assert.Contains("Departed YBBN", notices.Cast<cAircraftMessage>().Select(m => m.Message));
+        }
+
+        /// <summary>Dashboard (maker's staff): each unit type shows how recently one of its units last reported.</summary>
+        [Fact]
+        public void DashboardShowsTheLatestReportOfEachUnitType()
+        {
+            SessionTests.LogIn("staff", "admin");
+            cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
+            rfrmMain main = Main();
+            Call(main, "RefreshDashboard");
+            DataView sources = (DataView)((DevExpress.XtraGrid.GridControl)SessionTests.Field(main, "grdDatastream")).DataSource;
+            main.Dispose();
+            Assert.Equal("Current", sources.Cast<DataRowView>().Single(r => (string)r["Source"] == "Indigo One")["TSLR"]);
+        }
+    }
+}
