@@ -36,6 +36,8 @@ namespace DordaVia.Tests
             Config.DirectDataMode = true;
             Config.Online = true;
             Environment.SetEnvironmentVariable("DORDAVIA_SMTP", "127.0.0.1:" + smtpPort);
+            // The program's folder has its Data folder from the start's first log line on.
+            Directory.CreateDirectory(Path.Combine(cGeneralFunctions.DynamicStoragePath, "Data"));
             // The site's pages that the program fetches through the system proxy reach the stand-in, as README's http_proxy does.
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", webPort);
         }
