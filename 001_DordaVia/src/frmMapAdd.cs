@@ -587,8 +587,8 @@ namespace DordaVia {
 
                     // Parse the filename into components
                     string[] pathComponents;
-                    // The path is split on backslashes, and the last element is the bare file
-                    // name.
+                    // The path is split on either separator, and the last element is the bare
+                    // file name.
                     pathComponents = btnImage.Text.Split(Convert.ToChar(@"\"), '/');
                     map = new cMapMaint();
 

@@ -1104,8 +1104,9 @@ namespace DordaVia
         }
         /// <summary>
         /// Returns true when the registration exists on another aircraft. The check is whether the
-        /// reply mentions Aircraft_ID but not this record's id. This is a text search, so an id
-        /// that appears inside another number also counts as a match.
+        /// reply mentions Aircraft_ID but not this record's id; for a new record (id 0) any such
+        /// reply counts. This is a text search, so an id that appears inside another number also
+        /// counts as a match.
         /// </summary>
         public bool TestRegistration() {
             try {

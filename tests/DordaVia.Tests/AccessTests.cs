@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DordaVia.Tests.SessionTests;
 
 namespace DordaVia.Tests
 {
@@ -18,17 +19,6 @@ namespace DordaVia.Tests
         {
             SessionTests.LogIn("admin", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
-        }
-
-        // Calls a handler that reads its event arguments.
-        private static void Handle(object pForm, string pHandler, object pArgs)
-        {
-            pForm.GetType().GetMethod(pHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new[] { null, pArgs });
-        }
-
-        private static T Field<T>(object pForm, string pName)
-        {
-            return (T)SessionTests.Field(pForm, pName);
         }
 
         // A user of the administrator's client, with its logon as password, made as the users list saves a new row.
@@ -80,8 +70,8 @@ namespace DordaVia.Tests
             user.Email = logon + "@dordavia.example";
             user.SetSecurityAccess(eSecurity.FleetTracking, true);
             ValidateRowEventArgs row = new ValidateRowEventArgs(0, user);
-            Handle(form, "gvSubscriptions_ValidateRow", row);
-            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            Click(form, "gvSubscriptions_ValidateRow", row);
+            string messages = SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
             form.Close();
             Assert.True(row.Valid);
             Assert.Contains("Your changes have been saved", messages);
@@ -101,7 +91,7 @@ namespace DordaVia.Tests
             user.Logon = pLogon;
             user.Email = pEmail;
             ValidateRowEventArgs row = new ValidateRowEventArgs(0, user);
-            Handle(form, "gvSubscriptions_ValidateRow", row);
+            Click(form, "gvSubscriptions_ValidateRow", row);
             GridView view = Field<GridView>(form, "gvSubscriptions");
             string error = string.Join(" ", ((System.Collections.IDictionary)typeof(ColumnView).GetField("columnErrors", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).Values.Cast<string>());
             form.Close();
@@ -129,7 +119,7 @@ namespace DordaVia.Tests
         {
             NewUser("acc-remove");
             frmSubscriptions form = UsersFocusedOn("acc-remove");
-            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "repBtnRemove_ButtonClick", null), "Yes", "OK");
+            string messages = SessionTests.AnswerMessageBox(() => Click(form, "repBtnRemove_ButtonClick", null), "Yes", "OK");
             form.Close();
             Assert.Contains("The subscription has been successfully deleted from the database.", messages);
             Assert.DoesNotContain("acc-remove", new cSubscriptions(true).Cast<cSubscription>().Select(s => s.Logon));
@@ -143,8 +133,8 @@ namespace DordaVia.Tests
             frmSubscriptionAircrafts form = new frmSubscriptionAircrafts { Aircraft = true, ClientId = user.ClientId, LinkedAircraft = user.Aircrafts };
             form.Show();
             Focus(Field<GridView>(form, "gvAvailable"), a => ((cAircraft)a).Registration == "VH-DVB");
-            Handle(form, "repBtnAvAction_ButtonPressed", null);
-            SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            Click(form, "repBtnAvAction_ButtonPressed", null);
+            SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
             Assert.Equal(DialogResult.Yes, form.DialogResult);
             Assert.Equal(new[] { "VH-DVB" }, new cSubscription(user.Logon).Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.Registration));
         }
@@ -179,7 +169,7 @@ namespace DordaVia.Tests
             profiles.RefreshData();
             Focus(profiles, p => p == profile);
             Focus(Field<GridView>(form, "gvAvailable"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
-            Handle(form, "repBtnAvAction_ButtonPressed", null);
+            Click(form, "repBtnAvAction_ButtonPressed", null);
             profiles.FocusedRowHandle = -1;
             form.Close();
             cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Single(p => p.Description == "Access Planner");
@@ -206,7 +196,7 @@ namespace DordaVia.Tests
             form.Show();
             cAircraftNotification notification = Field<cAircraftNotifications>(form, "_notifications").Cast<cAircraftNotification>().First(n => n.Registration == "VH-DVB");
             notification.AlertEmail = "alerts@dordavia.example";
-            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            string messages = SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             Assert.Equal("alerts@dordavia.example", new cAircraftNotifications("").Cast<cAircraftNotification>().First(n => n.Registration == "VH-DVB").AlertEmail);
@@ -221,7 +211,7 @@ namespace DordaVia.Tests
             cGeofence geofence = (cGeofence)((IBindingList)Field<cGeofences>(form, "_geofences")).AddNew();
             geofence.Description = "Access Restricted Zone";
             geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
-            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            string messages = SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             Assert.Contains("Access Restricted Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
@@ -235,7 +225,7 @@ namespace DordaVia.Tests
             form.Show();
             cGeofence geofence = (cGeofence)((IBindingList)Field<cGeofences>(form, "_geofences")).AddNew();
             geofence.Description = "Access Undrawn Zone";
-            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "btnSave_ItemClick", null), "OK");
+            string messages = SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
             form.Close();
             Assert.Contains("The geofence \"Access Undrawn Zone\" has not been defined", messages);
             Assert.DoesNotContain("Access Undrawn Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
@@ -318,7 +308,7 @@ namespace DordaVia.Tests
             form.Show();
             GridView view = Field<GridView>(form, "gvObservers");
             Focus(view, o => ((cExternalObserver)o).Observer == "Pilot" && ((cExternalObserver)o).Registration == "VH-DVB");
-            SessionTests.AnswerMessageBox(() => Handle(form, "repBtnRevoke_ButtonClick", null), "Yes");
+            SessionTests.AnswerMessageBox(() => Click(form, "repBtnRevoke_ButtonClick", null), "Yes");
             int left = view.RowCount;
             form.Close();
             Assert.Equal(DialogResult.OK, add.DialogResult);
@@ -346,7 +336,7 @@ namespace DordaVia.Tests
             GridView view = Field<GridView>(form, "gvAircraft");
             view.RefreshData();
             view.FocusedRowHandle = 0;
-            string messages = SessionTests.AnswerMessageBox(() => Handle(form, "repBtnAction_ButtonClick", null), "OK");
+            string messages = SessionTests.AnswerMessageBox(() => Click(form, "repBtnAction_ButtonClick", null), "OK");
             form.Close();
             Assert.Contains("Access has been requested for this aircraft.", messages);
         }

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
+using static DordaVia.Tests.SessionTests;
 
 namespace DordaVia.Tests
 {
@@ -18,19 +19,6 @@ namespace DordaVia.Tests
         {
             SessionTests.LogIn("staff", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
-        }
-
-        private static cAircraft Aircraft(string pRegistration)
-        {
-            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
-        }
-
-        private static string Preview()
-        {
-            Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text.StartsWith("Preview"));
-            string text = preview.Controls[0].Text;
-            preview.Close();
-            return text;
         }
 
         /// <summary>Admin ▸ Swapout: the replacement unit takes over the old unit's licence.</summary>

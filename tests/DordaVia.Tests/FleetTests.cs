@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static DordaVia.Tests.SessionTests;
 
 namespace DordaVia.Tests
 {
@@ -12,11 +13,6 @@ namespace DordaVia.Tests
         {
             SessionTests.LogIn("admin", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
-        }
-
-        private static cAircraft Aircraft(string pRegistration)
-        {
-            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
         }
 
         /// <summary>The main window's start: log on, preferences, then the fleet the grid shows.</summary>

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
+using static DordaVia.Tests.SessionTests;
 
 namespace DordaVia.Tests
 {
@@ -15,16 +16,6 @@ namespace DordaVia.Tests
         {
             SessionTests.LogIn("admin", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
-        }
-
-        private static T Control<T>(object pForm, string pName)
-        {
-            return (T)SessionTests.Field(pForm, pName);
-        }
-
-        private static cAircraft Aircraft(string pRegistration)
-        {
-            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
         }
 
         private static void Select(ComboBoxEdit pCombo, string pStartsWith)
@@ -43,14 +34,14 @@ namespace DordaVia.Tests
             SessionTests.LogIn("staff", "admin");
             frmAircraftAdd form = new frmAircraftAdd { Aircraft = new cAircraftMaint() };
             form.Show();
-            Control<Control>(form, "txtRegistration").Text = pRegistration;
-            Select(Control<ComboBoxEdit>(form, "cmbClient"), "DordaVia");
-            Select(Control<ComboBoxEdit>(form, "cmbAircraftType"), "Cessna");
-            Select(Control<ComboBoxEdit>(form, "cmbHardwareType"), "Manual");
-            Select(Control<ComboBoxEdit>(form, "cmbAirtimeChannel"), "");
-            Control<Control>(form, "txtSatelliteId").Text = "T4-" + pRegistration;
-            Control<Control>(form, "txtHardwareSerial").Text = "SN-" + pRegistration;
-            Select(Control<ComboBoxEdit>(form, "cmbInterval"), "");
+            Field<Control>(form, "txtRegistration").Text = pRegistration;
+            Select(Field<ComboBoxEdit>(form, "cmbClient"), "DordaVia");
+            Select(Field<ComboBoxEdit>(form, "cmbAircraftType"), "Cessna");
+            Select(Field<ComboBoxEdit>(form, "cmbHardwareType"), "Manual");
+            Select(Field<ComboBoxEdit>(form, "cmbAirtimeChannel"), "");
+            Field<Control>(form, "txtSatelliteId").Text = "T4-" + pRegistration;
+            Field<Control>(form, "txtHardwareSerial").Text = "SN-" + pRegistration;
+            Select(Field<ComboBoxEdit>(form, "cmbInterval"), "");
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             return messages;
@@ -84,7 +75,7 @@ namespace DordaVia.Tests
         {
             frmClients form = new frmClients();
             form.Show();
-            cClient client = Control<cClients>(form, "_clients").Cast<cClient>().Single();
+            cClient client = Field<cClients>(form, "_clients").Cast<cClient>().Single();
             string name = client.Name;
             client.Name = "T4 Renamed Aviation";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
@@ -104,13 +95,13 @@ namespace DordaVia.Tests
             frmClientGroups form = new frmClientGroups();
             form.Show();
             SessionTests.Click(form, "btnAdd_Click");
-            cClientGroups groups = Control<cClientGroups>(form, "_groups");
+            cClientGroups groups = Field<cClientGroups>(form, "_groups");
             groups.Cast<cClientGroup>().Last().Name = "T4 Group";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
             Func<string[]> listed = () => new cClientGroups(cGeneralFunctions.Subscription.ClientObj, "").Cast<cClientGroup>().Select(g => g.Name).ToArray();
             Assert.Contains("T4 Group", listed());
-            DevExpress.XtraGrid.Views.Grid.GridView view = Control<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvGroups");
-            view.FocusedRowHandle = Control<cClientGroups>(form, "_groups").Cast<cClientGroup>().ToList().FindIndex(g => g.Name == "T4 Group");
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvGroups");
+            view.FocusedRowHandle = Field<cClientGroups>(form, "_groups").Cast<cClientGroup>().ToList().FindIndex(g => g.Name == "T4 Group");
             SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnDelete_Click"), "Yes");
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
@@ -138,14 +129,14 @@ namespace DordaVia.Tests
             form.Show();
             form.Aircraft = Aircraft("VH-DVA");
             SessionTests.Click(form, "btnAircraft_ButtonClick");
-            Control<DateEdit>(form, "dtContractStart").DateTime = DateTime.Today.AddDays(-10);
-            Control<Control>(form, "txtContractRef").Text = "T4-CONTRACT";
-            Control<Control>(form, "txtOperator").Text = "T4 Operator";
-            Control<Control>(form, "txtOpContact").Text = "T4 Contact";
-            Control<Control>(form, "txtOpPhone").Text = "0700000000";
-            Control<Control>(form, "txtServiceProvider").Text = "T4 Provider";
-            Control<Control>(form, "txtSpContact").Text = "T4 SP Contact";
-            Control<Control>(form, "txtSpEmail").Text = "sp@t4.example";
+            Field<DateEdit>(form, "dtContractStart").DateTime = DateTime.Today.AddDays(-10);
+            Field<Control>(form, "txtContractRef").Text = "T4-CONTRACT";
+            Field<Control>(form, "txtOperator").Text = "T4 Operator";
+            Field<Control>(form, "txtOpContact").Text = "T4 Contact";
+            Field<Control>(form, "txtOpPhone").Text = "0700000000";
+            Field<Control>(form, "txtServiceProvider").Text = "T4 Provider";
+            Field<Control>(form, "txtSpContact").Text = "T4 SP Contact";
+            Field<Control>(form, "txtSpEmail").Text = "sp@t4.example";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "Yes", "OK");
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
@@ -181,8 +172,8 @@ namespace DordaVia.Tests
             if (aircraft.Contract.Id == 0) { aircraft.Contract.StartDate = DateTime.Today.AddDays(-30); aircraft.Contract.Persist(); }
             cGeneralFunctions.Subscription.Fleet = null;
             frmContractEnd form = new frmContractEnd { Aircraft = Aircraft("VH-DVB") };
-            Control<DateEdit>(form, "dtEndDate").DateTime = DateTime.Today.AddDays(5);
-            Control<Control>(form, "txtReason").Text = "T4 ended";
+            Field<DateEdit>(form, "dtEndDate").DateTime = DateTime.Today.AddDays(5);
+            Field<Control>(form, "txtReason").Text = "T4 ended";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
             cAircraftContract contract = new cAircraft("VH-DVB", false).Contract;
             Assert.Contains("Your changes have been saved", messages);
@@ -197,8 +188,8 @@ namespace DordaVia.Tests
             frmAircraftDowntime list = new frmAircraftDowntime();
             list.Show();
             frmAircraftDowntimeItem form = new frmAircraftDowntimeItem { AircraftDowntime = new cAircraftDowntime() };
-            Select(Control<ComboBoxEdit>(form, "cmbAircraft"), "VH-DVA");
-            Control<Control>(form, "txtReason").Text = "T4 engine change";
+            Select(Field<ComboBoxEdit>(form, "cmbAircraft"), "VH-DVA");
+            Field<Control>(form, "txtReason").Text = "T4 engine change";
             SessionTests.Click(form, "btnSave_Click");
             list.Close();
             cAircraftDowntime stored = new cAircraftDowntimes().Cast<cAircraftDowntime>().Single(d => d.Reason == "T4 engine change");
@@ -215,8 +206,8 @@ namespace DordaVia.Tests
         public void InvalidDowntimeIsRefused(string pAircraft, int pEndDays, string pMessage)
         {
             frmAircraftDowntimeItem form = new frmAircraftDowntimeItem { AircraftDowntime = new cAircraftDowntime() };
-            if (pAircraft != "") Select(Control<ComboBoxEdit>(form, "cmbAircraft"), pAircraft);
-            Control<DateEdit>(form, "dtEnd").DateTime = DateTime.Today.AddDays(pEndDays);
+            if (pAircraft != "") Select(Field<ComboBoxEdit>(form, "cmbAircraft"), pAircraft);
+            Field<DateEdit>(form, "dtEnd").DateTime = DateTime.Today.AddDays(pEndDays);
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
             form.Close();
             Assert.Contains(pMessage, messages);
@@ -228,12 +219,12 @@ namespace DordaVia.Tests
         {
             frmReportWizard form = new frmReportWizard { Report = new cReport() };
             form.Show();
-            Select(Control<ComboBoxEdit>(form, "cmbReportType"), "Airtime Reports");
-            Select(Control<ComboBoxEdit>(form, "cmbSubReport"), "Airtime Summary Report");
-            Control<Control>(form, "txtReportName").Text = "T4 Weekly Airtime";
-            Control<CheckEdit>(form, "chkScheduled").Checked = true;
-            Select(Control<ComboBoxEdit>(form, "cmbFrequency"), "");
-            Control<Control>(form, "txtEmail").Text = "ops@t4.example";
+            Select(Field<ComboBoxEdit>(form, "cmbReportType"), "Airtime Reports");
+            Select(Field<ComboBoxEdit>(form, "cmbSubReport"), "Airtime Summary Report");
+            Field<Control>(form, "txtReportName").Text = "T4 Weekly Airtime";
+            Field<CheckEdit>(form, "chkScheduled").Checked = true;
+            Select(Field<ComboBoxEdit>(form, "cmbFrequency"), "");
+            Field<Control>(form, "txtEmail").Text = "ops@t4.example";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
             form.Close();
             Func<cReport> stored = () => new cReports("", cGeneralFunctions.Subscription.Id).Cast<cReport>().SingleOrDefault(r => r.Description == "T4 Weekly Airtime");
@@ -251,7 +242,7 @@ namespace DordaVia.Tests
         {
             frmReportWizard form = new frmReportWizard { Report = new cReport() };
             form.Show();
-            Control<Control>(form, "txtReportName").Text = "";
+            Field<Control>(form, "txtReportName").Text = "";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_Click"), "OK");
             form.Close();
             Assert.Contains("You must enter a valid description for this report.", messages);
@@ -263,7 +254,7 @@ namespace DordaVia.Tests
         {
             frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = true };
             form.Show();
-            cAircraftMaint aircraft = Control<cAircraftMaints>(form, "_aircraftMaints").Cast<cAircraftMaint>().Single(a => a.Registration == "VH-DVA");
+            cAircraftMaint aircraft = Field<cAircraftMaints>(form, "_aircraftMaints").Cast<cAircraftMaint>().Single(a => a.Registration == "VH-DVA");
             aircraft.Notes = "T4 note";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
@@ -305,7 +296,7 @@ namespace DordaVia.Tests
         {
             frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = false };
             form.Show();
-            DevExpress.XtraGrid.Views.Grid.GridView view = Control<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftMaints");
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftMaints");
             int rows = view.RowCount;
             form.Close();
             Assert.Equal(0, rows);

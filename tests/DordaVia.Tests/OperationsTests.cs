@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MimeKit;
 using Xunit;
+using static DordaVia.Tests.SessionTests;
 
 namespace DordaVia.Tests
 {
@@ -21,11 +22,6 @@ namespace DordaVia.Tests
             _standIns = pStandIns;
             SessionTests.LogIn("admin", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
-        }
-
-        private static cAircraft Aircraft(string pRegistration)
-        {
-            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
         }
 
         private static void Set(object pObject, string pName, object pValue)
@@ -278,10 +274,7 @@ namespace DordaVia.Tests
             rfrmMain main = Main();
             SessionTests.Click(main, "btnSchedulePrint_Click");
             main.Dispose();
-            Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text.StartsWith("Preview"));
-            string text = preview.Controls[0].Text;
-            preview.Close();
-            Assert.Contains("OPS-PRINT | YBBN - Brisbane", text);
+            Assert.Contains("OPS-PRINT | YBBN - Brisbane", Preview());
         }
 
         /// <summary>In Flight: the flight-following board lists the day's legs.</summary>

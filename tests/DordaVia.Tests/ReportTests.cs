@@ -34,9 +34,7 @@ namespace DordaVia.Tests
                 pReport.State = eState.Delete;
                 pReport.Persist("");
             }
-            Form preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Text.StartsWith("Preview"));
-            pPreview = preview == null ? "" : preview.Controls[0].Text;
-            preview?.Close();
+            pPreview = SessionTests.Preview();
             return messages;
         }
 
@@ -51,9 +49,7 @@ namespace DordaVia.Tests
         {
             cReport report = new cReport { ReportType = "Inactive Aircraft Report", NumberOfDays = 0, ClientId = cGeneralFunctions.Subscription.ClientId };
             cGeneralFunctions.GenerateReport(report, true, true, "");
-            Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text.StartsWith("Preview"));
-            Assert.Contains("VH-DVA", preview.Controls[0].Text);
-            preview.Close();
+            Assert.Contains("VH-DVA", SessionTests.Preview());
         }
 
         [Fact]
@@ -61,7 +57,7 @@ namespace DordaVia.Tests
         {
             rInactiveAircraft report = new rInactiveAircraft(true, "");
             report.GenerateReport(new cReport { ReportType = "Inactive Aircraft Report", NumberOfDays = 0, ClientId = cGeneralFunctions.Subscription.ClientId }, true);
-            Application.OpenForms.Cast<Form>().Last(f => f.Text.StartsWith("Preview")).Close();
+            SessionTests.Preview();
             MemoryStream pdf = new MemoryStream();
             report.ExportToPdf(pdf);
             pdf.Seek(0, SeekOrigin.Begin);

@@ -53,9 +53,29 @@ namespace DordaVia.Tests
             return pObject.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObject);
         }
 
-        internal static void Click(object pObject, string pHandler)
+        public static T Field<T>(object pObject, string pName)
         {
-            pObject.GetType().GetMethod(pHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new object[] { null, null });
+            return (T)Field(pObject, pName);
+        }
+
+        /// <summary>Calls an event handler, with the event arguments it reads if any.</summary>
+        internal static void Click(object pObject, string pHandler, object pArgs = null)
+        {
+            pObject.GetType().GetMethod(pHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pObject, new[] { null, pArgs });
+        }
+
+        /// <summary>Closes the report preview the last step opened and returns its text ("" if none opened).</summary>
+        public static string Preview()
+        {
+            Form preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Text.StartsWith("Preview"));
+            string text = preview == null ? "" : preview.Controls[0].Text;
+            preview?.Close();
+            return text;
+        }
+
+        public static cAircraft Aircraft(string pRegistration)
+        {
+            return cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().Single(a => a.Registration == pRegistration);
         }
 
         [Fact]
