@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 
 namespace DevExpress.XtraReports.UI
@@ -132,7 +133,8 @@ namespace DevExpress.XtraReports.UI
                 foreach (DetailReportBand child in Bands.OfType<DetailReportBand>())
                 {
                     string member = RenderScope.Strip(prefix, child.DataMember ?? "");
-                    IList childRows = RenderScope.ListOf(RenderScope.Eval(rows[i], member));
+                    // A member the row doesn't have leaves the band unbound: it prints once, for the master's row.
+                    IList childRows = TypeDescriptor.GetProperties(rows[i]).Find(member.Split('.')[0], true) == null ? new[] { rows[i] } : RenderScope.ListOf(RenderScope.Eval(rows[i], member));
                     child.RenderRows(childRows, rowScope, prefix.Length == 0 ? member : prefix + "." + member, lines, pageFooter);
                 }
             }
