@@ -87,9 +87,9 @@ namespace DordaVia
         }
 
         public string PowerTime {
-            // A zero shows as blank rather than a zero time. The value is divided by 60 because
-            // FormatTime takes hours; for example 90 minutes becomes 1.5.
-            get { return (PowerTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(PowerTimeObj / 60.0); }
+            // A zero shows as blank rather than a zero time. The value is divided by 1440 because
+            // FormatTime takes a fraction of a day; for example 90 minutes becomes 0.0625.
+            get { return (PowerTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(PowerTimeObj / 1440.0); }
         }
 
         public double DoorTimeObj {
@@ -98,7 +98,7 @@ namespace DordaVia
         }
 
         public string DoorTime {
-            get { return (DoorTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(DoorTimeObj / 60.0); }
+            get { return (DoorTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(DoorTimeObj / 1440.0); }
         }
 
         public double EngineTimeObj {
@@ -107,7 +107,7 @@ namespace DordaVia
         }
 
         public string EngineTime {
-            get { return (EngineTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(EngineTimeObj / 60.0); }
+            get { return (EngineTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(EngineTimeObj / 1440.0); }
         }
 
         public double BlockTimeObj {
@@ -116,7 +116,7 @@ namespace DordaVia
         }
 
         public string BlockTime {
-            get { return (BlockTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(BlockTimeObj / 60.0); }
+            get { return (BlockTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(BlockTimeObj / 1440.0); }
         }
 
         public double FlightTimeObj {
@@ -125,7 +125,7 @@ namespace DordaVia
         }
 
         public string FlightTime {
-            get { return (FlightTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(FlightTimeObj / 60.0); }
+            get { return (FlightTimeObj == 0) ? "" : cGeneralFunctions.FormatTime(FlightTimeObj / 1440.0); }
         }
         
         public string Distance {
@@ -332,7 +332,7 @@ namespace DordaVia
                     return vTemp.ToString();
                 } else {
                     // Power time is totalled here as "operation" time.
-                    return cGeneralFunctions.FormatTime(_opsMinutes / 60);
+                    return cGeneralFunctions.FormatTime(_opsMinutes / 1440);
                 }
             }
         }
@@ -347,7 +347,7 @@ namespace DordaVia
 
                     return vTemp.ToString();
                 } else {
-                    return cGeneralFunctions.FormatTime(_doorMinutes / 60);
+                    return cGeneralFunctions.FormatTime(_doorMinutes / 1440);
                 }
             }
         }
@@ -362,7 +362,7 @@ namespace DordaVia
 
                     return vTemp.ToString();
                 } else {
-                    return cGeneralFunctions.FormatTime(_engineMinutes / 60);
+                    return cGeneralFunctions.FormatTime(_engineMinutes / 1440);
                 }
             }
         }
@@ -377,7 +377,7 @@ namespace DordaVia
 
                     return vTemp.ToString();
                 } else {
-                    return cGeneralFunctions.FormatTime(_blockMinutes / 60);
+                    return cGeneralFunctions.FormatTime(_blockMinutes / 1440);
                 }
             }
         }
@@ -392,7 +392,7 @@ namespace DordaVia
 
                     return vTemp.ToString();
                 } else {
-                    return cGeneralFunctions.FormatTime(_flightMinutes / 60);
+                    return cGeneralFunctions.FormatTime(_flightMinutes / 1440);
                 }
             }
         }

@@ -232,7 +232,7 @@ namespace DordaVia
             this.DataSource = _usage;
 
 			//	Bind Summary Data
-			this.GroupHeader1.GroupFields.AddRange(new GroupField[] { new GroupField("Registration", XRColumnSortOrder.Ascending) });
+			this.GroupHeader1.GroupFields.AddRange(new GroupField[] { new GroupField("Aircraft", XRColumnSortOrder.Ascending) });
             this.GroupHeader2.GroupFields.AddRange(new GroupField[] { new GroupField("AirtimeChannel", XRColumnSortOrder.Ascending) });
 
 			//	Bind Header Fields

@@ -116,8 +116,8 @@ namespace WebService
             "maintFlightFolioRebuild b put FlightRebuild Aircraft_ID=pAircraftId !Requested",
             "reportDailyFlight s sel Flight Aircraft_ID=pAircraftId Flight_Date>pStartDate Flight_Date<pEndDate",
             "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate",
-            "reportFleet s sel FleetReport Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID",
-            "reportDailyServiceStatement s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId %Callsign=CallSign",
+            "reportFleet s fn",
+            "reportDailyServiceStatement s fn",
             "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
             "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate",
             "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
@@ -168,7 +168,7 @@ namespace WebService
             "fetchAirtimeClient s sel ClientAirtime Client_ID=pClientId", "directClientAirtime s sel ClientAirtime Transaction_Reference=pTxnReference",
             "directClientFixedLicense s sel ClientFixedLicense Transaction_Reference=pTxnReference",
             "reportAirtimeStatement s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
-            "reportAirtimeSummary s sel AirtimeSummary Client_ID=pClientId",
+            "reportAirtimeSummary s fn",
             "reportFullAirtimeSummary s sel RemainingAirtime +Client.Client_ID %Client=Name %Fleet=Number_Of_Aircraft %Licensed=Number_Of_Aircraft"
             + " %Activated=Total_Activated %Used=Recent_Usage",
             "reportAirtimeItemized s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
@@ -549,6 +549,49 @@ namespace WebService
                         if (m != null) { row["Message_ID"] = Get(m, "Message_ID"); row["Message"] = Get(m, "Message"); row["Message_Date"] = Get(m, "Sent_Date"); }
                         return row;
                     }));
+                case "reportFleet":
+                    {
+                        // The user's aircraft (else the client's, in the group if one is named), each with its flights of the period:
+                        // their times in minutes, distance and cycles summed, and where the last of them ended.
+                        List<string> fleet = new List<string> { Get(prms, "pSubscriptionId") != "0" ? "Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId" : "Client_ID=pClientId" };
+                        if (Get(prms, "pClientGroup") != "") fleet.Add("Client_Group=pClientGroup");
+                        return Rows(Select(_store["Aircraft"], fleet, prms).Select(a =>
+                        {
+                            List<Dictionary<string, string>> flights = Dated("Flight", a, "Flight_Date", prms).Where(f => !Same(Get(f, "Deleted"), "True")).OrderBy(f => Get(f, "Flight_Date")).ToList();
+                            Dictionary<string, string> row = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { { "Client", Get(a, "Client") }, { "Client_Group", Get(a, "Client_Group") },
+                                { "Registration", Get(a, "Registration") }, { "CallSign", Get(a, "CallSign") }, { "Aircraft_Type", Get(a, "Aircraft_Type") },
+                                { "Current_Position", flights.Count == 0 ? "" : Get(flights.Last(), "End_Location") } };
+                            foreach (string t in new[] { "Power_Time Power_Start Power_End", "Door_Time Doors_Closed Doors_Opened", "Engine_Time Engine_On Engine_Off", "Block_Time Block_Start Block_End", "Flight_Time Takeoff Landing" })
+                            {
+                                string[] c = t.Split(' ');
+                                row[c[0]] = flights.Sum(f => Minutes(f, c[1], c[2])).ToString(CultureInfo.InvariantCulture);
+                            }
+                            foreach (string c in new[] { "GPS_Distance", "Airframe_Cycles", "Engine_Cycles" }) row[c] = flights.Sum(f => Number(Get(f, c))).ToString(CultureInfo.InvariantCulture);
+                            return row;
+                        }));
+                    }
+                case "reportAirtimeSummary":
+                    {
+                        // Each of the client's aircraft that reported in the period: its positions and messages counted (in, out, SMS out),
+                        // its airtime statement debits as the units used (type "M" messages in, "S" SMS out, any other positions), and its first and last report.
+                        return Rows(Select(_store["Aircraft"], new List<string> { "Client_ID=pClientId" }, prms).Select(a =>
+                        {
+                            List<Dictionary<string, string>> positions = Dated("Position", a, "Position_Date", prms), messages = Dated("Message", a, "Received_Date", prms), airtime = Dated("AirtimeStatement", a, "Date", prms);
+                            List<string> dates = positions.Select(r => Get(r, "Position_Date")).Concat(messages.Select(r => Get(r, "Received_Date"))).OrderBy(d => d).ToList();
+                            if (dates.Count == 0 && airtime.Count == 0) return null;
+                            Func<string, string> units = type => airtime.Where(r => type == "P" ? Get(r, "Type") != "M" && Get(r, "Type") != "S" : Get(r, "Type") == type).Sum(r => Number(Get(r, "Debit"))).ToString(CultureInfo.InvariantCulture);
+                            return new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { { "Airtime_Type_ID", Get(a, "Airtime_Type_ID") }, { "Registration", Get(a, "Registration") },
+                                { "Client_Group", Get(a, "Client_Group") }, { "First_Report", dates.FirstOrDefault() ?? "" }, { "Last_Report", dates.LastOrDefault() ?? "" },
+                                { "Positions", units("P") }, { "Msg_In", units("M") }, { "Msg_Out", "0" }, { "SMS_Out", units("S") }, { "Positions_Count", positions.Count.ToString() },
+                                { "Msg_In_Count", messages.Count(r => Get(r, "Direction") == "I").ToString() },
+                                { "Msg_Out_Count", messages.Count(r => Get(r, "Direction") == "O" && !Same(Get(r, "SMS"), "True")).ToString() },
+                                { "SMS_Out_Count", messages.Count(r => Get(r, "Direction") == "O" && Same(Get(r, "SMS"), "True")).ToString() } };
+                        }).Where(r => r != null));
+                    }
+                case "reportDailyServiceStatement":
+                    // The subscription's aircraft that sent a position or a message in the period.
+                    return Rows(Select(_store["Aircraft"], new List<string> { "Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId", "%Callsign=CallSign" }, prms)
+                        .Where(a => Dated("Position", a, "Position_Date", prms).Count + Dated("Message", a, "Received_Date", prms).Count > 0));
                 case "fetchCloudDate":
                     return DateTime.UtcNow.Date.ToString("yyyy-MM-ddTHH:mm:ss");
                 case "fetchClouds":
@@ -591,6 +634,26 @@ namespace WebService
                     }
             }
             throw new InvalidOperationException("no function " + name);
+        }
+
+        // The aircraft's rows of a table dated (in the column) within the request's period.
+        List<Dictionary<string, string>> Dated(string table, Dictionary<string, string> aircraft, string column, Dictionary<string, string> prms)
+        {
+            return Select(_store[table], new List<string> { "Aircraft_ID=#" + Get(aircraft, "Aircraft_ID"), column + ">pStartDate", column + "<pEndDate" }, prms);
+        }
+
+        // Minutes from one stored time of a row to a later one (0 unless both are set).
+        static double Minutes(Dictionary<string, string> row, string from, string to)
+        {
+            DateTime a, b;
+            return DateTime.TryParse(Get(row, from), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out a)
+                && DateTime.TryParse(Get(row, to), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out b) && a.Year > 1900 && b > a ? Math.Round((b - a).TotalMinutes) : 0;
+        }
+
+        static double Number(string value)
+        {
+            double d;
+            return double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? d : 0;
         }
 
         // The maker's own staff are the users of client 1 (or 0).

@@ -40,7 +40,7 @@ namespace DordaVia.Tests
 
         private static cReport Report(string pType, int pAircraftId, int pFromDays, int pToDays)
         {
-            return new cReport { ReportType = pType, Description = "ReportTests " + pType, ClientId = 2, Client = "Stand-in Aviation", AircraftId = pAircraftId,
+            return new cReport { ReportType = pType, Description = "ReportTests " + pType, SubscriptionId = cGeneralFunctions.Subscription.Id, ClientId = 2, Client = "Stand-in Aviation", AircraftId = pAircraftId,
                 ReportStartDate = DateTime.Today.AddDays(pFromDays), ReportEndDate = pToDays == pFromDays ? DateTime.Today.AddDays(pFromDays + 1).AddSeconds(-1) : DateTime.Today.AddDays(pToDays) };
         }
 
@@ -73,30 +73,35 @@ namespace DordaVia.Tests
         [Theory]
         [InlineData("Flight Summary Report", 2, -3, 2, "Brisbane | Sydney")]
         [InlineData("Flight Detail Report", 2, -3, 2, "Brisbane | Sydney")]
-        [InlineData("Fleet Summary Report", 0, -3, 2, "VH-DVA | DVA01 | Cessna 208 Caravan")]
+        [InlineData("Fleet Summary Report", 0, -3, 2, "VH-DVB | DVB02 | Beechcraft King Air 350 | 2:00 |  | 2:00 | 2:00 | 2:00 |")]
         [InlineData("UN Air Tasking Order", 0, -3, 2, "DVA101 | YBBN - Brisbane | YSSY - Sydney")]
-        [InlineData("UN Aircraft Usage", 1, 0, 0, "VH-DVA")]
+        [InlineData("UN Aircraft Usage", 1, 0, 0, "| YBBN - Brisbane | YSSY - Sydney |")]
         [InlineData("Fleet Planned Flight Schedule", 0, -3, 2, "DVA101 | YBBN - Brisbane")]
         [InlineData("Aircraft Planned Flight Schedule", 2, -3, 2, "DVB201 | YSSY - Sydney")]
         [InlineData("Fleet Completed Flight Schedule", 0, -3, 2, "VH-DVA | DVA01")]
         [InlineData("Aircraft Completed Flight Schedule", 2, -3, 2, "VH-DVB | DVB02")]
         [InlineData("Airtime Statement Report", 0, -3, 2, "Usage VH-DVB | 50")]
-        [InlineData("Airtime Itemized Report", 0, -3, 2, "VH-DVB (DVB02)")]
+        [InlineData("Airtime Itemized Report", 0, -40, 2, "2 | 1 | 1 | 0\nAircraft   VH-DVB (DVB02)")]
+        [InlineData("Airtime Summary Report", 0, -3, 2, " | 2 | 1 |  |  |  | 50 |  |")]
+        [InlineData("Daily Service Summary Report", 0, -2, -2, "VH-DVC | DVC03 | Bell 407")]
         [InlineData("License Purchase Summary Report", 0, -400, 2, "INV-1001")]
         public void ReportCenterPreviewsTheRowsOfItsPeriod(string pType, int pAircraftId, int pFromDays, int pToDays, string pRow)
         {
             string preview;
             string messages = RunInReportCenter(Report(pType, pAircraftId, pFromDays, pToDays), null, out preview);
             Assert.Equal("", messages);
-            Assert.Contains(pRow, preview);
+            foreach (string row in pRow.Split('\n'))
+                Assert.Contains(row, preview);
         }
 
-        /// <summary>Report Center ▸ Airtime Summary: with no airtime rows the form says so and previews nothing.</summary>
-        [Fact]
-        public void AirtimeSummaryWithoutRowsSaysNoData()
+        /// <summary>Report Center ▸ Airtime Summary, Daily Service Summary: a period without airtime, positions or messages says so and previews nothing.</summary>
+        [Theory]
+        [InlineData("Airtime Summary Report")]
+        [InlineData("Daily Service Summary Report")]
+        public void ReportWithoutRowsInItsPeriodSaysNoData(string pType)
         {
             string preview;
-            string messages = RunInReportCenter(Report("Airtime Summary Report", 0, -3, 2), null, out preview);
+            string messages = RunInReportCenter(Report(pType, 0, -400, -300), null, out preview);
             Assert.Contains("No data could be retrieved for this report.", messages);
             Assert.Equal("", preview);
         }
