@@ -16,6 +16,9 @@ namespace DordaVia.Tests
             File.Copy("/usr/lib/mono/4.5/mono-service.exe", Path.Combine(_bin, "mono-service.exe"), true);
             Directory.CreateDirectory(Path.Combine(_bin, "Data"));
             File.Delete(Path.Combine(_bin, "Data/debuglog.txt"));
+            // As stubs/start-sync does: the log's name as the service spells it is linked to the log.
+            File.WriteAllText(Path.Combine(_bin, "Data/debuglog.txt"), "");
+            Process.Start("ln", "-sf Debug/Data/debuglog.txt \"" + _bin + "\\Data\\debuglog.txt\"").WaitForExit();
             Config.DirectDataMode = false;
         }
 
@@ -46,7 +49,9 @@ namespace DordaVia.Tests
             Assert.True(DataServiceRunning(true));
             Process.Start("kill", service.Id.ToString()).WaitForExit();
             Assert.False(DataServiceRunning(false));
-            Assert.Contains("Starting DataService", File.ReadAllText(Path.Combine(_bin, "Data/debuglog.txt")));
+            string log = File.ReadAllText(Path.Combine(_bin, "Data/debuglog.txt"));
+            Assert.Contains("Starting DordaVia Sync Service", log);
+            Assert.Contains("Starting DataService", log);
         }
 
         [Fact]
