@@ -247,6 +247,33 @@ namespace DordaVia.Tests
             Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
         }
 
+
+        /// <summary>Pre-Flight ▸ Today ▸ a leg of the aircraft's opened schedule: the actual-departure popup's handlers take the leg and
+        /// its aircraft from the grid's focused view, the legs' detail level under the aircraft's row.</summary>
+        [Fact]
+        public void ActualDepartureOfAnOpenedLegIsStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-LEG");
+            rfrmMain main = Main();
+            ((DevExpress.XtraTab.XtraTabControl)SessionTests.Field(main, "tabSchedules")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)SessionTests.Field(main, "tpgCurrent");
+            main.ClientId = 2;
+            SessionTests.Click(main, "btnExpandAll_Click");
+            // The user clicks the leg's flight number in the legs grid opened under the aircraft's row.
+            Func<DataGridView, int> flightColumn = g => g.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "FlightNumber").Index;
+            Func<DataGridView, int> legRow = g => Enumerable.Range(0, g.RowCount).Select(i => (string)g[flightColumn(g), i].Value).ToList().IndexOf("OPS-LEG");
+            DataGridView legs = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Single(g => legRow(g) >= 0);
+            legs.CurrentCell = legs[flightColumn(legs), legRow(legs)];
+            Assert.Equal("", SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "repPopActualDeparture_QueryPopUp", new System.ComponentModel.CancelEventArgs())));
+            SessionTests.Click(main, "repPopActualDeparture_Popup");
+            ((TimeEdit)SessionTests.Field(main, "tmeScheduleDepartureTime")).Time = day.AddHours(9).AddMinutes(20);
+            Set(main, "_cancel", false);
+            SessionTests.Click(main, "repPopActualDeparture_CloseUp");
+            main.Dispose();
+            cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-LEG");
+            Assert.Equal(day.AddHours(9).AddMinutes(20), item.ActualDeparture);
+            Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
+        }
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()

@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Data;
@@ -23,8 +25,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; }
         public virtual GridControl GridControl { get; set; }
 
-        // Views shown as a grid's main view have no parent row.
-        public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+        // A detail view's master row in its parent view; the main view and level patterns have none.
+        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
 
         internal virtual void Attach(GridControl control)
         {
@@ -65,6 +67,8 @@ namespace DevExpress.XtraGrid.Views.Base
         static readonly Dictionary<string, PropertyDescriptor> properties = new Dictionary<string, PropertyDescriptor>();
 
         readonly List<int> rows = new List<int>();
+        readonly Dictionary<object, ColumnView> details = new Dictionary<object, ColumnView>();
+        readonly List<int> dividedRows = new List<int>();
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
         object dataSource, newRow;
         IList list;
@@ -299,13 +303,16 @@ namespace DevExpress.XtraGrid.Views.Base
             return new GridHitInfo(handle, column, inRow, point);
         }
 
-        // Groups, master rows and cards are not drawn apart from plain rows here.
+        // Groups and cards are not drawn apart from plain rows here.
         public void ExpandAllGroups()
         {
         }
 
         public void CollapseAllDetails()
         {
+            foreach (ColumnView detail in details.Values) detail.CloseDetail();
+            details.Clear();
+            LayoutDetails();
         }
 
         public bool IsMasterRow(int rowHandle)
@@ -316,10 +323,194 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ExpandMasterRow(int rowHandle)
         {
+            SetMasterRowExpanded(rowHandle, true);
         }
 
         public void SetMasterRowExpanded(int rowHandle, bool expanded)
         {
+            object row = GetRow(rowHandle);
+            if (row == null || expanded == details.ContainsKey(row)) return;
+            if (!expanded)
+            {
+                details[row].CloseDetail();
+                details.Remove(row);
+            }
+            else if (IsMasterRow(rowHandle))
+            {
+                ColumnView detail = CreateDetail(rowHandle);
+                if (detail == null) return;
+                details[row] = detail;
+            }
+            LayoutDetails();
+        }
+
+        // Master rows: an expanded row's detail is a clone of the pattern view of the level whose
+        // relation name the row's relation has, with the pattern's columns (one per field when it
+        // has none), filter, options and event handlers, on the row's detail list, in a grid of
+        // its own shown in the row's divider under its cells.
+        ColumnView CreateDetail(int rowHandle)
+        {
+            IRelationList relations = (IRelationList)list;
+            string relation = relations.GetRelationName(rows[rowHandle], 0);
+            GridLevelNode level = GridControl.LevelTree.Nodes.Find(node => node.RelationName == relation);
+            ColumnView pattern = level == null ? null : level.LevelTemplate as ColumnView;
+            if (pattern == null) return null;
+            IList detailList = relations.GetDetailList(rows[rowHandle], 0);
+            ColumnView detail = (ColumnView)Activator.CreateInstance(pattern.GetType());
+            detail.Name = pattern.Name;
+            detail.SourceRowHandle = rowHandle;
+            detail.RowHeight = pattern.RowHeight;
+            detail.OptionsView.ShowIndicator = pattern.OptionsView.ShowIndicator;
+            detail.OptionsView.NewItemRowPosition = pattern.OptionsView.NewItemRowPosition;
+            detail.OptionsBehavior.Editable = pattern.OptionsBehavior.Editable;
+            foreach (GridColumn column in pattern.Columns) detail.Columns.Add(column);
+            if (pattern.Columns.Count == 0)
+                foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(detailList))
+                {
+                    GridColumn column = new GridColumn { Name = "col" + property.Name, FieldName = property.Name, Caption = property.DisplayName, VisibleIndex = detail.Columns.Count };
+                    column.OptionsColumn.ReadOnly = property.IsReadOnly;
+                    detail.Columns.Add(column);
+                }
+            detail.ActiveFilterString = pattern.ActiveFilterString;
+            detail.SetDataSource(detailList);
+            // The handlers come after the first rows, as the clone's first focused row is no user's.
+            foreach (EventInfo handled in typeof(ColumnView).GetEvents())
+            {
+                FieldInfo handlers = typeof(ColumnView).GetField(handled.Name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (handlers != null) handlers.SetValue(detail, handlers.GetValue(pattern));
+            }
+            detail.grid = new DataGridView
+            {
+                VirtualMode = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                AutoGenerateColumns = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window,
+                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
+                Visible = false
+            };
+            grid.Controls.Add(detail.grid);
+            detail.Attach(GridControl);
+            return detail;
+        }
+
+        void CloseDetail()
+        {
+            DataGridView shown = grid;
+            if (GridControl.FocusedView == this) GridControl.FocusedView = null;
+            Detach();
+            shown.Dispose();
+        }
+
+        // An expanded row is made as much taller as its detail grid needs; that part is its divider.
+        void LayoutDetails()
+        {
+            if (grid == null) return;
+            foreach (object row in new List<object>(details.Keys))
+                if (IndexOfRow(row) < 0)
+                {
+                    details[row].CloseDetail();
+                    details.Remove(row);
+                }
+            foreach (int index in dividedRows)
+                if (index < grid.RowCount) SetDivider(grid.Rows[index], 0);
+            dividedRows.Clear();
+            foreach (KeyValuePair<object, ColumnView> pair in details)
+            {
+                int index = pair.Value.SourceRowHandle = IndexOfRow(pair.Key);
+                DataGridView shown = pair.Value.grid;
+                if (index >= grid.RowCount) continue;
+                SetDivider(grid.Rows[index], Math.Min(300, shown.ColumnHeadersHeight + Math.Max(1, shown.RowCount) * shown.RowTemplate.Height + SystemInformation.HorizontalScrollBarHeight + 4));
+                dividedRows.Add(index);
+            }
+            PlaceDetails();
+        }
+
+        void SetDivider(DataGridViewRow row, int height)
+        {
+            row.Height = grid.RowTemplate.Height + height;
+            row.DividerHeight = height;
+        }
+
+        void PlaceDetails()
+        {
+            int left = grid.RowHeadersVisible ? grid.RowHeadersWidth : 0, right = grid.ClientSize.Width, bottom = grid.ClientSize.Height;
+            foreach (ScrollBar bar in grid.Controls.OfType<ScrollBar>())
+                if (bar.Visible && bar is VScrollBar) right = bar.Left;
+                else if (bar.Visible) bottom = bar.Top;
+            foreach (ColumnView detail in details.Values)
+            {
+                int index = detail.SourceRowHandle;
+                Rectangle row = index >= 0 && index < grid.RowCount ? grid.GetRowDisplayRectangle(index, false) : Rectangle.Empty;
+                int top = row.Height > 0 ? row.Bottom - grid.Rows[index].DividerHeight : bottom;
+                detail.grid.Visible = top < bottom - 4;
+                if (detail.grid.Visible) detail.grid.SetBounds(left, top, right - left, Math.Min(row.Bottom, bottom) - top - 1);
+            }
+        }
+
+        bool HasDetailLevel()
+        {
+            return list is IRelationList && GridControl.LevelTree.Nodes.Count > 0 && OptionsView.ShowDetailButtons;
+        }
+
+        void AttachDetails()
+        {
+            grid.RowPostPaint += OnDetailButtonPaint;
+            grid.MouseClick += OnDetailButtonClick;
+            grid.Scroll += OnDetailsMoved;
+            grid.SizeChanged += OnDetailsMoved;
+            grid.Enter += OnViewEntered;
+            grid.MouseDown += OnViewEntered;
+            grid.CurrentCellChanged += OnViewEntered;
+        }
+
+        void DetachDetails()
+        {
+            foreach (ColumnView detail in details.Values) detail.CloseDetail();
+            details.Clear();
+            dividedRows.Clear();
+            grid.RowPostPaint -= OnDetailButtonPaint;
+            grid.MouseClick -= OnDetailButtonClick;
+            grid.Scroll -= OnDetailsMoved;
+            grid.SizeChanged -= OnDetailsMoved;
+            grid.Enter -= OnViewEntered;
+            grid.MouseDown -= OnViewEntered;
+            grid.CurrentCellChanged -= OnViewEntered;
+        }
+
+        // A view the user enters, clicks or moves in is the grid's focused view.
+        void OnViewEntered(object sender, EventArgs e)
+        {
+            if (!syncing) GridControl.FocusedView = this;
+        }
+
+        void OnDetailsMoved(object sender, EventArgs e)
+        {
+            if (details.Count > 0) PlaceDetails();
+        }
+
+        // A master row's indicator shows a plus (collapsed) or minus (expanded) box; a click on it toggles the row.
+        void OnDetailButtonPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            int handle = HandleOf(e.RowIndex);
+            if (!grid.RowHeadersVisible || !HasDetailLevel() || !IsMasterRow(handle)) return;
+            Rectangle box = new Rectangle(e.RowBounds.Left + 2, e.RowBounds.Top + (grid.RowTemplate.Height - 9) / 2, 8, 8);
+            e.Graphics.FillRectangle(Brushes.White, box);
+            e.Graphics.DrawRectangle(Pens.Gray, box);
+            e.Graphics.DrawLine(Pens.Black, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
+            if (!details.ContainsKey(GetRow(handle))) e.Graphics.DrawLine(Pens.Black, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+        }
+
+        void OnDetailButtonClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0 || e.Button != MouseButtons.Left || !HasDetailLevel()) return;
+            object row = RowAt(hit.RowIndex);
+            if (row != null) SetMasterRowExpanded(HandleOf(hit.RowIndex), !details.ContainsKey(row));
         }
 
         // Layout: the columns' visibility, order, width and sorting, and the filter.
@@ -441,6 +632,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             styledRow = -1;
             SyncGrid();
+            LayoutDetails();
             int handle = focusedRow == null ? -1 : IndexOfRow(focusedRow);
             SetFocused(handle >= 0 ? handle : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, true);
         }
@@ -449,7 +641,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             try
             {
-                return filter(field => GetValue(row, field));
+                return filter(field => FindProperty(row, field) == null ? throw new MissingMemberException(field) : GetValue(row, field));
+            }
+            catch (MissingMemberException)
+            {
+                // A filter on a field the rows do not have is not applied.
+                return true;
             }
             catch (Exception)
             {
@@ -575,7 +772,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void Attach(GridControl control)
         {
             base.Attach(control);
-            grid = control.Grid;
+            grid = grid ?? control.Grid;
+            AttachDetails();
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CellValuePushed += OnCellValuePushed;
             grid.CellFormatting += OnCellFormatting;
@@ -601,6 +799,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void Detach()
         {
             if (grid == null) return;
+            DetachDetails();
             grid.CellValueNeeded -= OnCellValueNeeded;
             grid.CellValuePushed -= OnCellValuePushed;
             grid.CellFormatting -= OnCellFormatting;

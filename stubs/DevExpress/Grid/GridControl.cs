@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = -2147483646;
 
         object dataSource;
-        BaseView mainView;
+        BaseView mainView, focusedView;
         int updateCount;
 
         public GridControl()
@@ -113,7 +113,8 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView FocusedView { get { return mainView; } }
+        // The view (the main view or a master row's detail) the user last entered.
+        public BaseView FocusedView { get { return focusedView ?? mainView; } internal set { focusedView = value == mainView ? null : value; } }
         GridViewCollection viewCollection;
         public GridViewCollection ViewCollection { get { return viewCollection ?? (viewCollection = new GridViewCollection(this)); } }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
