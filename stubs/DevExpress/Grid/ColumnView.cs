@@ -70,7 +70,11 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list;
         IBindingList bindingList;
         Func<Func<string, object>, bool> filter;
-        string activeFilterString = "";
+        string activeFilterString = "", baseFilter = "";
+        readonly Dictionary<GridColumn, string> autoFilterTexts = new Dictionary<GridColumn, string>();
+        Panel filterRow;
+        int errorRow = -1;
+        bool applyingAutoFilter;
         int focused = GridControl.InvalidRowHandle, styledRow = -1, editingColumn = -1, rowHeight = -1;
         bool syncing, rowDirty, refreshPending, layoutPending, allowNew;
         AppearanceObject rowAppearance;
@@ -156,6 +160,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     filter = null;
                 }
                 activeFilterString = value;
+                if (!applyingAutoFilter)
+                {
+                    baseFilter = value;
+                    autoFilterTexts.Clear();
+                    if (filterRow != null) LayoutAutoFilterRow();
+                }
                 RefreshData();
                 ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
             }
@@ -270,13 +280,33 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null) return;
             if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(column);
             else columnErrors[column] = errorText;
+            ShowColumnErrors();
             grid?.Invalidate();
         }
 
         public void ClearColumnErrors()
         {
             columnErrors.Clear();
+            ShowColumnErrors();
             grid?.Invalidate();
+        }
+
+        // The focused row's column errors are kept in its cells' ErrorText, so the grid draws its
+        // error icon in each and shows the text over it (Mono's grid asks no CellErrorTextNeeded).
+        void ShowColumnErrors()
+        {
+            if (grid == null || (errorRow < 0 && columnErrors.Count == 0)) return;
+            if (errorRow >= 0 && errorRow < grid.RowCount)
+                foreach (DataGridViewCell cell in grid.Rows[errorRow].Cells) cell.ErrorText = "";
+            errorRow = focused == GridControl.NewItemRowHandle ? rows.Count : focused;
+            if (errorRow < 0 || errorRow >= grid.RowCount || columnErrors.Count == 0)
+            {
+                errorRow = -1;
+                return;
+            }
+            string error;
+            foreach (DataGridViewCell cell in grid.Rows[errorRow].Cells)
+                if (columnErrors.TryGetValue((GridColumn)grid.Columns[cell.ColumnIndex].Tag, out error)) cell.ErrorText = error;
         }
 
         public void ClearSorting()
@@ -539,6 +569,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (previous != handle)
             {
                 columnErrors.Clear();
+                ShowColumnErrors();
                 rowDirty = false;
                 styledRow = -1;
                 grid?.Invalidate();
@@ -594,6 +625,8 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseDoubleClick += OnMouseDoubleClick;
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             grid.Validating += OnGridValidating;
+            grid.CellPainting += OnCellPainting;
+            grid.Scroll += OnGridScroll;
             if (rowHeight > 0) grid.RowTemplate.Height = rowHeight;
             LayoutColumns();
         }
@@ -619,6 +652,10 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseDoubleClick -= OnMouseDoubleClick;
             grid.CurrentCellDirtyStateChanged -= OnCurrentCellDirtyStateChanged;
             grid.Validating -= OnGridValidating;
+            grid.CellPainting -= OnCellPainting;
+            grid.Scroll -= OnGridScroll;
+            if (filterRow != null) GridControl.Controls.Remove(filterRow);
+            filterRow = null;
             grid.Columns.Clear();
             grid = null;
         }
@@ -701,6 +738,78 @@ namespace DevExpress.XtraGrid.Views.Base
                 syncing = wasSyncing;
             }
             RefreshData();
+            LayoutAutoFilterRow();
+        }
+
+        // The auto filter row: a text box above each shown column. What is typed is the column's
+        // filter (text from its start, a number by value), joined to the filter the view was given.
+        internal void LayoutAutoFilterRow()
+        {
+            if (grid == null || (filterRow == null && !OptionsView.ShowAutoFilterRow)) return;
+            if (filterRow == null)
+            {
+                filterRow = new Panel { Dock = DockStyle.Top, Height = new TextBox().PreferredHeight };
+                GridControl.Controls.Add(filterRow);
+            }
+            filterRow.Visible = OptionsView.ShowAutoFilterRow;
+            while (filterRow.Controls.Count > 0) filterRow.Controls[0].Dispose();
+            foreach (DataGridViewColumn shown in grid.Columns)
+            {
+                GridColumn column = (GridColumn)shown.Tag;
+                string text;
+                autoFilterTexts.TryGetValue(column, out text);
+                TextBox box = new TextBox { Text = text ?? "", Tag = shown, Enabled = column.OptionsFilter.AllowAutoFilter && column.FieldName != "" };
+                box.TextChanged += (s, e) =>
+                {
+                    autoFilterTexts[column] = box.Text;
+                    ApplyAutoFilter();
+                };
+                filterRow.Controls.Add(box);
+            }
+            PlaceAutoFilterBoxes();
+        }
+
+        void PlaceAutoFilterBoxes()
+        {
+            if (filterRow == null || grid == null) return;
+            foreach (TextBox box in filterRow.Controls)
+            {
+                Rectangle cell = grid.GetColumnDisplayRectangle(((DataGridViewColumn)box.Tag).Index, false);
+                box.Visible = cell.Width > 0;
+                box.SetBounds(cell.X, 0, cell.Width, filterRow.Height);
+            }
+        }
+
+        void ApplyAutoFilter()
+        {
+            List<string> parts = new List<string>();
+            if (baseFilter != "") parts.Add("(" + baseFilter + ")");
+            foreach (KeyValuePair<GridColumn, string> typed in autoFilterTexts)
+            {
+                if (typed.Value.Trim() == "") continue;
+                string field = "[" + typed.Key.FieldName + "]", text = typed.Value.Trim();
+                Type type = FieldType(typed.Key.FieldName);
+                type = type == null ? null : Nullable.GetUnderlyingType(type) ?? type;
+                decimal number;
+                if (type != null && (type.IsPrimitive || type == typeof(decimal)) && type != typeof(bool) && type != typeof(char)
+                    && decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
+                    parts.Add("(" + field + " = " + number.ToString(CultureInfo.InvariantCulture) + ")");
+                else parts.Add("(" + field + " Like '" + text.Replace("'", "''") + "%')");
+            }
+            applyingAutoFilter = true;
+            try
+            {
+                ActiveFilterString = string.Join(" AND ", parts.ToArray());
+            }
+            finally
+            {
+                applyingAutoFilter = false;
+            }
+        }
+
+        void OnGridScroll(object sender, ScrollEventArgs e)
+        {
+            PlaceAutoFilterBoxes();
         }
 
         DataGridViewColumn CreateColumn(GridColumn column)
@@ -1058,6 +1167,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A check box's new value is the row's when it is clicked, not only once the focus leaves
+            // the cell (Mono's check box cell marks no edit as dirty).
+            if (e.RowIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) grid.EndEdit();
             if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             RepositoryItemButtonEdit editor = (RepositoryItemButtonEdit)((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit;
             SetFocused(HandleOf(e.RowIndex), true);
@@ -1104,6 +1216,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             GridColumn column = e.Column.Tag as GridColumn;
+            PlaceAutoFilterBoxes();
             if (column == null || syncing) return;
             layoutPending = true;
             column.Width = e.Column.Width;
@@ -1117,12 +1230,70 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnMouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Left) PressCellButton(e.Location);
             Click?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
         }
 
         void OnMouseDoubleClick(object sender, MouseEventArgs e)
         {
             DoubleClick?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+        }
+
+        // A button edit or memo-ex edit with its text shown has its buttons drawn at the right of the
+        // focused cell, as its open editor has; a click on one opens the editor (ShowingEditor) and
+        // presses the button (ButtonClick), read-only text or not.
+        static RepositoryItemButtonEdit CellButtonEditor(DataGridViewColumn shown)
+        {
+            RepositoryItemButtonEdit editor = (shown.Tag as GridColumn)?.ColumnEdit as RepositoryItemButtonEdit;
+            return shown is DataGridViewTextBoxColumn && editor != null && (editor.GetType() == typeof(RepositoryItemButtonEdit) || editor is RepositoryItemMemoExEdit) ? editor : null;
+        }
+
+        static List<KeyValuePair<EditorButton, Rectangle>> CellButtons(RepositoryItemButtonEdit editor, Rectangle cell)
+        {
+            List<KeyValuePair<EditorButton, Rectangle>> placed = new List<KeyValuePair<EditorButton, Rectangle>>();
+            int right = cell.Right - 1;
+            for (int i = editor.Buttons.Count - 1; i >= 0; i--)
+            {
+                if (!editor.Buttons[i].Visible) continue;
+                int width = editor.Buttons[i].Width > 0 ? editor.Buttons[i].Width : 18;
+                right -= width;
+                placed.Add(new KeyValuePair<EditorButton, Rectangle>(editor.Buttons[i], new Rectangle(right, cell.Top + 1, width, cell.Height - 3)));
+            }
+            return placed;
+        }
+
+        bool IsCurrentCell(int columnIndex, int rowIndex)
+        {
+            return grid.CurrentCell != null && grid.CurrentCell.ColumnIndex == columnIndex && grid.CurrentCell.RowIndex == rowIndex;
+        }
+
+        void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            RepositoryItemButtonEdit editor = e.RowIndex >= 0 && e.ColumnIndex >= 0 && IsCurrentCell(e.ColumnIndex, e.RowIndex) ? CellButtonEditor(grid.Columns[e.ColumnIndex]) : null;
+            if (editor == null) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            foreach (KeyValuePair<EditorButton, Rectangle> button in CellButtons(editor, e.CellBounds))
+            {
+                ControlPaint.DrawButton(e.Graphics, button.Value, button.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                if (button.Key.Image != null) e.Graphics.DrawImage(button.Key.Image, button.Value.Left + (button.Value.Width - button.Key.Image.Width) / 2, button.Value.Top + (button.Value.Height - button.Key.Image.Height) / 2);
+                TextRenderer.DrawText(e.Graphics, button.Key.DisplayText, grid.Font, button.Value, SystemColors.ControlText);
+            }
+            e.Handled = true;
+        }
+
+        void PressCellButton(Point point)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            RepositoryItemButtonEdit editor = hit.RowIndex >= 0 && hit.ColumnIndex >= 0 && IsCurrentCell(hit.ColumnIndex, hit.RowIndex) ? CellButtonEditor(grid.Columns[hit.ColumnIndex]) : null;
+            if (editor == null || !OptionsBehavior.Editable || !((GridColumn)grid.Columns[hit.ColumnIndex].Tag).OptionsColumn.AllowEdit) return;
+            foreach (KeyValuePair<EditorButton, Rectangle> button in CellButtons(editor, grid.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false)))
+            {
+                if (!button.Value.Contains(point) || !button.Key.Enabled) continue;
+                CancelEventArgs showing = new CancelEventArgs();
+                ShowingEditor?.Invoke(this, showing);
+                if (!showing.Cancel) editor.RaiseButtonClick(this, button.Key);
+                return;
+            }
         }
 
         // Colours: the view's row appearance, the column's cell appearance, then RowStyle and

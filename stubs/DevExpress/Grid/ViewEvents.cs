@@ -148,7 +148,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ViewOptionsView
     {
         readonly ColumnView view;
-        bool showIndicator = true;
+        bool showIndicator = true, showAutoFilterRow;
         NewItemRowPosition newItemRowPosition;
 
         internal ViewOptionsView(ColumnView view)
@@ -157,7 +157,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
+        public bool ShowAutoFilterRow { get { return showAutoFilterRow; } set { showAutoFilterRow = value; view.LayoutAutoFilterRow(); } }
         public bool ShowFooter { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowQuickCustomizeButton { get; set; } = true;
