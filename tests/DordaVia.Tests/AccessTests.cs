@@ -1,9 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -97,6 +100,27 @@ namespace DordaVia.Tests
             form.Close();
             Assert.False(row.Valid);
             Assert.Contains(pError, error);
+        }
+
+        /// <summary>Manage ▸ Users: a new row with a logon already taken keeps the focus when it is left, and its logon cell shows the list's reason.</summary>
+        [Fact]
+        public void TakenLogonIsShownInItsCell()
+        {
+            frmSubscriptions form = new frmSubscriptions();
+            form.Show();
+            Application.DoEvents();
+            DataGridView rows = Field<GridControl>(form, "grdSubscriptions").Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn logon = rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field(form, "gcLogon"));
+            int newRow = rows.RowCount - 1;
+            rows.CurrentCell = rows[logon.Index, newRow];
+            rows[logon.Index, newRow].Value = "pilot";
+            rows.CurrentCell = rows[logon.Index, 0];
+            Application.DoEvents();
+            string error = rows[logon.Index, newRow].ErrorText;
+            int focused = rows.CurrentCell.RowIndex;
+            form.Dispose();
+            Assert.Equal(newRow, focused);
+            Assert.Equal("The specified Logon already exists. Please choose another logon.", error);
         }
 
         /// <summary>Manage ▸ Users ▸ Reset Password: the custom password typed by the administrator is the user's new password.</summary>
@@ -200,6 +224,34 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             Assert.Equal("alerts@dordavia.example", new cAircraftNotifications("").Cast<cAircraftNotification>().First(n => n.Registration == "VH-DVB").AlertEmail);
+        }
+
+        /// <summary>Manage ▸ Notifications: the button of an aircraft's alert e-mail cell opens the address list, and the list chosen there is the aircraft's.</summary>
+        [Fact]
+        public void AlertEmailCellButtonSetsTheAddresses()
+        {
+            frmAircraftNotification form = new frmAircraftNotification();
+            form.Show();
+            GridView view = Field<GridView>(form, "gvAircraftNotification");
+            Focus(view, n => ((cAircraftNotification)n).Registration == "VH-DVC");
+            view.FocusedColumn = Field<GridColumn>(form, "gcAlertEmail");
+            DataGridView rows = Field<GridControl>(form, "grdAircraftNotification").Controls.OfType<DataGridView>().Single();
+            Rectangle cell = rows.GetCellDisplayRectangle(rows.CurrentCell.ColumnIndex, rows.CurrentCell.RowIndex, false);
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += delegate
+            {
+                frmEmailBuilder builder = Application.OpenForms.OfType<frmEmailBuilder>().FirstOrDefault();
+                if (builder == null) return;
+                answer.Stop();
+                builder.EmailAddressList = "crew@dordavia.example";
+                Click(builder, "btnOK_Click", EventArgs.Empty);
+            };
+            answer.Start();
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 5, cell.Top + cell.Height / 2, 0) });
+            answer.Dispose();
+            string addresses = ((cAircraftNotification)view.GetFocusedRow()).AlertEmail;
+            form.Close();
+            Assert.Equal("crew@dordavia.example", addresses);
         }
 
         /// <summary>Manage ▸ Geofences: a defined geofence is stored and listed again.</summary>

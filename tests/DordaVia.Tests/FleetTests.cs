@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static DordaVia.Tests.SessionTests;
 
@@ -24,6 +27,50 @@ namespace DordaVia.Tests
             cAircraft[] fleet = cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().ToArray();
             Assert.Equal(new[] { "VH-DVA", "VH-DVB", "VH-DVC" }, fleet.Select(a => a.Registration).OrderBy(r => r));
             Assert.Equal(-27.2, fleet.Single(a => a.Registration == "VH-DVA").Latitude, 3);
+        }
+
+        // The main window with the fleet in its grid, as its Refresh button loads it.
+        private static rfrmMain MainWithFleet()
+        {
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            IntPtr handle = main.Handle;
+            SessionTests.Click(main, "btnRefresh_ItemClick");
+            return main;
+        }
+
+        /// <summary>Fleet ▸ Filter ▸ Custom: the auto filter row is shown, and a registration typed in it leaves that aircraft alone in the list.</summary>
+        [Fact]
+        public void CustomFilterRowFiltersTheFleet()
+        {
+            rfrmMain main = MainWithFleet();
+            SessionTests.Click(main, "btnFilterCustom_CheckedChanged");
+            GridView view = Field<GridView>(main, "gvFleet");
+            Panel filterRow = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single();
+            filterRow.Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, "gcRegistration")).Text = "vh-dvb";
+            string[] shown = Enumerable.Range(0, view.RowCount).Select(i => ((cAircraft)view.GetRow(i)).Registration).ToArray();
+            Assert.Equal(new[] { "VH-DVB" }, shown);
+        }
+
+        /// <summary>Fleet Map: a box ticked in the focused fleet row is on the map at once, with the aircraft ticked before it.</summary>
+        [Fact]
+        public void BoxesTickedInTheFleetAreAllOnTheFleetMap()
+        {
+            rfrmMain main = MainWithFleet();
+            GridView view = Field<GridView>(main, "gvFleet");
+            DataGridView rows = Field<GridControl>(main, "grdFleet").Controls.OfType<DataGridView>().Single();
+            foreach (string registration in new[] { "VH-DVA", "VH-DVB" })
+            {
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == registration);
+                view.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(main, "gcSelected");
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.CurrentCell.ColumnIndex, rows.CurrentCell.RowIndex) });
+            }
+            Field<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "rbMain").SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(main, "rpgFleet");
+            SessionTests.Click(main, "btnTrack_ItemClick");
+            frmFleetMap map = Application.OpenForms.OfType<frmFleetMap>().Last();
+            string[] mapped = Field<cAircrafts>(map, "_fleet").Cast<cAircraft>().Select(a => a.Registration).OrderBy(r => r).ToArray();
+            map.Close();
+            Assert.Equal(new[] { "VH-DVA", "VH-DVB" }, mapped);
         }
 
         /// <summary>Fleet ▸ Messages: a text sent from the message center is queued and listed in the aircraft's history.</summary>
