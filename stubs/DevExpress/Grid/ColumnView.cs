@@ -774,6 +774,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (filterRow == null || grid == null) return;
             foreach (TextBox box in filterRow.Controls)
             {
+                if (((DataGridViewColumn)box.Tag).DataGridView != grid) continue;
                 Rectangle cell = grid.GetColumnDisplayRectangle(((DataGridViewColumn)box.Tag).Index, false);
                 box.Visible = cell.Width > 0;
                 box.SetBounds(cell.X, 0, cell.Width, filterRow.Height);
