@@ -259,11 +259,12 @@ namespace DordaVia.Tests
             ((DevExpress.XtraTab.XtraTabControl)SessionTests.Field(main, "tabSchedules")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)SessionTests.Field(main, "tpgCurrent");
             main.ClientId = 2;
             SessionTests.Click(main, "btnExpandAll_Click");
-            // The user clicks the leg's flight number in the legs grid opened under the aircraft's row.
-            Func<DataGridView, int> flightColumn = g => g.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "FlightNumber").Index;
+            // The user opens the leg's ATD cell in the legs grid opened under the aircraft's row.
+            Func<DataGridView, string, int> column = (g, header) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == header).Index;
+            Func<DataGridView, int> flightColumn = g => column(g, "Flight No");
             Func<DataGridView, int> legRow = g => Enumerable.Range(0, g.RowCount).Select(i => (string)g[flightColumn(g), i].Value).ToList().IndexOf("OPS-LEG");
             DataGridView legs = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Single(g => legRow(g) >= 0);
-            legs.CurrentCell = legs[flightColumn(legs), legRow(legs)];
+            legs.CurrentCell = legs[column(legs, "ATD"), legRow(legs)];
             Assert.Equal("", SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "repPopActualDeparture_QueryPopUp", new System.ComponentModel.CancelEventArgs())));
             SessionTests.Click(main, "repPopActualDeparture_Popup");
             ((TimeEdit)SessionTests.Field(main, "tmeScheduleDepartureTime")).Time = day.AddHours(9).AddMinutes(20);
