@@ -123,7 +123,7 @@ namespace DordaVia
                             vAircraft.ClientGroup = vXmlNode.Attributes["Client_Group"].Value;
                             vAircraft.State = eState.Clean;
                             if (vAircraft.AircraftId > 0)
-                                Add(new cFlightSchedule(pDate, vAircraft, vXmlNode.Attributes["Comments"].Value,
+                                Add(new cFlightSchedule(Convert.ToDateTime(vXmlNode.Attributes["Operation_Date"].Value), vAircraft, vXmlNode.Attributes["Comments"].Value,
                                     pSQLConnection, vFlightScheduleItems, eState.Clean));
                         }
                     }

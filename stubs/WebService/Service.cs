@@ -14,11 +14,11 @@ namespace WebService
     {
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
-        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
-        // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
+        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day; Col~p+q also later days when q is true), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
+        // request parameter (skipped when absent; p? also when it is 0 or empty), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
-        // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (one schedule per aircraft), +Table.Col adds the columns of the Table row with the same Col (the row's own
-        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
+        // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (#one=Col,Col2 of each pair: one schedule per aircraft and day), +Table.Col adds the columns of the Table row with the same Col (the row's own
+        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today, %New=count:Table all its Table rows.
         static readonly string[] Methods =
         {
             "testService t fn", "currentVersion t fn", "loadBalanceWeighting i fn", "testLogon b fn", "fetchSubscription s sel Subscription Logon=pLogon",
@@ -118,9 +118,10 @@ namespace WebService
             "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate",
             "reportFleet s sel FleetReport Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID",
             "reportDailyServiceStatement s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId %Callsign=CallSign",
-            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
-            "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate",
-            "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
+            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint",
+            "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint",
+            "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@Aircraft.Client_Group=pClientGroup?"
+            + " Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId? Operation_Date~pOperationDate+pAll %Waypoint_Count=count:Waypoint",
             "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate"
             + " Operation_Date<pEndDate",
             "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
@@ -128,7 +129,7 @@ namespace WebService
             "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
             // Client 0 with a user id (observers, Print All) means the aircraft that user's subscription sees.
             "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
-            + " Operation_Date~pDate +Aircraft.Aircraft_ID #one=Aircraft_ID",
+            + " Aircraft_ID@Aircraft.Client_Group=pClientGroup? Operation_Date~pDate+pAll +Aircraft.Aircraft_ID #one=Aircraft_ID,Operation_Date",
             "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
             + " Operation_Date>pStartDate Operation_Date<pEndDate",
             "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser"
@@ -376,14 +377,15 @@ namespace WebService
                 rows = rows.Select(r =>
                 {
                     Dictionary<string, string> copy = new Dictionary<string, string>(r, StringComparer.OrdinalIgnoreCase);
-                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : from.StartsWith("today:") ? Today(r, table.Key, from.Substring(6)) : Get(r, from);
+                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : from.StartsWith("today:") ? Today(r, table.Key, from.Substring(6))
+                        : from.StartsWith("count:") ? _store[from.Substring(6)].Rows.Count(o => Same(Get(o, table.Key), Get(r, table.Key))).ToString() : Get(r, from);
                     copy.Remove(name);
                     copy[name] = value;
                     return copy;
                 }).ToList();
             }
             string one = filters.FirstOrDefault(f => f.StartsWith("#one="));
-            if (one != null) rows = rows.GroupBy(r => Get(r, one.Substring(5))).Select(g => g.First()).ToList();
+            if (one != null) rows = rows.GroupBy(r => string.Join("|", one.Substring(5).Split(',').Select(c => Get(r, c)))).Select(g => g.First()).ToList();
             string top = filters.FirstOrDefault(f => f.StartsWith("#top="));
             string n = null;
             if (top != null && (top.StartsWith("#top=#") ? (n = top.Substring(6)) != null : prms.TryGetValue(top.Substring(5), out n)) && int.Parse(n) > 0)
@@ -426,11 +428,12 @@ namespace WebService
                 int at = f.IndexOfAny(new[] { '=', '>', '<', '~' });
                 string column = f.Substring(0, at), source = f.Substring(at + 1);
                 string[] also = source.Split('|');
-                source = also[0];
+                string[] onward = also[0].Split('+');
+                source = onward[0];
                 char cmp = f[at];
                 string wanted;
                 if (source.StartsWith("#")) wanted = source.Substring(1);
-                else if (!prms.TryGetValue(source.TrimStart('-').TrimEnd('?'), out wanted) || (source.EndsWith("?") && Same(wanted, "0"))) continue;
+                else if (!prms.TryGetValue(source.TrimStart('-').TrimEnd('?'), out wanted) || (source.EndsWith("?") && (Same(wanted, "0") || wanted.Trim() == ""))) continue;
                 else if (source[0] == '-') wanted = DateTime.UtcNow.AddDays(-int.Parse(wanted)).ToString("yyyy-MM-ddTHH:mm:ss");
                 string have;
                 if (column.Contains("@"))
@@ -455,7 +458,8 @@ namespace WebService
                 {
                     if (cmp == '>' && a < b) return false;
                     if (cmp == '<' && a > b) return false;
-                    if (cmp == '~' && a.Date != b.Date) return false;
+                    string later;
+                    if (cmp == '~' && a.Date != b.Date && !(a.Date > b.Date && onward.Length > 1 && prms.TryGetValue(onward[1], out later) && later == "true")) return false;
                 }
             }
             return true;

@@ -67,14 +67,14 @@ namespace WebService
             }
         }
 
-        // "{now-30m}" / "{now+365d}" in seed values become times relative to the first start.
+        // "{now-30m}" / "{now+365d}" in seed values become times relative to the first start; "{noon+1d}" is midday of that day, as operation dates are stored.
         static string Relative(string value)
         {
-            return Regex.Replace(value, @"\{now([+-]\d+)([mhd])\}", m =>
+            return Regex.Replace(value, @"\{(now|noon)([+-]\d+)([mhd])\}", m =>
             {
-                int n = int.Parse(m.Groups[1].Value);
-                TimeSpan span = m.Groups[2].Value == "m" ? TimeSpan.FromMinutes(n) : m.Groups[2].Value == "h" ? TimeSpan.FromHours(n) : TimeSpan.FromDays(n);
-                return DateTime.UtcNow.Add(span).ToString("yyyy-MM-ddTHH:mm:ss");
+                int n = int.Parse(m.Groups[2].Value);
+                TimeSpan span = m.Groups[3].Value == "m" ? TimeSpan.FromMinutes(n) : m.Groups[3].Value == "h" ? TimeSpan.FromHours(n) : TimeSpan.FromDays(n);
+                return (m.Groups[1].Value == "noon" ? DateTime.UtcNow.Date.AddHours(12) : DateTime.UtcNow).Add(span).ToString("yyyy-MM-ddTHH:mm:ss");
             });
         }
 

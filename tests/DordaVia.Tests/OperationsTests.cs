@@ -274,18 +274,43 @@ namespace DordaVia.Tests
             rfrmMain main = Main();
             SessionTests.Click(main, "btnSchedulePrint_Click");
             main.Dispose();
-            Assert.Contains("OPS-PRINT | YBBN - Brisbane", Preview());
+            string preview = Preview();
+            Assert.Contains("OPS-PRINT | YBBN - Brisbane", preview);
+            Assert.Contains("DVA101 | YBBN - Brisbane", preview);
         }
 
-        /// <summary>In Flight: the flight-following board lists the day's legs.</summary>
+        /// <summary>Today, In Flight and Post-Flight: the seeded leg, due later today, is the aircraft's next flight, listed under PLANNED FLIGHTS and not as completed.</summary>
         [Fact]
-        public void FlightFollowingBoardListsTheDaysLeg()
+        public void LegDueLaterTodayIsNextAndPlannedNotCompleted()
         {
             rfrmMain main = Main();
             Call(main, "RefreshFlightFollowing");
-            cFlightScheduleItems board = (cFlightScheduleItems)SessionTests.Field(main, "_flightFollowing");
+            cFlightScheduleItems planned = (cFlightScheduleItems)((DevExpress.XtraGrid.GridControl)SessionTests.Field(main, "grdFlightFollowingInactive")).DataSource;
+            Call(main, "RefreshPostFlight");
+            cFlightScheduleItems completed = (cFlightScheduleItems)((DevExpress.XtraGrid.GridControl)SessionTests.Field(main, "grdCompleted")).DataSource;
             main.Dispose();
-            Assert.Contains("DVA101", board.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+            Assert.StartsWith("Next flight: leg 1", Schedule("VH-DVA", cGeneralFunctions.Today()).CurrentStatus);
+            Assert.Contains("DVA101", planned.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+            Assert.DoesNotContain("DVA101", completed.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+        }
+
+        /// <summary>Pre-Flight ▸ Future Dated: the schedules from the chosen day on are listed under their own days, with their legs' waypoint counts.</summary>
+        [Fact]
+        public void FutureTabListsTheLaterDaysWithTheirLegs()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(30);
+            NewSchedule("VH-DVB", day, "OPS-FUT1");
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day.AddDays(2), "OPS-FUT2").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            new cFlightScheduleWaypoint(-1, leg, cGeneralFunctions.Locations["2"], 1, DateTime.MinValue, 0, "", eWaypointStatus.Planned, DateTime.MinValue, eState.New).Persist(true);
+            rfrmMain main = Main();
+            ((DateEdit)SessionTests.Field(main, "dtUpcoming")).DateTime = day;
+            ((DevExpress.XtraTab.XtraTabControl)SessionTests.Field(main, "tabSchedules")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)SessionTests.Field(main, "tpgUpcoming");
+            main.ClientId = 2;
+            cFlightSchedule[] upcoming = ((cFlightSchedules)SessionTests.Field(main, "_upcoming")).Cast<cFlightSchedule>().Where(s => s.Registration == "VH-DVB").ToArray();
+            main.Dispose();
+            Assert.Equal(new[] { day.AddHours(12), day.AddDays(2).AddHours(12) }, upcoming.Select(s => s.OperationDate));
+            Assert.Equal("OPS-FUT2", upcoming[1].FlightScheduleItems.Cast<cFlightScheduleItem>().Single().FlightNumber);
+            Assert.Equal(1, upcoming[1].WaypointCount);
         }
 
         /// <summary>In Flight ▸ Radio Call: a manual position reported by the crew is stored for the aircraft.</summary>
