@@ -20,11 +20,19 @@ namespace DordaVia
 			// schedule report does.
 			if ((vEnd - vStart).TotalHours <= 24)
 			{
-				_schedules = _report.AircraftId > 0 ? new cFlightSchedules(_report.AircraftId, _report.Aircraft, vStart.AddHours(12), _sqlConnString) : new cFlightSchedules(_report.ClientId, _report.ClientGroup, _report.UserId, vStart.AddHours(12), false, _sqlConnString);
+				_schedules = _report.AircraftId > 0 ? new cFlightSchedules(_report.AircraftId, _report.Aircraft, vStart.Date.AddHours(12), _sqlConnString) : new cFlightSchedules(_report.ClientId, _report.ClientGroup, _report.UserId, vStart.Date.AddHours(12), false, _sqlConnString);
 			}
 			else
 			{
 				_schedules = _report.AircraftId > 0 ? new cFlightSchedules(_report.AircraftId, _report.Aircraft, vStart, vEnd, _sqlConnString) : new cFlightSchedules(_report.ClientId, _report.ClientGroup, _report.UserId, vStart, vEnd, _sqlConnString);
+			}
+			// Only the schedules whose legs have all been flown (or cancelled) are completed.
+			for (int i = _schedules == null ? -1 : _schedules.Count - 1; i >= 0; i--)
+			{
+				if (((cFlightSchedule)_schedules[i]).CurrentStatus != "Completed daily scheduled operation")
+				{
+					_schedules.RemoveAt(i);
+				}
 			}
 			if (_schedules == null || _schedules.Count == 0)
 			{

@@ -78,8 +78,6 @@ namespace DordaVia.Tests
         [InlineData("UN Aircraft Usage", 1, 0, 0, "VH-DVA")]
         [InlineData("Fleet Planned Flight Schedule", 0, -3, 2, "DVA101 | YBBN - Brisbane")]
         [InlineData("Aircraft Planned Flight Schedule", 2, -3, 2, "DVB201 | YSSY - Sydney")]
-        [InlineData("Fleet Completed Flight Schedule", 0, -3, 2, "VH-DVA | DVA01")]
-        [InlineData("Aircraft Completed Flight Schedule", 2, -3, 2, "VH-DVB | DVB02")]
         [InlineData("Airtime Statement Report", 0, -3, 2, "Usage VH-DVB | 50")]
         [InlineData("Airtime Itemized Report", 0, -3, 2, "VH-DVB (DVB02)")]
         [InlineData("License Purchase Summary Report", 0, -400, 2, "INV-1001")]
@@ -89,6 +87,33 @@ namespace DordaVia.Tests
             string messages = RunInReportCenter(Report(pType, pAircraftId, pFromDays, pToDays), null, out preview);
             Assert.Equal("", messages);
             Assert.Contains(pRow, preview);
+        }
+
+        /// <summary>Report Center ▸ Completed Flight Schedule: a day from midday lists that day's flown schedule, not one still planned.</summary>
+        [Fact]
+        public void CompletedScheduleListsTheDaysFlownSchedulesOnly()
+        {
+            DateTime day = DateTime.Today.AddDays(-9);
+            foreach (string registration in new[] { "VH-DVA", "VH-DVB" })
+            {
+                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft(registration), OperationDate = day.AddHours(12) };
+                bool flown = registration == "VH-DVB";
+                schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+                {
+                    AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "REP-" + registration, Status = flown ? eFlightScheduleStatus.Arrived : eFlightScheduleStatus.Planned,
+                    OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddHours(9), PlannedArrival = day.AddHours(11),
+                    ActualDeparture = flown ? day.AddHours(9) : DateTime.MinValue, ActualArrival = flown ? day.AddHours(11) : DateTime.MinValue, LastUser = "admin"
+                });
+                schedule.Persist(true, "");
+            }
+            cReport report = Report("Fleet Completed Flight Schedule", 0, -9, -9);
+            report.ReportStartDate = day.AddHours(12);
+            report.ReportEndDate = day.AddHours(12).AddDays(1).AddSeconds(-1);
+            string preview;
+            string messages = RunInReportCenter(report, null, out preview);
+            Assert.Equal("", messages);
+            Assert.Contains(day.ToString("dd MMMM yyyy") + " | VH-DVB", preview);
+            Assert.DoesNotContain("VH-DVA", preview);
         }
 
         /// <summary>Report Center ▸ Airtime Summary: with no airtime rows the form says so and previews nothing.</summary>
