@@ -131,7 +131,7 @@ namespace WebService
             "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
             + " Aircraft_ID@Aircraft.Client_Group=pClientGroup? Operation_Date~pDate+pAll +Aircraft.Aircraft_ID #one=Aircraft_ID,Operation_Date",
             "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
-            + " Operation_Date>pStartDate Operation_Date<pEndDate",
+            + " Operation_Date>pStartDate Operation_Date<pEndDate #one=Aircraft_ID,Operation_Date",
             "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser"
             + " :Discharge_Port_Arrival_Confirmed=pDischargedPortArrivalConfirmed !Last_Updated",
             "eraseFlightScheduleNew v del FlightSchedule Schedule_ID=pScheduleId", "fetchFlightScheduleWaypoint s sel Waypoint Schedule_ID=pScheduleId",

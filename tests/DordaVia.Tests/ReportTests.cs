@@ -89,30 +89,33 @@ namespace DordaVia.Tests
             Assert.Contains(pRow, preview);
         }
 
-        /// <summary>Report Center ▸ Completed Flight Schedule: a day from midday lists that day's flown schedule, not one still planned.</summary>
-        [Fact]
-        public void CompletedScheduleListsTheDaysFlownSchedulesOnly()
+        /// <summary>Report Center ▸ Completed Flight Schedule: a day from midday, or a period, lists the day's flown two-leg schedule once, not one still planned.</summary>
+        [Theory]
+        [InlineData(-9, false)]
+        [InlineData(-11, true)]
+        public void CompletedScheduleListsTheDaysFlownSchedulesOnly(int pDays, bool pPeriod)
         {
-            DateTime day = DateTime.Today.AddDays(-9);
+            DateTime day = DateTime.Today.AddDays(pDays);
             foreach (string registration in new[] { "VH-DVA", "VH-DVB" })
             {
                 cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft(registration), OperationDate = day.AddHours(12) };
                 bool flown = registration == "VH-DVB";
-                schedule.FlightScheduleItems.Add(new cFlightScheduleItem
-                {
-                    AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "REP-" + registration, Status = flown ? eFlightScheduleStatus.Arrived : eFlightScheduleStatus.Planned,
-                    OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddHours(9), PlannedArrival = day.AddHours(11),
-                    ActualDeparture = flown ? day.AddHours(9) : DateTime.MinValue, ActualArrival = flown ? day.AddHours(11) : DateTime.MinValue, LastUser = "admin"
-                });
+                for (int leg = 1; leg <= 2; leg++)
+                    schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+                    {
+                        AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = leg, FlightNumber = "REP-" + leg, Status = flown ? eFlightScheduleStatus.Arrived : eFlightScheduleStatus.Planned,
+                        OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddHours(2 * leg), PlannedArrival = day.AddHours(2 * leg + 1),
+                        ActualDeparture = flown ? day.AddHours(2 * leg) : DateTime.MinValue, ActualArrival = flown ? day.AddHours(2 * leg + 1) : DateTime.MinValue, LastUser = "admin"
+                    });
                 schedule.Persist(true, "");
             }
-            cReport report = Report("Fleet Completed Flight Schedule", 0, -9, -9);
-            report.ReportStartDate = day.AddHours(12);
-            report.ReportEndDate = day.AddHours(12).AddDays(1).AddSeconds(-1);
+            cReport report = Report("Fleet Completed Flight Schedule", 0, pDays - 1, pDays + 1);
+            report.ReportStartDate = pPeriod ? day.AddDays(-1) : day.AddHours(12);
+            report.ReportEndDate = pPeriod ? day.AddDays(1) : day.AddHours(12).AddDays(1).AddSeconds(-1);
             string preview;
             string messages = RunInReportCenter(report, null, out preview);
             Assert.Equal("", messages);
-            Assert.Contains(day.ToString("dd MMMM yyyy") + " | VH-DVB", preview);
+            Assert.Single(preview.Split('\n').Where(l => l.StartsWith(day.ToString("dd MMMM yyyy") + " | VH-DVB")));
             Assert.DoesNotContain("VH-DVA", preview);
         }
 
