@@ -78,11 +78,9 @@ namespace DordaVia.Tests
         [InlineData("UN Aircraft Usage", 1, 0, 0, "| YBBN - Brisbane | YSSY - Sydney |")]
         [InlineData("Fleet Planned Flight Schedule", 0, -3, 2, "DVA101 | YBBN - Brisbane")]
         [InlineData("Aircraft Planned Flight Schedule", 2, -3, 2, "DVB201 | YSSY - Sydney")]
-        [InlineData("Fleet Completed Flight Schedule", 0, -3, 2, "VH-DVA | DVA01")]
-        [InlineData("Aircraft Completed Flight Schedule", 2, -3, 2, "VH-DVB | DVB02")]
         [InlineData("Airtime Statement Report", 0, -3, 2, "Usage VH-DVB | 50")]
         [InlineData("Airtime Itemized Report", 0, -40, 2, "2 | 1 | 1 | 0\nAircraft   VH-DVB (DVB02)")]
-        [InlineData("Airtime Summary Report", 0, -3, 2, " | 2 | 1 |  |  |  | 50 |  |")]
+        [InlineData("Airtime Summary Report", 0, -3, 2, "| 2 | 1 |\n|  | 50 |  |")]
         [InlineData("Daily Service Summary Report", 0, -2, -2, "VH-DVC | DVC03 | Bell 407")]
         [InlineData("License Purchase Summary Report", 0, -400, 2, "INV-1001")]
         public void ReportCenterPreviewsTheRowsOfItsPeriod(string pType, int pAircraftId, int pFromDays, int pToDays, string pRow)
@@ -92,6 +90,36 @@ namespace DordaVia.Tests
             Assert.Equal("", messages);
             foreach (string row in pRow.Split('\n'))
                 Assert.Contains(row, preview);
+        }
+
+        /// <summary>Report Center ▸ Completed Flight Schedule: a day from midday, or a period, lists the day's flown two-leg schedule once, not one still planned.</summary>
+        [Theory]
+        [InlineData(-9, false)]
+        [InlineData(-11, true)]
+        public void CompletedScheduleListsTheDaysFlownSchedulesOnly(int pDays, bool pPeriod)
+        {
+            DateTime day = DateTime.Today.AddDays(pDays);
+            foreach (string registration in new[] { "VH-DVA", "VH-DVB" })
+            {
+                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft(registration), OperationDate = day.AddHours(12) };
+                bool flown = registration == "VH-DVB";
+                for (int leg = 1; leg <= 2; leg++)
+                    schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+                    {
+                        AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = leg, FlightNumber = "REP-" + leg, Status = flown ? eFlightScheduleStatus.Arrived : eFlightScheduleStatus.Planned,
+                        OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddHours(2 * leg), PlannedArrival = day.AddHours(2 * leg + 1),
+                        ActualDeparture = flown ? day.AddHours(2 * leg) : DateTime.MinValue, ActualArrival = flown ? day.AddHours(2 * leg + 1) : DateTime.MinValue, LastUser = "admin"
+                    });
+                schedule.Persist(true, "");
+            }
+            cReport report = Report("Fleet Completed Flight Schedule", 0, pDays - 1, pDays + 1);
+            report.ReportStartDate = pPeriod ? day.AddDays(-1) : day.AddHours(12);
+            report.ReportEndDate = pPeriod ? day.AddDays(1) : day.AddHours(12).AddDays(1).AddSeconds(-1);
+            string preview;
+            string messages = RunInReportCenter(report, null, out preview);
+            Assert.Equal("", messages);
+            Assert.Single(preview.Split('\n').Where(l => l.StartsWith(day.ToString("dd MMMM yyyy") + " | VH-DVB")));
+            Assert.DoesNotContain("VH-DVA", preview);
         }
 
         /// <summary>Report Center ▸ Airtime Summary, Daily Service Summary: a period without airtime, positions or messages says so and previews nothing.</summary>

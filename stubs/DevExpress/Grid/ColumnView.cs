@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Data;
@@ -23,8 +25,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; }
         public virtual GridControl GridControl { get; set; }
 
-        // Views shown as a grid's main view have no parent row.
-        public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+        // A detail view's master row in its parent view; the main view and level patterns have none.
+        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
 
         internal virtual void Attach(GridControl control)
         {
@@ -65,12 +67,18 @@ namespace DevExpress.XtraGrid.Views.Base
         static readonly Dictionary<string, PropertyDescriptor> properties = new Dictionary<string, PropertyDescriptor>();
 
         readonly List<int> rows = new List<int>();
+        readonly Dictionary<object, ColumnView> details = new Dictionary<object, ColumnView>();
+        readonly List<int> dividedRows = new List<int>();
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
         object dataSource, newRow;
         IList list;
         IBindingList bindingList;
         Func<Func<string, object>, bool> filter;
-        string activeFilterString = "";
+        string activeFilterString = "", baseFilter = "";
+        readonly Dictionary<GridColumn, string> autoFilterTexts = new Dictionary<GridColumn, string>();
+        Panel filterRow;
+        int errorRow = -1;
+        bool applyingAutoFilter;
         int focused = GridControl.InvalidRowHandle, styledRow = -1, editingColumn = -1, rowHeight = -1;
         bool syncing, rowDirty, refreshPending, layoutPending, allowNew;
         AppearanceObject rowAppearance;
@@ -156,6 +164,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     filter = null;
                 }
                 activeFilterString = value;
+                if (!applyingAutoFilter)
+                {
+                    baseFilter = value;
+                    autoFilterTexts.Clear();
+                    if (filterRow != null) LayoutAutoFilterRow();
+                }
                 RefreshData();
                 ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
             }
@@ -270,13 +284,33 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null) return;
             if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(column);
             else columnErrors[column] = errorText;
+            ShowColumnErrors();
             grid?.Invalidate();
         }
 
         public void ClearColumnErrors()
         {
             columnErrors.Clear();
+            ShowColumnErrors();
             grid?.Invalidate();
+        }
+
+        // The focused row's column errors are kept in its cells' ErrorText, so the grid draws its
+        // error icon in each and shows the text over it (Mono's grid asks no CellErrorTextNeeded).
+        void ShowColumnErrors()
+        {
+            if (grid == null || (errorRow < 0 && columnErrors.Count == 0)) return;
+            if (errorRow >= 0 && errorRow < grid.RowCount)
+                foreach (DataGridViewCell cell in grid.Rows[errorRow].Cells) cell.ErrorText = "";
+            errorRow = focused == GridControl.NewItemRowHandle ? rows.Count : focused;
+            if (errorRow < 0 || errorRow >= grid.RowCount || columnErrors.Count == 0)
+            {
+                errorRow = -1;
+                return;
+            }
+            string error;
+            foreach (DataGridViewCell cell in grid.Rows[errorRow].Cells)
+                if (columnErrors.TryGetValue((GridColumn)grid.Columns[cell.ColumnIndex].Tag, out error)) cell.ErrorText = error;
         }
 
         public void ClearSorting()
@@ -299,13 +333,16 @@ namespace DevExpress.XtraGrid.Views.Base
             return new GridHitInfo(handle, column, inRow, point);
         }
 
-        // Groups, master rows and cards are not drawn apart from plain rows here.
+        // Groups and cards are not drawn apart from plain rows here.
         public void ExpandAllGroups()
         {
         }
 
         public void CollapseAllDetails()
         {
+            foreach (ColumnView detail in details.Values) detail.CloseDetail();
+            details.Clear();
+            LayoutDetails();
         }
 
         public bool IsMasterRow(int rowHandle)
@@ -316,10 +353,194 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ExpandMasterRow(int rowHandle)
         {
+            SetMasterRowExpanded(rowHandle, true);
         }
 
         public void SetMasterRowExpanded(int rowHandle, bool expanded)
         {
+            object row = GetRow(rowHandle);
+            if (row == null || expanded == details.ContainsKey(row)) return;
+            if (!expanded)
+            {
+                details[row].CloseDetail();
+                details.Remove(row);
+            }
+            else if (IsMasterRow(rowHandle))
+            {
+                ColumnView detail = CreateDetail(rowHandle);
+                if (detail == null) return;
+                details[row] = detail;
+            }
+            LayoutDetails();
+        }
+
+        // Master rows: an expanded row's detail is a clone of the pattern view of the level whose
+        // relation name the row's relation has, with the pattern's columns (one per field when it
+        // has none), filter, options and event handlers, on the row's detail list, in a grid of
+        // its own shown in the row's divider under its cells.
+        ColumnView CreateDetail(int rowHandle)
+        {
+            IRelationList relations = (IRelationList)list;
+            string relation = relations.GetRelationName(rows[rowHandle], 0);
+            GridLevelNode level = GridControl.LevelTree.Nodes.Find(node => node.RelationName == relation);
+            ColumnView pattern = level == null ? null : level.LevelTemplate as ColumnView;
+            if (pattern == null) return null;
+            IList detailList = relations.GetDetailList(rows[rowHandle], 0);
+            ColumnView detail = (ColumnView)Activator.CreateInstance(pattern.GetType());
+            detail.Name = pattern.Name;
+            detail.SourceRowHandle = rowHandle;
+            detail.RowHeight = pattern.RowHeight;
+            detail.OptionsView.ShowIndicator = pattern.OptionsView.ShowIndicator;
+            detail.OptionsView.NewItemRowPosition = pattern.OptionsView.NewItemRowPosition;
+            detail.OptionsBehavior.Editable = pattern.OptionsBehavior.Editable;
+            foreach (GridColumn column in pattern.Columns) detail.Columns.Add(column);
+            if (pattern.Columns.Count == 0)
+                foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(detailList))
+                {
+                    GridColumn column = new GridColumn { Name = "col" + property.Name, FieldName = property.Name, Caption = property.DisplayName, VisibleIndex = detail.Columns.Count };
+                    column.OptionsColumn.ReadOnly = property.IsReadOnly;
+                    detail.Columns.Add(column);
+                }
+            detail.ActiveFilterString = pattern.ActiveFilterString;
+            detail.SetDataSource(detailList);
+            // The handlers come after the first rows, as the clone's first focused row is no user's.
+            foreach (EventInfo handled in typeof(ColumnView).GetEvents())
+            {
+                FieldInfo handlers = typeof(ColumnView).GetField(handled.Name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (handlers != null) handlers.SetValue(detail, handlers.GetValue(pattern));
+            }
+            detail.grid = new DataGridView
+            {
+                VirtualMode = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                AutoGenerateColumns = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window,
+                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
+                Visible = false
+            };
+            grid.Controls.Add(detail.grid);
+            detail.Attach(GridControl);
+            return detail;
+        }
+
+        void CloseDetail()
+        {
+            DataGridView shown = grid;
+            if (GridControl.FocusedView == this) GridControl.FocusedView = null;
+            Detach();
+            shown.Dispose();
+        }
+
+        // An expanded row is made as much taller as its detail grid needs; that part is its divider.
+        void LayoutDetails()
+        {
+            if (grid == null) return;
+            foreach (object row in new List<object>(details.Keys))
+                if (IndexOfRow(row) < 0)
+                {
+                    details[row].CloseDetail();
+                    details.Remove(row);
+                }
+            foreach (int index in dividedRows)
+                if (index < grid.RowCount) SetDivider(grid.Rows[index], 0);
+            dividedRows.Clear();
+            foreach (KeyValuePair<object, ColumnView> pair in details)
+            {
+                int index = pair.Value.SourceRowHandle = IndexOfRow(pair.Key);
+                DataGridView shown = pair.Value.grid;
+                if (index >= grid.RowCount) continue;
+                SetDivider(grid.Rows[index], Math.Min(300, shown.ColumnHeadersHeight + Math.Max(1, shown.RowCount) * shown.RowTemplate.Height + SystemInformation.HorizontalScrollBarHeight + 4));
+                dividedRows.Add(index);
+            }
+            PlaceDetails();
+        }
+
+        void SetDivider(DataGridViewRow row, int height)
+        {
+            row.Height = grid.RowTemplate.Height + height;
+            row.DividerHeight = height;
+        }
+
+        void PlaceDetails()
+        {
+            int left = grid.RowHeadersVisible ? grid.RowHeadersWidth : 0, right = grid.ClientSize.Width, bottom = grid.ClientSize.Height;
+            foreach (ScrollBar bar in grid.Controls.OfType<ScrollBar>())
+                if (bar.Visible && bar is VScrollBar) right = bar.Left;
+                else if (bar.Visible) bottom = bar.Top;
+            foreach (ColumnView detail in details.Values)
+            {
+                int index = detail.SourceRowHandle;
+                Rectangle row = index >= 0 && index < grid.RowCount ? grid.GetRowDisplayRectangle(index, false) : Rectangle.Empty;
+                int top = row.Height > 0 ? row.Bottom - grid.Rows[index].DividerHeight : bottom;
+                detail.grid.Visible = top < bottom - 4;
+                if (detail.grid.Visible) detail.grid.SetBounds(left, top, right - left, Math.Min(row.Bottom, bottom) - top - 1);
+            }
+        }
+
+        bool HasDetailLevel()
+        {
+            return list is IRelationList && GridControl.LevelTree.Nodes.Count > 0 && OptionsView.ShowDetailButtons;
+        }
+
+        void AttachDetails()
+        {
+            grid.RowPostPaint += OnDetailButtonPaint;
+            grid.MouseClick += OnDetailButtonClick;
+            grid.Scroll += OnDetailsMoved;
+            grid.SizeChanged += OnDetailsMoved;
+            grid.Enter += OnViewEntered;
+            grid.MouseDown += OnViewEntered;
+            grid.CurrentCellChanged += OnViewEntered;
+        }
+
+        void DetachDetails()
+        {
+            foreach (ColumnView detail in details.Values) detail.CloseDetail();
+            details.Clear();
+            dividedRows.Clear();
+            grid.RowPostPaint -= OnDetailButtonPaint;
+            grid.MouseClick -= OnDetailButtonClick;
+            grid.Scroll -= OnDetailsMoved;
+            grid.SizeChanged -= OnDetailsMoved;
+            grid.Enter -= OnViewEntered;
+            grid.MouseDown -= OnViewEntered;
+            grid.CurrentCellChanged -= OnViewEntered;
+        }
+
+        // A view the user enters, clicks or moves in is the grid's focused view.
+        void OnViewEntered(object sender, EventArgs e)
+        {
+            if (!syncing) GridControl.FocusedView = this;
+        }
+
+        void OnDetailsMoved(object sender, EventArgs e)
+        {
+            if (details.Count > 0) PlaceDetails();
+        }
+
+        // A master row's indicator shows a plus (collapsed) or minus (expanded) box; a click on it toggles the row.
+        void OnDetailButtonPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            int handle = HandleOf(e.RowIndex);
+            if (!grid.RowHeadersVisible || !HasDetailLevel() || !IsMasterRow(handle)) return;
+            Rectangle box = new Rectangle(e.RowBounds.Left + 2, e.RowBounds.Top + (grid.RowTemplate.Height - 9) / 2, 8, 8);
+            e.Graphics.FillRectangle(Brushes.White, box);
+            e.Graphics.DrawRectangle(Pens.Gray, box);
+            e.Graphics.DrawLine(Pens.Black, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
+            if (!details.ContainsKey(GetRow(handle))) e.Graphics.DrawLine(Pens.Black, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+        }
+
+        void OnDetailButtonClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0 || e.Button != MouseButtons.Left || !HasDetailLevel()) return;
+            object row = RowAt(hit.RowIndex);
+            if (row != null) SetMasterRowExpanded(HandleOf(hit.RowIndex), !details.ContainsKey(row));
         }
 
         // Layout: the columns' visibility, order, width and sorting, and the filter.
@@ -441,6 +662,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             styledRow = -1;
             SyncGrid();
+            LayoutDetails();
             int handle = focusedRow == null ? -1 : IndexOfRow(focusedRow);
             SetFocused(handle >= 0 ? handle : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, true);
         }
@@ -449,7 +671,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             try
             {
-                return filter(field => GetValue(row, field));
+                return filter(field => FindProperty(row, field) == null ? throw new MissingMemberException(field) : GetValue(row, field));
+            }
+            catch (MissingMemberException)
+            {
+                // A filter on a field the rows do not have is not applied.
+                return true;
             }
             catch (Exception)
             {
@@ -539,6 +766,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (previous != handle)
             {
                 columnErrors.Clear();
+                ShowColumnErrors();
                 rowDirty = false;
                 styledRow = -1;
                 grid?.Invalidate();
@@ -575,7 +803,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void Attach(GridControl control)
         {
             base.Attach(control);
-            grid = control.Grid;
+            grid = grid ?? control.Grid;
+            AttachDetails();
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CellValuePushed += OnCellValuePushed;
             grid.CellFormatting += OnCellFormatting;
@@ -594,6 +823,8 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseDoubleClick += OnMouseDoubleClick;
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             grid.Validating += OnGridValidating;
+            grid.CellPainting += OnCellPainting;
+            grid.Scroll += OnGridScroll;
             if (rowHeight > 0) grid.RowTemplate.Height = rowHeight;
             LayoutColumns();
         }
@@ -601,6 +832,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void Detach()
         {
             if (grid == null) return;
+            DetachDetails();
             grid.CellValueNeeded -= OnCellValueNeeded;
             grid.CellValuePushed -= OnCellValuePushed;
             grid.CellFormatting -= OnCellFormatting;
@@ -619,6 +851,10 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseDoubleClick -= OnMouseDoubleClick;
             grid.CurrentCellDirtyStateChanged -= OnCurrentCellDirtyStateChanged;
             grid.Validating -= OnGridValidating;
+            grid.CellPainting -= OnCellPainting;
+            grid.Scroll -= OnGridScroll;
+            if (filterRow != null) GridControl.Controls.Remove(filterRow);
+            filterRow = null;
             grid.Columns.Clear();
             grid = null;
         }
@@ -701,6 +937,79 @@ namespace DevExpress.XtraGrid.Views.Base
                 syncing = wasSyncing;
             }
             RefreshData();
+            LayoutAutoFilterRow();
+        }
+
+        // The auto filter row: a text box above each shown column. What is typed is the column's
+        // filter (text from its start, a number by value), joined to the filter the view was given.
+        internal void LayoutAutoFilterRow()
+        {
+            if (grid == null || (filterRow == null && !OptionsView.ShowAutoFilterRow)) return;
+            if (filterRow == null)
+            {
+                filterRow = new Panel { Dock = DockStyle.Top, Height = new TextBox().PreferredHeight };
+                GridControl.Controls.Add(filterRow);
+            }
+            filterRow.Visible = OptionsView.ShowAutoFilterRow;
+            while (filterRow.Controls.Count > 0) filterRow.Controls[0].Dispose();
+            foreach (DataGridViewColumn shown in grid.Columns)
+            {
+                GridColumn column = (GridColumn)shown.Tag;
+                string text;
+                autoFilterTexts.TryGetValue(column, out text);
+                TextBox box = new TextBox { Text = text ?? "", Tag = shown, Enabled = column.OptionsFilter.AllowAutoFilter && column.FieldName != "" };
+                box.TextChanged += (s, e) =>
+                {
+                    autoFilterTexts[column] = box.Text;
+                    ApplyAutoFilter();
+                };
+                filterRow.Controls.Add(box);
+            }
+            PlaceAutoFilterBoxes();
+        }
+
+        void PlaceAutoFilterBoxes()
+        {
+            if (filterRow == null || grid == null) return;
+            foreach (TextBox box in filterRow.Controls)
+            {
+                if (((DataGridViewColumn)box.Tag).DataGridView != grid) continue;
+                Rectangle cell = grid.GetColumnDisplayRectangle(((DataGridViewColumn)box.Tag).Index, false);
+                box.Visible = cell.Width > 0;
+                box.SetBounds(cell.X, 0, cell.Width, filterRow.Height);
+            }
+        }
+
+        void ApplyAutoFilter()
+        {
+            List<string> parts = new List<string>();
+            if (baseFilter != "") parts.Add("(" + baseFilter + ")");
+            foreach (KeyValuePair<GridColumn, string> typed in autoFilterTexts)
+            {
+                if (typed.Value.Trim() == "") continue;
+                string field = "[" + typed.Key.FieldName + "]", text = typed.Value.Trim();
+                Type type = FieldType(typed.Key.FieldName);
+                type = type == null ? null : Nullable.GetUnderlyingType(type) ?? type;
+                decimal number;
+                if (type != null && (type.IsPrimitive || type == typeof(decimal)) && type != typeof(bool) && type != typeof(char)
+                    && decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
+                    parts.Add("(" + field + " = " + number.ToString(CultureInfo.InvariantCulture) + ")");
+                else parts.Add("(" + field + " Like '" + text.Replace("'", "''") + "%')");
+            }
+            applyingAutoFilter = true;
+            try
+            {
+                ActiveFilterString = string.Join(" AND ", parts.ToArray());
+            }
+            finally
+            {
+                applyingAutoFilter = false;
+            }
+        }
+
+        void OnGridScroll(object sender, ScrollEventArgs e)
+        {
+            PlaceAutoFilterBoxes();
         }
 
         DataGridViewColumn CreateColumn(GridColumn column)
@@ -1058,6 +1367,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A check box's new value is the row's when it is clicked, not only once the focus leaves
+            // the cell (Mono's check box cell marks no edit as dirty).
+            if (e.RowIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) grid.EndEdit();
             if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             RepositoryItemButtonEdit editor = (RepositoryItemButtonEdit)((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit;
             SetFocused(HandleOf(e.RowIndex), true);
@@ -1104,6 +1416,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             GridColumn column = e.Column.Tag as GridColumn;
+            PlaceAutoFilterBoxes();
             if (column == null || syncing) return;
             layoutPending = true;
             column.Width = e.Column.Width;
@@ -1117,12 +1430,70 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnMouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Left) PressCellButton(e.Location);
             Click?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
         }
 
         void OnMouseDoubleClick(object sender, MouseEventArgs e)
         {
             DoubleClick?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+        }
+
+        // A button edit or memo-ex edit with its text shown has its buttons drawn at the right of the
+        // focused cell, as its open editor has; a click on one opens the editor (ShowingEditor) and
+        // presses the button (ButtonClick), read-only text or not.
+        static RepositoryItemButtonEdit CellButtonEditor(DataGridViewColumn shown)
+        {
+            RepositoryItemButtonEdit editor = (shown.Tag as GridColumn)?.ColumnEdit as RepositoryItemButtonEdit;
+            return shown is DataGridViewTextBoxColumn && editor != null && (editor.GetType() == typeof(RepositoryItemButtonEdit) || editor is RepositoryItemMemoExEdit) ? editor : null;
+        }
+
+        static List<KeyValuePair<EditorButton, Rectangle>> CellButtons(RepositoryItemButtonEdit editor, Rectangle cell)
+        {
+            List<KeyValuePair<EditorButton, Rectangle>> placed = new List<KeyValuePair<EditorButton, Rectangle>>();
+            int right = cell.Right - 1;
+            for (int i = editor.Buttons.Count - 1; i >= 0; i--)
+            {
+                if (!editor.Buttons[i].Visible) continue;
+                int width = editor.Buttons[i].Width > 0 ? editor.Buttons[i].Width : 18;
+                right -= width;
+                placed.Add(new KeyValuePair<EditorButton, Rectangle>(editor.Buttons[i], new Rectangle(right, cell.Top + 1, width, cell.Height - 3)));
+            }
+            return placed;
+        }
+
+        bool IsCurrentCell(int columnIndex, int rowIndex)
+        {
+            return grid.CurrentCell != null && grid.CurrentCell.ColumnIndex == columnIndex && grid.CurrentCell.RowIndex == rowIndex;
+        }
+
+        void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            RepositoryItemButtonEdit editor = e.RowIndex >= 0 && e.ColumnIndex >= 0 && IsCurrentCell(e.ColumnIndex, e.RowIndex) ? CellButtonEditor(grid.Columns[e.ColumnIndex]) : null;
+            if (editor == null) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            foreach (KeyValuePair<EditorButton, Rectangle> button in CellButtons(editor, e.CellBounds))
+            {
+                ControlPaint.DrawButton(e.Graphics, button.Value, button.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                if (button.Key.Image != null) e.Graphics.DrawImage(button.Key.Image, button.Value.Left + (button.Value.Width - button.Key.Image.Width) / 2, button.Value.Top + (button.Value.Height - button.Key.Image.Height) / 2);
+                TextRenderer.DrawText(e.Graphics, button.Key.DisplayText, grid.Font, button.Value, SystemColors.ControlText);
+            }
+            e.Handled = true;
+        }
+
+        void PressCellButton(Point point)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            RepositoryItemButtonEdit editor = hit.RowIndex >= 0 && hit.ColumnIndex >= 0 && IsCurrentCell(hit.ColumnIndex, hit.RowIndex) ? CellButtonEditor(grid.Columns[hit.ColumnIndex]) : null;
+            if (editor == null || !OptionsBehavior.Editable || !((GridColumn)grid.Columns[hit.ColumnIndex].Tag).OptionsColumn.AllowEdit) return;
+            foreach (KeyValuePair<EditorButton, Rectangle> button in CellButtons(editor, grid.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false)))
+            {
+                if (!button.Value.Contains(point) || !button.Key.Enabled) continue;
+                CancelEventArgs showing = new CancelEventArgs();
+                ShowingEditor?.Invoke(this, showing);
+                if (!showing.Cancel) editor.RaiseButtonClick(this, button.Key);
+                return;
+            }
         }
 
         // Colours: the view's row appearance, the column's cell appearance, then RowStyle and
