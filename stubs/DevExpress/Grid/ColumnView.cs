@@ -1469,6 +1469,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            // An expanded master row's button is drawn in the row's own part, above the divider its detail covers.
+            int divider = e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn ? grid.Rows[e.RowIndex].DividerHeight : 0;
+            if (divider > 0)
+            {
+                Rectangle cell = new Rectangle(e.CellBounds.X + 1, e.CellBounds.Y + 1, e.CellBounds.Width - 3, e.CellBounds.Height - divider - 3);
+                e.PaintBackground(e.ClipBounds, false);
+                ControlPaint.DrawButton(e.Graphics, cell, ButtonState.Normal);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), grid.Font, cell, SystemColors.ControlText);
+                e.Handled = true;
+                return;
+            }
             RepositoryItemButtonEdit editor = e.RowIndex >= 0 && e.ColumnIndex >= 0 && IsCurrentCell(e.ColumnIndex, e.RowIndex) ? CellButtonEditor(grid.Columns[e.ColumnIndex]) : null;
             if (editor == null) return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
