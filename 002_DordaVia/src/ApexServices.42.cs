@@ -427,6 +427,7 @@ namespace DordaVia {
         public static void Reset()
         {
             _WS = null;
+            cGeneralFunctions._prox = null;
         }
 
         public static ServiceProxy WS

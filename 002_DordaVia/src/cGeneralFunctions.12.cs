@@ -141,7 +141,7 @@ namespace DordaVia
             private delegate void SetButtonEnabledCallback(System.Windows.Forms.Form frm, DevExpress.XtraEditors.SimpleButton btn, bool enabled);
             private delegate void SetFormCursorCallback(System.Windows.Forms.Form frm, System.Windows.Forms.Cursor cur);
 
-			private static System.Net.WebProxy _prox = null;
+			internal static System.Net.WebProxy _prox = null;
 			public static System.Globalization.CultureInfo _culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 			public static System.Resources.ResourceManager _rm = new System.Resources.ResourceManager("IndigoTrack.Properties.Resources", typeof(cAircraft).Assembly);
 

@@ -10,8 +10,8 @@ namespace DordaVia.Tests
 {
     /// <summary>
     /// Starts the web-service stand-in and the SMTP sink on free loopback ports with empty folders,
-    /// and points the program's settings at them as README's start command does. The program reads
-    /// its proxy setting once, so all tests share this one stand-in.
+    /// and points the program's settings at them as README's start command does. All tests share
+    /// this one stand-in.
     /// </summary>
     public sealed class StandIns : IDisposable
     {
