@@ -228,6 +228,8 @@ namespace DordaVia
 		            {
 		                bool newInstallation = false;
                         cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
+                        if (cGeneralFunctions.Preferences.SubscriptionId == 0)
+                            cGeneralFunctions.Preferences.SubscriptionId = cGeneralFunctions.Subscription.Id;
                         InitializeLanguage();
                         // A different logon than the stored preferences, against a remote
                         // database, is treated as a new installation so the setup dialog runs.
