@@ -141,11 +141,11 @@ namespace DordaVia
                 rwAudioAlert.Properties.Value = Config.AudioAlert ? "Yes" : "No";
                 rwShowMessageList.Properties.Value = Config.ShowMessageList ? "Yes" : "No";
                 rwGEHours.Properties.Value = Config.GEHours + " hour" + (Config.GEHours > 1 ? "s" : "");
-                rwGEShowRegistrations.Properties.Value = Config.GEShowRegistrations;
-                rwGEShowWaypoints.Properties.Value = Config.GEShowWaypoints;
-                rwGEShowDestinations.Properties.Value = Config.GEShowDestinations;
-                rwGEShowGeofences.Properties.Value = Config.GEShowGeofences;
-                rwGEShowWeather.Properties.Value = Config.GEShowWeather;
+                rwGEShowRegistrations.Properties.Value = Config.GEShowRegistrations ? "Yes" : "No";
+                rwGEShowWaypoints.Properties.Value = Config.GEShowWaypoints ? "Yes" : "No";
+                rwGEShowDestinations.Properties.Value = Config.GEShowDestinations ? "Yes" : "No";
+                rwGEShowGeofences.Properties.Value = Config.GEShowGeofences ? "Yes" : "No";
+                rwGEShowWeather.Properties.Value = Config.GEShowWeather ? "Yes" : "No";
 
                 // An empty proxy server means no proxy. An empty proxy user means default
                 // credentials. The visibility rules below hide the matching detail rows.
