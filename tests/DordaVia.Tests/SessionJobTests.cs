@@ -74,6 +74,33 @@ namespace DordaVia.Tests
             Assert.Contains("You have not entered the correct password.", refused);
         }
 
+        /// <summary>App menu ▸ Change User to another user, then Change Password: the change is confirmed.</summary>
+        [Fact]
+        public void PasswordIsChangedAfterChangeUser()
+        {
+            string logon = LogInAsNewUser(true);
+            SessionTests.LogIn("admin", "admin");
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                frmLogin login = Application.OpenForms.OfType<frmLogin>().FirstOrDefault(f => f.Visible);
+                if (login == null)
+                    return;
+                timer.Stop();
+                ((Control)SessionTests.Field(login, "txtUser")).Text = logon;
+                ((Control)SessionTests.Field(login, "txtPassword")).Text = "secret1";
+                SessionTests.Click(login, "btnLogin_Click");
+            };
+            timer.Start();
+            SessionTests.Click(main, "btnChangeUser_ItemClick");
+            timer.Dispose();
+            main.Dispose();
+            Assert.Equal(logon, cGeneralFunctions.Subscription.Logon);
+            Assert.Contains("The password has been successfully changed.", ChangePassword("secret1", "Better#Pass9", "Better#Pass9"));
+        }
+
         /// <summary>App menu ▸ Change Password: entries the form refuses, with its message, leaving the password as it was.</summary>
         [Theory]
         [InlineData("wrong", "Better#Pass9", "Better#Pass9", "The current password is not correct.")]
@@ -87,11 +114,12 @@ namespace DordaVia.Tests
             Assert.Equal("secret1", new cSubscription(logon).Password, ignoreCase: true);
         }
 
-        /// <summary>App menu ▸ Preferences: a changed unit is saved and read back with the user's preferences.</summary>
+        /// <summary>App menu ▸ Preferences: a changed unit is saved and read back with the user's preferences; the Google Earth options stay as they were.</summary>
         [Fact]
         public void SavedPreferencesAreReadBack()
         {
             string logon = LogInAsNewUser(false);
+            Config.GEShowRegistrations = true;
             frmPreferences form = new frmPreferences();
             form.Show();
             ((DevExpress.XtraVerticalGrid.Rows.EditorRow)SessionTests.Field(form, "rwSpeedFormat")).Properties.Value = "km/h";
@@ -102,6 +130,7 @@ namespace DordaVia.Tests
             cPreference saved = new cPreference(logon, "");
             Assert.Equal("K", saved.SpeedUnit);
             Assert.Equal("M", saved.DistanceUnit);
+            Assert.True(Config.GEShowRegistrations);
         }
 
         /// <summary>App menu ▸ Demo mode: every aircraft of the fleet is given a made-up registration.</summary>
@@ -184,14 +213,20 @@ namespace DordaVia.Tests
             Assert.Contains(pMessage, messages);
         }
 
-        /// <summary>Help ▸ Configure: Test saves the settings and reports the web service's answer.</summary>
+        /// <summary>Help ▸ Configure: Test saves the settings and reports the web service's answer, through the proxy port just entered.</summary>
         [Fact]
         public void ConfigurationTestReportsTheWebService()
         {
+            string port = Config.ProxyPort;
             frmConfiguration form = new frmConfiguration();
+            ((Control)SessionTests.Field(form, "txtProxyPort")).Text = "1";
+            SessionTests.Click(form, "btnTest_Click");
+            string wrong = ((Control)SessionTests.Field(form, "txtResult")).Text;
+            ((Control)SessionTests.Field(form, "txtProxyPort")).Text = port;
             SessionTests.Click(form, "btnTest_Click");
             string result = ((Control)SessionTests.Field(form, "txtResult")).Text;
             form.Close();
+            Assert.DoesNotContain("Success", wrong);
             Assert.Contains("Web service", result);
             Assert.EndsWith(": Success", result);
         }
