@@ -210,7 +210,7 @@ namespace DordaVia
 
 		public void Create()
 		{
-			
+			DordaVia.ApexServices.WS.setAircraftPositionCreate(cGeneralFunctions.Subscription.Key.Token, _unitId, _positionDate, _latitude, _longitude, _speed, _altitude, _bearing, _message, _messageNumber, _firmware);
 		}
 
 		#region privateMembers

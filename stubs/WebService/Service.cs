@@ -15,7 +15,7 @@ namespace WebService
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
         // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
-        // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
+        // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column (:Col@Table.Col2=p to Col of the Table row whose Col2=p), !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
         // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (one schedule per aircraft), +Table.Col adds the columns of the Table row with the same Col (the row's own
         // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
@@ -87,6 +87,7 @@ namespace WebService
             "directAircraftPositionsOpen s sel Position Aircraft_ID=pAircraftId #top=#50", "directAircraftPositionsFlight s sel Position Flight_ID=pFlightId",
             "directAircraftPositionNearest s sel Position Aircraft_ID=pAircraftId Position_Date>pStart Position_Date<pEnd #top=#1",
             "maintAircraftPosition b put Position Position_ID=pPositionId", "eraseAircraftPosition b del Position Position_ID=pPositionId",
+            "setAircraftPositionCreate b put Position Position_ID=#0 :Aircraft_ID@Aircraft.Unit_ID=pUnitId !Received_Date !Server_Date",
             "fetchAircraftPositionReported s sel ReportedPosition Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
             "maintAircraftPositionReported i put ReportedPosition Reported_Position_ID=pId",
             "eraseAircraftPositionReported b del ReportedPosition Reported_Position_ID=pId",
@@ -315,6 +316,11 @@ namespace WebService
                 row[column] = Value(p.Value, row.ContainsKey(column) ? row[column] : null);
             }
             foreach (string set in filters.Where(f => f.StartsWith(":") && f.Contains("=#"))) row[set.Substring(1, set.IndexOf('=') - 1)] = set.Substring(set.IndexOf('=') + 2);
+            foreach (string[] v in filters.Where(f => f.StartsWith(":") && f.Contains("@")).Select(f => f.Substring(1).Split('@', '.', '=')))
+            {
+                Dictionary<string, string> from = prms.ContainsKey(v[3]) ? _store[v[1]].Rows.FirstOrDefault(r => Same(Get(r, v[2]), prms[v[3]])) : null;
+                if (from != null) row[v[0]] = Get(from, v[0]);
+            }
             foreach (string link in filters.Where(f => f.StartsWith("&")))
             {
                 string[] lt = link.Substring(1).Split('=')[0].Split('.');

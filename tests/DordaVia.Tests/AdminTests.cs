@@ -210,6 +210,23 @@ namespace DordaVia.Tests
             Assert.Equal(3, new cFlightData(Aircraft("VH-DVA").AircraftId, DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Count);
         }
 
+        /// <summary>Admin ▸ Flight Data ▸ Create: a position with its message, entered for a known firmware, is stored and listed in the review.</summary>
+        [Fact]
+        public void FlightDataCreateStoresThePosition()
+        {
+            frmFlightData form = FlightData("VH-DVB");
+            string message = "Admin create " + Guid.NewGuid().ToString("N");
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbMessageType")).SelectedItem = "POSITION";
+            ((Control)SessionTests.Field(form, "txtFirmware")).Text = "v1.2.8";
+            ((Control)SessionTests.Field(form, "txtSpd")).Text = "120";
+            ((Control)SessionTests.Field(form, "txtMessage")).Text = message;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnCreate_Click"), "Yes");
+            form.Close();
+            Assert.DoesNotContain("Unknown Error", messages);
+            cFlightDatum created = new cFlightData(Aircraft("VH-DVB").AircraftId, DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Cast<cFlightDatum>().Single(d => d.Message == message);
+            Assert.Equal(120, created.Speed);
+        }
+
         /// <summary>Admin ▸ Quarantined Flights: the quarantined day of an aircraft is listed after the form's warning.</summary>
         [Fact]
         public void QuarantinedFlightIsListed()
