@@ -335,6 +335,7 @@ namespace DordaVia {
         /// </summary>
         public cAircraftConfiguration(int pAircraftId, string pHardwareModel, string pSQLConnection) {
             _aircraftId = pAircraftId;
+            _hardwareModel = pHardwareModel;
             try {
                 if (pSQLConnection != "") {
                     DataSet tConfiguration = new DataSet();

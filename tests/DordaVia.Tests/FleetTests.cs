@@ -89,6 +89,27 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
+        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval and actions are saved and shown again on reopening.</summary>
+        [Fact]
+        public void FalconConfigurationIsSavedAndShownAgain()
+        {
+            frmConfigureFalcon form = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
+            SessionTests.Click(form, "btnFetchConfig_Click");
+            ((DevExpress.XtraEditors.RadioGroup)SessionTests.Field(form, "rgInterval")).SelectedIndex = 0;
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbIntervalDefault")).SelectedItem = "3 min";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbFlight")).SelectedItem = "Full Reporting";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbEngine")).SelectedItem = "Recorded Only";
+            string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
+            SessionTests.Click(reopened, "btnFetchConfig_Click");
+            reopened.Close();
+            Assert.Contains("The Falcon configuration has been saved.", message);
+            Assert.Equal("3 min", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbIntervalDefault")).SelectedItem);
+            Assert.Equal("Full Reporting", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbFlight")).SelectedItem);
+            Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbEngine")).SelectedItem);
+        }
+
         /// <summary>Configure (legacy unit): a landing speed above the takeoff speed is refused with the form's message and nothing is saved.</summary>
         [Fact]
         public void LegacyLandingAboveTakeoffIsRefused()
