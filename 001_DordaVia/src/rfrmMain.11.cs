@@ -542,8 +542,8 @@ namespace DordaVia
 		}
 
 		/// <summary>
-		/// For each grid, the shipped default layout is copied over the user's saved file, then
-		/// loaded from it. This keeps the reset after a restart. A missing default file leaves that
+		/// For each grid, the default layout saved at start is copied over the user's saved file,
+		/// then loaded from it. This keeps the reset after a restart. A missing default file leaves that
 		/// grid's layout unchanged.
 		/// </summary>
 		private void btnResetLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -580,8 +580,8 @@ namespace DordaVia
 			}
 			if (File.Exists(cGeneralFunctions.DynamicStoragePath + "\\Data\\gvDefaultUpcomingSchedule.xml"))
 			{
-				File.Copy(cGeneralFunctions.DynamicStoragePath + "\\Data\\gvDefaultUpcomingSchedule.xml", cGeneralFunctions.DynamicStoragePath + "\\Data\\gvUpcomingSchedule.xml", true);
-				gvUpcomingSchedules.RestoreLayoutFromXml(cGeneralFunctions.DynamicStoragePath + "\\Data\\gvUpcomingSchedule.xml");
+				File.Copy(cGeneralFunctions.DynamicStoragePath + "\\Data\\gvDefaultUpcomingSchedule.xml", cGeneralFunctions.DynamicStoragePath + "\\Data\\gvUpcomingSchedules.xml", true);
+				gvUpcomingSchedules.RestoreLayoutFromXml(cGeneralFunctions.DynamicStoragePath + "\\Data\\gvUpcomingSchedules.xml");
 			}
 			if (File.Exists(cGeneralFunctions.DynamicStoragePath + "\\Data\\gvDefaultCompleted.xml"))
 			{

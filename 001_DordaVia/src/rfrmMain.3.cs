@@ -118,6 +118,18 @@ namespace DordaVia
 				// Load the column data
 				this.Cursor = Cursors.WaitCursor;
 
+				// The designer layouts, saved before the user's are restored, are what Reset Layout copies back.
+				gvFleet.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultFleet.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvAircraft.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultAircraft.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvSchedules.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultSchedule.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvHistoryAircraft.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultHistoryAircraft.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvHistorySchedules.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultHistorySchedules.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvUpcomingAircraft.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultUpcomingAircraft.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvUpcomingSchedules.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultUpcomingSchedule.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvCompleted.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultCompleted.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvFlightFollowing.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultFlightFollowing.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+				gvFlightFollowingInactive.SaveLayoutToXml(cGeneralFunctions.DynamicStoragePath + @"\Data\gvDefaultFlightFollowingInactive.xml", DevExpress.Utils.OptionsLayoutBase.FullLayout);
+
 				// Each saved grid layout is restored only if its file exists. A file that fails to
 				// load is deleted, so the grid falls back to its designer layout and the same bad
 				// file is not tried again on the next start.
