@@ -381,6 +381,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             ActiveFilterString = root.GetAttribute("ActiveFilterString");
             LayoutColumns();
+            // The restored sort is a sorting operation like a header click's.
+            EndSorting?.Invoke(this, EventArgs.Empty);
         }
 
         // Data
