@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net.Mail;
 using System.Security;
 using System.Text;
 using System.Xml;
@@ -26,8 +27,8 @@ namespace WebService
             "fetchSubscriptionsNew s fn",
             "maintSubscriptionNew i put Subscription Subscription_ID=pId", "maintSubscriptionPassword b put Subscription Subscription_ID=pId",
             "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s fn",
-            "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued",
-            "SendEmail v put Email !Queued", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client",
+            "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v fn",
+            "SendEmail v fn", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s fn",
             "maintClientNew i put Client Client_ID=pClientId", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
             "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId", "fetchClientBilling s sel ClientBilling Client_ID=pClientId",
             "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId", "fetchClientContacts s sel ClientContact Client_ID=pClientId",
@@ -77,7 +78,7 @@ namespace WebService
             "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
             "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId",
             "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
-            "fetchHiddenAircraftNew s sel HiddenAircraft Subscription_ID=pSubscriptionId",
+            "fetchHiddenAircraftNew s fn",
             "demandAircraftAccess b put AccessRequest Registration=pRegistration !Requested", "fetchObservers s sel Observer Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID +Subscription.Subscription_ID %Subscription=Name",
             "insertObserver b put Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
             "eraseObserver b del Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
@@ -98,7 +99,7 @@ namespace WebService
             "fetchAircraftMessages s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Last_Updated>pRefreshed #top=pRowCount",
             "directAircraftMessage s sel Message Message_ID=pMessageId", "eraseMessage b del Message Message_ID=pMessageId",
             "maintAircraftMessage b put Message Message_ID=pMessageId",
-            "transmitMessage t put Message Message_ID=#0 :Direction=#O !Received_Date !Sent_Date !Last_Updated",
+            "transmitMessage t put Message Message_ID=#0 :Direction=#O !Received_Date !Sent_Date !Last_Updated ^Username=Subscription.Logon",
             "SendFalconMessageNew t put Message Message_ID=#0 :Message=pData :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "pingAircraftNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "pingAircraftBackupNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
@@ -145,12 +146,12 @@ namespace WebService
             "maintKnownLocationFuelProvider i put FuelProvider Fuel_Provider_ID=pFuelProviderId",
             "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId", "fetchGeofences s sel Geofence Client_ID=pClientId|#0",
             "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
-            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId",
+            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId +Aircraft.Aircraft_ID",
             "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
             "eraseGeofenceAircraft b del GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId", "fetchReports s fn",
             "maintReport i put Report Report_ID=pReportId :Distance_Format=pDistanceUnit", "eraseReport b del Report Report_ID=pId",
             "fetchSQLUpdates s sel SQLUpdate Update_ID>pId", "fetchMETARs s sel METAR", "fetchMapTiles s sel MapTile Refreshed>pRefreshed",
-            "maintMapTile b put MapTile Map_Filename=pFilename :Longitudinal_Scale=pLongitudeScale :Latitudinal_Scale=pLatitudeScale !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s sel MapTile",
+            "maintMapTile b put MapTile Map_Filename=pFilename :Longitudinal_Scale=pLongitudeScale :Latitudinal_Scale=pLatitudeScale !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s fn",
             "directMapZoomIn s sel MapTile", "directMapZoomOut s sel MapTile", "directMapFile s sel MapTile Map_Filename=pFilename", "fetchCloudDate d fn",
             "fetchClouds B fn", "fetchMapArchiveSize l fn", "fetchLicensePrices s sel LicensePrice",
             "fetchAircraftLicenses s sel AircraftLicense +Aircraft.Aircraft_ID %Callsign=CallSign",
@@ -169,13 +170,12 @@ namespace WebService
             "directClientFixedLicense s sel ClientFixedLicense Transaction_Reference=pTxnReference",
             "reportAirtimeStatement s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
             "reportAirtimeSummary s sel AirtimeSummary Client_ID=pClientId",
-            "reportFullAirtimeSummary s sel RemainingAirtime +Client.Client_ID %Client=Name %Fleet=Number_Of_Aircraft %Licensed=Number_Of_Aircraft"
-            + " %Activated=Total_Activated %Used=Recent_Usage",
+            "reportFullAirtimeSummary s fn",
             "reportAirtimeItemized s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
             "fetchPurchase s sel Purchase Transaction_Reference=pTxnReference", "fetchPurchaseDeleteRequests s sel Purchase Delete_Requested=#True",
             "directPurchasesOpen s sel Purchase Payment_Reference=#", "reportAirtimeUnpaid s sel ClientAirtime Payment_Reference=#",
             "reportAirtimePurchaseSummary s sel ClientAirtime Purchased_Date>pStartDate Purchased_Date<pEndDate",
-            "maintPurchaseDelete b del Purchase Transaction_Reference=pTxnReference",
+            "maintPurchaseDelete b fn",
             "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser :Reason=pReason",
             "directPaymentReconSearchAircraft s sel Purchase Transaction_Reference@AircraftLicense.Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
             "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate",
@@ -219,7 +219,7 @@ namespace WebService
                 if (p.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance") == "true") continue;
                 if (p.ChildNodes.OfType<XmlElement>().Any())
                 {
-                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>()) prms[p.LocalName + "." + c.LocalName] = c.InnerText;
+                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>()) prms[p.LocalName + "." + c.LocalName] = prms.ContainsKey(p.LocalName + "." + c.LocalName) ? prms[p.LocalName + "." + c.LocalName] + "\n" + c.InnerText : c.InnerText;
                 }
                 else
                 {
@@ -549,6 +549,98 @@ namespace WebService
                         if (m != null) { row["Message_ID"] = Get(m, "Message_ID"); row["Message"] = Get(m, "Message"); row["Message_Date"] = Get(m, "Sent_Date"); }
                         return row;
                     }));
+                case "fetchClientsNew":
+                    {
+                        // The maker's own staff are given every client; anyone else their own subscription's client and the clients of the aircraft it holds.
+                        Dictionary<string, string> caller = _store["Subscription"].Rows.FirstOrDefault(r => Same(Get(r, "Logon"), prms.ContainsKey("pKey.Logon") ? prms["pKey.Logon"] : ""));
+                        if (Maker(caller)) return Rows(_store["Client"].Rows);
+                        HashSet<string> clients = new HashSet<string>(_store["SubscriptionAircraft"].Rows.Where(r => caller != null && Get(r, "Subscription_ID") == Get(caller, "Subscription_ID"))
+                            .Select(r => Get(Aircraft(Get(r, "Aircraft_ID")) ?? r, "Client_ID")));
+                        if (caller != null) clients.Add(Get(caller, "Client_ID"));
+                        return Rows(_store["Client"].Rows.Where(r => clients.Contains(Get(r, "Client_ID"))));
+                    }
+                case "fetchHiddenAircraftNew":
+                    // The aircraft of the subscription's client that the subscription does not hold.
+                    return Rows(Select(_store["Aircraft"], new List<string> { "Client_ID@Subscription.Subscription_ID=pSubscriptionId", "%Callsign=CallSign" }, prms)
+                        .Where(a => !_store["SubscriptionAircraft"].Rows.Any(r => Get(r, "Subscription_ID") == prms["pSubscriptionId"] && Get(r, "Aircraft_ID") == Get(a, "Aircraft_ID"))));
+                case "reportFullAirtimeSummary":
+                    // Each client's airtime per channel, with its aircraft rows (Fleet) and those whose licence has not expired (Licensed).
+                    return Rows(Select(_store["RemainingAirtime"], new List<string> { "+Client.Client_ID", "%Client=Name", "%Activated=Total_Activated", "%Used=Recent_Usage" }, prms).Select(r =>
+                    {
+                        List<Dictionary<string, string>> fleet = _store["Aircraft"].Rows.Where(a => Get(a, "Client_ID") == Get(r, "Client_ID")).ToList();
+                        r["Fleet"] = fleet.Count.ToString();
+                        r["Licensed"] = fleet.Count(a => DateTime.TryParse(Get(a, "Expiry_Date"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out DateTime expiry)
+                            && expiry > DateTime.UtcNow).ToString();
+                        return r;
+                    }));
+                case "maintPurchaseDelete":
+                    {
+                        // A reversal removes the purchase and what it added: its airtime packages (and their airtime on the client's
+                        // balance), aircraft licences and data packages, and fixed licences under the same transaction reference.
+                        string txn = prms["pTxnReference"];
+                        foreach (Dictionary<string, string> p in _store["ClientAirtime"].Rows.Where(r => Get(r, "Transaction_Reference") == txn))
+                        {
+                            Dictionary<string, string> balance = _store["RemainingAirtime"].Rows.FirstOrDefault(r => Get(r, "Client_ID") == Get(p, "Client_ID") && Same(Get(r, "Airtime_Type_ID"), Get(p, "Airtime_Type_ID")));
+                            if (balance == null) continue;
+                            int size = int.Parse(Get(p, "Package_Size"));
+                            foreach (string c in Same(Get(p, "Active"), "True") ? new[] { "Total_Activated", "Remaining" } : new[] { "Not_Activated" }) balance[c] = (int.Parse(Get(balance, c)) - size).ToString();
+                        }
+                        _store.Save(_store["RemainingAirtime"]);
+                        int removed = 0;
+                        foreach (string name2 in new[] { "ClientAirtime", "AircraftLicense", "AircraftPackage", "ClientFixedLicense", "Purchase" })
+                        {
+                            removed += _store[name2].Rows.RemoveAll(r => Get(r, "Transaction_Reference") == txn);
+                            _store.Save(_store[name2]);
+                        }
+                        return removed > 0 ? "true" : "false";
+                    }
+                case "queueEmail":
+                case "SendEmail":
+                    {
+                        // The mail is stored with what the request carries (a queued mail's fields as "$name$|value" lines), then
+                        // delivered to the SMTP server DORDAVIA_SMTP names (host:port); Sent or Error records the outcome.
+                        Dictionary<string, string> mail = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                        foreach (KeyValuePair<string, string> p in prms) if (!p.Key.StartsWith("pKey.")) mail[p.Key.Contains(".") ? "Parameters" : Store.Snake(p.Key)] = p.Value;
+                        mail["Queued"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss");
+                        _store["Email"].Rows.Add(mail);
+                        try
+                        {
+                            Send(mail);
+                            mail["Sent"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss");
+                        }
+                        catch (Exception ex)
+                        {
+                            mail["Error"] = ex.Message;
+                        }
+                        _store.Save(_store["Email"]);
+                        return "";
+                    }
+                case "directMap":
+                    {
+                        // The grid tiles (those the map archives hold, 5 degrees and up) that hold the whole asked area, largest first:
+                        // the program keeps the last row, so the smallest such tile is shown.
+                        double north = Math.Max(double.Parse(prms["pFlightTop"], CultureInfo.InvariantCulture), double.Parse(prms["pFlightBottom"], CultureInfo.InvariantCulture));
+                        double south = Math.Min(double.Parse(prms["pFlightTop"], CultureInfo.InvariantCulture), double.Parse(prms["pFlightBottom"], CultureInfo.InvariantCulture));
+                        double west = double.Parse(prms["pFlightLeft"], CultureInfo.InvariantCulture), east = double.Parse(prms["pFlightRight"], CultureInfo.InvariantCulture);
+                        List<Dictionary<string, string>> tiles = new List<Dictionary<string, string>>();
+                        foreach (double scale in Site.Scales.Where(sc => sc >= 5))
+                        {
+                            double top = 90 - Math.Floor((90 - north) / scale) * scale, left = -180 + Math.Floor((west + 180) / scale) * scale;
+                            if (top - scale > south || left + scale < east) continue;
+                            Dictionary<string, string> tile = new Dictionary<string, string>(_store["MapTile"].Defaults, StringComparer.OrdinalIgnoreCase);
+                            tile["Map_Filename"] = Site.TileName(top, left, scale);
+                            tile["Top"] = top.ToString(CultureInfo.InvariantCulture);
+                            tile["Left"] = left.ToString(CultureInfo.InvariantCulture);
+                            tile["Longitudinal_Scale"] = tile["Latitudinal_Scale"] = scale.ToString(CultureInfo.InvariantCulture);
+                            foreach (string d in new[] { "NW", "N", "NE", "W", "E", "SW", "S", "SE" })
+                            {
+                                double t = top + (d.Contains("N") ? scale : d.Contains("S") ? -scale : 0), l = left + (d.Contains("W") ? -scale : d.Contains("E") ? scale : 0);
+                                tile[d] = t > 90 || t - scale < -90 ? "" : Site.TileName(t, l < -180 ? l + 360 : l >= 180 ? l - 360 : l, scale);
+                            }
+                            tiles.Add(tile);
+                        }
+                        return Rows(tiles);
+                    }
                 case "fetchCloudDate":
                     return DateTime.UtcNow.Date.ToString("yyyy-MM-ddTHH:mm:ss");
                 case "fetchClouds":
@@ -591,6 +683,28 @@ namespace WebService
                     }
             }
             throw new InvalidOperationException("no function " + name);
+        }
+
+        // Delivers a stored mail (queueEmail: to pEmail, subject and body from its type and fields) to DORDAVIA_SMTP's server.
+        static void Send(Dictionary<string, string> mail)
+        {
+            string server = Environment.GetEnvironmentVariable("DORDAVIA_SMTP");
+            if (string.IsNullOrEmpty(server)) throw new InvalidOperationException("no SMTP server (DORDAVIA_SMTP)");
+            string from = Get(mail, "From"), notice = "notifications@dordavia.example";
+            using (MailMessage m = new MailMessage { From = from.Contains("@") ? new MailAddress(from) : new MailAddress(notice, from == "" ? "DordaVia" : from) })
+            {
+                foreach (string to in (Get(mail, "Recipients") + ";" + Get(mail, "Email")).Split(';', ',').Where(a => a.Trim() != "")) m.To.Add(to.Trim());
+                foreach (string cc in Get(mail, "CC").Split(';', ',').Where(a => a.Trim() != "")) m.CC.Add(cc.Trim());
+                foreach (string bcc in Get(mail, "BCC").Split(';', ',').Where(a => a.Trim() != "")) m.Bcc.Add(bcc.Trim());
+                m.Subject = mail.ContainsKey("Subject") ? Get(mail, "Subject") : "DordaVia " + Get(mail, "Type");
+                m.Body = mail.ContainsKey("Body_Text") ? Get(mail, "Body_Text")
+                    : string.Join("\r\n", Get(mail, "Parameters").Split('\n').Where(p => p.Contains("|")).Select(p => p.Substring(0, p.IndexOf('|')).Trim('$') + ": " + p.Substring(p.IndexOf('|') + 1)));
+                MailPriority priority;
+                if (Enum.TryParse(Get(mail, "Priority"), true, out priority)) m.Priority = priority;
+                int colon = server.LastIndexOf(':');
+                using (SmtpClient client = new SmtpClient(colon < 0 ? server : server.Substring(0, colon), colon < 0 ? 25 : int.Parse(server.Substring(colon + 1))))
+                    client.Send(m);
+            }
         }
 
         // The maker's own staff are the users of client 1 (or 0).

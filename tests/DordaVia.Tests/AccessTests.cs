@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,8 +16,11 @@ namespace DordaVia.Tests
     [Collection("stand-ins")]
     public class AccessTests
     {
+        private readonly StandIns _standIns;
+
         public AccessTests(StandIns pStandIns)
         {
+            _standIns = pStandIns;
             SessionTests.LogIn("admin", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
         }
@@ -125,6 +129,33 @@ namespace DordaVia.Tests
             Assert.DoesNotContain("acc-remove", new cSubscriptions(true).Cast<cSubscription>().Select(s => s.Logon));
         }
 
+        /// <summary>Manage ▸ Users: a new user is mailed the login details.</summary>
+        [Fact]
+        public void NewUserIsMailedTheLogin()
+        {
+            string logon = "acc-mail-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            NewUser(logon);
+            Assert.Contains(Directory.GetFiles(_standIns.MailFolder), f => File.ReadAllText(f).Contains(logon + "@dordavia.example") && File.ReadAllText(f).Contains("user: " + logon));
+        }
+
+        /// <summary>Manage ▸ Hidden Aircraft: a user is shown the client's aircraft it does not hold.</summary>
+        [Fact]
+        public void HiddenAircraftAreTheClientsOthers()
+        {
+            string logon = NewUser("acc-hide-" + Guid.NewGuid().ToString("N").Substring(0, 6)).Logon;
+            SessionTests.LogIn(logon, logon);
+            Assert.Contains("VH-DVA", new cHiddenAircrafts().Cast<cHiddenAircraft>().Select(a => a.Registration));
+        }
+
+        /// <summary>Manage ▸ Clients: a client's user is listed its own client only.</summary>
+        [Fact]
+        public void ClientsListTheUsersOwnClient()
+        {
+            string logon = NewUser("acc-own-" + Guid.NewGuid().ToString("N").Substring(0, 6)).Logon;
+            SessionTests.LogIn(logon, logon);
+            Assert.Equal(new[] { "Stand-in Aviation" }, cGeneralFunctions.Clients.Cast<cClient>().Select(c => c.Name));
+        }
+
         /// <summary>Manage ▸ Users ▸ Aircraft: an aircraft linked to a user is in that user's fleet.</summary>
         [Fact]
         public void LinkedAircraftIsInTheUsersFleet()
@@ -215,6 +246,21 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             Assert.Contains("Access Restricted Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
+        }
+
+        /// <summary>Manage ▸ Geofences ▸ Aircraft: an aircraft linked to a geofence is listed with its details.</summary>
+        [Fact]
+        public void LinkedGeofenceAircraftIsListedWithItsDetails()
+        {
+            cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
+            cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
+            geofence.Description = "Access Linked Zone";
+            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+            geofences.Persist();
+            new cGeofenceAircraft(geofence, Aircraft("VH-DVB").AircraftId, "", false, "", "", "", "", "", 0, eState.New).Persist();
+            cGeofenceAircraft linked = new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Linked Zone").Aircrafts.Cast<cGeofenceAircraft>().Single();
+            Assert.Equal("VH-DVB", linked.Registration);
+            Assert.Equal("FL-1001", linked.Serial);
         }
 
         /// <summary>Manage ▸ Geofences: a geofence whose area was never defined is not saved, with the form's reason.</summary>

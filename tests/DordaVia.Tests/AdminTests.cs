@@ -15,8 +15,11 @@ namespace DordaVia.Tests
     [Collection("stand-ins")]
     public class AdminTests
     {
+        private readonly StandIns _standIns;
+
         public AdminTests(StandIns pStandIns)
         {
+            _standIns = pStandIns;
             SessionTests.LogIn("staff", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
         }
@@ -69,6 +72,36 @@ namespace DordaVia.Tests
             cWebsitePurchase pending = new cWebsitePurchases("TXN-1002").Cast<cWebsitePurchase>().Single();
             Assert.Equal("staff", pending.RequestedBy);
             Assert.Equal("Duplicate order", pending.Reason);
+        }
+
+        /// <summary>Admin ▸ Reverse Transaction: a reversed airtime purchase leaves the unpaid airtime, and the accounts team is mailed.</summary>
+        [Fact]
+        public void ReversedAirtimePurchaseIsGoneAndMailed()
+        {
+            using (frmReverse form = new frmReverse())
+            {
+                ((Control)SessionTests.Field(form, "txtReference")).Text = "TXN-2003";
+                SessionTests.Click(form, "btnFind_Click");
+                SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnReverse_Click"), "Yes", "OK");
+            }
+            rAirtimeUnpaid report = new rAirtimeUnpaid();
+            report.GenerateReport("", true, "");
+            report.ShowPreview();
+            Assert.DoesNotContain("INV-2003", Preview());
+            Assert.Contains(Directory.GetFiles(_standIns.MailFolder), f => File.ReadAllText(f).Contains("has completed the reversal of web purchase transaction reference TXN-2003"));
+        }
+
+        /// <summary>Admin ▸ Client Summary: a client's fleet is its aircraft, and licensed those whose licence has not expired.</summary>
+        [Fact]
+        public void ClientSummaryCountsTheClientsAircraft()
+        {
+            // An unlicensed aircraft is added for the count, and deleted again for the other tests.
+            ManageTests.AddAircraft("VH-T7S", "Stand-in Aviation");
+            cAircrafts fleet = new cClient(2, "").Aircrafts;
+            cFullAirtimeSummary summary = new cFullAirtimeSummaries("").Cast<cFullAirtimeSummary>().First(s => s.Client == "Stand-in Aviation");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(new frmAircraftDelete { Aircraft = new cAircraftMaint(new cAircraft("VH-T7S", false).AircraftId, "") }, "btnDelete_Click"), "Yes", "OK");
+            Assert.Equal(fleet.Count, summary.Fleet);
+            Assert.Equal(fleet.Cast<cAircraft>().Count(a => a.LicenseExpiry > DateTime.UtcNow), summary.Licensed);
         }
 
         /// <summary>Options ▸ History: the chosen client's licences are listed for all its aircraft.</summary>

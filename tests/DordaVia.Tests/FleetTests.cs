@@ -142,6 +142,15 @@ namespace DordaVia.Tests
             Assert.DoesNotContain("Last position reported in same datafeed: unknown", status);
         }
 
+        /// <summary>Real-time map: the map shown is the tile that holds the asked area, so aircraft far apart get their own maps.</summary>
+        [Fact]
+        public void MapIsTheTileHoldingTheArea()
+        {
+            Func<float, float, string> tile = (lat, lon) => ((cMapTile)SessionTests.Field(new cRouteMap("", lat, lon, lat, lon), "_tileC")).FileName;
+            Assert.Equal("S25E150D5.jpg", tile(-27.2f, 153.4f));
+            Assert.Equal("S15E145D5.jpg", tile(-19.25f, 146.77f));
+        }
+
         /// <summary>Poll aircraft (main window handler, here its web-service call): a position request is queued and listed as an outgoing message.</summary>
         [Fact]
         public void PollRequestIsQueuedAndListed()

@@ -29,13 +29,13 @@ namespace DordaVia.Tests
         }
 
         // Manage ▸ Fleet Details ▸ Add, as the maker's staff (the only ones offered it) fill it in.
-        private static string AddAircraft(string pRegistration)
+        internal static string AddAircraft(string pRegistration, string pClient = "DordaVia")
         {
             SessionTests.LogIn("staff", "admin");
             frmAircraftAdd form = new frmAircraftAdd { Aircraft = new cAircraftMaint() };
             form.Show();
             Field<Control>(form, "txtRegistration").Text = pRegistration;
-            Select(Field<ComboBoxEdit>(form, "cmbClient"), "DordaVia");
+            Select(Field<ComboBoxEdit>(form, "cmbClient"), pClient);
             Select(Field<ComboBoxEdit>(form, "cmbAircraftType"), "Cessna");
             Select(Field<ComboBoxEdit>(form, "cmbHardwareType"), "Manual");
             Select(Field<ComboBoxEdit>(form, "cmbAirtimeChannel"), "");

@@ -249,6 +249,32 @@ namespace DordaVia.Tests
             }
         }
 
+        /// <summary>Help ▸ Web Service Wizard: the primary and secondary data servers answer their checks, so the wizard can be run.</summary>
+        [Fact]
+        public void WebServiceWizardReachesBothDataServers()
+        {
+            frmWebserviceWizard form = new frmWebserviceWizard();
+            SessionTests.Click(form, "lnkServer1_OpenLink");
+            SessionTests.Click(form, "lnkServer2_OpenLink");
+            string primary = ((Control)SessionTests.Field(form, "lblFeedbackAus")).Text, secondary = ((Control)SessionTests.Field(form, "lblFeedbackUS")).Text;
+            bool run = ((Control)SessionTests.Field(form, "btnRunWizard")).Enabled;
+            SessionTests.Click(form, "btnExit_Click");
+            Assert.Equal("Successfully connected to primary server...", primary);
+            Assert.Equal("Successfully connected to secondary server...", secondary);
+            Assert.True(run);
+        }
+
+        /// <summary>Help ▸ Map Wizard: a downloaded operational area brings its tiles at each scale the wizard counts.</summary>
+        [Fact]
+        public void DownloadedAreaHasTilesAtEachScale()
+        {
+            string maps = StandIns.Temp("maps");
+            new cMapMaint().ImportZipfile(new Uri(ApexServices.FullWebsite + "/kml/maps/S30E150.zip"), "S30E150", Path.Combine(StandIns.Temp("zip"), "S30E150.zip"), maps);
+            string[] tiles = Directory.GetFiles(maps).Select(Path.GetFileName).ToArray();
+            Assert.Contains("S30E150D5.jpg", tiles);
+            Assert.All(new[] { "D180", "D90", "D60", "D30", "D20", "D10", "D5", "D2.5", "D1.jpg" }, scale => Assert.Contains(tiles, t => t.Contains(scale)));
+        }
+
         /// <summary>Help ▸ Log File: the viewer shows the lines the program logged.</summary>
         [Fact]
         public void LogViewerShowsTheLoggedLine()

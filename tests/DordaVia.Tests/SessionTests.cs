@@ -19,6 +19,9 @@ namespace DordaVia.Tests
             ((Control)Field(form, "txtUser")).Text = pUser;
             ((Control)Field(form, "txtPassword")).Text = pPassword;
             Click(form, "btnLogin_Click");
+            // The client lists are the new user's, as after a fresh start's login.
+            cGeneralFunctions.Clients = null;
+            cGeneralFunctions.AllClients = null;
             return form;
         }
 

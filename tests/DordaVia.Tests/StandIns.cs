@@ -24,6 +24,8 @@ namespace DordaVia.Tests
         {
             int webPort = FreePort(), smtpPort = FreePort();
             string data = Temp("data"), arguments = "--port " + webPort + " --data \"" + data + "\"";
+            // The stand-in delivers the service's mail to the sink, as the program's own mail goes there.
+            Environment.SetEnvironmentVariable("DORDAVIA_SMTP", "127.0.0.1:" + smtpPort);
             _webService = Start("stubs/WebService/bin/Debug/WebService.exe", arguments);
             _webService.Kill();
             _webService.WaitForExit();
@@ -35,7 +37,6 @@ namespace DordaVia.Tests
             Config.UseSSL = false;
             Config.DirectDataMode = true;
             Config.Online = true;
-            Environment.SetEnvironmentVariable("DORDAVIA_SMTP", "127.0.0.1:" + smtpPort);
             // The program's folder has its Data folder from the start's first log line on.
             Directory.CreateDirectory(Path.Combine(cGeneralFunctions.DynamicStoragePath, "Data"));
             // The site's pages that the program fetches through the system proxy reach the stand-in, as README's http_proxy does.
