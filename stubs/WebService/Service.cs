@@ -219,7 +219,12 @@ namespace WebService
                 if (p.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance") == "true") continue;
                 if (p.ChildNodes.OfType<XmlElement>().Any())
                 {
-                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>()) prms[p.LocalName + "." + c.LocalName] = prms.ContainsKey(p.LocalName + "." + c.LocalName) ? prms[p.LocalName + "." + c.LocalName] + "\n" + c.InnerText : c.InnerText;
+                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>())
+                    {
+                        // An array's items (its repeated elements) are kept one a line.
+                        string key = p.LocalName + "." + c.LocalName;
+                        prms[key] = prms.ContainsKey(key) ? prms[key] + "\n" + c.InnerText : c.InnerText;
+                    }
                 }
                 else
                 {
