@@ -312,6 +312,21 @@ namespace DordaVia.Tests
             Assert.Equal(147.25, stored.Longitude, 3);
         }
 
+        /// <summary>In Flight ▸ Flight Following ▸ Save Details: the crew's passenger count is stored for a leg added with no flight rules.</summary>
+        [Fact]
+        public void FlightFollowingDetailsAreSavedForALegWithoutFlightRules()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-FF").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-FF");
+            frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = leg };
+            form.Show();
+            ((SpinEdit)SessionTests.Field(form, "spnPaxActual")).Value = 4;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(4, Leg("VH-DVB", day, "OPS-FF").ActualPax);
+        }
+
         /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it.</summary>
         [Fact]
         public void PostFlightFiguresAreStoredWithTheLeg()

@@ -355,10 +355,11 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // A value that is none of the items (text set on an empty list, an empty flight type) is the selection itself.
         public object SelectedItem
         {
-            get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; }
-            set { SelectedIndex = value == null ? -1 : IndexOf(value); }
+            get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : EditValue; }
+            set { int index = IndexOf(value); if (index >= 0) SelectedIndex = index; else EditValue = value; }
         }
 
         protected virtual object ItemValue(int index)
