@@ -255,6 +255,20 @@ namespace DordaVia.Tests
             Assert.Contains("Access Station Strip", new cKnownLocations(false, "").Cast<cKnownLocation>().Select(l => l.Description));
         }
 
+        /// <summary>Manage ▸ Locations: choosing Waypoint in the focused type box hides Extra Info and leaves the form on its details.</summary>
+        [Fact]
+        public void WaypointTypeHidesExtraInfo()
+        {
+            frmLocation form = NewLocation("Access Waypoint", "26.5", "151.25");
+            ComboBoxEdit type = Field<ComboBoxEdit>(form, "cmbType");
+            type.Focus();
+            type.SelectedIndex = 2;
+            DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)Field<DevExpress.XtraTab.XtraTabPage>(form, "tpgDetails").Parent;
+            Assert.Equal(new[] { "tpgDetails" }, tabs.Controls.Cast<Control>().Select(c => c.Name).Where(n => n == "tpgDetails" || n == "tpgExtra"));
+            Assert.Same(Field<DevExpress.XtraTab.XtraTabPage>(form, "tpgDetails"), tabs.SelectedTabPage);
+            form.Close();
+        }
+
         /// <summary>Manage ▸ Locations: a location without a description or at 0,0 is refused with the form's reason.</summary>
         [Theory]
         [InlineData("", "26.5", "151.25", "You must enter a description for this location.")]

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -216,8 +217,14 @@ namespace DevExpress.XtraTab
             XtraTabPage selected = SelectedTabPage;
             syncing = true;
             SuspendLayout();
-            base.TabPages.Clear();
-            foreach (XtraTabPage page in wanted) base.TabPages.Add(page);
+            // Only pages that come or go are touched: clearing them all would pull the focused control's page away mid-change.
+            foreach (TabPage page in new List<TabPage>(base.TabPages.OfType<TabPage>())) if (!wanted.Contains(page)) base.TabPages.Remove(page);
+            for (int i = 0; i < wanted.Count; i++)
+            {
+                if (i < base.TabPages.Count && base.TabPages[i] == wanted[i]) continue;
+                if (base.TabPages.Contains(wanted[i])) base.TabPages.Remove(wanted[i]);
+                base.TabPages.Insert(i, wanted[i]);
+            }
             if (selected != null && wanted.Contains(selected)) SelectedTab = selected;
             ResumeLayout();
             syncing = false;
