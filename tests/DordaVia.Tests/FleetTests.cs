@@ -161,5 +161,29 @@ namespace DordaVia.Tests
             Assert.Contains("Please select an aircraft from the fleet list first.", message);
             Assert.False(form.Visible);
         }
+
+        /// <summary>Ships ▸ Fleet Map: when the fleet focus moves to a ship, the Ships page the map button goes by is the selected ribbon page.</summary>
+        [Fact]
+        public void FocusedShipSelectsTheShipsPage()
+        {
+            cAircraft ship = Aircraft("VH-DVC");
+            string type = ship.AircraftType;
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            DevExpress.XtraBars.Ribbon.RibbonControl ribbon = (DevExpress.XtraBars.Ribbon.RibbonControl)SessionTests.Field(main, "rbMain");
+            IntPtr handle = ribbon.Handle; // as when shown: the ribbon lays out its pages
+            try
+            {
+                ship.AircraftType = "Ship";
+                typeof(rfrmMain).GetMethod("SetRowSecurity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { ship });
+                Application.DoEvents();
+                Assert.Equal("rpgShips", ribbon.SelectedPage.Name);
+            }
+            finally
+            {
+                ship.AircraftType = type;
+                main.Dispose();
+            }
+        }
     }
 }

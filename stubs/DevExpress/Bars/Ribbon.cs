@@ -207,9 +207,13 @@ namespace DevExpress.XtraBars.Ribbon
                 tabs.TabPages.Add(tab);
                 if (page == selectedPage) tabs.SelectedTab = tab;
             }
-            if (selectedPage == null && tabs.TabPages.Count > 0) selectedPage = tabs.TabPages[0].Tag as RibbonPage;
+            // A hidden selected page gives way to the page the tabs show, which is then the selected one.
+            RibbonPage shown = tabs.TabPages.Count == 0 ? null : (tabs.SelectedTab ?? tabs.TabPages[0]).Tag as RibbonPage;
+            bool changed = selectedPage != null && shown != null && shown != selectedPage;
+            if (shown != null) selectedPage = shown;
             ResumeLayout();
             building = false;
+            if (changed) SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
 
         IEnumerable<TabPage> EnumerateTabs()
