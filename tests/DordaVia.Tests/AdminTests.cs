@@ -84,6 +84,19 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "INV-1001", "INV-1002" }, licences.Cast<cAircraftLicense>().Select(l => l.InvoiceNumber).OrderBy(i => i));
         }
 
+        /// <summary>Options ▸ Airtime Status: another client can be picked in the toolbar's client box, which the form fills on opening.</summary>
+        [Fact]
+        public void AirtimeStatusTakesAnotherClient()
+        {
+            frmAirtimeStatus form = new frmAirtimeStatus();
+            form.Show();
+            ToolStripComboBox clients = ((Control)SessionTests.Field(form, "barDockControlTop")).Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single();
+            clients.SelectedItem = "Stand-in Aviation";
+            object client = ((DevExpress.XtraBars.BarEditItem)SessionTests.Field(form, "btnClient")).EditValue;
+            form.Close();
+            Assert.Equal("Stand-in Aviation", client);
+        }
+
         /// <summary>The Admin ribbon's reports preview their rows, as its buttons show them.</summary>
         [Theory]
         [InlineData("Client Summary", "Stand-in Aviation")]

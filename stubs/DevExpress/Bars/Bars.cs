@@ -243,7 +243,18 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemComboBox combo)
             {
                 ToolStripComboBox box = new ToolStripComboBox { Width = Width };
-                foreach (object item in combo.Items) box.Items.Add(item);
+                // Items the form adds later (its Load fills the list) show too.
+                EventHandler fill = (s, e) =>
+                {
+                    updating = true;
+                    box.Items.Clear();
+                    foreach (object item in combo.Items) box.Items.Add(item);
+                    updating = false;
+                    UpdateView(box);
+                };
+                fill(null, null);
+                combo.Items.Changed += fill;
+                box.Disposed += (s, e) => combo.Items.Changed -= fill;
                 box.DropDownStyle = combo.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 box.SelectedIndexChanged += (s, e) => { if (!updating) EditValue = box.SelectedItem; };
                 box.TextUpdate += (s, e) => { if (!updating) EditValue = box.Text; };
