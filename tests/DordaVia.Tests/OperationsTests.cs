@@ -327,6 +327,20 @@ namespace DordaVia.Tests
             Assert.Equal(4, Leg("VH-DVB", day, "OPS-FF").ActualPax);
         }
 
+        /// <summary>Pre-Flight ▸ Close: a leg is closed with the timezones the form sets from its locations, and its arrival is stored.</summary>
+        [Fact]
+        public void ClosedLegKeepsItsArrival()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-CLOSE").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-CLOSE");
+            frmFlightScheduleClose form = new frmFlightScheduleClose { FlightScheduleItem = leg };
+            form.Show();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Flight Schedule has been closed manually.", messages);
+            Assert.NotEqual(DateTime.MinValue, Leg("VH-DVB", day, "OPS-CLOSE").ActualArrival);
+        }
+
         /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it.</summary>
         [Fact]
         public void PostFlightFiguresAreStoredWithTheLeg()
