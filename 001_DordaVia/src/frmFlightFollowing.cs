@@ -2174,7 +2174,7 @@ namespace DordaVia
 			{
 				// Comparisons use only the time of day, so a flight that crosses midnight, such as
 				// block start 23:50 and takeoff 00:10, is rejected.
-				if (tmManualBlockStart.Time > tmManualTakeoff.Time)
+				if (tmManualBlockStart.Time.TimeOfDay > tmManualTakeoff.Time.TimeOfDay)
 				{
 					MessageBox.Show(this, "The crew-reported takeoff time cannot be before the block start time - please reconfirm.", "Invalid Departure Times", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					tmManualTakeoff.Focus();
@@ -2199,7 +2199,7 @@ namespace DordaVia
 			{
 				// Takeoff is checked against landing even when departure crew times are disabled,
 				// so the takeoff editor's leftover value still counts.
-				if (tmManualTakeoff.Time > tmManualLanding.Time)
+				if (tmManualTakeoff.Time.TimeOfDay > tmManualLanding.Time.TimeOfDay)
 				{
 					MessageBox.Show(this, "The crew-reported landing time cannot be before the takeoff time - please reconfirm.", "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					tmManualLanding.Focus();
@@ -2207,7 +2207,7 @@ namespace DordaVia
 					return false;
 				}
 
-				if (tmManualBlockEnd.Time < tmManualLanding.Time)
+				if (tmManualBlockEnd.Time.TimeOfDay < tmManualLanding.Time.TimeOfDay)
 				{
 					MessageBox.Show(this, "The crew-reported landing time cannot be after the block end time - please reconfirm.", "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					tmManualLanding.Focus();

@@ -178,7 +178,7 @@ namespace DordaVia
             if (grpCrewDeparture.Enabled)
             {
                 // Validate departure times
-                if (tmManualBlockStart.Time > tmManualTakeoff.Time)
+                if (tmManualBlockStart.Time.TimeOfDay > tmManualTakeoff.Time.TimeOfDay)
                 {
                     MessageBox.Show(this, "The crew-reported takeoff time cannot be before the block start time - please reconfirm.", 
                         "Invalid Departure Times", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -208,7 +208,7 @@ namespace DordaVia
             if (grpCrewArrival.Enabled)
             {
                 // Validate landing times
-                if (tmManualTakeoff.Time > tmManualLanding.Time)
+                if (tmManualTakeoff.Time.TimeOfDay > tmManualLanding.Time.TimeOfDay)
                 {
                     MessageBox.Show(this, "The crew-reported landing time cannot be before the takeoff time - please reconfirm.",
                         "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -216,7 +216,7 @@ namespace DordaVia
                     return;
                 }
 
-                if (tmManualBlockEnd.Time < tmManualLanding.Time)
+                if (tmManualBlockEnd.Time.TimeOfDay < tmManualLanding.Time.TimeOfDay)
                 {
                     MessageBox.Show(this, "The crew-reported landing time cannot be after the block end time - please reconfirm.",
                         "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -380,6 +380,32 @@ namespace DordaVia.Tests
             Assert.Equal(4, Leg("VH-DVB", day, "OPS-FF").ActualPax);
         }
 
+        /// <summary>In Flight ▸ Flight Following: a crew landing typed into an empty box after a takeoff saved earlier is taken.</summary>
+        [Fact]
+        public void CrewLandingAfterASavedTakeoffIsStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-LAND");
+            Func<string, string, int, int, string> save = (crew, box, hours, minutes) =>
+            {
+                frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = Leg("VH-DVB", day, "OPS-LAND") };
+                form.Show();
+                ((CheckBox)SessionTests.Field(form, crew)).Checked = true;
+                // The user types hours and minutes; the box keeps the date it holds.
+                foreach (string name in new[] { box, box == "tmManualTakeoff" ? "tmManualBlockStart" : "tmManualBlockEnd" })
+                {
+                    TimeEdit time = (TimeEdit)SessionTests.Field(form, name);
+                    time.Time = time.Time.Date.Add(new TimeSpan(hours, name == box ? minutes : box == "tmManualTakeoff" ? 0 : 59, 0));
+                }
+                string shown = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+                form.Close();
+                return shown;
+            };
+            Assert.Contains("Your changes have been saved", save("chkCrewDeparture", "tmManualTakeoff", 2, 11));
+            Assert.Contains("Your changes have been saved", save("chkCrewArrival", "tmManualLanding", 3, 5));
+            Assert.Equal(new TimeSpan(3, 5, 0), Leg("VH-DVB", day, "OPS-LAND").PilotLanding.AddHours(cGeneralFunctions.Preferences.TimezoneAdjustment).TimeOfDay);
+        }
+
         /// <summary>Pre-Flight ▸ Close: a leg is closed with the timezones the form sets from its locations, and its arrival is stored.</summary>
         [Fact]
         public void ClosedLegKeepsItsArrival()
