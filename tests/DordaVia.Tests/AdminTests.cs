@@ -15,8 +15,11 @@ namespace DordaVia.Tests
     [Collection("stand-ins")]
     public class AdminTests
     {
+        private readonly StandIns _standIns;
+
         public AdminTests(StandIns pStandIns)
         {
+            _standIns = pStandIns;
             SessionTests.LogIn("staff", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
         }
@@ -71,6 +74,36 @@ namespace DordaVia.Tests
             Assert.Equal("Duplicate order", pending.Reason);
         }
 
+        /// <summary>Admin ▸ Reverse Transaction: a reversed airtime purchase leaves the unpaid airtime, and the accounts team is mailed.</summary>
+        [Fact]
+        public void ReversedAirtimePurchaseIsGoneAndMailed()
+        {
+            using (frmReverse form = new frmReverse())
+            {
+                ((Control)SessionTests.Field(form, "txtReference")).Text = "TXN-2003";
+                SessionTests.Click(form, "btnFind_Click");
+                SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnReverse_Click"), "Yes", "OK");
+            }
+            rAirtimeUnpaid report = new rAirtimeUnpaid();
+            report.GenerateReport("", true, "");
+            report.ShowPreview();
+            Assert.DoesNotContain("INV-2003", Preview());
+            Assert.Contains(Directory.GetFiles(_standIns.MailFolder), f => File.ReadAllText(f).Contains("has completed the reversal of web purchase transaction reference TXN-2003"));
+        }
+
+        /// <summary>Admin ▸ Client Summary: a client's fleet is its aircraft, and licensed those whose licence has not expired.</summary>
+        [Fact]
+        public void ClientSummaryCountsTheClientsAircraft()
+        {
+            // An unlicensed aircraft is added for the count, and deleted again for the other tests.
+            ManageTests.AddAircraft("VH-T7S", "Stand-in Aviation");
+            cAircrafts fleet = new cClient(2, "").Aircrafts;
+            cFullAirtimeSummary summary = new cFullAirtimeSummaries("").Cast<cFullAirtimeSummary>().First(s => s.Client == "Stand-in Aviation");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(new frmAircraftDelete { Aircraft = new cAircraftMaint(new cAircraft("VH-T7S", false).AircraftId, "") }, "btnDelete_Click"), "Yes", "OK");
+            Assert.Equal(fleet.Count, summary.Fleet);
+            Assert.Equal(fleet.Cast<cAircraft>().Count(a => a.LicenseExpiry > DateTime.UtcNow), summary.Licensed);
+        }
+
         /// <summary>Options ▸ History: the chosen client's licences are listed for all its aircraft.</summary>
         [Fact]
         public void PurchaseHistoryListsTheClientsLicences()
@@ -82,6 +115,19 @@ namespace DordaVia.Tests
             cAircraftLicenses licences = (cAircraftLicenses)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdLicenses")).DataSource;
             form.Close();
             Assert.Equal(new[] { "INV-1001", "INV-1002" }, licences.Cast<cAircraftLicense>().Select(l => l.InvoiceNumber).OrderBy(i => i));
+        }
+
+        /// <summary>Options ▸ Airtime Status: another client can be picked in the toolbar's client box, which the form fills on opening.</summary>
+        [Fact]
+        public void AirtimeStatusTakesAnotherClient()
+        {
+            frmAirtimeStatus form = new frmAirtimeStatus();
+            form.Show();
+            ToolStripComboBox clients = ((Control)SessionTests.Field(form, "barDockControlTop")).Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single();
+            clients.SelectedItem = "Stand-in Aviation";
+            object client = ((DevExpress.XtraBars.BarEditItem)SessionTests.Field(form, "btnClient")).EditValue;
+            form.Close();
+            Assert.Equal("Stand-in Aviation", client);
         }
 
         /// <summary>The Admin ribbon's reports preview their rows, as its buttons show them.</summary>
@@ -208,6 +254,23 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Unknown firmware version", messages);
             Assert.Equal(3, new cFlightData(Aircraft("VH-DVA").AircraftId, DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Count);
+        }
+
+        /// <summary>Admin ▸ Flight Data ▸ Create: a position with its message, entered for a known firmware, is stored and listed in the review.</summary>
+        [Fact]
+        public void FlightDataCreateStoresThePosition()
+        {
+            frmFlightData form = FlightData("VH-DVB");
+            string message = "Admin create " + Guid.NewGuid().ToString("N");
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbMessageType")).SelectedItem = "POSITION";
+            ((Control)SessionTests.Field(form, "txtFirmware")).Text = "v1.2.8";
+            ((Control)SessionTests.Field(form, "txtSpd")).Text = "120";
+            ((Control)SessionTests.Field(form, "txtMessage")).Text = message;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnCreate_Click"), "Yes");
+            form.Close();
+            Assert.DoesNotContain("Unknown Error", messages);
+            cFlightDatum created = new cFlightData(Aircraft("VH-DVB").AircraftId, DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Cast<cFlightDatum>().Single(d => d.Message == message);
+            Assert.Equal(120, created.Speed);
         }
 
         /// <summary>Admin ▸ Quarantined Flights: the quarantined day of an aircraft is listed after the form's warning.</summary>

@@ -136,6 +136,27 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
+        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval and actions are saved and shown again on reopening.</summary>
+        [Fact]
+        public void FalconConfigurationIsSavedAndShownAgain()
+        {
+            frmConfigureFalcon form = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
+            SessionTests.Click(form, "btnFetchConfig_Click");
+            ((DevExpress.XtraEditors.RadioGroup)SessionTests.Field(form, "rgInterval")).SelectedIndex = 0;
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbIntervalDefault")).SelectedItem = "3 min";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbFlight")).SelectedItem = "Full Reporting";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbEngine")).SelectedItem = "Recorded Only";
+            string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
+            SessionTests.Click(reopened, "btnFetchConfig_Click");
+            reopened.Close();
+            Assert.Contains("The Falcon configuration has been saved.", message);
+            Assert.Equal("3 min", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbIntervalDefault")).SelectedItem);
+            Assert.Equal("Full Reporting", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbFlight")).SelectedItem);
+            Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbEngine")).SelectedItem);
+        }
+
         /// <summary>Configure (legacy unit): a landing speed above the takeoff speed is refused with the form's message and nothing is saved.</summary>
         [Fact]
         public void LegacyLandingAboveTakeoffIsRefused()
@@ -189,6 +210,15 @@ namespace DordaVia.Tests
             Assert.DoesNotContain("Last position reported in same datafeed: unknown", status);
         }
 
+        /// <summary>Real-time map: the map shown is the tile that holds the asked area, so aircraft far apart get their own maps.</summary>
+        [Fact]
+        public void MapIsTheTileHoldingTheArea()
+        {
+            Func<float, float, string> tile = (lat, lon) => ((cMapTile)SessionTests.Field(new cRouteMap("", lat, lon, lat, lon), "_tileC")).FileName;
+            Assert.Equal("S25E150D5.jpg", tile(-27.2f, 153.4f));
+            Assert.Equal("S15E145D5.jpg", tile(-19.25f, 146.77f));
+        }
+
         /// <summary>Poll aircraft (main window handler, here its web-service call): a position request is queued and listed as an outgoing message.</summary>
         [Fact]
         public void PollRequestIsQueuedAndListed()
@@ -207,6 +237,30 @@ namespace DordaVia.Tests
             string message = SessionTests.AnswerMessageBox(() => form.Show(), "OK");
             Assert.Contains("Please select an aircraft from the fleet list first.", message);
             Assert.False(form.Visible);
+        }
+
+        /// <summary>Ships ▸ Fleet Map: when the fleet focus moves to a ship, the Ships page the map button goes by is the selected ribbon page.</summary>
+        [Fact]
+        public void FocusedShipSelectsTheShipsPage()
+        {
+            cAircraft ship = Aircraft("VH-DVC");
+            string type = ship.AircraftType;
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            DevExpress.XtraBars.Ribbon.RibbonControl ribbon = (DevExpress.XtraBars.Ribbon.RibbonControl)SessionTests.Field(main, "rbMain");
+            IntPtr handle = ribbon.Handle; // as when shown: the ribbon lays out its pages
+            try
+            {
+                ship.AircraftType = "Ship";
+                typeof(rfrmMain).GetMethod("SetRowSecurity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { ship });
+                Application.DoEvents();
+                Assert.Equal("rpgShips", ribbon.SelectedPage.Name);
+            }
+            finally
+            {
+                ship.AircraftType = type;
+                main.Dispose();
+            }
         }
     }
 }
