@@ -111,7 +111,10 @@ namespace DevExpress.XtraBars
 
         protected void UpdateViews()
         {
-            foreach (ToolStripItem view in views.ToArray()) UpdateView(view);
+            // An item set from a background worker (the fleet refresh's status item) updates its views on their window's thread.
+            foreach (ToolStripItem view in views.ToArray())
+                if (view.Owner != null && view.Owner.InvokeRequired) view.Owner.BeginInvoke((Action)(() => UpdateView(view)));
+                else UpdateView(view);
         }
 
         protected virtual void UpdateView(ToolStripItem view)
