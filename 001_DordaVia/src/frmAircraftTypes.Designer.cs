@@ -287,7 +287,7 @@ namespace DordaVia
             // gcICAOCode
             // 
             gcICAOCode.Caption = "ICAO Code";
-            gcICAOCode.FieldName = "ICAOCode";
+            gcICAOCode.FieldName = "ICAO";
             gcICAOCode.Name = "gcICAOCode";
             gcICAOCode.Visible = true;
             gcICAOCode.VisibleIndex = 3;

@@ -416,7 +416,7 @@ namespace DordaVia
 			{
 				// The web service path sends the same fields but does not branch on state, so a
 				// record marked Delete is submitted like any other.
-				ApexServices.WS.maintClientBillingNew(cGeneralFunctions.Subscription.Key, _id, _clientId, _billingType,
+				this._id = ApexServices.WS.maintClientBillingNew(cGeneralFunctions.Subscription.Key, _id, _clientId, _billingType,
 					_company, _country, _taxNumber, _contactPerson, 
 					_emailAddress, _billingAddress, _telephone, _fax, _terms);
 			}
