@@ -172,7 +172,7 @@ namespace DordaVia
                     cClient client = cGeneralFunctions.Clients[btnClient.EditValue.ToString()];
 
                     cAircraftMaint aircraft = new cAircraftMaint();
-                    aircraft.AircraftType = cmbAircraftType.SelectedItem.ToString();
+                    aircraft.AircraftTypeId = cGeneralFunctions.AircraftTypes[cmbAircraftType.SelectedItem.ToString()].Id;
                     aircraft.Registration = btnAircraft.Text.Trim();
                     aircraft.CallSign = txtCallsign.Text;
                     aircraft.ClientId = client.Id;

@@ -280,7 +280,6 @@ namespace DordaVia
             // cmbHardware
             this.cmbHardware.Location = new System.Drawing.Point(123, 166);
             this.cmbHardware.Size = new System.Drawing.Size(180, 20);
-            this.cmbHardware.Properties.Items.AddRange(cGeneralFunctions.HardwareTypes);
             this.cmbHardware.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             // label7
             this.label7.Location = new System.Drawing.Point(8, 169);
@@ -296,7 +295,7 @@ namespace DordaVia
             // cmbInterval
             this.cmbInterval.Location = new System.Drawing.Point(123, 222);
             this.cmbInterval.Size = new System.Drawing.Size(180, 20);
-            this.cmbInterval.Properties.Items.AddRange(new object[] { "10 sec", "20 sec", "30 sec", "1 min", "2 min", "3 min", "4 min", "5 min", "6 min", "10 min", "12 min", "15 min", "20 min", "30 min" });
+            this.cmbInterval.Properties.Items.AddRange(new object[] { "6 sec", "10 sec", "20 sec", "30 sec", "1 min", "2 min", "3 min", "4 min", "5 min", "6 min", "10 min", "12 min", "15 min", "20 min", "30 min" });
             this.cmbInterval.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             // label9
             this.label9.Location = new System.Drawing.Point(8, 225);
@@ -334,6 +333,7 @@ namespace DordaVia
             // cmbContractType
             this.cmbContractType.Location = new System.Drawing.Point(123, 54);
             this.cmbContractType.Size = new System.Drawing.Size(180, 20);
+            this.cmbContractType.Properties.Items.AddRange(new object[] { "Passenger Only", "Cargo Only", "Passenger and Cargo" });
             this.cmbContractType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             // label14
             this.label14.Location = new System.Drawing.Point(8, 57);
