@@ -156,7 +156,7 @@ namespace DordaVia
 
     public enum eProduct { prodApexAircraftSA, prodGlobalTrackAircraftSA, prodAFWAircraftSA, prodAFIAircraftSA }
 
-    public enum eAircraftType { Aircraft, Vessel }
+    public enum eAircraftType { Aircraft, Vessel = 4 }
 
     public enum eCenterMode { Fixed, NoCenter }
 

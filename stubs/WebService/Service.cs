@@ -16,7 +16,9 @@ namespace WebService
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
         // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
         // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
-        // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key.
+        // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key,
+        // >Table.Col=Col2 copies this row's Col2 into Col of the Table rows that refer to it by its key. del only: *Table.Col=p also deletes
+        // Table's rows whose Col is p, /Table.Col=p blanks Col where it is p (*_Suffix: every column ending in _Suffix).
         // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (one schedule per aircraft), +Table.Col adds the columns of the Table row with the same Col (the row's own
         // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
         static readonly string[] Methods =
@@ -28,11 +30,11 @@ namespace WebService
             "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s fn",
             "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued",
             "SendEmail v put Email !Queued", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client",
-            "maintClientNew i put Client Client_ID=pClientId", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
+            "maintClientNew i put Client Client_ID=pClientId >Subscription.Client=Name >Aircraft.Client=Name", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
             "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId", "fetchClientBilling s sel ClientBilling Client_ID=pClientId",
             "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId", "fetchClientContacts s sel ClientContact Client_ID=pClientId",
             "maintClientContact i put ClientContact Contact_ID=pContactId", "fetchClientFiles s sel ClientFile Client_ID=pClientId",
-            "fetchClientFile s sel ClientFile File_ID=pFileId", "maintClientFileNew i put ClientFile File_ID=pFileId", "eraseClientFile v del ClientFile File_ID=pFileId",
+            "fetchClientFile s sel ClientFile File_ID=pFileId", "maintClientFileNew i put ClientFile File_ID=pFileId", "eraseClientFile v del ClientFile File_ID=pFileId *ClientFileContents.File_Name=pFileName /AircraftContract.*_File_ID=pFileId",
             "fetchClientFileContents B sel ClientFileContents File_Name=pFileName", "maintClientFileContents v put ClientFileContents File_Name=pFileName",
             "fetchRemainingMessagesAll s sel RemainingAirtime Client_ID=pClientId",
             "fetchAirtimeStatusNew s sel RemainingAirtime Client_ID=pClientId Airtime_Type_ID=pAirtimeChannnel", "fetchPreferenceLogon s sel Preference Logon=pLogon",
@@ -71,7 +73,7 @@ namespace WebService
             "fetchAircraftDB s sel AircraftDB Aircraft_ID=pAircraftId", "fetchAircraftDBReset s sel AircraftDB Aircraft_ID=pAircraftId",
             "maintAircraftDB b put AircraftDB Aircraft_ID=pAircraftId", "fetchAircraftDowntime s sel AircraftDowntime Aircraft_ID=pAircraftId",
             "fetchAircraftDowntimeAll s sel AircraftDowntime Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId",
-            "maintAircraftDowntime i put AircraftDowntime Downtime_ID=pId", "eraseAircraftDowntime b del AircraftDowntime Downtime_ID=pId", "eraseAircraft b del Aircraft Aircraft_ID=pId",
+            "maintAircraftDowntime i put AircraftDowntime Downtime_ID=pId", "eraseAircraftDowntime b del AircraftDowntime Downtime_ID=pId", "eraseAircraft b fn",
             "fetchAircraftMarker s sel AircraftMarker Aircraft_ID@Aircraft.Unit_ID=pUnitId", "maintAircraftMarker b put AircraftMarker Aircraft_ID=pAircraftId",
             "fetchAircraftNotificationsNew s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId +AircraftNotification.Aircraft_ID",
             "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
@@ -136,7 +138,7 @@ namespace WebService
             "eraseFlightScheduleNew v del FlightSchedule Schedule_ID=pScheduleId", "fetchFlightScheduleWaypoint s sel Waypoint Schedule_ID=pScheduleId",
             "maintFlightScheduleWaypoint i put Waypoint Waypoint_ID=pId", "eraseFlightScheduleWaypoint b del Waypoint Waypoint_ID=pId",
             "fetchScheduleRoutes s sel ScheduledRoute Client_ID=pClientId", "maintScheduledRoute i put ScheduledRoute Route_ID=pRouteId",
-            "eraseScheduledRoute v del ScheduledRoute Route_ID=pRouteId", "fetchScheduleRouteLegs s sel ScheduledRouteLeg Route_ID=pRouteId",
+            "eraseScheduledRoute v del ScheduledRoute Route_ID=pRouteId *ScheduledRouteLeg.Route_ID=pRouteId", "fetchScheduleRouteLegs s sel ScheduledRouteLeg Route_ID=pRouteId",
             "maintScheduledRouteLeg i put ScheduledRouteLeg Route_Leg_ID=pRouteLegId", "eraseScheduledRouteLeg v del ScheduledRouteLeg Route_Leg_ID=pRouteLegId",
             "directKnownLocation s sel KnownLocation Location_ID=pId", "directKnownLocations s sel KnownLocation", "directKnownLocationsPosition s sel KnownLocation",
             "fetchKnownLocationsNew s sel KnownLocation Loaded_Date>pLastLoaded", "fetchKnownLocationsNewest s sel KnownLocation Loaded_Date>pLastLoaded",
@@ -276,10 +278,21 @@ namespace WebService
             {
                 int removed = table.Rows.RemoveAll(r => Match(r, filters, prms));
                 _store.Save(table);
+                foreach (string also in filters.Where(f => f[0] == '*' || f[0] == '/'))
+                {
+                    string[] tc = also.Substring(1).Split('=')[0].Split('.');
+                    string value;
+                    if (!prms.TryGetValue(also.Split('=')[1], out value)) continue;
+                    Table other = _store[tc[0]];
+                    if (also[0] == '*') other.Rows.RemoveAll(r => Same(Get(r, tc[1]), value));
+                    else foreach (Dictionary<string, string> r in other.Rows)
+                        foreach (string c in r.Keys.Where(k => (tc[1][0] == '*' ? k.EndsWith(tc[1].Substring(1)) : k == tc[1]) && Same(r[k], value)).ToList()) r[c] = Get(other.Defaults, c);
+                    _store.Save(other);
+                }
                 return kind == "i" ? removed.ToString() : removed > 0 ? "true" : "false";
             }
             // put
-            string keyFilter = filters.FirstOrDefault(f => !"!:&^".Contains(f[0]));
+            string keyFilter = filters.FirstOrDefault(f => !"!:&^>".Contains(f[0]));
             string keyColumn = keyFilter == null ? table.Key : keyFilter.Split('=')[0];
             string keyParam = keyFilter == null ? null : keyFilter.Split('=')[1];
             List<Dictionary<string, string>> found = keyFilter == null ? new List<Dictionary<string, string>>() : table.Rows.Where(r => Match(r, filters, prms)).ToList();
@@ -337,6 +350,13 @@ namespace WebService
                 Table from = _store[ft[1]];
                 Dictionary<string, string> source = from.Rows.FirstOrDefault(r => from.Key != "" && Same(Get(r, from.Key), Get(row, from.Key)));
                 if (source != null) row[ft[0]] = Get(source, ft[2]);
+            }
+            foreach (string copy in filters.Where(f => f.StartsWith(">")))
+            {
+                string[] ct = copy.Substring(1).Replace('=', '.').Split('.');
+                Table to = _store[ct[0]];
+                foreach (Dictionary<string, string> r in to.Rows.Where(r => Same(Get(r, table.Key), row[table.Key]))) r[ct[1]] = Get(row, ct[2]);
+                _store.Save(to);
             }
             string logon;
             if (table.Name != "Subscription" && row.ContainsKey("Logon") && row["Logon"] == "" && prms.TryGetValue("pKey.Logon", out logon)) row["Logon"] = logon;
@@ -422,7 +442,7 @@ namespace WebService
         {
             foreach (string f in filters)
             {
-                if ("#!:&+%^".Contains(f[0])) continue;
+                if ("#!:&+%^>*/".Contains(f[0])) continue;
                 int at = f.IndexOfAny(new[] { '=', '>', '<', '~' });
                 string column = f.Substring(0, at), source = f.Substring(at + 1);
                 string[] also = source.Split('|');
@@ -569,6 +589,21 @@ namespace WebService
                         }
                         if (prms["pMigrateHistory"] == "true") { Move("Position", old, unit, null, null); Move("Flight", old, unit, null, null); }
                         if (prms["pBackToStock"] == "true") old["Deactivated"] = "True";
+                        _store.Save(_store["Aircraft"]);
+                        return "true";
+                    }
+                case "eraseAircraft":
+                    {
+                        // The aircraft's history (positions, flights) goes to the aircraft chosen, or with it when none (0) is; its users' links go with it.
+                        Dictionary<string, string> aircraft = Aircraft(prms["pId"]), to = Aircraft(prms["pTransferId"]);
+                        if (aircraft == null) return "false";
+                        if (to != null) { Move("Position", aircraft, to, null, null); Move("Flight", aircraft, to, null, null); }
+                        foreach (string t in new[] { "Position", "Flight", "SubscriptionAircraft" })
+                        {
+                            _store[t].Rows.RemoveAll(r => Get(r, "Aircraft_ID") == aircraft["Aircraft_ID"]);
+                            _store.Save(_store[t]);
+                        }
+                        _store["Aircraft"].Rows.Remove(aircraft);
                         _store.Save(_store["Aircraft"]);
                         return "true";
                     }

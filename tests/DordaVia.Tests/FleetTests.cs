@@ -22,7 +22,7 @@ namespace DordaVia.Tests
             Assert.True(cGeneralFunctions.setLoggedOn(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false));
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
             cAircraft[] fleet = cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().ToArray();
-            Assert.Equal(new[] { "VH-DVA", "VH-DVB", "VH-DVC" }, fleet.Select(a => a.Registration).OrderBy(r => r));
+            Assert.Equal(new[] { "VH-DVA", "VH-DVB", "VH-DVC", "Whitsunday" }, fleet.Select(a => a.Registration).OrderBy(r => r));
             Assert.Equal(-27.2, fleet.Single(a => a.Registration == "VH-DVA").Latitude, 3);
         }
 

@@ -47,7 +47,7 @@ namespace DordaVia.Tests
             return messages;
         }
 
-        /// <summary>Manage ▸ Clients ▸ Billing: a client's first billing details are stored and read back.</summary>
+        /// <summary>Manage ▸ Clients ▸ Billing: a client's first billing details, saved and changed again, are one record read back as last saved.</summary>
         [Fact]
         public void FirstBillingDetailsOfAClientAreStored()
         {
@@ -55,7 +55,9 @@ namespace DordaVia.Tests
             cClientBilling billing = new cClient(clientId, "").BillingDetails;
             billing.Company = "Stand-in Aviation Pty Ltd";
             billing.Persist("");
-            Assert.Equal("Stand-in Aviation Pty Ltd", new cClientBilling(clientId, "").Company);
+            billing.Company = "Stand-in Aviation Holdings";
+            billing.Persist("");
+            Assert.Equal("Stand-in Aviation Holdings", new cClientBilling(clientId, "").Company);
         }
 
         /// <summary>Manage ▸ Aircraft Types: a new type saved from the list is there when the list is loaded again.</summary>
@@ -67,6 +69,18 @@ namespace DordaVia.Tests
             type.Description = "Airbus H125";
             types.Persist("");
             Assert.Contains("Airbus H125", new cAircraftTypes().Cast<cAircraftType>().Select(t => t.Description));
+        }
+
+        /// <summary>Manage ▸ Aircraft Types: the list shows each type's ICAO code.</summary>
+        [Fact]
+        public void AircraftTypeListShowsIcaoCodes()
+        {
+            frmAircraftTypes form = new frmAircraftTypes();
+            form.Show();
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftTypes");
+            string[] codes = Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "gcICAOCode")))).ToArray();
+            form.Close();
+            Assert.Contains("C208", codes);
         }
 
         /// <summary>Manage ▸ Clients: the own client renamed in the list is stored under its new name (then named back).</summary>
@@ -143,6 +157,37 @@ namespace DordaVia.Tests
             Assert.Equal("T4-CONTRACT", new cAircraft("VH-DVA", false).Contract.Reference);
         }
 
+        /// <summary>Contracts ▸ Contract Details: a new registration confirmed on the form is stored as an aircraft of the type and interval chosen, with the contract's type.</summary>
+        [Fact]
+        public void ContractOfANewAircraftIsStored()
+        {
+            SessionTests.LogIn("staff", "admin");
+            frmContractStart form = new frmContractStart();
+            form.Show();
+            Field<Control>(form, "btnAircraft").Text = "VH-V5C";
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnAircraft_ButtonClick"), "OK");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnAircraft_Validating", new CancelEventArgs()), "Yes");
+            Select(Field<ComboBoxEdit>(form, "cmbAircraftType"), "Bell");
+            Select(Field<ComboBoxEdit>(form, "cmbHardware"), "Indigo One");
+            Select(Field<ComboBoxEdit>(form, "cmbInterval"), "6 sec");
+            Select(Field<ComboBoxEdit>(form, "cmbContractType"), "Cargo Only");
+            Field<Control>(form, "txtSatelliteID").Text = "T4-V5C";
+            Field<DateEdit>(form, "dtContractStart").DateTime = DateTime.Today;
+            Field<Control>(form, "txtOperator").Text = "T4 Operator";
+            Field<Control>(form, "txtOpContact").Text = "T4 Contact";
+            Field<Control>(form, "txtOpPhone").Text = "0700000000";
+            Field<Control>(form, "txtServiceProvider").Text = "T4 Provider";
+            Field<Control>(form, "txtSpContact").Text = "T4 SP Contact";
+            Field<Control>(form, "txtSpEmail").Text = "sp@t4.example";
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK", "OK", "OK");
+            form.Close();
+            cAircraft aircraft = new cAircraft("VH-V5C", false);
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("Bell 407", aircraft.AircraftType);
+            Assert.Equal("6 sec", aircraft.ReportingIntervalStr);
+            Assert.Equal("Cargo Only", aircraft.Contract.ContractType);
+        }
+
         /// <summary>Contracts ▸ Contract Details ▸ Documents: an uploaded document is kept with the contract and its contents; deleted, it is gone.</summary>
         [Fact]
         public void ContractDocumentIsUploadedAndDeleted()
@@ -161,7 +206,7 @@ namespace DordaVia.Tests
             Assert.Equal("T4 licence.pdf", stored.ExternalName);
             Assert.Equal("%PDF-1.4 T4", File.ReadAllText(copy));
             ApexServices.WS.eraseClientFile(cGeneralFunctions.Subscription.Key, stored.FileId, stored.InternalName);
-            Assert.Equal(0, new cAircraft("VH-DVB", false).Contract.RadioLicense.FileId);
+            Assert.Null(new cAircraft("VH-DVB", false).Contract.RadioLicense);
         }
 
         /// <summary>Contracts ▸ End Contract: the chosen aircraft's contract is stored with the end date and reason.</summary>
@@ -290,16 +335,18 @@ namespace DordaVia.Tests
             Assert.Equal(0, Maint("VH-T4C").Id);
         }
 
-        /// <summary>Ships ▸ Vessel Details: the vessel list shows no aircraft.</summary>
+        /// <summary>Ships ▸ Vessel Details: the vessel list shows the seeded ship under its name, and no aircraft.</summary>
         [Fact]
-        public void VesselListLeavesOutAircraft()
+        public void VesselListShowsTheShipAndNoAircraft()
         {
             frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = false };
             form.Show();
             DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftMaints");
             int rows = view.RowCount;
+            object name = view.GetRowCellValue(0, view.Columns["VesselName"]);
             form.Close();
-            Assert.Equal(0, rows);
+            Assert.Equal(1, rows);
+            Assert.Equal("Whitsunday", name);
         }
 
         /// <summary>Manage ▸ Scheduled Routes: offered to the licensed fleet, refused once an unlicensed aircraft is in it, as the button checks.</summary>
