@@ -77,13 +77,12 @@ namespace DordaVia.Tests
         {
             frmAircraftTypes form = new frmAircraftTypes();
             form.Show();
-            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftTypes");
-            string[] codes = Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "gcICAOCode")))).ToArray();
+            string[] codes = Enumerable.Range(0, form.gvAircraftTypes.RowCount).Select(i => Convert.ToString(form.gvAircraftTypes.GetRowCellValue(i, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "gcICAOCode")))).ToArray();
             form.Close();
             Assert.Contains("C208", codes);
         }
 
-        /// <summary>Manage ▸ Clients: the own client renamed in the list is stored under its new name (then named back).</summary>
+        /// <summary>Manage ▸ Clients: the own client renamed in the list is stored under its new name, which its aircraft carry too, as the contract form reads it (then named back).</summary>
         [Fact]
         public void RenamedClientIsStored()
         {
@@ -96,10 +95,12 @@ namespace DordaVia.Tests
             form.Close();
             cClient stored = new cClient(client.Id, "");
             string storedName = stored.Name;
+            string aircraftClient = new cAircraft("VH-DVA", false).Client;
             stored.Name = name;
             stored.Persist("");
             Assert.Contains("Your changes have been saved", messages);
             Assert.Equal("T4 Renamed Aviation", storedName);
+            Assert.Equal("T4 Renamed Aviation", aircraftClient);
         }
 
         /// <summary>Manage ▸ Client Groups: a group added and saved is listed for the client; deleted, it is gone.</summary>
@@ -179,8 +180,9 @@ namespace DordaVia.Tests
             Field<Control>(form, "txtServiceProvider").Text = "T4 Provider";
             Field<Control>(form, "txtSpContact").Text = "T4 SP Contact";
             Field<Control>(form, "txtSpEmail").Text = "sp@t4.example";
-            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK", "OK", "OK");
-            form.Close();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK", "OK");
+            // The form refetches the new, unlicensed aircraft on save and again as it closes, saying so each time.
+            SessionTests.AnswerMessageBox(form.Close, "OK");
             cAircraft aircraft = new cAircraft("VH-V5C", false);
             Assert.Contains("Your changes have been saved", messages);
             Assert.Equal("Bell 407", aircraft.AircraftType);
@@ -323,16 +325,18 @@ namespace DordaVia.Tests
             Assert.Contains("This registration already exists in the database", AddAircraft("VH-DVA"));
         }
 
-        /// <summary>Manage ▸ Fleet Details ▸ Delete: an aircraft the test added is gone after delete.</summary>
+        /// <summary>Manage ▸ Fleet Details ▸ Delete: an aircraft the test added is gone after delete, from its users' lists too.</summary>
         [Fact]
         public void DeletedAircraftIsGone()
         {
             AddAircraft("VH-T4C");
+            int id = Maint("VH-T4C").Id;
             frmAircraftDelete form = new frmAircraftDelete { Aircraft = Maint("VH-T4C") };
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnDelete_Click"), "Yes", "OK");
             form.Close();
             Assert.DoesNotContain("could not be deleted", messages);
             Assert.Equal(0, Maint("VH-T4C").Id);
+            Assert.DoesNotContain(id, cGeneralFunctions.Subscription.Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.AircraftId));
         }
 
         /// <summary>Ships ▸ Vessel Details: the vessel list shows the seeded ship under its name, and no aircraft.</summary>
