@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net.Mail;
 using System.Security;
 using System.Text;
 using System.Xml;
@@ -14,13 +15,13 @@ namespace WebService
     {
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
-        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
-        // request parameter (skipped when absent; p? also when it is 0), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column, !Col stamps the time,
+        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day; Col~p+q also later days when q is true), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
+        // request parameter (skipped when absent; p? also when it is 0 or empty), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column (:Col@Table.Col2=p to Col of the Table row whose Col2=p), !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key,
         // >Table.Col=Col2 copies this row's Col2 into Col of the Table rows that refer to it by its key. del only: *Table.Col=p also deletes
         // Table's rows whose Col is p, /Table.Col=p blanks Col where it is p (*_Suffix: every column ending in _Suffix).
-        // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (one schedule per aircraft), +Table.Col adds the columns of the Table row with the same Col (the row's own
-        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today.
+        // sel only: #top=p keeps the last p rows, #one=Col the first row of each Col value (#one=Col,Col2 of each pair: one schedule per aircraft and day), +Table.Col adds the columns of the Table row with the same Col (the row's own
+        // columns win), %New=Col copies a column, %New=days:Col gives the days since Col, %New=today:Table.Col counts the row's Table rows dated today, %New=count:Table all its Table rows.
         static readonly string[] Methods =
         {
             "testService t fn", "currentVersion t fn", "loadBalanceWeighting i fn", "testLogon b fn", "fetchSubscription s sel Subscription Logon=pLogon",
@@ -28,8 +29,8 @@ namespace WebService
             "fetchSubscriptionsNew s fn",
             "maintSubscriptionNew i put Subscription Subscription_ID=pId", "maintSubscriptionPassword b put Subscription Subscription_ID=pId",
             "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s fn",
-            "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v put Email !Queued",
-            "SendEmail v put Email !Queued", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s sel Client",
+            "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v fn",
+            "SendEmail v fn", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s fn",
             "maintClientNew i put Client Client_ID=pClientId >Subscription.Client=Name >Aircraft.Client=Name", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
             "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId", "fetchClientBilling s sel ClientBilling Client_ID=pClientId",
             "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId", "fetchClientContacts s sel ClientContact Client_ID=pClientId",
@@ -79,7 +80,7 @@ namespace WebService
             "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
             "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId",
             "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
-            "fetchHiddenAircraftNew s sel HiddenAircraft Subscription_ID=pSubscriptionId",
+            "fetchHiddenAircraftNew s fn",
             "demandAircraftAccess b put AccessRequest Registration=pRegistration !Requested", "fetchObservers s sel Observer Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID +Subscription.Subscription_ID %Subscription=Name",
             "insertObserver b put Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
             "eraseObserver b del Observer Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
@@ -89,6 +90,7 @@ namespace WebService
             "directAircraftPositionsOpen s sel Position Aircraft_ID=pAircraftId #top=#50", "directAircraftPositionsFlight s sel Position Flight_ID=pFlightId",
             "directAircraftPositionNearest s sel Position Aircraft_ID=pAircraftId Position_Date>pStart Position_Date<pEnd #top=#1",
             "maintAircraftPosition b put Position Position_ID=pPositionId", "eraseAircraftPosition b del Position Position_ID=pPositionId",
+            "setAircraftPositionCreate b put Position Position_ID=#0 :Aircraft_ID@Aircraft.Unit_ID=pUnitId !Received_Date !Server_Date",
             "fetchAircraftPositionReported s sel ReportedPosition Aircraft_ID=pAircraftId Position_Date>pStartDate Position_Date<pEndDate",
             "maintAircraftPositionReported i put ReportedPosition Reported_Position_ID=pId",
             "eraseAircraftPositionReported b del ReportedPosition Reported_Position_ID=pId",
@@ -100,7 +102,7 @@ namespace WebService
             "fetchAircraftMessages s sel Message Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionID Last_Updated>pRefreshed #top=pRowCount",
             "directAircraftMessage s sel Message Message_ID=pMessageId", "eraseMessage b del Message Message_ID=pMessageId",
             "maintAircraftMessage b put Message Message_ID=pMessageId",
-            "transmitMessage t put Message Message_ID=#0 :Direction=#O !Received_Date !Sent_Date !Last_Updated",
+            "transmitMessage t put Message Message_ID=#0 :Direction=#O !Received_Date !Sent_Date !Last_Updated ^Username=Subscription.Logon",
             "SendFalconMessageNew t put Message Message_ID=#0 :Message=pData :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "pingAircraftNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
             "pingAircraftBackupNew b put Message Message_ID=#0 :Message=#Poll :Direction=#O !Received_Date !Sent_Date !Last_Updated",
@@ -120,9 +122,10 @@ namespace WebService
             "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate",
             "reportFleet s sel FleetReport Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID",
             "reportDailyServiceStatement s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId %Callsign=CallSign",
-            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
-            "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate",
-            "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate",
+            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint",
+            "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint",
+            "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@Aircraft.Client_Group=pClientGroup?"
+            + " Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId? Operation_Date~pOperationDate+pAll %Waypoint_Count=count:Waypoint",
             "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate"
             + " Operation_Date<pEndDate",
             "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
@@ -130,9 +133,9 @@ namespace WebService
             "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
             // Client 0 with a user id (observers, Print All) means the aircraft that user's subscription sees.
             "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
-            + " Operation_Date~pDate +Aircraft.Aircraft_ID #one=Aircraft_ID",
+            + " Aircraft_ID@Aircraft.Client_Group=pClientGroup? Operation_Date~pDate+pAll +Aircraft.Aircraft_ID #one=Aircraft_ID,Operation_Date",
             "reportPlannedSchedulePeriod s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
-            + " Operation_Date>pStartDate Operation_Date<pEndDate",
+            + " Operation_Date>pStartDate Operation_Date<pEndDate #one=Aircraft_ID,Operation_Date",
             "maintFlightScheduleNewest i put FlightSchedule Schedule_ID=pScheduleId :Operation_Date=pOperationalDate :Last_User=pLastUser"
             + " :Discharge_Port_Arrival_Confirmed=pDischargedPortArrivalConfirmed !Last_Updated",
             "eraseFlightScheduleNew v del FlightSchedule Schedule_ID=pScheduleId", "fetchFlightScheduleWaypoint s sel Waypoint Schedule_ID=pScheduleId",
@@ -147,12 +150,12 @@ namespace WebService
             "maintKnownLocationFuelProvider i put FuelProvider Fuel_Provider_ID=pFuelProviderId",
             "eraseKnownLocationFuelProvider b del FuelProvider Fuel_Provider_ID=pFuelProviderId", "fetchGeofences s sel Geofence Client_ID=pClientId|#0",
             "maintGeofence i put Geofence Geofence_ID=pGeofenceId", "eraseGeofence b del Geofence Geofence_ID=pGeofenceId",
-            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId",
+            "fetchGeofenceAircrafts s sel GeofenceAircraft Geofence_ID=pGeofenceId +Aircraft.Aircraft_ID",
             "maintGeofenceAircraft b put GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId",
             "eraseGeofenceAircraft b del GeofenceAircraft Geofence_ID=pGeofenceId Aircraft_ID=pAircraftId", "fetchReports s fn",
             "maintReport i put Report Report_ID=pReportId :Distance_Format=pDistanceUnit", "eraseReport b del Report Report_ID=pId",
             "fetchSQLUpdates s sel SQLUpdate Update_ID>pId", "fetchMETARs s sel METAR", "fetchMapTiles s sel MapTile Refreshed>pRefreshed",
-            "maintMapTile b put MapTile Map_Filename=pFilename :Longitudinal_Scale=pLongitudeScale :Latitudinal_Scale=pLatitudeScale !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s sel MapTile",
+            "maintMapTile b put MapTile Map_Filename=pFilename :Longitudinal_Scale=pLongitudeScale :Latitudinal_Scale=pLatitudeScale !Refreshed", "fetchMapTileImage B sel MapTile Map_Filename=pFilename", "directMap s fn",
             "directMapZoomIn s sel MapTile", "directMapZoomOut s sel MapTile", "directMapFile s sel MapTile Map_Filename=pFilename", "fetchCloudDate d fn",
             "fetchClouds B fn", "fetchMapArchiveSize l fn", "fetchLicensePrices s sel LicensePrice",
             "fetchAircraftLicenses s sel AircraftLicense +Aircraft.Aircraft_ID %Callsign=CallSign",
@@ -171,13 +174,12 @@ namespace WebService
             "directClientFixedLicense s sel ClientFixedLicense Transaction_Reference=pTxnReference",
             "reportAirtimeStatement s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
             "reportAirtimeSummary s sel AirtimeSummary Client_ID=pClientId",
-            "reportFullAirtimeSummary s sel RemainingAirtime +Client.Client_ID %Client=Name %Fleet=Number_Of_Aircraft %Licensed=Number_Of_Aircraft"
-            + " %Activated=Total_Activated %Used=Recent_Usage",
+            "reportFullAirtimeSummary s fn",
             "reportAirtimeItemized s sel AirtimeStatement Client_ID=pClientId Date>pStartDate Date<pEndDate",
             "fetchPurchase s sel Purchase Transaction_Reference=pTxnReference", "fetchPurchaseDeleteRequests s sel Purchase Delete_Requested=#True",
             "directPurchasesOpen s sel Purchase Payment_Reference=#", "reportAirtimeUnpaid s sel ClientAirtime Payment_Reference=#",
             "reportAirtimePurchaseSummary s sel ClientAirtime Purchased_Date>pStartDate Purchased_Date<pEndDate",
-            "maintPurchaseDelete b del Purchase Transaction_Reference=pTxnReference",
+            "maintPurchaseDelete b fn",
             "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser :Reason=pReason",
             "directPaymentReconSearchAircraft s sel Purchase Transaction_Reference@AircraftLicense.Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
             "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate",
@@ -221,7 +223,12 @@ namespace WebService
                 if (p.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance") == "true") continue;
                 if (p.ChildNodes.OfType<XmlElement>().Any())
                 {
-                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>()) prms[p.LocalName + "." + c.LocalName] = c.InnerText;
+                    foreach (XmlElement c in p.ChildNodes.OfType<XmlElement>())
+                    {
+                        // An array's items (its repeated elements) are kept one a line.
+                        string key = p.LocalName + "." + c.LocalName;
+                        prms[key] = prms.ContainsKey(key) ? prms[key] + "\n" + c.InnerText : c.InnerText;
+                    }
                 }
                 else
                 {
@@ -328,6 +335,11 @@ namespace WebService
                 row[column] = Value(p.Value, row.ContainsKey(column) ? row[column] : null);
             }
             foreach (string set in filters.Where(f => f.StartsWith(":") && f.Contains("=#"))) row[set.Substring(1, set.IndexOf('=') - 1)] = set.Substring(set.IndexOf('=') + 2);
+            foreach (string[] v in filters.Where(f => f.StartsWith(":") && f.Contains("@")).Select(f => f.Substring(1).Split('@', '.', '=')))
+            {
+                Dictionary<string, string> from = prms.ContainsKey(v[3]) ? _store[v[1]].Rows.FirstOrDefault(r => Same(Get(r, v[2]), prms[v[3]])) : null;
+                if (from != null) row[v[0]] = Get(from, v[0]);
+            }
             foreach (string link in filters.Where(f => f.StartsWith("&")))
             {
                 string[] lt = link.Substring(1).Split('=')[0].Split('.');
@@ -396,14 +408,15 @@ namespace WebService
                 rows = rows.Select(r =>
                 {
                     Dictionary<string, string> copy = new Dictionary<string, string>(r, StringComparer.OrdinalIgnoreCase);
-                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : from.StartsWith("today:") ? Today(r, table.Key, from.Substring(6)) : Get(r, from);
+                    string value = from.StartsWith("days:") ? Days(Get(r, from.Substring(5))) : from.StartsWith("today:") ? Today(r, table.Key, from.Substring(6))
+                        : from.StartsWith("count:") ? _store[from.Substring(6)].Rows.Count(o => Same(Get(o, table.Key), Get(r, table.Key))).ToString() : Get(r, from);
                     copy.Remove(name);
                     copy[name] = value;
                     return copy;
                 }).ToList();
             }
             string one = filters.FirstOrDefault(f => f.StartsWith("#one="));
-            if (one != null) rows = rows.GroupBy(r => Get(r, one.Substring(5))).Select(g => g.First()).ToList();
+            if (one != null) rows = rows.GroupBy(r => string.Join("|", one.Substring(5).Split(',').Select(c => Get(r, c)))).Select(g => g.First()).ToList();
             string top = filters.FirstOrDefault(f => f.StartsWith("#top="));
             string n = null;
             if (top != null && (top.StartsWith("#top=#") ? (n = top.Substring(6)) != null : prms.TryGetValue(top.Substring(5), out n)) && int.Parse(n) > 0)
@@ -446,11 +459,12 @@ namespace WebService
                 int at = f.IndexOfAny(new[] { '=', '>', '<', '~' });
                 string column = f.Substring(0, at), source = f.Substring(at + 1);
                 string[] also = source.Split('|');
-                source = also[0];
+                string[] onward = also[0].Split('+');
+                source = onward[0];
                 char cmp = f[at];
                 string wanted;
                 if (source.StartsWith("#")) wanted = source.Substring(1);
-                else if (!prms.TryGetValue(source.TrimStart('-').TrimEnd('?'), out wanted) || (source.EndsWith("?") && Same(wanted, "0"))) continue;
+                else if (!prms.TryGetValue(source.TrimStart('-').TrimEnd('?'), out wanted) || (source.EndsWith("?") && (Same(wanted, "0") || wanted.Trim() == ""))) continue;
                 else if (source[0] == '-') wanted = DateTime.UtcNow.AddDays(-int.Parse(wanted)).ToString("yyyy-MM-ddTHH:mm:ss");
                 string have;
                 if (column.Contains("@"))
@@ -475,7 +489,8 @@ namespace WebService
                 {
                     if (cmp == '>' && a < b) return false;
                     if (cmp == '<' && a > b) return false;
-                    if (cmp == '~' && a.Date != b.Date) return false;
+                    string later;
+                    if (cmp == '~' && a.Date != b.Date && !(a.Date > b.Date && onward.Length > 1 && prms.TryGetValue(onward[1], out later) && later == "true")) return false;
                 }
             }
             return true;
@@ -569,6 +584,98 @@ namespace WebService
                         if (m != null) { row["Message_ID"] = Get(m, "Message_ID"); row["Message"] = Get(m, "Message"); row["Message_Date"] = Get(m, "Sent_Date"); }
                         return row;
                     }));
+                case "fetchClientsNew":
+                    {
+                        // The maker's own staff are given every client; anyone else their own subscription's client and the clients of the aircraft it holds.
+                        Dictionary<string, string> caller = _store["Subscription"].Rows.FirstOrDefault(r => Same(Get(r, "Logon"), prms.ContainsKey("pKey.Logon") ? prms["pKey.Logon"] : ""));
+                        if (Maker(caller)) return Rows(_store["Client"].Rows);
+                        HashSet<string> clients = new HashSet<string>(_store["SubscriptionAircraft"].Rows.Where(r => caller != null && Get(r, "Subscription_ID") == Get(caller, "Subscription_ID"))
+                            .Select(r => Get(Aircraft(Get(r, "Aircraft_ID")) ?? r, "Client_ID")));
+                        if (caller != null) clients.Add(Get(caller, "Client_ID"));
+                        return Rows(_store["Client"].Rows.Where(r => clients.Contains(Get(r, "Client_ID"))));
+                    }
+                case "fetchHiddenAircraftNew":
+                    // The aircraft of the subscription's client that the subscription does not hold.
+                    return Rows(Select(_store["Aircraft"], new List<string> { "Client_ID@Subscription.Subscription_ID=pSubscriptionId", "%Callsign=CallSign" }, prms)
+                        .Where(a => !_store["SubscriptionAircraft"].Rows.Any(r => Get(r, "Subscription_ID") == prms["pSubscriptionId"] && Get(r, "Aircraft_ID") == Get(a, "Aircraft_ID"))));
+                case "reportFullAirtimeSummary":
+                    // Each client's airtime per channel, with its aircraft rows (Fleet) and those whose licence has not expired (Licensed).
+                    return Rows(Select(_store["RemainingAirtime"], new List<string> { "+Client.Client_ID", "%Client=Name", "%Activated=Total_Activated", "%Used=Recent_Usage" }, prms).Select(r =>
+                    {
+                        List<Dictionary<string, string>> fleet = _store["Aircraft"].Rows.Where(a => Get(a, "Client_ID") == Get(r, "Client_ID")).ToList();
+                        r["Fleet"] = fleet.Count.ToString();
+                        r["Licensed"] = fleet.Count(a => DateTime.TryParse(Get(a, "Expiry_Date"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out DateTime expiry)
+                            && expiry > DateTime.UtcNow).ToString();
+                        return r;
+                    }));
+                case "maintPurchaseDelete":
+                    {
+                        // A reversal removes the purchase and what it added: its airtime packages (and their airtime on the client's
+                        // balance), aircraft licences and data packages, and fixed licences under the same transaction reference.
+                        string txn = prms["pTxnReference"];
+                        foreach (Dictionary<string, string> p in _store["ClientAirtime"].Rows.Where(r => Get(r, "Transaction_Reference") == txn))
+                        {
+                            Dictionary<string, string> balance = _store["RemainingAirtime"].Rows.FirstOrDefault(r => Get(r, "Client_ID") == Get(p, "Client_ID") && Same(Get(r, "Airtime_Type_ID"), Get(p, "Airtime_Type_ID")));
+                            if (balance == null) continue;
+                            int size = int.Parse(Get(p, "Package_Size"));
+                            foreach (string c in Same(Get(p, "Active"), "True") ? new[] { "Total_Activated", "Remaining" } : new[] { "Not_Activated" }) balance[c] = (int.Parse(Get(balance, c)) - size).ToString();
+                        }
+                        _store.Save(_store["RemainingAirtime"]);
+                        int removed = 0;
+                        foreach (string name2 in new[] { "ClientAirtime", "AircraftLicense", "AircraftPackage", "ClientFixedLicense", "Purchase" })
+                        {
+                            removed += _store[name2].Rows.RemoveAll(r => Get(r, "Transaction_Reference") == txn);
+                            _store.Save(_store[name2]);
+                        }
+                        return removed > 0 ? "true" : "false";
+                    }
+                case "queueEmail":
+                case "SendEmail":
+                    {
+                        // The mail is stored with what the request carries (a queued mail's fields as "$name$|value" lines), then
+                        // delivered to the SMTP server DORDAVIA_SMTP names (host:port); Sent or Error records the outcome.
+                        Dictionary<string, string> mail = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                        foreach (KeyValuePair<string, string> p in prms) if (!p.Key.StartsWith("pKey.")) mail[p.Key.Contains(".") ? "Parameters" : Store.Snake(p.Key)] = p.Value;
+                        mail["Queued"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss");
+                        _store["Email"].Rows.Add(mail);
+                        try
+                        {
+                            Send(mail);
+                            mail["Sent"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss");
+                        }
+                        catch (Exception ex)
+                        {
+                            mail["Error"] = ex.Message;
+                        }
+                        _store.Save(_store["Email"]);
+                        return "";
+                    }
+                case "directMap":
+                    {
+                        // The grid tiles (those the map archives hold, 5 degrees and up) that hold the whole asked area, largest first:
+                        // the program keeps the last row, so the smallest such tile is shown.
+                        double north = Math.Max(double.Parse(prms["pFlightTop"], CultureInfo.InvariantCulture), double.Parse(prms["pFlightBottom"], CultureInfo.InvariantCulture));
+                        double south = Math.Min(double.Parse(prms["pFlightTop"], CultureInfo.InvariantCulture), double.Parse(prms["pFlightBottom"], CultureInfo.InvariantCulture));
+                        double west = double.Parse(prms["pFlightLeft"], CultureInfo.InvariantCulture), east = double.Parse(prms["pFlightRight"], CultureInfo.InvariantCulture);
+                        List<Dictionary<string, string>> tiles = new List<Dictionary<string, string>>();
+                        foreach (double scale in Site.Scales.Where(sc => sc >= 5))
+                        {
+                            double top = 90 - Math.Floor((90 - north) / scale) * scale, left = -180 + Math.Floor((west + 180) / scale) * scale;
+                            if (top - scale > south || left + scale < east) continue;
+                            Dictionary<string, string> tile = new Dictionary<string, string>(_store["MapTile"].Defaults, StringComparer.OrdinalIgnoreCase);
+                            tile["Map_Filename"] = Site.TileName(top, left, scale);
+                            tile["Top"] = top.ToString(CultureInfo.InvariantCulture);
+                            tile["Left"] = left.ToString(CultureInfo.InvariantCulture);
+                            tile["Longitudinal_Scale"] = tile["Latitudinal_Scale"] = scale.ToString(CultureInfo.InvariantCulture);
+                            foreach (string d in new[] { "NW", "N", "NE", "W", "E", "SW", "S", "SE" })
+                            {
+                                double t = top + (d.Contains("N") ? scale : d.Contains("S") ? -scale : 0), l = left + (d.Contains("W") ? -scale : d.Contains("E") ? scale : 0);
+                                tile[d] = t > 90 || t - scale < -90 ? "" : Site.TileName(t, l < -180 ? l + 360 : l >= 180 ? l - 360 : l, scale);
+                            }
+                            tiles.Add(tile);
+                        }
+                        return Rows(tiles);
+                    }
                 case "fetchCloudDate":
                     return DateTime.UtcNow.Date.ToString("yyyy-MM-ddTHH:mm:ss");
                 case "fetchClouds":
@@ -626,6 +733,28 @@ namespace WebService
                     }
             }
             throw new InvalidOperationException("no function " + name);
+        }
+
+        // Delivers a stored mail (queueEmail: to pEmail, subject and body from its type and fields) to DORDAVIA_SMTP's server.
+        static void Send(Dictionary<string, string> mail)
+        {
+            string server = Environment.GetEnvironmentVariable("DORDAVIA_SMTP");
+            if (string.IsNullOrEmpty(server)) throw new InvalidOperationException("no SMTP server (DORDAVIA_SMTP)");
+            string from = Get(mail, "From"), notice = "notifications@dordavia.example";
+            using (MailMessage m = new MailMessage { From = from.Contains("@") ? new MailAddress(from) : new MailAddress(notice, from == "" ? "DordaVia" : from) })
+            {
+                foreach (string to in (Get(mail, "Recipients") + ";" + Get(mail, "Email")).Split(';', ',').Where(a => a.Trim() != "")) m.To.Add(to.Trim());
+                foreach (string cc in Get(mail, "CC").Split(';', ',').Where(a => a.Trim() != "")) m.CC.Add(cc.Trim());
+                foreach (string bcc in Get(mail, "BCC").Split(';', ',').Where(a => a.Trim() != "")) m.Bcc.Add(bcc.Trim());
+                m.Subject = mail.ContainsKey("Subject") ? Get(mail, "Subject") : "DordaVia " + Get(mail, "Type");
+                m.Body = mail.ContainsKey("Body_Text") ? Get(mail, "Body_Text")
+                    : string.Join("\r\n", Get(mail, "Parameters").Split('\n').Where(p => p.Contains("|")).Select(p => p.Substring(0, p.IndexOf('|')).Trim('$') + ": " + p.Substring(p.IndexOf('|') + 1)));
+                MailPriority priority;
+                if (Enum.TryParse(Get(mail, "Priority"), true, out priority)) m.Priority = priority;
+                int colon = server.LastIndexOf(':');
+                using (SmtpClient client = new SmtpClient(colon < 0 ? server : server.Substring(0, colon), colon < 0 ? 25 : int.Parse(server.Substring(colon + 1))))
+                    client.Send(m);
+            }
         }
 
         // The maker's own staff are the users of client 1 (or 0).

@@ -1,9 +1,13 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -15,8 +19,11 @@ namespace DordaVia.Tests
     [Collection("stand-ins")]
     public class AccessTests
     {
+        private readonly StandIns _standIns;
+
         public AccessTests(StandIns pStandIns)
         {
+            _standIns = pStandIns;
             SessionTests.LogIn("admin", "admin");
             cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
         }
@@ -99,6 +106,27 @@ namespace DordaVia.Tests
             Assert.Contains(pError, error);
         }
 
+        /// <summary>Manage ▸ Users: a new row with a logon already taken keeps the focus when it is left, and its logon cell shows the list's reason.</summary>
+        [Fact]
+        public void TakenLogonIsShownInItsCell()
+        {
+            frmSubscriptions form = new frmSubscriptions();
+            form.Show();
+            Application.DoEvents();
+            DataGridView rows = Field<GridControl>(form, "grdSubscriptions").Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn logon = rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field(form, "gcLogon"));
+            int newRow = rows.RowCount - 1;
+            rows.CurrentCell = rows[logon.Index, newRow];
+            rows[logon.Index, newRow].Value = "pilot";
+            rows.CurrentCell = rows[logon.Index, 0];
+            Application.DoEvents();
+            string error = rows[logon.Index, newRow].ErrorText;
+            int focused = rows.CurrentCell.RowIndex;
+            form.Dispose();
+            Assert.Equal(newRow, focused);
+            Assert.Equal("The specified Logon already exists. Please choose another logon.", error);
+        }
+
         /// <summary>Manage ▸ Users ▸ Reset Password: the custom password typed by the administrator is the user's new password.</summary>
         [Fact]
         public void ResetPasswordStoresTheTypedPassword()
@@ -123,6 +151,33 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("The subscription has been successfully deleted from the database.", messages);
             Assert.DoesNotContain("acc-remove", new cSubscriptions(true).Cast<cSubscription>().Select(s => s.Logon));
+        }
+
+        /// <summary>Manage ▸ Users: a new user is mailed the login details.</summary>
+        [Fact]
+        public void NewUserIsMailedTheLogin()
+        {
+            string logon = "acc-mail-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            NewUser(logon);
+            Assert.Contains(Directory.GetFiles(_standIns.MailFolder), f => File.ReadAllText(f).Contains(logon + "@dordavia.example") && File.ReadAllText(f).Contains("user: " + logon));
+        }
+
+        /// <summary>Manage ▸ Hidden Aircraft: a user is shown the client's aircraft it does not hold.</summary>
+        [Fact]
+        public void HiddenAircraftAreTheClientsOthers()
+        {
+            string logon = NewUser("acc-hide-" + Guid.NewGuid().ToString("N").Substring(0, 6)).Logon;
+            SessionTests.LogIn(logon, logon);
+            Assert.Contains("VH-DVA", new cHiddenAircrafts().Cast<cHiddenAircraft>().Select(a => a.Registration));
+        }
+
+        /// <summary>Manage ▸ Clients: a client's user is listed its own client only.</summary>
+        [Fact]
+        public void ClientsListTheUsersOwnClient()
+        {
+            string logon = NewUser("acc-own-" + Guid.NewGuid().ToString("N").Substring(0, 6)).Logon;
+            SessionTests.LogIn(logon, logon);
+            Assert.Equal(new[] { "Stand-in Aviation" }, cGeneralFunctions.Clients.Cast<cClient>().Select(c => c.Name));
         }
 
         /// <summary>Manage ▸ Users ▸ Aircraft: an aircraft linked to a user is in that user's fleet.</summary>
@@ -202,6 +257,34 @@ namespace DordaVia.Tests
             Assert.Equal("alerts@dordavia.example", new cAircraftNotifications("").Cast<cAircraftNotification>().First(n => n.Registration == "VH-DVB").AlertEmail);
         }
 
+        /// <summary>Manage ▸ Notifications: the button of an aircraft's alert e-mail cell opens the address list, and the list chosen there is the aircraft's.</summary>
+        [Fact]
+        public void AlertEmailCellButtonSetsTheAddresses()
+        {
+            frmAircraftNotification form = new frmAircraftNotification();
+            form.Show();
+            GridView view = Field<GridView>(form, "gvAircraftNotification");
+            Focus(view, n => ((cAircraftNotification)n).Registration == "VH-DVC");
+            view.FocusedColumn = Field<GridColumn>(form, "gcAlertEmail");
+            DataGridView rows = Field<GridControl>(form, "grdAircraftNotification").Controls.OfType<DataGridView>().Single();
+            Rectangle cell = rows.GetCellDisplayRectangle(rows.CurrentCell.ColumnIndex, rows.CurrentCell.RowIndex, false);
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += delegate
+            {
+                frmEmailBuilder builder = Application.OpenForms.OfType<frmEmailBuilder>().FirstOrDefault();
+                if (builder == null) return;
+                answer.Stop();
+                builder.EmailAddressList = "crew@dordavia.example";
+                Click(builder, "btnOK_Click", EventArgs.Empty);
+            };
+            answer.Start();
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 5, cell.Top + cell.Height / 2, 0) });
+            answer.Dispose();
+            string addresses = ((cAircraftNotification)view.GetFocusedRow()).AlertEmail;
+            form.Close();
+            Assert.Equal("crew@dordavia.example", addresses);
+        }
+
         /// <summary>Manage ▸ Geofences: a defined geofence is stored and listed again.</summary>
         [Fact]
         public void NewGeofenceIsStoredAndListed()
@@ -215,6 +298,21 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             Assert.Contains("Access Restricted Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
+        }
+
+        /// <summary>Manage ▸ Geofences ▸ Aircraft: an aircraft linked to a geofence is listed with its details.</summary>
+        [Fact]
+        public void LinkedGeofenceAircraftIsListedWithItsDetails()
+        {
+            cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
+            cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
+            geofence.Description = "Access Linked Zone";
+            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+            geofences.Persist();
+            new cGeofenceAircraft(geofence, Aircraft("VH-DVB").AircraftId, "", false, "", "", "", "", "", 0, eState.New).Persist();
+            cGeofenceAircraft linked = new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Linked Zone").Aircrafts.Cast<cGeofenceAircraft>().Single();
+            Assert.Equal("VH-DVB", linked.Registration);
+            Assert.Equal("FL-1001", linked.Serial);
         }
 
         /// <summary>Manage ▸ Geofences: a geofence whose area was never defined is not saved, with the form's reason.</summary>
@@ -253,6 +351,20 @@ namespace DordaVia.Tests
             SessionTests.Click(form, "btnSave_ItemClick");
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Contains("Access Station Strip", new cKnownLocations(false, "").Cast<cKnownLocation>().Select(l => l.Description));
+        }
+
+        /// <summary>Manage ▸ Locations: choosing Waypoint in the focused type box hides Extra Info and leaves the form on its details.</summary>
+        [Fact]
+        public void WaypointTypeHidesExtraInfo()
+        {
+            frmLocation form = NewLocation("Access Waypoint", "26.5", "151.25");
+            ComboBoxEdit type = Field<ComboBoxEdit>(form, "cmbType");
+            type.Focus();
+            type.SelectedIndex = 2;
+            DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)Field<DevExpress.XtraTab.XtraTabPage>(form, "tpgDetails").Parent;
+            Assert.Equal(new[] { "tpgDetails" }, tabs.Controls.Cast<Control>().Select(c => c.Name).Where(n => n == "tpgDetails" || n == "tpgExtra"));
+            Assert.Same(Field<DevExpress.XtraTab.XtraTabPage>(form, "tpgDetails"), tabs.SelectedTabPage);
+            form.Close();
         }
 
         /// <summary>Manage ▸ Locations: a location without a description or at 0,0 is refused with the form's reason.</summary>

@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static DordaVia.Tests.SessionTests;
 
@@ -24,6 +27,50 @@ namespace DordaVia.Tests
             cAircraft[] fleet = cGeneralFunctions.Subscription.Fleet.Cast<cAircraft>().ToArray();
             Assert.Equal(new[] { "VH-DVA", "VH-DVB", "VH-DVC", "Whitsunday" }, fleet.Select(a => a.Registration).OrderBy(r => r));
             Assert.Equal(-27.2, fleet.Single(a => a.Registration == "VH-DVA").Latitude, 3);
+        }
+
+        // The main window with the fleet in its grid, as its Refresh button loads it.
+        private static rfrmMain MainWithFleet()
+        {
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            IntPtr handle = main.Handle;
+            SessionTests.Click(main, "btnRefresh_ItemClick");
+            return main;
+        }
+
+        /// <summary>Fleet ▸ Filter ▸ Custom: the auto filter row is shown, and a registration typed in it leaves that aircraft alone in the list.</summary>
+        [Fact]
+        public void CustomFilterRowFiltersTheFleet()
+        {
+            rfrmMain main = MainWithFleet();
+            SessionTests.Click(main, "btnFilterCustom_CheckedChanged");
+            GridView view = Field<GridView>(main, "gvFleet");
+            Panel filterRow = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single();
+            filterRow.Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, "gcRegistration")).Text = "vh-dvb";
+            string[] shown = Enumerable.Range(0, view.RowCount).Select(i => ((cAircraft)view.GetRow(i)).Registration).ToArray();
+            Assert.Equal(new[] { "VH-DVB" }, shown);
+        }
+
+        /// <summary>Fleet Map: a box ticked in the focused fleet row is on the map at once, with the aircraft ticked before it.</summary>
+        [Fact]
+        public void BoxesTickedInTheFleetAreAllOnTheFleetMap()
+        {
+            rfrmMain main = MainWithFleet();
+            GridView view = Field<GridView>(main, "gvFleet");
+            DataGridView rows = Field<GridControl>(main, "grdFleet").Controls.OfType<DataGridView>().Single();
+            foreach (string registration in new[] { "VH-DVA", "VH-DVB" })
+            {
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == registration);
+                view.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(main, "gcSelected");
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.CurrentCell.ColumnIndex, rows.CurrentCell.RowIndex) });
+            }
+            Field<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "rbMain").SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(main, "rpgFleet");
+            SessionTests.Click(main, "btnTrack_ItemClick");
+            frmFleetMap map = Application.OpenForms.OfType<frmFleetMap>().Last();
+            string[] mapped = Field<cAircrafts>(map, "_fleet").Cast<cAircraft>().Select(a => a.Registration).OrderBy(r => r).ToArray();
+            map.Close();
+            Assert.Equal(new[] { "VH-DVA", "VH-DVB" }, mapped);
         }
 
         /// <summary>Fleet ▸ Messages: a text sent from the message center is queued and listed in the aircraft's history.</summary>
@@ -89,6 +136,27 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
+        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval and actions are saved and shown again on reopening.</summary>
+        [Fact]
+        public void FalconConfigurationIsSavedAndShownAgain()
+        {
+            frmConfigureFalcon form = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
+            SessionTests.Click(form, "btnFetchConfig_Click");
+            ((DevExpress.XtraEditors.RadioGroup)SessionTests.Field(form, "rgInterval")).SelectedIndex = 0;
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbIntervalDefault")).SelectedItem = "3 min";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbFlight")).SelectedItem = "Full Reporting";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbEngine")).SelectedItem = "Recorded Only";
+            string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
+            SessionTests.Click(reopened, "btnFetchConfig_Click");
+            reopened.Close();
+            Assert.Contains("The Falcon configuration has been saved.", message);
+            Assert.Equal("3 min", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbIntervalDefault")).SelectedItem);
+            Assert.Equal("Full Reporting", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbFlight")).SelectedItem);
+            Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbEngine")).SelectedItem);
+        }
+
         /// <summary>Configure (legacy unit): a landing speed above the takeoff speed is refused with the form's message and nothing is saved.</summary>
         [Fact]
         public void LegacyLandingAboveTakeoffIsRefused()
@@ -142,6 +210,15 @@ namespace DordaVia.Tests
             Assert.DoesNotContain("Last position reported in same datafeed: unknown", status);
         }
 
+        /// <summary>Real-time map: the map shown is the tile that holds the asked area, so aircraft far apart get their own maps.</summary>
+        [Fact]
+        public void MapIsTheTileHoldingTheArea()
+        {
+            Func<float, float, string> tile = (lat, lon) => ((cMapTile)SessionTests.Field(new cRouteMap("", lat, lon, lat, lon), "_tileC")).FileName;
+            Assert.Equal("S25E150D5.jpg", tile(-27.2f, 153.4f));
+            Assert.Equal("S15E145D5.jpg", tile(-19.25f, 146.77f));
+        }
+
         /// <summary>Poll aircraft (main window handler, here its web-service call): a position request is queued and listed as an outgoing message.</summary>
         [Fact]
         public void PollRequestIsQueuedAndListed()
@@ -160,6 +237,30 @@ namespace DordaVia.Tests
             string message = SessionTests.AnswerMessageBox(() => form.Show(), "OK");
             Assert.Contains("Please select an aircraft from the fleet list first.", message);
             Assert.False(form.Visible);
+        }
+
+        /// <summary>Ships ▸ Fleet Map: when the fleet focus moves to a ship, the Ships page the map button goes by is the selected ribbon page.</summary>
+        [Fact]
+        public void FocusedShipSelectsTheShipsPage()
+        {
+            cAircraft ship = Aircraft("VH-DVC");
+            string type = ship.AircraftType;
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            DevExpress.XtraBars.Ribbon.RibbonControl ribbon = (DevExpress.XtraBars.Ribbon.RibbonControl)SessionTests.Field(main, "rbMain");
+            IntPtr handle = ribbon.Handle; // as when shown: the ribbon lays out its pages
+            try
+            {
+                ship.AircraftType = "Ship";
+                typeof(rfrmMain).GetMethod("SetRowSecurity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { ship });
+                Application.DoEvents();
+                Assert.Equal("rpgShips", ribbon.SelectedPage.Name);
+            }
+            finally
+            {
+                ship.AircraftType = type;
+                main.Dispose();
+            }
         }
     }
 }

@@ -247,6 +247,34 @@ namespace DordaVia.Tests
             Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
         }
 
+
+        /// <summary>Pre-Flight ▸ Today ▸ a leg of the aircraft's opened schedule: the actual-departure popup's handlers take the leg and
+        /// its aircraft from the grid's focused view, the legs' detail level under the aircraft's row.</summary>
+        [Fact]
+        public void ActualDepartureOfAnOpenedLegIsStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-LEG");
+            rfrmMain main = Main();
+            ((DevExpress.XtraTab.XtraTabControl)SessionTests.Field(main, "tabSchedules")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)SessionTests.Field(main, "tpgCurrent");
+            main.ClientId = 2;
+            SessionTests.Click(main, "btnExpandAll_Click");
+            // The user opens the leg's ATD cell in the legs grid opened under the aircraft's row.
+            Func<DataGridView, string, int> column = (g, header) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == header).Index;
+            Func<DataGridView, int> flightColumn = g => column(g, "Flight No");
+            Func<DataGridView, int> legRow = g => Enumerable.Range(0, g.RowCount).Select(i => (string)g[flightColumn(g), i].Value).ToList().IndexOf("OPS-LEG");
+            DataGridView legs = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Single(g => legRow(g) >= 0);
+            legs.CurrentCell = legs[column(legs, "ATD"), legRow(legs)];
+            Assert.Equal("", SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "repPopActualDeparture_QueryPopUp", new System.ComponentModel.CancelEventArgs())));
+            SessionTests.Click(main, "repPopActualDeparture_Popup");
+            ((TimeEdit)SessionTests.Field(main, "tmeScheduleDepartureTime")).Time = day.AddHours(9).AddMinutes(20);
+            Set(main, "_cancel", false);
+            SessionTests.Click(main, "repPopActualDeparture_CloseUp");
+            main.Dispose();
+            cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-LEG");
+            Assert.Equal(day.AddHours(9).AddMinutes(20), item.ActualDeparture);
+            Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
+        }
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()
@@ -274,18 +302,43 @@ namespace DordaVia.Tests
             rfrmMain main = Main();
             SessionTests.Click(main, "btnSchedulePrint_Click");
             main.Dispose();
-            Assert.Contains("OPS-PRINT | YBBN - Brisbane", Preview());
+            string preview = Preview();
+            Assert.Contains("OPS-PRINT | YBBN - Brisbane", preview);
+            Assert.Contains("DVA101 | YBBN - Brisbane", preview);
         }
 
-        /// <summary>In Flight: the flight-following board lists the day's legs.</summary>
+        /// <summary>Today, In Flight and Post-Flight: the seeded leg, due later today, is the aircraft's next flight, listed under PLANNED FLIGHTS and not as completed.</summary>
         [Fact]
-        public void FlightFollowingBoardListsTheDaysLeg()
+        public void LegDueLaterTodayIsNextAndPlannedNotCompleted()
         {
             rfrmMain main = Main();
             Call(main, "RefreshFlightFollowing");
-            cFlightScheduleItems board = (cFlightScheduleItems)SessionTests.Field(main, "_flightFollowing");
+            cFlightScheduleItems planned = (cFlightScheduleItems)((DevExpress.XtraGrid.GridControl)SessionTests.Field(main, "grdFlightFollowingInactive")).DataSource;
+            Call(main, "RefreshPostFlight");
+            cFlightScheduleItems completed = (cFlightScheduleItems)((DevExpress.XtraGrid.GridControl)SessionTests.Field(main, "grdCompleted")).DataSource;
             main.Dispose();
-            Assert.Contains("DVA101", board.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+            Assert.StartsWith("Next flight: leg 1", Schedule("VH-DVA", cGeneralFunctions.Today()).CurrentStatus);
+            Assert.Contains("DVA101", planned.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+            Assert.DoesNotContain("DVA101", completed.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+        }
+
+        /// <summary>Pre-Flight ▸ Future Dated: the schedules from the chosen day on are listed under their own days, with their legs' waypoint counts.</summary>
+        [Fact]
+        public void FutureTabListsTheLaterDaysWithTheirLegs()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(30);
+            NewSchedule("VH-DVB", day, "OPS-FUT1");
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day.AddDays(2), "OPS-FUT2").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            new cFlightScheduleWaypoint(-1, leg, cGeneralFunctions.Locations["2"], 1, DateTime.MinValue, 0, "", eWaypointStatus.Planned, DateTime.MinValue, eState.New).Persist(true);
+            rfrmMain main = Main();
+            ((DateEdit)SessionTests.Field(main, "dtUpcoming")).DateTime = day;
+            ((DevExpress.XtraTab.XtraTabControl)SessionTests.Field(main, "tabSchedules")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)SessionTests.Field(main, "tpgUpcoming");
+            main.ClientId = 2;
+            cFlightSchedule[] upcoming = ((cFlightSchedules)SessionTests.Field(main, "_upcoming")).Cast<cFlightSchedule>().Where(s => s.Registration == "VH-DVB").ToArray();
+            main.Dispose();
+            Assert.Equal(new[] { day.AddHours(12), day.AddDays(2).AddHours(12) }, upcoming.Select(s => s.OperationDate));
+            Assert.Equal("OPS-FUT2", upcoming[1].FlightScheduleItems.Cast<cFlightScheduleItem>().Single().FlightNumber);
+            Assert.Equal(1, upcoming[1].WaypointCount);
         }
 
         /// <summary>In Flight ▸ Radio Call: a manual position reported by the crew is stored for the aircraft.</summary>
@@ -310,6 +363,61 @@ namespace DordaVia.Tests
             cManualPosition stored = new cManualPositions("", aircraft, DateTime.UtcNow.AddHours(-1), DateTime.UtcNow).Cast<cManualPosition>().Single();
             Assert.Equal(-20.5, stored.Latitude, 3);
             Assert.Equal(147.25, stored.Longitude, 3);
+        }
+
+        /// <summary>In Flight ▸ Flight Following ▸ Save Details: the crew's passenger count is stored for a leg added with no flight rules.</summary>
+        [Fact]
+        public void FlightFollowingDetailsAreSavedForALegWithoutFlightRules()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-FF").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-FF");
+            frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = leg };
+            form.Show();
+            ((SpinEdit)SessionTests.Field(form, "spnPaxActual")).Value = 4;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(4, Leg("VH-DVB", day, "OPS-FF").ActualPax);
+        }
+
+        /// <summary>In Flight ▸ Flight Following: a crew landing typed into an empty box after a takeoff saved earlier is taken.</summary>
+        [Fact]
+        public void CrewLandingAfterASavedTakeoffIsStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-LAND");
+            Func<string, string, int, int, string> save = (crew, box, hours, minutes) =>
+            {
+                frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = Leg("VH-DVB", day, "OPS-LAND") };
+                form.Show();
+                ((CheckBox)SessionTests.Field(form, crew)).Checked = true;
+                // The user types hours and minutes; the box keeps the date it holds.
+                foreach (string name in new[] { box, box == "tmManualTakeoff" ? "tmManualBlockStart" : "tmManualBlockEnd" })
+                {
+                    TimeEdit time = (TimeEdit)SessionTests.Field(form, name);
+                    time.Time = time.Time.Date.Add(new TimeSpan(hours, name == box ? minutes : box == "tmManualTakeoff" ? 0 : 59, 0));
+                }
+                string shown = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+                form.Close();
+                return shown;
+            };
+            Assert.Contains("Your changes have been saved", save("chkCrewDeparture", "tmManualTakeoff", 2, 11));
+            Assert.Contains("Your changes have been saved", save("chkCrewArrival", "tmManualLanding", 3, 5));
+            Assert.Equal(new TimeSpan(3, 5, 0), Leg("VH-DVB", day, "OPS-LAND").PilotLanding.AddHours(cGeneralFunctions.Preferences.TimezoneAdjustment).TimeOfDay);
+        }
+
+        /// <summary>Pre-Flight ▸ Close: a leg is closed with the timezones the form sets from its locations, and its arrival is stored.</summary>
+        [Fact]
+        public void ClosedLegKeepsItsArrival()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-CLOSE").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-CLOSE");
+            frmFlightScheduleClose form = new frmFlightScheduleClose { FlightScheduleItem = leg };
+            form.Show();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Contains("Flight Schedule has been closed manually.", messages);
+            Assert.NotEqual(DateTime.MinValue, Leg("VH-DVB", day, "OPS-CLOSE").ActualArrival);
         }
 
         /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it.</summary>
