@@ -353,6 +353,18 @@ namespace DordaVia.Tests
             Assert.Equal("Whitsunday", name);
         }
 
+        /// <summary>Manage ▸ Scheduled Routes: a deleted route takes its legs with it.</summary>
+        [Fact]
+        public void DeletedRouteLeavesNoLegs()
+        {
+            cScheduledRoute route = new cScheduledRoute(0, cGeneralFunctions.Subscription.ClientObj, "", "T4 Route", "", eState.New);
+            route.ScheduledRouteLegs.Add(new cScheduledRouteLeg(route) { FlightNumber = "T4-1" });
+            route.Persist();
+            route.State = eState.Delete;
+            route.Persist();
+            Assert.Empty(new cScheduledRouteLegs(route));
+        }
+
         /// <summary>Manage ▸ Scheduled Routes: offered to the licensed fleet, refused once an unlicensed aircraft is in it, as the button checks.</summary>
         [Fact]
         public void ScheduledRoutesNeedProfessionalLicences()
