@@ -604,10 +604,15 @@ namespace DevExpress.XtraEditors
             OnEditValueChanged();
         }
 
-        // An empty editor starts at midnight when the user types a digit, spins or presses Up/Down, so there is a field to edit.
+        // An empty editor starts at midnight when the user types a digit, spins or presses Up/Down, so there is a field to edit;
+        // the new format leaves no field chosen, so the first (the hours) is, as Right would, and the key goes to it.
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (editValue == null && (char.IsDigit((char)e.KeyValue) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)) EditValue = Value.Date;
+            if (editValue == null && (char.IsDigit((char)e.KeyValue) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
+            {
+                EditValue = Value.Date;
+                base.OnKeyDown(new KeyEventArgs(Keys.Right));
+            }
             base.OnKeyDown(e);
         }
 
