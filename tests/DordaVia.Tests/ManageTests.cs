@@ -146,16 +146,21 @@ namespace DordaVia.Tests
             SessionTests.Click(form, "btnAircraft_ButtonClick");
             Field<DateEdit>(form, "dtContractStart").DateTime = DateTime.Today.AddDays(-10);
             Field<Control>(form, "txtContractRef").Text = "T4-CONTRACT";
+            EnterParties(form);
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "Yes", "OK");
+            form.Close();
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("T4-CONTRACT", new cAircraft("VH-DVA", false).Contract.Reference);
+        }
+
+        private static void EnterParties(frmContractStart form)
+        {
             Field<Control>(form, "txtOperator").Text = "T4 Operator";
             Field<Control>(form, "txtOpContact").Text = "T4 Contact";
             Field<Control>(form, "txtOpPhone").Text = "0700000000";
             Field<Control>(form, "txtServiceProvider").Text = "T4 Provider";
             Field<Control>(form, "txtSpContact").Text = "T4 SP Contact";
             Field<Control>(form, "txtSpEmail").Text = "sp@t4.example";
-            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "Yes", "OK");
-            form.Close();
-            Assert.Contains("Your changes have been saved", messages);
-            Assert.Equal("T4-CONTRACT", new cAircraft("VH-DVA", false).Contract.Reference);
         }
 
         /// <summary>Contracts ▸ Contract Details: a new registration confirmed on the form is stored as an aircraft of the type and interval chosen, with the contract's type.</summary>
@@ -174,12 +179,7 @@ namespace DordaVia.Tests
             Select(Field<ComboBoxEdit>(form, "cmbContractType"), "Cargo Only");
             Field<Control>(form, "txtSatelliteID").Text = "T4-V5C";
             Field<DateEdit>(form, "dtContractStart").DateTime = DateTime.Today;
-            Field<Control>(form, "txtOperator").Text = "T4 Operator";
-            Field<Control>(form, "txtOpContact").Text = "T4 Contact";
-            Field<Control>(form, "txtOpPhone").Text = "0700000000";
-            Field<Control>(form, "txtServiceProvider").Text = "T4 Provider";
-            Field<Control>(form, "txtSpContact").Text = "T4 SP Contact";
-            Field<Control>(form, "txtSpEmail").Text = "sp@t4.example";
+            EnterParties(form);
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK", "OK");
             // The form refetches the new, unlicensed aircraft on save and again as it closes, saying so each time.
             SessionTests.AnswerMessageBox(form.Close, "OK");

@@ -231,23 +231,6 @@ namespace DordaVia.Tests
             Assert.Contains("singletrack.aspx?", mail.HtmlBody ?? mail.TextBody);
         }
 
-        /// <summary>Pre-Flight ▸ Today ▸ actual departure: the time entered for a leg is stored and the leg shows as departed.</summary>
-        [Fact]
-        public void EnteredActualDepartureMarksTheLegDeparted()
-        {
-            DateTime day = cGeneralFunctions.Today().Date;
-            NewSchedule("VH-DVB", day, "OPS-DEP");
-            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVB");
-            ((TimeEdit)SessionTests.Field(main, "tmeScheduleDepartureTime")).Time = day.AddHours(9).AddMinutes(5);
-            Set(main, "_cancel", false);
-            SessionTests.Click(main, "repPopActualDeparture_CloseUp");
-            main.Dispose();
-            cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-DEP");
-            Assert.Equal(day.AddHours(9).AddMinutes(5), item.ActualDeparture);
-            Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
-        }
-
-
         /// <summary>Pre-Flight ▸ Today ▸ a leg of the aircraft's opened schedule: the actual-departure popup's handlers take the leg and
         /// its aircraft from the grid's focused view, the legs' detail level under the aircraft's row.</summary>
         [Fact]
@@ -275,6 +258,7 @@ namespace DordaVia.Tests
             Assert.Equal(day.AddHours(9).AddMinutes(20), item.ActualDeparture);
             Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
         }
+
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()

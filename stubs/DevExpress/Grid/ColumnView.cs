@@ -409,20 +409,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 FieldInfo handlers = typeof(ColumnView).GetField(handled.Name, BindingFlags.NonPublic | BindingFlags.Instance);
                 if (handlers != null) handlers.SetValue(detail, handlers.GetValue(pattern));
             }
-            detail.grid = new DataGridView
-            {
-                VirtualMode = true,
-                AllowUserToAddRows = false,
-                AllowUserToDeleteRows = false,
-                AllowUserToResizeRows = false,
-                AutoGenerateColumns = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                MultiSelect = false,
-                RowHeadersWidth = 24,
-                BackgroundColor = SystemColors.Window,
-                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
-                Visible = false
-            };
+            detail.grid = GridControl.NewGrid();
+            detail.grid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            detail.grid.Visible = false;
             grid.Controls.Add(detail.grid);
             detail.Attach(GridControl);
             return detail;

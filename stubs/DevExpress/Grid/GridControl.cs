@@ -65,11 +65,11 @@ namespace DevExpress.XtraGrid
         BaseView mainView, focusedView;
         int updateCount;
 
-        public GridControl()
+        // The virtual-mode DataGridView that shows a view's rows (the main view's, or an opened detail's).
+        internal static DataGridView NewGrid()
         {
-            Grid = new DataGridView
+            return new DataGridView
             {
-                Dock = DockStyle.Fill,
                 VirtualMode = true,
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
@@ -78,9 +78,15 @@ namespace DevExpress.XtraGrid
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 MultiSelect = false,
                 RowHeadersWidth = 24,
-                BackgroundColor = SystemColors.Window,
-                BorderStyle = BorderStyle.None
+                BackgroundColor = SystemColors.Window
             };
+        }
+
+        public GridControl()
+        {
+            Grid = NewGrid();
+            Grid.Dock = DockStyle.Fill;
+            Grid.BorderStyle = BorderStyle.None;
             Grid.MouseClick += (s, e) => OnMouseClick(e);
             Controls.Add(Grid);
         }
