@@ -217,6 +217,9 @@ namespace DordaVia
 		            trn.Close();
 		
 		            cGeneralFunctions.setLoggedOn(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+		            // The previous user's client lists are cleared, as a refresh does, so the new user's client is found.
+		            cGeneralFunctions.Clients = null;
+		            cGeneralFunctions.AllClients = null;
 		
 		            // This placeholder is added before the group names, so it comes first in the
 		            // list.

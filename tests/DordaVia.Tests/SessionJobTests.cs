@@ -80,6 +80,25 @@ namespace DordaVia.Tests
         {
             string logon = LogInAsNewUser(true);
             SessionTests.LogIn("admin", "admin");
+            ChangeUser(logon, "secret1");
+            Assert.Equal(logon, cGeneralFunctions.Subscription.Logon);
+            Assert.Contains("The password has been successfully changed.", ChangePassword("secret1", "Better#Pass9", "Better#Pass9"));
+        }
+
+        /// <summary>App menu ▸ Change User to a user of another client than the one before: the new user's client is found.</summary>
+        [Fact]
+        public void ChangeUserFindsTheClientOfTheNewUser()
+        {
+            LogInAsNewUser(false);
+            cGeneralFunctions.AllClients = null;
+            Assert.Null(cGeneralFunctions.AllClients["1"]);
+            ChangeUser("staff", "admin");
+            Assert.Equal("DordaVia", cGeneralFunctions.Subscription.ClientObj.Name);
+        }
+
+        // App menu ▸ Change User on a main form, its login form answered with pLogon and pPassword.
+        private static void ChangeUser(string pLogon, string pPassword)
+        {
             rfrmMain main = new rfrmMain();
             ((Form)SessionTests.Field(main, "splash")).Close();
             Timer timer = new Timer { Interval = 100 };
@@ -89,16 +108,14 @@ namespace DordaVia.Tests
                 if (login == null)
                     return;
                 timer.Stop();
-                ((Control)SessionTests.Field(login, "txtUser")).Text = logon;
-                ((Control)SessionTests.Field(login, "txtPassword")).Text = "secret1";
+                ((Control)SessionTests.Field(login, "txtUser")).Text = pLogon;
+                ((Control)SessionTests.Field(login, "txtPassword")).Text = pPassword;
                 SessionTests.Click(login, "btnLogin_Click");
             };
             timer.Start();
             SessionTests.Click(main, "btnChangeUser_ItemClick");
             timer.Dispose();
             main.Dispose();
-            Assert.Equal(logon, cGeneralFunctions.Subscription.Logon);
-            Assert.Contains("The password has been successfully changed.", ChangePassword("secret1", "Better#Pass9", "Better#Pass9"));
         }
 
         /// <summary>App menu ▸ Change Password: entries the form refuses, with its message, leaving the password as it was.</summary>
