@@ -266,6 +266,9 @@ namespace DordaVia.Tests
         {
             frmReportWizard form = new frmReportWizard { Report = new cReport() };
             form.Show();
+            // A report first chosen under another category gives way when the category changes.
+            Select(Field<ComboBoxEdit>(form, "cmbReportType"), "Aircraft Reports");
+            Select(Field<ComboBoxEdit>(form, "cmbSubReport"), "UN Aircraft Usage");
             Select(Field<ComboBoxEdit>(form, "cmbReportType"), "Airtime Reports");
             Select(Field<ComboBoxEdit>(form, "cmbSubReport"), "Airtime Summary Report");
             Field<Control>(form, "txtReportName").Text = "T4 Weekly Airtime";

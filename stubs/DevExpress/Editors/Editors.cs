@@ -387,6 +387,8 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             int index = IndexOf(EditValue);
+            // Items cleared since the last selection leave none selected.
+            if (selectedIndex >= Properties.Items.Count) selectedIndex = -1;
             if (index != selectedIndex)
             {
                 selectedIndex = index;
