@@ -98,7 +98,7 @@ namespace WebService
                   .Append(Get(l, "Longitude")).Append(',').Append(Get(l, "Latitude")).Append(",0</coordinates></Point></Placemark>");
             }
             if (on(3))
-                foreach (Dictionary<string, string> g in _store["Geofence"].Rows.Where(g => Get(g, "Points").Length > 1 && (user == null || Get(g, "Client_ID") == Get(user, "Client_ID") || Get(g, "Client_ID") == "0")))
+                foreach (Dictionary<string, string> g in _store["Geofence"].Rows.Where(g => Get(g, "Points").Length > 1 && (!q.ContainsKey("username") || user != null && Get(g, "Client_ID") == Get(user, "Client_ID") || Get(g, "Client_ID") == "0")))
                 {
                     IEnumerable<string> corners = Get(g, "Points").Substring(1).Split(';').Select(c => c.Split(',')).Where(c => c.Length == 2).Select(c => c[1] + "," + c[0] + ",0");
                     sb.Append("<Placemark><name>").Append(SecurityElement.Escape(Get(g, "Description"))).Append("</name><Polygon><outerBoundaryIs><LinearRing><coordinates>")
