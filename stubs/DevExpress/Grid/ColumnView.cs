@@ -1184,10 +1184,11 @@ namespace DevExpress.XtraGrid.Views.Base
             editingColumn = e.ColumnIndex;
         }
 
-        // A popup container column opens its popup control under the cell instead of a text editor.
+        // A popup container column opens its popup control under the cell instead of a text editor,
+        // once: a pop-up already showing (a double-click asks twice) stays the one shown.
         void ShowCellPopup(RepositoryItemPopupContainerEdit pop, GridColumn column, int columnIndex, int rowIndex)
         {
-            if (!pop.RaiseQueryPopUp(this)) return;
+            if (pop.PopupControl.Parent is ToolStripDropDown && pop.PopupControl.Parent.Visible || !pop.RaiseQueryPopUp(this)) return;
             int handle = HandleOf(rowIndex);
             XtraEditors.PopupContainerControl popup = pop.PopupControl;
             ToolStripDropDown dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
