@@ -259,6 +259,31 @@ namespace DordaVia.Tests
             Assert.Equal(eFlightScheduleStatus.Departed, item.Status);
         }
 
+        /// <summary>Pre-Flight ▸ Today ▸ a leg's ATA cell double-clicked: its pop-up shows once, so after OK no pop-up is left
+        /// open for a later window move to close, whose CloseUp would store the time into whichever leg is then focused.</summary>
+        [Fact]
+        public void DoubleClickedArrivalPopUpClosesOnce()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-ATA");
+            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVB");
+            Call(main, "ApplySecurity"); // as the start does: the user may enter actual times
+            Func<DataGridView, int> legRow = g => Enumerable.Range(0, g.Columns.Contains("gcFlightNo") ? g.RowCount : 0).Select(i => (string)g["gcFlightNo", i].Value).ToList().IndexOf("OPS-ATA");
+            DataGridView legs = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Single(g => legRow(g) >= 0);
+            IntPtr shown = legs.Handle; // as when shown: the grid opens the pop-up after the click, so a double-click asks twice
+            legs.CurrentCell = legs["gcActualArrival", legRow(legs)];
+            int closeUps = 0;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemPopupBase)SessionTests.Field(main, "repPopActualArrival")).CloseUp += (s, e) => closeUps++;
+            legs.BeginEdit(false);
+            legs.BeginEdit(false);
+            Application.DoEvents();
+            SessionTests.Click(main, "btnScheduleArrivalOK_Click");
+            // A window moved tells the drop-downs still open that the application's focus changed, as Mono does.
+            typeof(ToolStripManager).GetMethod("FireAppFocusChanged", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(Form) }, null).Invoke(null, new object[] { main });
+            main.Dispose();
+            Assert.Equal(1, closeUps);
+        }
+
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()
