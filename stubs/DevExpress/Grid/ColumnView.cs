@@ -1423,6 +1423,10 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnMouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left) PressCellButton(e.Location);
+            // A click on a combo cell's arrow opens its list, as the real grid's does.
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && IsCurrentCell(hit.ColumnIndex, hit.RowIndex) && grid.Columns[hit.ColumnIndex] is DataGridViewComboBoxColumn
+                && e.X >= grid.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false).Right - 18 && grid.BeginEdit(false)) ((ComboBox)grid.EditingControl).DroppedDown = true;
             Click?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
         }
 

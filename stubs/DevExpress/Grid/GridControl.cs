@@ -78,7 +78,9 @@ namespace DevExpress.XtraGrid
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 MultiSelect = false,
                 RowHeadersWidth = 24,
-                BackgroundColor = SystemColors.Window
+                BackgroundColor = SystemColors.Window,
+                // Its own, so Mono's first combo cell edit (which asks for one) makes no new one whose rebinding ends the edit.
+                BindingContext = new BindingContext()
             };
         }
 
