@@ -315,6 +315,32 @@ namespace DordaVia.Tests
             Assert.Equal("FL-1001", linked.Serial);
         }
 
+        /// <summary>Manage ▸ Geofences ▸ Aircraft: a click on a linked aircraft's Type arrow opens the list, and the type chosen there is saved.</summary>
+        [Fact]
+        public void GeofenceTypeArrowOpensItsList()
+        {
+            cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
+            cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
+            geofence.Description = "Access Typed Zone";
+            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+            geofences.Persist();
+            new cGeofenceAircraft(geofence, Aircraft("VH-DVB").AircraftId, "", false, "", "", "", "", "", 0, eState.New).Persist();
+            Func<cGeofence> stored = () => new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Typed Zone");
+            frmGeofenceAircrafts form = new frmGeofenceAircrafts { LinkedAircraft = stored().Aircrafts };
+            form.Show();
+            Focus(Field<GridView>(form, "gvLinked"), a => true);
+            Field<GridView>(form, "gvLinked").FocusedColumn = Field<GridColumn>(form, "gcType");
+            DataGridView rows = Field<GridControl>(form, "grdLinked").Controls.OfType<DataGridView>().Single();
+            Rectangle cell = rows.GetCellDisplayRectangle(rows.CurrentCell.ColumnIndex, rows.CurrentCell.RowIndex, false);
+            rows.Focus(); // as the click does
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 5, cell.Top + cell.Height / 2, 0) });
+            ComboBox list = rows.EditingControl as ComboBox;
+            Assert.True(list?.DroppedDown);
+            list.SelectedItem = "Do Not Enter";
+            SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
+            Assert.Equal("Do Not Enter", ((cGeofenceAircraft)stored().Aircrafts[0]).Restriction);
+        }
+
         /// <summary>Manage ▸ Geofences: a geofence whose area was never defined is not saved, with the form's reason.</summary>
         [Fact]
         public void UndefinedGeofenceIsRefused()
