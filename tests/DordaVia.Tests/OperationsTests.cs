@@ -146,6 +146,25 @@ namespace DordaVia.Tests
             Assert.Null(Schedule("VH-DVB", day));
         }
 
+        /// <summary>Pre-Flight ▸ Add: a date typed into Operation Date asks nothing per key and is taken when the box is left.</summary>
+        [Fact]
+        public void TypedOperationDateIsTakenOnLeaving()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(28);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            DateEdit date = (DateEdit)SessionTests.Field(form, "dteDate");
+            string text = date.Properties.GetDisplayText(day);
+            date.Focus();
+            date.SelectAll();
+            string typing = SessionTests.AnswerMessageBox(() => { foreach (char key in text) date.SelectedText = key.ToString(); }, Enumerable.Repeat("No", 30).ToArray());
+            SessionTests.AnswerMessageBox(() => ((Control)SessionTests.Field(form, "txtComments")).Focus(), Enumerable.Repeat("Yes", 30).ToArray());
+            form.Close();
+            Assert.Equal("", typing);
+            Assert.Equal(day.Date, date.DateTime.Date);
+        }
+
         /// <summary>Pre-Flight ▸ Delay: a delay of nothing is refused and the leg keeps its times.</summary>
         [Fact]
         public void ZeroDelayIsRefused()

@@ -518,9 +518,27 @@ namespace DevExpress.XtraEditors
             return EditValue;
         }
 
+        // Typed text is taken when the box is left or Enter is pressed, not per key.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!Focused) base.OnTextChanged(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter) TakeText();
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
+            TakeText();
+        }
+
+        void TakeText()
+        {
+            EditValue = ParseText(Text);
             if (EditValue is DateTime d && Text != Properties.GetDisplayText(d)) Text = Properties.GetDisplayText(d);
         }
 
