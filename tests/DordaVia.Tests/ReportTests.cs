@@ -75,7 +75,7 @@ namespace DordaVia.Tests
         [InlineData("Flight Detail Report", 2, -3, 2, "Brisbane | Sydney")]
         [InlineData("Fleet Summary Report", 0, -3, 2, "VH-DVB | DVB02 | Beechcraft King Air 350 | 2:00 |  | 2:00 | 2:00 | 2:00 |")]
         [InlineData("UN Air Tasking Order", 0, -3, 2, "DVA101 | YBBN - Brisbane | YSSY - Sydney")]
-        [InlineData("UN Aircraft Usage", 1, 0, 0, "| YBBN - Brisbane | YSSY - Sydney |")]
+        [InlineData("UN Aircraft Usage", 1, 0, 0, "| YBBN - Brisbane | YSSY - Sydney |  |  | 0 |  | 6 | 0 |\nCallsign | DVA01")]
         [InlineData("Fleet Planned Flight Schedule", 0, -3, 2, "DVA101 | YBBN - Brisbane")]
         [InlineData("Aircraft Planned Flight Schedule", 2, -3, 2, "DVB201 | YSSY - Sydney")]
         [InlineData("Airtime Statement Report", 0, -3, 2, "Usage VH-DVB | 50")]

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
@@ -78,6 +79,7 @@ namespace DevExpress.XtraReports.UI
     {
         private Point _location;
         private Size _size = new Size(100, 25);
+        private string _fields, _merged;
 
         public string Name { get; set; }
         public virtual string Text { get; set; } = "";
@@ -139,6 +141,15 @@ namespace DevExpress.XtraReports.UI
                 {
                     Text = BoundText(scope, binding.DataMember);
                 }
+            }
+            // Unbound text naming a field in brackets prints the row's value of the field, where the row has it.
+            if (DataBindings.Count == 0)
+            {
+                if (Text != _merged)
+                {
+                    _fields = Text;
+                }
+                Text = _merged = Regex.Replace(_fields ?? "", @"\[([^\]]+)\]", m => scope.Row != null && TypeDescriptor.GetProperties(scope.Row).Find(m.Groups[1].Value, true) != null ? RenderScope.ToText(RenderScope.Eval(scope.Row, m.Groups[1].Value)) : m.Value);
             }
             PrintEventArgs e = new PrintEventArgs();
             BeforePrint?.Invoke(this, e);
