@@ -246,6 +246,7 @@ namespace DordaVia
                 cGeneralFunctions.SetAction(cmbCruiseAction, config.CruiseAction);
                 cGeneralFunctions.SetAction(cmbExcessG, config.ExcessGAction);
                 cGeneralFunctions.SetAction(cmbVoltage, config.LowVoltageAction);
+                cGeneralFunctions.SetAction(cmbRateOfChange, config.RateOfChangeAction);
                 cmbIntervalGround.SelectedIndex = (int)config.TrackingIntervalStationary;
                 cmbIntervalTaxi.SelectedIndex = (int)config.TrackingIntervalTaxi;
                 cmbIntervalTakeoff.SelectedIndex = (int)config.TrackingIntervalCritical;
@@ -255,6 +256,11 @@ namespace DordaVia
                 cmbCruiseSpeed.SelectedIndex = Math.Min((int)config.CruiseSpeed, cmbCruiseSpeed.Properties.Items.Count - 1);
                 cmbAltitudeDeviation.SelectedIndex = (int)config.AltitudeDeviationTrigger - 1;
                 cmbText.SelectedIndex = (int)config.TextLimit;
+                cmbTakeoffSpeed.SelectedIndex = (int)config.FalconTakeoffSpeed;
+                cmbLandingSpeed.SelectedIndex = (int)config.FalconLandingSpeed;
+                chkAllowText.Checked = config.SendText;
+                chkAllowEmail.Checked = config.SendEmail;
+                chkAllowAttachments.Checked = config.SendAttachments;
                 SetSpin(spnCourseDeviation, config.CourseDeviationTrigger);
                 SetSpin(spnMinHoverSeconds, config.HoverInterval);
                 SetSpin(spnExcessGPositive, (decimal)config.ExcessGPositive);
@@ -286,6 +292,7 @@ namespace DordaVia
             config.CruiseAction = cGeneralFunctions.GetAction(cmbCruiseAction);
             config.ExcessGAction = cGeneralFunctions.GetAction(cmbExcessG);
             config.LowVoltageAction = cGeneralFunctions.GetAction(cmbVoltage);
+            config.RateOfChangeAction = cGeneralFunctions.GetAction(cmbRateOfChange);
             bool single = rgInterval.SelectedIndex == 0;
             config.TrackingIntervalStationary = (eFalconReportingInterval)Math.Max(0, (single ? cmbIntervalDefault : cmbIntervalGround).SelectedIndex);
             config.TrackingIntervalTaxi = (eFalconReportingInterval)Math.Max(0, (single ? cmbIntervalDefault : cmbIntervalTaxi).SelectedIndex);
@@ -293,6 +300,11 @@ namespace DordaVia
             config.TrackingIntervalCruise = (eFalconReportingInterval)Math.Max(0, (single ? cmbIntervalDefault : cmbIntervalCruise).SelectedIndex);
             config.CruiseSpeed = (eFalconCruiseSpeed)Math.Max(0, cmbCruiseSpeed.SelectedIndex);
             config.AltitudeDeviationTrigger = (eFalconAltitudeDeviation)(cmbAltitudeDeviation.SelectedIndex + 1);
+            config.FalconTakeoffSpeed = (eFalconTakeoffSpeed)Math.Max(0, cmbTakeoffSpeed.SelectedIndex);
+            config.FalconLandingSpeed = (eFalconTakeoffSpeed)Math.Max(0, cmbLandingSpeed.SelectedIndex);
+            config.SendText = chkAllowText.Checked;
+            config.SendEmail = chkAllowEmail.Checked;
+            config.SendAttachments = chkAllowAttachments.Checked;
             config.TextLimit = chkAllowText.Checked ? (eFalconTextLimit)Math.Max(0, cmbText.SelectedIndex) : eFalconTextLimit.Unlimited;
             config.CourseDeviationTrigger = (int)spnCourseDeviation.Value;
             config.HoverInterval = (int)spnMinHoverSeconds.Value;

@@ -285,6 +285,8 @@ namespace DordaVia
                     // Called with null arguments, so the refresh handler must not depend on its
                     // sender or event args.
                     btnRefresh_ItemClick(null, null);
+                    // Saved once the refresh has read them, as the start does, so they are left unchanged.
+                    cGeneralFunctions.Preferences.Persist();
 		        }
 		    }
 		    catch(Exception ex)

@@ -168,7 +168,7 @@ namespace DordaVia
 			repBtnPFAction.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 			repBtnPFAction.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repBtnPFAction_ButtonClick);
 			gcPFFuelDetails.Caption = "Fuel Details";
-			gcPFFuelDetails.FieldName = "FuelSummary";
+			gcPFFuelDetails.FieldName = "FuelDetails";
 			gcPFFuelDetails.Name = "gcPFFuelDetails";
 			gcPFFuelDetails.OptionsColumn.AllowEdit = false;
 			gcPFFuelDetails.OptionsColumn.ReadOnly = true;

@@ -40,7 +40,7 @@ namespace DordaVia
 			// schedule report does.
 			if ((vEnd - vStart).TotalHours <= 24)
 			{
-				_schedules = _report.AircraftId > 0 ? new cFlightSchedules(_report.AircraftId, _report.Aircraft, vStart.AddHours(12), _sqlConnString) : new cFlightSchedules(_report.ClientId, _report.ClientGroup, _report.UserId, vStart.AddHours(12), false, _sqlConnString);
+				_schedules = _report.AircraftId > 0 ? new cFlightSchedules(_report.AircraftId, _report.Aircraft, vStart.Date.AddHours(12), _sqlConnString) : new cFlightSchedules(_report.ClientId, _report.ClientGroup, _report.UserId, vStart.Date.AddHours(12), false, _sqlConnString);
 			}
 			else
 			{

@@ -136,7 +136,7 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
-        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval and actions are saved and shown again on reopening.</summary>
+        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds and message options are saved and shown again on reopening.</summary>
         [Fact]
         public void FalconConfigurationIsSavedAndShownAgain()
         {
@@ -146,6 +146,12 @@ namespace DordaVia.Tests
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbIntervalDefault")).SelectedItem = "3 min";
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbFlight")).SelectedItem = "Full Reporting";
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbEngine")).SelectedItem = "Recorded Only";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbTakeoffSpeed")).SelectedItem = "50";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbLandingSpeed")).SelectedItem = "40";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbRateOfChange")).SelectedItem = "Recorded Only";
+            string[] boxes = { "chkAllowText", "chkAllowEmail", "chkAllowAttachments" };
+            foreach (string box in boxes)
+                ((CheckBox)SessionTests.Field(form, box)).Checked = true;
             string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
@@ -155,6 +161,10 @@ namespace DordaVia.Tests
             Assert.Equal("3 min", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbIntervalDefault")).SelectedItem);
             Assert.Equal("Full Reporting", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbFlight")).SelectedItem);
             Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbEngine")).SelectedItem);
+            Assert.Equal("50", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbTakeoffSpeed")).SelectedItem);
+            Assert.Equal("40", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbLandingSpeed")).SelectedItem);
+            Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbRateOfChange")).SelectedItem);
+            Assert.All(boxes, box => Assert.True(((CheckBox)SessionTests.Field(reopened, box)).Checked));
         }
 
         /// <summary>Configure (legacy unit): a landing speed above the takeoff speed is refused with the form's message and nothing is saved.</summary>

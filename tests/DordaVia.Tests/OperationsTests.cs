@@ -423,6 +423,25 @@ namespace DordaVia.Tests
             Assert.Equal(300, item.FuelUplift);
         }
 
+        /// <summary>Post-Flight: a flown leg of the chosen day shows its starting fuel under Fuel Details.</summary>
+        [Fact]
+        public void PostFlightShowsTheLegsFuelDetails()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(-5);
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-FUEL").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            leg.Status = eFlightScheduleStatus.Arrived;
+            leg.StartingFuel = 850;
+            leg.Persist();
+            rfrmMain main = Main();
+            ((DateEdit)SessionTests.Field(main, "dtPF")).DateTime = day;
+            Call(main, "RefreshPostFlight");
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(main, "gvCompleted");
+            int row = Enumerable.Range(0, view.RowCount).Single(i => ((cFlightScheduleItem)view.GetRow(i)).FlightNumber == "OPS-FUEL");
+            string shown = view.GetRowCellDisplayText(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(main, "gcPFFuelDetails"));
+            main.Dispose();
+            Assert.Equal("850", shown);
+        }
+
         /// <summary>Notices: the tab lists the messages of the user's aircraft from the last day.</summary>
         [Fact]
         public void NoticesListTheDaysMessages()

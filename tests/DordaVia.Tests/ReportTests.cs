@@ -122,6 +122,27 @@ namespace DordaVia.Tests
             Assert.DoesNotContain("VH-DVA", preview);
         }
 
+        /// <summary>Report Center ▸ UN Air Tasking Order for a day from midday: that day's flights are listed, not the next day's.</summary>
+        [Fact]
+        public void AirTaskingOrderOfADayFromMiddayListsThatDay()
+        {
+            DateTime day = DateTime.Today.AddDays(-14);
+            for (int d = 0; d < 2; d++)
+            {
+                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft("VH-DVC"), OperationDate = day.AddDays(d).AddHours(12) };
+                schedule.FlightScheduleItems.Add(new cFlightScheduleItem { AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "ATO-" + d,
+                    OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddDays(d).AddHours(9), PlannedArrival = day.AddDays(d).AddHours(10), LastUser = "admin" });
+                schedule.Persist(true, "");
+            }
+            cReport report = Report("UN Air Tasking Order", 0, 0, 0);
+            report.ReportStartDate = day.AddHours(12);
+            report.ReportEndDate = day.AddDays(1).AddSeconds(-1);
+            string preview;
+            Assert.Equal("", RunInReportCenter(report, null, out preview));
+            Assert.Contains("ATO-0 |", preview);
+            Assert.DoesNotContain("ATO-1", preview);
+        }
+
         /// <summary>Report Center ▸ Airtime Summary, Daily Service Summary: a period without airtime, positions or messages says so and previews nothing.</summary>
         [Theory]
         [InlineData("Airtime Summary Report")]

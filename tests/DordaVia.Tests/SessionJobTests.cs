@@ -96,6 +96,18 @@ namespace DordaVia.Tests
             Assert.Equal("DordaVia", cGeneralFunctions.Subscription.ClientObj.Name);
         }
 
+        /// <summary>App menu ▸ Change User, then Preferences closed untouched: it closes without asking about unsaved changes.</summary>
+        [Fact]
+        public void PreferencesCloseUntouchedAfterChangeUser()
+        {
+            ChangeUser("pilot", "admin");
+            frmPreferences form = new frmPreferences();
+            form.Show();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnClose_ItemClick"), "Yes");
+            form.Close();
+            Assert.Equal("", messages);
+        }
+
         // App menu ▸ Change User on a main form, its login form answered with pLogon and pPassword.
         private static void ChangeUser(string pLogon, string pPassword)
         {
