@@ -129,7 +129,7 @@ namespace DordaVia.Tests
             DateTime day = DateTime.Today.AddDays(-14);
             for (int d = 0; d < 2; d++)
             {
-                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft("VH-DVC"), OperationDate = day.AddDays(d).AddHours(12) };
+                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft("VH-DVB"), OperationDate = day.AddDays(d).AddHours(12) };
                 schedule.FlightScheduleItems.Add(new cFlightScheduleItem { AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "ATO-" + d,
                     OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddDays(d).AddHours(9), PlannedArrival = day.AddDays(d).AddHours(10), LastUser = "admin" });
                 schedule.Persist(true, "");
