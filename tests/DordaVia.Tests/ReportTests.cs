@@ -69,6 +69,24 @@ namespace DordaVia.Tests
             Assert.Contains("VH-DVA", text.ReadToEnd());
         }
 
+        /// <summary>Report Center: each report of the chosen type is listed on a card captioned with its name.</summary>
+        [Fact]
+        public void ReportCenterCardsAreCaptionedWithTheReportNames()
+        {
+            cReport report = Report("Inactive Aircraft Report", 0, -3, 2);
+            report.Persist("");
+            frmReport form = new frmReport();
+            form.Show();
+            TreeView tree = SessionTests.Field<Control>(form, "treeReports").Controls.OfType<TreeView>().Single();
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "Inactive Aircraft");
+            DataGridView cards = SessionTests.Field<Control>(form, "grdReports").Controls.OfType<DataGridView>().Single();
+            string[] captions = cards.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.HeaderCell.Value)).ToArray();
+            form.Close();
+            report.State = eState.Delete;
+            report.Persist("");
+            Assert.Contains("ReportTests Inactive Aircraft Report", captions);
+        }
+
         /// <summary>Report Center ▸ Generate Report: each report type previews the seeded rows of its period.</summary>
         [Theory]
         [InlineData("Flight Summary Report", 2, -3, 2, "Brisbane | Sydney")]

@@ -1049,7 +1049,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return property == null ? null : property.PropertyType;
         }
 
-        static void ApplyStyle(AppearanceObject appearance, DataGridViewCellStyle style)
+        internal static void ApplyStyle(AppearanceObject appearance, DataGridViewCellStyle style)
         {
             if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty) style.BackColor = appearance.BackColor;
             if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty) style.ForeColor = appearance.ForeColor;
