@@ -52,6 +52,20 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, shown);
         }
 
+        /// <summary>Airtime Status ▸ RennoTec: the focused aircraft keeps the selection colours over the white its row style gives, so it is not drawn white on white.</summary>
+        [Fact]
+        public void AirtimeStatusFocusedAircraftIsReadable()
+        {
+            frmAirtimeStatus form = new frmAirtimeStatus();
+            form.Show();
+            DataGridView rows = Field<GridControl>(form, "grdGCAirtime").Controls.OfType<DataGridView>().Single();
+            System.Drawing.Color[] colours = null;
+            rows.CellFormatting += (s, e) => colours = new[] { e.CellStyle.SelectionBackColor, e.CellStyle.SelectionForeColor };
+            object text = rows.CurrentCell.FormattedValue;
+            form.Close();
+            Assert.NotEqual(colours[0].ToArgb(), colours[1].ToArgb());
+        }
+
         /// <summary>Fleet Map: a box ticked in the focused fleet row is on the map at once, with the aircraft ticked before it.</summary>
         [Fact]
         public void BoxesTickedInTheFleetAreAllOnTheFleetMap()

@@ -81,7 +81,7 @@ namespace DevExpress.XtraGrid.Views.Base
         bool applyingAutoFilter;
         int focused = GridControl.InvalidRowHandle, styledRow = -1, editingColumn = -1, rowHeight = -1;
         bool syncing, rowDirty, refreshPending, layoutPending, allowNew;
-        AppearanceObject rowAppearance;
+        RowStyleEventArgs rowStyle;
         DataGridView grid;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
@@ -1499,7 +1499,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // Colours: the view's row appearance, the column's cell appearance, then RowStyle and
-        // RowCellStyle handlers; the focused row takes the FocusedRow colours unless a handler set its own.
+        // RowCellStyle handlers; the focused row keeps the FocusedRow (or selection) colours over
+        // RowStyle's unless the handler sets HighPriority, and takes RowCellStyle's own.
 
         void OnRowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
@@ -1514,8 +1515,8 @@ namespace DevExpress.XtraGrid.Views.Base
             bool isFocused = handle == focused;
             if (styledRow != e.RowIndex)
             {
-                rowAppearance = new AppearanceObject();
-                if (RowStyle != null && RowAt(e.RowIndex) != null) RowStyle(this, new RowStyleEventArgs(handle, rowAppearance));
+                rowStyle = new RowStyleEventArgs(handle, new AppearanceObject());
+                if (RowStyle != null && RowAt(e.RowIndex) != null) RowStyle(this, rowStyle);
                 styledRow = e.RowIndex;
             }
             ApplyStyle(e.RowIndex < rows.Count ? Appearance.Row : Appearance.TopNewRow, e.CellStyle);
@@ -1525,7 +1526,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Appearance.FocusedRow.Options.UseBackColor && !Appearance.FocusedRow.BackColor.IsEmpty) e.CellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
                 if (Appearance.FocusedRow.Options.UseForeColor && !Appearance.FocusedRow.ForeColor.IsEmpty) e.CellStyle.SelectionForeColor = Appearance.FocusedRow.ForeColor;
             }
-            ApplyHandlerStyle(rowAppearance, e.CellStyle, isFocused);
+            ApplyHandlerStyle(rowStyle.Appearance, e.CellStyle, isFocused && rowStyle.HighPriority);
             if (RowCellStyle != null && column != null && RowAt(e.RowIndex) != null)
             {
                 AppearanceObject cell = new AppearanceObject();

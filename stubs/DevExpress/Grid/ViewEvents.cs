@@ -224,6 +224,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
+        public bool HighPriority { get; set; }
     }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
