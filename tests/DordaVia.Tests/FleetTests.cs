@@ -52,6 +52,28 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, shown);
         }
 
+        /// <summary>Fleet ▸ Filter ▸ Custom: with a ship focused, the filter box keeps the focus while its key filters the ship out and the ship's ribbon page gives way.</summary>
+        [Fact]
+        public void FilterRowKeepsTheFocusAsItFiltersOutTheFocusedShip()
+        {
+            rfrmMain main = MainWithFleet();
+            // Shown without its start-up steps (log on, first-run set-up), which MainWithFleet stands in for.
+            ((System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main))
+                .RemoveHandler(typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), Delegate.CreateDelegate(typeof(EventHandler), main, "rfrmMain_Load"));
+            main.Show();
+            SessionTests.Click(main, "btnFilterCustom_CheckedChanged");
+            GridView view = Field<GridView>(main, "gvFleet");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == "Whitsunday");
+            Application.DoEvents();
+            TextBox box = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single().Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, "gcRegistration"));
+            box.Focus();
+            box.Text = "V";
+            Application.DoEvents();
+            bool kept = box.Focused;
+            main.Dispose();
+            Assert.True(kept);
+        }
+
         /// <summary>Airtime Status ▸ RennoTec: the focused aircraft keeps the selection colours over the white its row style gives, so it is not drawn white on white.</summary>
         [Fact]
         public void AirtimeStatusFocusedAircraftIsReadable()

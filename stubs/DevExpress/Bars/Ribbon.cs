@@ -188,6 +188,9 @@ namespace DevExpress.XtraBars.Ribbon
             Toolbar.ItemLinks.Fill(topStrip.Items, false, false);
             topStrip.Visible = topStrip.Items.Count > 0;
             foreach (TabPage tab in new List<TabPage>(EnumerateTabs())) tab.Dispose();
+            // Mono's tab control takes the focus when its selected tab changes; disabled while its
+            // pages are rebuilt, it leaves the focus with the control the user types in.
+            tabs.Enabled = false;
             tabs.TabPages.Clear();
             foreach (RibbonPage page in Pages)
             {
@@ -211,6 +214,7 @@ namespace DevExpress.XtraBars.Ribbon
             RibbonPage shown = tabs.TabPages.Count == 0 ? null : (tabs.SelectedTab ?? tabs.TabPages[0]).Tag as RibbonPage;
             bool changed = selectedPage != null && shown != null && shown != selectedPage;
             if (shown != null) selectedPage = shown;
+            tabs.Enabled = true;
             ResumeLayout();
             building = false;
             if (changed) SelectedPageChanged?.Invoke(this, EventArgs.Empty);
