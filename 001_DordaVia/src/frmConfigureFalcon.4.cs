@@ -261,6 +261,11 @@ namespace DordaVia
                 chkAllowText.Checked = config.SendText;
                 chkAllowEmail.Checked = config.SendEmail;
                 chkAllowAttachments.Checked = config.SendAttachments;
+                cmbCruiseAltitude.SelectedIndex = (int)config.CruiseAltitude;
+                chkAbnormalPowerCheck.Checked = config.AbnormalPowerCheck;
+                chkAllowPilotConfig.Checked = config.PilotConfig;
+                SetSpin(spnRateOfAscent, config.RateOfAscentTrigger);
+                SetSpin(spnRateOfDescent, config.RateOfDescentTrigger);
                 SetSpin(spnCourseDeviation, config.CourseDeviationTrigger);
                 SetSpin(spnMinHoverSeconds, config.HoverInterval);
                 SetSpin(spnExcessGPositive, (decimal)config.ExcessGPositive);
@@ -305,6 +310,11 @@ namespace DordaVia
             config.SendText = chkAllowText.Checked;
             config.SendEmail = chkAllowEmail.Checked;
             config.SendAttachments = chkAllowAttachments.Checked;
+            config.CruiseAltitude = (eFalconAltitude)Math.Max(0, cmbCruiseAltitude.SelectedIndex);
+            config.AbnormalPowerCheck = chkAbnormalPowerCheck.Checked;
+            config.PilotConfig = chkAllowPilotConfig.Checked;
+            config.RateOfAscentTrigger = (int)spnRateOfAscent.Value;
+            config.RateOfDescentTrigger = (int)spnRateOfDescent.Value;
             config.TextLimit = chkAllowText.Checked ? (eFalconTextLimit)Math.Max(0, cmbText.SelectedIndex) : eFalconTextLimit.Unlimited;
             config.CourseDeviationTrigger = (int)spnCourseDeviation.Value;
             config.HoverInterval = (int)spnMinHoverSeconds.Value;

@@ -188,6 +188,9 @@ namespace DordaVia.Tests
             string[] boxes = { "chkAllowText", "chkAllowEmail", "chkAllowAttachments" };
             foreach (string box in boxes)
                 ((CheckBox)SessionTests.Field(form, box)).Checked = true;
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbCruiseAltitude")).SelectedItem = "20000";
+            ((NumericUpDown)SessionTests.Field(form, "spnRateOfAscent")).Value = 2000;
+            ((CheckBox)SessionTests.Field(form, "chkAbnormalPowerCheck")).Checked = false;
             string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
@@ -201,6 +204,9 @@ namespace DordaVia.Tests
             Assert.Equal("40", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbLandingSpeed")).SelectedItem);
             Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbRateOfChange")).SelectedItem);
             Assert.All(boxes, box => Assert.True(((CheckBox)SessionTests.Field(reopened, box)).Checked));
+            Assert.Equal("20000", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbCruiseAltitude")).SelectedItem);
+            Assert.Equal(2000, ((NumericUpDown)SessionTests.Field(reopened, "spnRateOfAscent")).Value);
+            Assert.False(((CheckBox)SessionTests.Field(reopened, "chkAbnormalPowerCheck")).Checked);
         }
 
         /// <summary>Configure (legacy unit): a landing speed above the takeoff speed is refused with the form's message and nothing is saved.</summary>
