@@ -69,6 +69,24 @@ namespace DordaVia.Tests
             Assert.Contains("VH-DVA", text.ReadToEnd());
         }
 
+        /// <summary>Report Center: each report of the chosen type is listed on a card captioned with its name.</summary>
+        [Fact]
+        public void ReportCenterCardsAreCaptionedWithTheReportNames()
+        {
+            cReport report = Report("Inactive Aircraft Report", 0, -3, 2);
+            report.Persist("");
+            frmReport form = new frmReport();
+            form.Show();
+            TreeView tree = SessionTests.Field<Control>(form, "treeReports").Controls.OfType<TreeView>().Single();
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "Inactive Aircraft");
+            DataGridView cards = SessionTests.Field<Control>(form, "grdReports").Controls.OfType<DataGridView>().Single();
+            string[] captions = cards.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.HeaderCell.Value)).ToArray();
+            form.Close();
+            report.State = eState.Delete;
+            report.Persist("");
+            Assert.Contains("ReportTests Inactive Aircraft Report", captions);
+        }
+
         /// <summary>Report Center ▸ Generate Report: each report type previews the seeded rows of its period.</summary>
         [Theory]
         [InlineData("Flight Summary Report", 2, -3, 2, "Brisbane | Sydney")]
@@ -120,6 +138,27 @@ namespace DordaVia.Tests
             Assert.Equal("", messages);
             Assert.Single(preview.Split('\n').Where(l => l.StartsWith(day.ToString("dd MMMM yyyy") + " | VH-DVB")));
             Assert.DoesNotContain("VH-DVA", preview);
+        }
+
+        /// <summary>Report Center ▸ UN Air Tasking Order for a day from midday: that day's flights are listed, not the next day's.</summary>
+        [Fact]
+        public void AirTaskingOrderOfADayFromMiddayListsThatDay()
+        {
+            DateTime day = DateTime.Today.AddDays(-14);
+            for (int d = 0; d < 2; d++)
+            {
+                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft("VH-DVB"), OperationDate = day.AddDays(d).AddHours(12) };
+                schedule.FlightScheduleItems.Add(new cFlightScheduleItem { AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "ATO-" + d,
+                    OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddDays(d).AddHours(9), PlannedArrival = day.AddDays(d).AddHours(10), LastUser = "admin" });
+                schedule.Persist(true, "");
+            }
+            cReport report = Report("UN Air Tasking Order", 0, 0, 0);
+            report.ReportStartDate = day.AddHours(12);
+            report.ReportEndDate = day.AddDays(1).AddSeconds(-1);
+            string preview;
+            Assert.Equal("", RunInReportCenter(report, null, out preview));
+            Assert.Contains("ATO-0 |", preview);
+            Assert.DoesNotContain("ATO-1", preview);
         }
 
         /// <summary>Report Center ▸ Airtime Summary, Daily Service Summary: a period without airtime, positions or messages says so and previews nothing.</summary>
