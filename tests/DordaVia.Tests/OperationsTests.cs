@@ -146,6 +146,25 @@ namespace DordaVia.Tests
             Assert.Null(Schedule("VH-DVB", day));
         }
 
+        /// <summary>Pre-Flight ▸ Add: a date typed into Operation Date asks nothing per key and is taken when the box is left.</summary>
+        [Fact]
+        public void TypedOperationDateIsTakenOnLeaving()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(28);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            DateEdit date = (DateEdit)SessionTests.Field(form, "dteDate");
+            string text = date.Properties.GetDisplayText(day);
+            date.Focus();
+            date.SelectAll();
+            string typing = SessionTests.AnswerMessageBox(() => { foreach (char key in text) date.SelectedText = key.ToString(); }, Enumerable.Repeat("No", 30).ToArray());
+            SessionTests.AnswerMessageBox(() => ((Control)SessionTests.Field(form, "txtComments")).Focus(), Enumerable.Repeat("Yes", 30).ToArray());
+            form.Close();
+            Assert.Equal("", typing);
+            Assert.Equal(day.Date, date.DateTime.Date);
+        }
+
         /// <summary>Pre-Flight ▸ Delay: a delay of nothing is refused and the leg keeps its times.</summary>
         [Fact]
         public void ZeroDelayIsRefused()
@@ -446,6 +465,25 @@ namespace DordaVia.Tests
             cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-POST");
             Assert.Equal(5, item.ActualPax);
             Assert.Equal(300, item.FuelUplift);
+        }
+
+        /// <summary>Post-Flight: a flown leg of the chosen day shows its starting fuel under Fuel Details.</summary>
+        [Fact]
+        public void PostFlightShowsTheLegsFuelDetails()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(-5);
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-FUEL").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            leg.Status = eFlightScheduleStatus.Arrived;
+            leg.StartingFuel = 850;
+            leg.Persist();
+            rfrmMain main = Main();
+            ((DateEdit)SessionTests.Field(main, "dtPF")).DateTime = day;
+            Call(main, "RefreshPostFlight");
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(main, "gvCompleted");
+            int row = Enumerable.Range(0, view.RowCount).Single(i => ((cFlightScheduleItem)view.GetRow(i)).FlightNumber == "OPS-FUEL");
+            string shown = view.GetRowCellDisplayText(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(main, "gcPFFuelDetails"));
+            main.Dispose();
+            Assert.Equal("850", shown);
         }
 
         /// <summary>Notices: the tab lists the messages of the user's aircraft from the last day.</summary>
