@@ -138,7 +138,7 @@ namespace DordaVia
                     {
                         Directory.CreateDirectory(cGeneralFunctions.DynamicStoragePath + "\\maps");
                     }
-                    string path = cGeneralFunctions.DynamicStoragePath + "\\Maps\\" + pFileName;
+                    string path = cGeneralFunctions.DynamicStoragePath + "\\maps\\" + pFileName;
                     Image baseImage;
                     if (!File.Exists(path))
                     {
@@ -147,7 +147,7 @@ namespace DordaVia
                     }
                     else
                     {
-                        baseImage = Image.FromFile(path);
+                        baseImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
                     }
                     // A missing tile gets its file name drawn in the corner, so the user can tell
                     // which tile is absent.

@@ -772,7 +772,7 @@ namespace DordaVia
 					}
 					else
 					{
-						DirectoryInfo MyDir = new DirectoryInfo(this.txtMapPath.Text + "\\maps");
+						DirectoryInfo MyDir = new DirectoryInfo(this.txtMapPath.Text + "\\Maps");
 						if (!Directory.Exists(cGeneralFunctions.DynamicStoragePath + "\\maps"))
 						{
 							Directory.CreateDirectory(cGeneralFunctions.DynamicStoragePath + "\\maps");

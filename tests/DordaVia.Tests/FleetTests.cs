@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -217,6 +219,17 @@ namespace DordaVia.Tests
             Func<float, float, string> tile = (lat, lon) => ((cMapTile)SessionTests.Field(new cRouteMap("", lat, lon, lat, lon), "_tileC")).FileName;
             Assert.Equal("S25E150D5.jpg", tile(-27.2f, 153.4f));
             Assert.Equal("S15E145D5.jpg", tile(-19.25f, 146.77f));
+        }
+
+        /// <summary>Real-time map: a tile the Map Wizard downloaded is drawn from the maps folder, not listed missing to fetch again.</summary>
+        [Fact]
+        public void DownloadedTileIsDrawnFromTheMapsFolder()
+        {
+            string maps = Directory.CreateDirectory(cGeneralFunctions.DynamicStoragePath + "\\maps").FullName;
+            new cMapMaint().ImportZipfile(new Uri(ApexServices.FullWebsite + "/kml/maps/S30E150.zip"), "S30E150", Path.Combine(StandIns.Temp("zip"), "S30E150.zip"), maps);
+            cMapTile tile = (cMapTile)SessionTests.Field(new cRouteMap("", -32.5f, 152.5f, -32.5f, 152.5f), "_tileC");
+            Assert.False(tile.Missing);
+            Assert.Equal(Color.FromArgb(0xE8, 0xE8, 0xE8), ((Bitmap)tile.BaseImage).GetPixel(10, 10));
         }
 
         /// <summary>Poll aircraft (main window handler, here its web-service call): a position request is queued and listed as an outgoing message.</summary>
