@@ -327,6 +327,20 @@ namespace DordaVia.Tests
             Assert.All(new[] { "D180", "D90", "D60", "D30", "D20", "D10", "D5", "D2.5", "D1.jpg" }, scale => Assert.Contains(tiles, t => t.Contains(scale)));
         }
 
+        /// <summary>Help ▸ Map Wizard ▸ Rebuild from DVD/USB: the tiles of the chosen folder's Maps folder are copied to the program's maps.</summary>
+        [Fact]
+        public void RebuildCopiesTheTilesOfTheChosenFolder()
+        {
+            string dvd = StandIns.Temp("dvd");
+            Directory.CreateDirectory(Path.Combine(dvd, "Maps"));
+            File.WriteAllBytes(Path.Combine(dvd, "Maps", "N10E010D1.jpg"), new byte[] { 1 });
+            frmMapWizard form = new frmMapWizard();
+            ((Control)SessionTests.Field(form, "txtMapPath")).Text = dvd;
+            form.ImportMaps();
+            form.Close();
+            Assert.True(File.Exists(Path.Combine(cGeneralFunctions.DynamicStoragePath, "maps", "N10E010D1.jpg")));
+        }
+
         /// <summary>Help ▸ Log File: the viewer shows the lines the program logged.</summary>
         [Fact]
         public void LogViewerShowsTheLoggedLine()
