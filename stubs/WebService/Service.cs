@@ -129,8 +129,8 @@ namespace WebService
             "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate"
             + " Operation_Date<pEndDate",
             "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
-            "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate",
-            "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
+            "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate #one=Aircraft_ID,Operation_Date",
+            "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate #one=Aircraft_ID,Operation_Date",
             // Client 0 with a user id (observers, Print All) means the aircraft that user's subscription sees.
             "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
             + " Aircraft_ID@Aircraft.Client_Group=pClientGroup? Operation_Date~pDate+pAll +Aircraft.Aircraft_ID #one=Aircraft_ID,Operation_Date",

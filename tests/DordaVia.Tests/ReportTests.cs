@@ -92,27 +92,35 @@ namespace DordaVia.Tests
                 Assert.Contains(row, preview);
         }
 
-        /// <summary>Report Center ▸ Completed Flight Schedule: a day from midday, or a period, lists the day's flown two-leg schedule once, not one still planned.</summary>
-        [Theory]
-        [InlineData(-9, false)]
-        [InlineData(-11, true)]
-        public void CompletedScheduleListsTheDaysFlownSchedulesOnly(int pDays, bool pPeriod)
+        // Two-leg schedules of the day, at midday: VH-DVB's legs flown, VH-DVA's still planned.
+        private static void TwoLegSchedules(DateTime pDay)
         {
-            DateTime day = DateTime.Today.AddDays(pDays);
             foreach (string registration in new[] { "VH-DVA", "VH-DVB" })
             {
-                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft(registration), OperationDate = day.AddHours(12) };
+                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft(registration), OperationDate = pDay.AddHours(12) };
                 bool flown = registration == "VH-DVB";
                 for (int leg = 1; leg <= 2; leg++)
                     schedule.FlightScheduleItems.Add(new cFlightScheduleItem
                     {
                         AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = leg, FlightNumber = "REP-" + leg, Status = flown ? eFlightScheduleStatus.Arrived : eFlightScheduleStatus.Planned,
-                        OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddHours(2 * leg), PlannedArrival = day.AddHours(2 * leg + 1),
-                        ActualDeparture = flown ? day.AddHours(2 * leg) : DateTime.MinValue, ActualArrival = flown ? day.AddHours(2 * leg + 1) : DateTime.MinValue, LastUser = "admin"
+                        OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = pDay.AddHours(2 * leg), PlannedArrival = pDay.AddHours(2 * leg + 1),
+                        ActualDeparture = flown ? pDay.AddHours(2 * leg) : DateTime.MinValue, ActualArrival = flown ? pDay.AddHours(2 * leg + 1) : DateTime.MinValue, LastUser = "admin"
                     });
                 schedule.Persist(true, "");
             }
-            cReport report = Report("Fleet Completed Flight Schedule", 0, pDays - 1, pDays + 1);
+        }
+
+        /// <summary>Report Center ▸ Completed Flight Schedule: a day from midday, or a period, lists the day's flown two-leg schedule once, not one still planned, for the fleet or the aircraft.</summary>
+        [Theory]
+        [InlineData(-9, false, 0)]
+        [InlineData(-11, true, 0)]
+        [InlineData(-13, false, 2)]
+        [InlineData(-15, true, 2)]
+        public void CompletedScheduleListsTheDaysFlownSchedulesOnly(int pDays, bool pPeriod, int pAircraftId)
+        {
+            DateTime day = DateTime.Today.AddDays(pDays);
+            TwoLegSchedules(day);
+            cReport report = Report((pAircraftId > 0 ? "Aircraft" : "Fleet") + " Completed Flight Schedule", pAircraftId, pDays - 1, pDays + 1);
             report.ReportStartDate = pPeriod ? day.AddDays(-1) : day.AddHours(12);
             report.ReportEndDate = pPeriod ? day.AddDays(1) : day.AddHours(12).AddDays(1).AddSeconds(-1);
             string preview;
@@ -120,6 +128,21 @@ namespace DordaVia.Tests
             Assert.Equal("", messages);
             Assert.Single(preview.Split('\n').Where(l => l.StartsWith(day.ToString("dd MMMM yyyy") + " | VH-DVB")));
             Assert.DoesNotContain("VH-DVA", preview);
+        }
+
+        /// <summary>Report Center ▸ Aircraft Planned Flight Schedule: the aircraft's two-leg day, alone or in a period, is printed once with both legs.</summary>
+        [Theory]
+        [InlineData(-17, false)]
+        [InlineData(-19, true)]
+        public void AircraftPlannedSchedulePrintsATwoLegDayOnce(int pDays, bool pPeriod)
+        {
+            DateTime day = DateTime.Today.AddDays(pDays);
+            TwoLegSchedules(day);
+            string preview;
+            string messages = RunInReportCenter(Report("Aircraft Planned Flight Schedule", 1, pPeriod ? pDays - 1 : pDays, pPeriod ? pDays + 1 : pDays), null, out preview);
+            Assert.Equal("", messages);
+            Assert.Single(preview.Split('\n'), l => l.StartsWith("Operational Date | " + day.ToString("dd MMMM yyyy")));
+            Assert.Contains("REP-2 | ", preview);
         }
 
         /// <summary>Report Center ▸ Airtime Summary, Daily Service Summary: a period without airtime, positions or messages says so and previews nothing.</summary>
