@@ -42,7 +42,7 @@ namespace DordaVia.Tests
             Assert.Equal(2, new cAircraftLicenses(2, "").Cast<cAircraftLicense>().Count(l => l.AircraftId == Aircraft("VH-DVB").AircraftId));
         }
 
-        /// <summary>Admin ▸ Transfer: the aircraft belongs to the chosen client afterwards.</summary>
+        /// <summary>Admin ▸ Transfer: the aircraft belongs to the chosen client afterwards, and Quarantined Flights lists it under that client.</summary>
         [Fact]
         public void TransferMovesTheAircraftToTheChosenClient()
         {
@@ -53,6 +53,7 @@ namespace DordaVia.Tests
             }
             cGeneralFunctions.Subscription.Fleet = null;
             Assert.Equal(1, Aircraft("VH-DVC").ClientId);
+            Assert.Equal("DordaVia", new cFlightQuarantineAircrafts(DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Cast<cFlightQuarantineAircraft>().Single().Client);
         }
 
         /// <summary>Admin ▸ Reverse Transaction: a requested reversal is listed as pending with who asked and why.</summary>

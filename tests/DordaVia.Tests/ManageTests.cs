@@ -82,7 +82,7 @@ namespace DordaVia.Tests
             Assert.Contains("C208", codes);
         }
 
-        /// <summary>Manage ▸ Clients: the own client renamed in the list is stored under its new name, which its aircraft carry too, as the contract form reads it (then named back).</summary>
+        /// <summary>Manage ▸ Clients: the own client renamed in the list is stored under its new name, which its aircraft carry too, as the contract form reads it, and its airtime and purchases as History and Payment Recon read them (then named back).</summary>
         [Fact]
         public void RenamedClientIsStored()
         {
@@ -96,11 +96,15 @@ namespace DordaVia.Tests
             cClient stored = new cClient(client.Id, "");
             string storedName = stored.Name;
             string aircraftClient = new cAircraft("VH-DVA", false).Client;
+            string airtimeClient = new cClientAirtimes("", client.Id).Cast<cClientAirtime>().First().Client;
+            string purchaseClient = new cPaymentRecons("", eReconSearchType.Client, client.Id, DateTime.Today, true).Cast<cPaymentRecon>().First().Client;
             stored.Name = name;
             stored.Persist("");
             Assert.Contains("Your changes have been saved", messages);
             Assert.Equal("T4 Renamed Aviation", storedName);
             Assert.Equal("T4 Renamed Aviation", aircraftClient);
+            Assert.Equal("T4 Renamed Aviation", airtimeClient);
+            Assert.Equal("T4 Renamed Aviation", purchaseClient);
         }
 
         /// <summary>Manage ▸ Client Groups: a group added and saved is listed for the client; deleted, it is gone.</summary>
