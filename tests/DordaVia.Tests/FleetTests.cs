@@ -52,6 +52,42 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, shown);
         }
 
+        /// <summary>Fleet ▸ Filter ▸ Custom: with a ship focused, the filter box keeps the focus while its key filters the ship out and the ship's ribbon page gives way.</summary>
+        [Fact]
+        public void FilterRowKeepsTheFocusAsItFiltersOutTheFocusedShip()
+        {
+            rfrmMain main = MainWithFleet();
+            // Shown without its start-up steps (log on, first-run set-up), which MainWithFleet stands in for.
+            ((System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main))
+                .RemoveHandler(typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), Delegate.CreateDelegate(typeof(EventHandler), main, "rfrmMain_Load"));
+            main.Show();
+            SessionTests.Click(main, "btnFilterCustom_CheckedChanged");
+            GridView view = Field<GridView>(main, "gvFleet");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == "Whitsunday");
+            Application.DoEvents();
+            TextBox box = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single().Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, "gcRegistration"));
+            box.Focus();
+            box.Text = "V";
+            Application.DoEvents();
+            bool kept = box.Focused;
+            main.Dispose();
+            Assert.True(kept);
+        }
+
+        /// <summary>Airtime Status ▸ RennoTec: the focused aircraft keeps the selection colours over the white its row style gives, so it is not drawn white on white.</summary>
+        [Fact]
+        public void AirtimeStatusFocusedAircraftIsReadable()
+        {
+            frmAirtimeStatus form = new frmAirtimeStatus();
+            form.Show();
+            DataGridView rows = Field<GridControl>(form, "grdGCAirtime").Controls.OfType<DataGridView>().Single();
+            System.Drawing.Color[] colours = null;
+            rows.CellFormatting += (s, e) => colours = new[] { e.CellStyle.SelectionBackColor, e.CellStyle.SelectionForeColor };
+            object text = rows.CurrentCell.FormattedValue;
+            form.Close();
+            Assert.NotEqual(colours[0].ToArgb(), colours[1].ToArgb());
+        }
+
         /// <summary>Fleet Map: a box ticked in the focused fleet row is on the map at once, with the aircraft ticked before it.</summary>
         [Fact]
         public void BoxesTickedInTheFleetAreAllOnTheFleetMap()
@@ -136,7 +172,7 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
-        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval and actions are saved and shown again on reopening.</summary>
+        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds and message options are saved and shown again on reopening.</summary>
         [Fact]
         public void FalconConfigurationIsSavedAndShownAgain()
         {
@@ -146,6 +182,15 @@ namespace DordaVia.Tests
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbIntervalDefault")).SelectedItem = "3 min";
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbFlight")).SelectedItem = "Full Reporting";
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbEngine")).SelectedItem = "Recorded Only";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbTakeoffSpeed")).SelectedItem = "50";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbLandingSpeed")).SelectedItem = "40";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbRateOfChange")).SelectedItem = "Recorded Only";
+            string[] boxes = { "chkAllowText", "chkAllowEmail", "chkAllowAttachments" };
+            foreach (string box in boxes)
+                ((CheckBox)SessionTests.Field(form, box)).Checked = true;
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbCruiseAltitude")).SelectedItem = "20000";
+            ((NumericUpDown)SessionTests.Field(form, "spnRateOfAscent")).Value = 2000;
+            ((CheckBox)SessionTests.Field(form, "chkAbnormalPowerCheck")).Checked = false;
             string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
@@ -155,6 +200,13 @@ namespace DordaVia.Tests
             Assert.Equal("3 min", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbIntervalDefault")).SelectedItem);
             Assert.Equal("Full Reporting", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbFlight")).SelectedItem);
             Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbEngine")).SelectedItem);
+            Assert.Equal("50", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbTakeoffSpeed")).SelectedItem);
+            Assert.Equal("40", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbLandingSpeed")).SelectedItem);
+            Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbRateOfChange")).SelectedItem);
+            Assert.All(boxes, box => Assert.True(((CheckBox)SessionTests.Field(reopened, box)).Checked));
+            Assert.Equal("20000", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbCruiseAltitude")).SelectedItem);
+            Assert.Equal(2000, ((NumericUpDown)SessionTests.Field(reopened, "spnRateOfAscent")).Value);
+            Assert.False(((CheckBox)SessionTests.Field(reopened, "chkAbnormalPowerCheck")).Checked);
         }
 
         /// <summary>Configure (legacy unit): a landing speed above the takeoff speed is refused with the form's message and nothing is saved.</summary>
