@@ -31,7 +31,8 @@ namespace WebService
             "eraseSubscription b del Subscription Subscription_ID=pId", "fetchSecurityFunctionUsers s fn",
             "maintLoggedOnEncrypted b put Session Token=pToken !Logged_On", "maintLoggedOff b put Session Token=pToken !Logged_Off", "queueEmail v fn",
             "SendEmail v fn", "reportError v put Error !Reported", "fetchClient s sel Client Client_ID=pClientId", "fetchClientsNew s fn",
-            "maintClientNew i put Client Client_ID=pClientId >Subscription.Client=Name >Aircraft.Client=Name", "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
+            "maintClientNew i put Client Client_ID=pClientId >Subscription.Client=Name >Aircraft.Client=Name >ClientAirtime.Client=Name >Purchase.Client=Name",
+            "fetchClientGroups s sel ClientGroup Client_ID=pClientId",
             "maintClientGroupNew b put ClientGroup Client_Group_ID=pClientGroupId", "fetchClientBilling s sel ClientBilling Client_ID=pClientId",
             "maintClientBillingNew i put ClientBilling Billing_ID=pBillingId", "fetchClientContacts s sel ClientContact Client_ID=pClientId",
             "maintClientContact i put ClientContact Contact_ID=pContactId", "fetchClientFiles s sel ClientFile Client_ID=pClientId",
@@ -114,7 +115,7 @@ namespace WebService
             "fetchFlightFoliosNew s sel Flight Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pRefreshed #top=pRowcount",
             "fetchFlightFoliosRAW s fn",
             "maintFlightFolioNew b put Flight Flight_ID=pFlightId !Last_Updated",
-            "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate Released=#",
+            "fetchFlightQuarantineAircraft s sel FlightQuarantine Flight_Date>pStartDate Flight_Date<pEndDate Released=# +Aircraft.Aircraft_ID",
             "fetchFlightQuarantine s sel Flight Aircraft_ID=pAircraftId Flight_Date~pFlightDate",
             "maintFlightFolioRelease b put FlightQuarantine Aircraft_ID=pAircraftId Flight_Date~pFlightDate !Released",
             "maintFlightFolioRebuild b put FlightRebuild Aircraft_ID=pAircraftId !Requested",
@@ -129,8 +130,8 @@ namespace WebService
             "directFlightScheduleItemsClientPeriod s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date>pStartDate"
             + " Operation_Date<pEndDate",
             "fetchFlightSchedulesNewest s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Last_Updated>pLastUpdated #top=pRC",
-            "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate",
-            "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate",
+            "reportPlannedScheduleAircraftDate s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pDate #one=Aircraft_ID,Operation_Date",
+            "reportPlannedScheduleAircraftPeriod s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date>pStartDate Operation_Date<pEndDate #one=Aircraft_ID,Operation_Date",
             // Client 0 with a user id (observers, Print All) means the aircraft that user's subscription sees.
             "reportPlannedScheduleDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@SubscriptionAircraft.Subscription_ID=pUserId?"
             + " Aircraft_ID@Aircraft.Client_Group=pClientGroup? Operation_Date~pDate+pAll +Aircraft.Aircraft_ID #one=Aircraft_ID,Operation_Date",
