@@ -1184,10 +1184,11 @@ namespace DevExpress.XtraGrid.Views.Base
             editingColumn = e.ColumnIndex;
         }
 
-        // A popup container column opens its popup control under the cell instead of a text editor.
+        // A popup container column opens its popup control under the cell instead of a text editor,
+        // once: a pop-up already showing (a double-click asks twice) stays the one shown.
         void ShowCellPopup(RepositoryItemPopupContainerEdit pop, GridColumn column, int columnIndex, int rowIndex)
         {
-            if (!pop.RaiseQueryPopUp(this)) return;
+            if (pop.PopupControl.Parent is ToolStripDropDown && pop.PopupControl.Parent.Visible || !pop.RaiseQueryPopUp(this)) return;
             int handle = HandleOf(rowIndex);
             XtraEditors.PopupContainerControl popup = pop.PopupControl;
             ToolStripDropDown dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
@@ -1422,6 +1423,10 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnMouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left) PressCellButton(e.Location);
+            // A click on a combo cell's arrow opens its list, as the real grid's does.
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && IsCurrentCell(hit.ColumnIndex, hit.RowIndex) && grid.Columns[hit.ColumnIndex] is DataGridViewComboBoxColumn
+                && e.X >= grid.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false).Right - 18 && grid.BeginEdit(false)) ((ComboBox)grid.EditingControl).DroppedDown = true;
             Click?.Invoke(this, new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
         }
 
