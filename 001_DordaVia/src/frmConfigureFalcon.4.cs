@@ -262,6 +262,7 @@ namespace DordaVia
                 chkAllowEmail.Checked = config.SendEmail;
                 chkAllowAttachments.Checked = config.SendAttachments;
                 cmbCruiseAltitude.SelectedIndex = (int)config.CruiseAltitude;
+                cmbTaxiSpeed.SelectedIndex = Math.Min((int)config.FalconBlockStartSpeed, cmbTaxiSpeed.Properties.Items.Count - 1);
                 chkAbnormalPowerCheck.Checked = config.AbnormalPowerCheck;
                 chkAllowPilotConfig.Checked = config.PilotConfig;
                 SetSpin(spnRateOfAscent, config.RateOfAscentTrigger);
@@ -311,6 +312,7 @@ namespace DordaVia
             config.SendEmail = chkAllowEmail.Checked;
             config.SendAttachments = chkAllowAttachments.Checked;
             config.CruiseAltitude = (eFalconAltitude)Math.Max(0, cmbCruiseAltitude.SelectedIndex);
+            config.FalconBlockStartSpeed = (eFalconBlockSpeed)Math.Max(0, cmbTaxiSpeed.SelectedIndex);
             config.AbnormalPowerCheck = chkAbnormalPowerCheck.Checked;
             config.PilotConfig = chkAllowPilotConfig.Checked;
             config.RateOfAscentTrigger = (int)spnRateOfAscent.Value;

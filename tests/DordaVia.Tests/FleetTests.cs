@@ -191,6 +191,7 @@ namespace DordaVia.Tests
             foreach (string box in boxes)
                 ((CheckBox)SessionTests.Field(form, box)).Checked = true;
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbCruiseAltitude")).SelectedItem = "20000";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbTaxiSpeed")).SelectedItem = "15";
             ((NumericUpDown)SessionTests.Field(form, "spnRateOfAscent")).Value = 2000;
             ((CheckBox)SessionTests.Field(form, "chkAbnormalPowerCheck")).Checked = false;
             string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
@@ -207,6 +208,7 @@ namespace DordaVia.Tests
             Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbRateOfChange")).SelectedItem);
             Assert.All(boxes, box => Assert.True(((CheckBox)SessionTests.Field(reopened, box)).Checked));
             Assert.Equal("20000", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbCruiseAltitude")).SelectedItem);
+            Assert.Equal("15", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbTaxiSpeed")).SelectedItem);
             Assert.Equal(2000, ((NumericUpDown)SessionTests.Field(reopened, "spnRateOfAscent")).Value);
             Assert.False(((CheckBox)SessionTests.Field(reopened, "chkAbnormalPowerCheck")).Checked);
         }
