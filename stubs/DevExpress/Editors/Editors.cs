@@ -272,10 +272,7 @@ namespace DevExpress.XtraEditors
             PopupContainerControl popup = Properties.PopupControl;
             if (popup == null || !Properties.RaiseQueryPopUp(this)) return;
             popup.OwnerEdit = this;
-            dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
-            popup.Visible = true;
-            dropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-            dropDown.Closed += (s, e) => OnPopupClosed();
+            dropDown = popup.DropDown(OnPopupClosed);
             Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
         }
@@ -1079,6 +1076,28 @@ namespace DevExpress.XtraEditors
         }
 
         public PopupContainerEdit OwnerEdit { get; internal set; }
+
+        // One drop-down hosts the panel for all its showings, each closing once: a host disposes its
+        // control when it is finalized, so a host left from an earlier showing would dispose the panel.
+        internal ToolStripDropDown DropDown(Action closed)
+        {
+            ToolStripDropDown dropDown = Parent as ToolStripDropDown;
+            if (dropDown == null)
+            {
+                dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+                Location = Point.Empty;
+                dropDown.Items.Add(new ToolStripControlHost(this) { AutoSize = false, Size = Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            }
+            Visible = true;
+            ToolStripDropDownClosedEventHandler once = null;
+            once = (s, e) =>
+            {
+                dropDown.Closed -= once;
+                closed();
+            };
+            dropDown.Closed += once;
+            return dropDown;
+        }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize

@@ -1191,18 +1191,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (pop.PopupControl.Parent is ToolStripDropDown && pop.PopupControl.Parent.Visible || !pop.RaiseQueryPopUp(this)) return;
             int handle = HandleOf(rowIndex);
             XtraEditors.PopupContainerControl popup = pop.PopupControl;
-            ToolStripDropDown dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
-            popup.OwnerEdit = new XtraEditors.PopupContainerEdit();
-            popup.OwnerEdit.HostDropDown(dropDown);
-            popup.Visible = true;
-            popup.Location = Point.Empty;
-            dropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-            dropDown.Closed += (s, a) =>
+            ToolStripDropDown dropDown = popup.DropDown(() =>
             {
                 object value = GetRowCellValue(handle, column);
                 CloseUpEventArgs up = pop.RaiseCloseUp(this, value);
                 if (up.AcceptValue && !Equals(up.Value, value)) SetRowCellValue(handle, column, up.Value);
-            };
+            });
+            popup.OwnerEdit = new XtraEditors.PopupContainerEdit();
+            popup.OwnerEdit.HostDropDown(dropDown);
             pop.RaisePopup(this);
             Rectangle cell = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
             dropDown.Show(grid, new Point(cell.Left, cell.Bottom));
