@@ -300,16 +300,22 @@ namespace DordaVia.Tests
             Assert.Contains("Access Restricted Zone", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Select(g => g.Description));
         }
 
+        // A geofence of the client's, stored with VH-DVB linked to it.
+        private static void LinkedGeofence(string pDescription)
+        {
+            cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
+            cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
+            geofence.Description = pDescription;
+            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+            geofences.Persist();
+            new cGeofenceAircraft(geofence, Aircraft("VH-DVB").AircraftId, "", false, "", "", "", "", "", 0, eState.New).Persist();
+        }
+
         /// <summary>Manage ▸ Geofences ▸ Aircraft: an aircraft linked to a geofence is listed with its details.</summary>
         [Fact]
         public void LinkedGeofenceAircraftIsListedWithItsDetails()
         {
-            cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
-            cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
-            geofence.Description = "Access Linked Zone";
-            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
-            geofences.Persist();
-            new cGeofenceAircraft(geofence, Aircraft("VH-DVB").AircraftId, "", false, "", "", "", "", "", 0, eState.New).Persist();
+            LinkedGeofence("Access Linked Zone");
             cGeofenceAircraft linked = new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Linked Zone").Aircrafts.Cast<cGeofenceAircraft>().Single();
             Assert.Equal("VH-DVB", linked.Registration);
             Assert.Equal("FL-1001", linked.Serial);
@@ -319,12 +325,7 @@ namespace DordaVia.Tests
         [Fact]
         public void GeofenceTypeArrowOpensItsList()
         {
-            cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
-            cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
-            geofence.Description = "Access Typed Zone";
-            geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
-            geofences.Persist();
-            new cGeofenceAircraft(geofence, Aircraft("VH-DVB").AircraftId, "", false, "", "", "", "", "", 0, eState.New).Persist();
+            LinkedGeofence("Access Typed Zone");
             Func<cGeofence> stored = () => new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Typed Zone");
             frmGeofenceAircrafts form = new frmGeofenceAircrafts { LinkedAircraft = stored().Aircrafts };
             form.Show();
@@ -338,6 +339,7 @@ namespace DordaVia.Tests
             Assert.True(list?.DroppedDown);
             list.SelectedItem = "Do Not Enter";
             SessionTests.AnswerMessageBox(() => Click(form, "btnSave_ItemClick", null), "OK");
+            form.Close();
             Assert.Equal("Do Not Enter", ((cGeofenceAircraft)stored().Aircrafts[0]).Restriction);
         }
 

@@ -42,7 +42,7 @@ namespace DordaVia.Tests
         }
 
         /// <summary>Stores a one-leg Brisbane–Sydney schedule through the business classes, departing 09:00 and arriving 11:00 UTC.</summary>
-        private static cFlightSchedule NewSchedule(string pRegistration, DateTime pDay, string pFlight)
+        internal static cFlightSchedule NewSchedule(string pRegistration, DateTime pDay, string pFlight)
         {
             cAircraft aircraft = Aircraft(pRegistration);
             cFlightSchedule schedule = new cFlightSchedule { AircraftObj = aircraft, OperationDate = pDay.Date.AddHours(12) };

@@ -154,12 +154,7 @@ namespace DordaVia.Tests
         {
             DateTime day = DateTime.Today.AddDays(-14);
             for (int d = 0; d < 2; d++)
-            {
-                cFlightSchedule schedule = new cFlightSchedule { AircraftObj = SessionTests.Aircraft("VH-DVB"), OperationDate = day.AddDays(d).AddHours(12) };
-                schedule.FlightScheduleItems.Add(new cFlightScheduleItem { AircraftObj = schedule.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "ATO-" + d,
-                    OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], PlannedDeparture = day.AddDays(d).AddHours(9), PlannedArrival = day.AddDays(d).AddHours(10), LastUser = "admin" });
-                schedule.Persist(true, "");
-            }
+                OperationsTests.NewSchedule("VH-DVB", day.AddDays(d), "ATO-" + d);
             cReport report = Report("UN Air Tasking Order", 0, 0, 0);
             report.ReportStartDate = day.AddHours(12);
             report.ReportEndDate = day.AddDays(1).AddSeconds(-1);
