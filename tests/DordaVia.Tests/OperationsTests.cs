@@ -303,6 +303,31 @@ namespace DordaVia.Tests
             Assert.Equal(1, closeUps);
         }
 
+        /// <summary>Pre-Flight ▸ Today ▸ a leg's ATD cell: a time typed as hh:mm into its pop-up's box, once clicked, is stored on OK.</summary>
+        [Fact]
+        public void TimeTypedIntoDeparturePopUpIsStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-TYPED");
+            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVB");
+            Call(main, "ApplySecurity");
+            DataGridViewCell cell = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Where(g => g.Columns.Contains("gcFlightNo"))
+                .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).Single(r => (string)r.Cells["gcFlightNo"].Value == "OPS-TYPED").Cells["gcActualDeparture"];
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(false);
+            Application.DoEvents();
+            // A click on the box's hours, then keys to the focused control, as the message loop hands them on.
+            Control box = (Control)SessionTests.Field(main, "tmeScheduleDepartureTime");
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)(message & 1), (IntPtr)(box.Height / 2 << 16 | 4)) });
+            Control focused = box.Parent.Controls.Cast<Control>().Single(c => c.Focused);
+            foreach (char key in "10:59") wndProc.Invoke(focused, new object[] { Message.Create(focused.Handle, 0x102, (IntPtr)key, IntPtr.Zero) }); // WM_CHAR
+            SessionTests.Click(main, "btnScheduleDepartureOK_Click");
+            main.Dispose();
+            Assert.Equal(day.AddHours(10).AddMinutes(59), Leg("VH-DVB", day, "OPS-TYPED").ActualDeparture);
+        }
+
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()

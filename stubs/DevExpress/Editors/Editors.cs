@@ -568,6 +568,8 @@ namespace DevExpress.XtraEditors
     public class TimeEdit : DateTimePicker
     {
         object editValue;
+        int typed; // digits typed into the chosen field
+        bool movedOn; // the last digit filled its field and the next was chosen, so a ':' typed now is that step
 
         public event EventHandler EditValueChanged;
 
@@ -630,12 +632,35 @@ namespace DevExpress.XtraEditors
                 EditValue = Value.Date;
                 base.OnKeyDown(new KeyEventArgs(Keys.Right));
             }
+            if (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down) typed = 0; // the arrows end a field's typing
             base.OnKeyDown(e);
         }
 
+        // A time is typed as hh:mm: a field takes two digits and then the next is chosen, or ':' chooses it sooner.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            bool digit = char.IsDigit(e.KeyChar), next = digit ? ++typed == 2 : e.KeyChar == ':' && !movedOn;
+            movedOn = digit && next;
+            if (!next) return;
+            typed = 0;
+            base.OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
+
+        // Mono leaves no field chosen when focus comes back; the hours are, as the caret starts there.
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            typed = 0;
+            base.OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
+
+        // A click focuses the editor even on a pop-up, which Mono's click focuses only through a form or other container control.
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (editValue == null && e.X >= Width - 20) EditValue = Value.Date;
+            if (!Focused) Focus();
+            typed = 0;
             base.OnMouseDown(e);
         }
 
@@ -1087,6 +1112,8 @@ namespace DevExpress.XtraEditors
                 dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
                 Location = Point.Empty;
                 dropDown.Items.Add(new ToolStripControlHost(this) { AutoSize = false, Size = Size, Margin = Padding.Empty, Padding = Padding.Empty });
+                // The arrows go to the panel's focused editor (a time's Up, say), not to the drop-down's choice of item.
+                dropDown.PreviewKeyDown += (s, e) => e.IsInputKey = e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down;
             }
             Visible = true;
             ToolStripDropDownClosedEventHandler once = null;
