@@ -285,6 +285,21 @@ namespace DordaVia.Tests
             Assert.Equal("crew@dordavia.example", addresses);
         }
 
+        /// <summary>Manage ▸ Notifications: each band's caption stands above the column headers, over its own columns (Alert over the alert Email and SMS).</summary>
+        [Fact]
+        public void NotificationBandCaptionsStandOverTheirColumns()
+        {
+            frmAircraftNotification form = new frmAircraftNotification();
+            form.Show();
+            GridControl grid = Field<GridControl>(form, "grdAircraftNotification");
+            DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+            Func<string, Rectangle> column = pName => rows.GetColumnDisplayRectangle(rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field<GridColumn>(form, pName)).Index, false);
+            Label alert = grid.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Label>()).Single(l => l.Text == "Alert");
+            int[] bounds = { alert.Left, alert.Right, alert.Parent.Bottom }, columns = { column("gcAlertEmail").Left, column("gcAlertSMS").Right, rows.Top };
+            form.Close();
+            Assert.Equal(columns, bounds);
+        }
+
         /// <summary>Manage ▸ Geofences: a defined geofence is stored and listed again.</summary>
         [Fact]
         public void NewGeofenceIsStoredAndListed()

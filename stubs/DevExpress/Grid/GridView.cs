@@ -1,5 +1,6 @@
 // Plain stand-in for DevExpress DevExpress.XtraGrid.Views.Grid, .Views.BandedGrid and .Views.Card, built on Windows Forms.
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
@@ -29,9 +30,37 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
     }
 
+    // Each band's caption is shown in a row above the column headers, over the span of its shown columns.
     public class BandedGridView : Grid.GridView
     {
+        readonly Panel bandRow = new Panel { Dock = DockStyle.Top };
+
         public List<GridBand> Bands { get; } = new List<GridBand>();
+
+        internal override void Attach(GridControl control)
+        {
+            bandRow.Height = control.Grid.ColumnHeadersHeight;
+            control.Controls.Add(bandRow);
+            control.Controls.SetChildIndex(bandRow, 1);
+            control.Grid.ColumnAdded += (s, e) => PlaceBands();
+            control.Grid.ColumnWidthChanged += (s, e) => PlaceBands();
+            control.Grid.Scroll += (s, e) => PlaceBands();
+            base.Attach(control);
+        }
+
+        void PlaceBands()
+        {
+            DataGridView grid = GridControl.Grid;
+            while (bandRow.Controls.Count < Bands.Count) bandRow.Controls.Add(new Label { TextAlign = ContentAlignment.MiddleCenter, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle });
+            for (int i = 0; i < Bands.Count; i++)
+            {
+                Rectangle[] cells = grid.Columns.Cast<DataGridViewColumn>().Where(c => Bands[i].Columns.Contains(c.Tag as BandedGridColumn))
+                    .Select(c => grid.GetColumnDisplayRectangle(c.Index, false)).Where(c => c.Width > 0).ToArray();
+                bandRow.Controls[i].Text = Bands[i].Caption;
+                bandRow.Controls[i].Visible = cells.Length > 0;
+                if (cells.Length > 0) bandRow.Controls[i].SetBounds(cells.Min(c => c.Left), 0, cells.Max(c => c.Right) - cells.Min(c => c.Left), bandRow.Height);
+            }
+        }
     }
 }
 
