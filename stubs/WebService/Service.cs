@@ -123,7 +123,8 @@ namespace WebService
             "reportDailyFlightClient s sel Flight Aircraft_ID@Aircraft.Client_ID=pClientId Flight_Date>pStartDate Flight_Date<pEndDate",
             "reportFleet s fn",
             "reportDailyServiceStatement s fn",
-            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint",
+            "directFlightSchedules s sel FlightSchedule Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint"
+            + " %Uplift_Location=Refuel_Location",
             "directFlightSchedulesAircraft s sel FlightSchedule Aircraft_ID=pAircraftId Operation_Date~pOperationDate %Waypoint_Count=count:Waypoint",
             "directFlightScheduleItemsClientDate s sel FlightSchedule Aircraft_ID@Aircraft.Client_ID=pClientId? Aircraft_ID@Aircraft.Client_Group=pClientGroup?"
             + " Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId? Operation_Date~pOperationDate+pAll %Waypoint_Count=count:Waypoint",

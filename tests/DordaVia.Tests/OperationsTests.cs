@@ -448,7 +448,7 @@ namespace DordaVia.Tests
             Assert.NotEqual(DateTime.MinValue, Leg("VH-DVB", day, "OPS-CLOSE").ActualArrival);
         }
 
-        /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it.</summary>
+        /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it; the uplift location shows again when Post-Flight reloads the day.</summary>
         [Fact]
         public void PostFlightFiguresAreStoredWithTheLeg()
         {
@@ -459,12 +459,14 @@ namespace DordaVia.Tests
             ((ComboBoxEdit)SessionTests.Field(form, "cmbFlightRules")).SelectedIndex = 0;
             ((SpinEdit)SessionTests.Field(form, "spnPaxActual")).Value = 5;
             ((SpinEdit)SessionTests.Field(form, "spnFuelUplift")).Value = 300;
+            ((Control)SessionTests.Field(form, "txtFuelUpliftLocation")).Text = "YSSY V3 bowser";
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             cFlightScheduleItem item = Leg("VH-DVB", day, "OPS-POST");
             Assert.Equal(5, item.ActualPax);
             Assert.Equal(300, item.FuelUplift);
+            Assert.Equal("YSSY V3 bowser", new cFlightScheduleItems(null, day).Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POST").UpliftLocation);
         }
 
         /// <summary>Post-Flight: a flown leg of the chosen day shows its starting fuel under Fuel Details.</summary>
