@@ -137,6 +137,19 @@ namespace DordaVia.Tests
             Assert.Contains("Messages starting with '^' are restricted system messages", message);
         }
 
+        /// <summary>Fleet ▸ Messages: a date box clicked into and left without typing keeps its value, time included.</summary>
+        [Fact]
+        public void UntouchedDateKeepsItsTime()
+        {
+            frmMessages form = new frmMessages { Aircraft = Aircraft("VH-DVA") };
+            form.Show();
+            DevExpress.XtraEditors.DateEdit end = Field<DevExpress.XtraEditors.DateEdit>(form, "dteEnd");
+            end.Focus();
+            ((Control)SessionTests.Field(form, "txtMessage")).Focus();
+            form.Close();
+            Assert.Equal(new TimeSpan(23, 59, 59), end.DateTime.TimeOfDay);
+        }
+
         /// <summary>Aircraft ▸ History: the flight history lists the aircraft's recorded flights.</summary>
         [Fact]
         public void FlightHistoryListsTheAircraftsFlights()

@@ -492,6 +492,7 @@ namespace DevExpress.XtraEditors
     public class DateEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
+        bool typed;
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -515,10 +516,17 @@ namespace DevExpress.XtraEditors
             return EditValue;
         }
 
-        // Typed text is taken when the box is left or Enter is pressed, not per key.
+        // Typed text is taken when the box is left or Enter is pressed, not per key; a box left untouched keeps its value.
         protected override void OnTextChanged(EventArgs e)
         {
             if (!Focused) base.OnTextChanged(e);
+            else typed = true;
+        }
+
+        protected override void OnEditValueChanged()
+        {
+            typed = false;
+            base.OnEditValueChanged();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -535,8 +543,10 @@ namespace DevExpress.XtraEditors
 
         void TakeText()
         {
+            if (!typed) return;
             EditValue = ParseText(Text);
             if (EditValue is DateTime d && Text != Properties.GetDisplayText(d)) Text = Properties.GetDisplayText(d);
+            typed = false;
         }
 
         protected override void OnButtonClick(EditorButton button)
