@@ -578,8 +578,7 @@ namespace DevExpress.XtraEditors
     public class TimeEdit : DateTimePicker
     {
         object editValue;
-        int typed; // digits typed into the chosen field
-        bool movedOn; // the last digit filled its field and the next was chosen, so a ':' typed now is that step
+        int typed; // digits typed into the chosen field; -1 when two filled the one before and this was chosen
 
         public event EventHandler EditValueChanged;
 
@@ -650,11 +649,12 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            bool digit = char.IsDigit(e.KeyChar), next = digit ? ++typed == 2 : e.KeyChar == ':' && !movedOn;
-            movedOn = digit && next;
-            if (!next) return;
-            typed = 0;
-            base.OnKeyDown(new KeyEventArgs(Keys.Right));
+            if (e.KeyChar == ':' && typed < 0) typed = 0; // the digits took that step
+            else if (char.IsDigit(e.KeyChar) ? (typed = Math.Max(typed, 0) + 1) == 2 : e.KeyChar == ':')
+            {
+                typed = char.IsDigit(e.KeyChar) ? -1 : 0;
+                base.OnKeyDown(new KeyEventArgs(Keys.Right));
+            }
         }
 
         // Mono leaves no field chosen when focus comes back; the hours are, as the caret starts there.
