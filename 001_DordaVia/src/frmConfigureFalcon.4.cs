@@ -276,6 +276,8 @@ namespace DordaVia
                 SetSpin(spnMovementDelay, config.MovementDelay);
                 txtCurrentFirmware.Text = config.MainFirmware;
                 txtCurrentModem.Text = config.ModemFirmware;
+                foreach (EventHandler handler in new EventHandler[] { rgInterval_SelectedIndexChanged, cmbCruiseAction_SelectedIndexChanged, cmbExcessG_SelectedIndexChanged, cmbVoltage_SelectedIndexChanged, cmbFlight_SelectedIndexChanged, cmbHover_SelectedIndexChanged, cmbTaxi_SelectedIndexChanged, cmbRateOfChange_SelectedIndexChanged, chkAllowText_CheckedChanged, chkMovementDelay_CheckedChanged })
+                    handler(this, EventArgs.Empty);
             }
             catch (Exception ex)
             {

@@ -114,10 +114,10 @@ namespace DordaVia
 
     public enum eFalconTextLimit { Unlimited, Max100, Max250, Max500, Max750, Max1000, Max2500, Max5000 }
 
-    // The device's 4-bit block speed code (2..17 kts) and 6-bit takeoff speed code (36..99 kts).
-    public enum eFalconBlockSpeed { Speed2kts = 0, Speed17kts = 15 }
+    // The device's 4-bit block speed code (5..80 kts) and 6-bit takeoff speed code (20..335 kts), in steps of 5 kts.
+    public enum eFalconBlockSpeed { Speed5kts = 0, Speed80kts = 15 }
 
-    public enum eFalconTakeoffSpeed { Speed36kts = 0, Speed99kts = 63 }
+    public enum eFalconTakeoffSpeed { Speed20kts = 0, Speed335kts = 63 }
 
     // The device's 6-bit cruise altitude code.
     public enum eFalconAltitude { Ground = 0 }

@@ -107,25 +107,25 @@ namespace DordaVia
             return released < mine ? eUpgradeOption.Beta : eUpgradeOption.Current;
         }
 
-        // The device codes are 0-based steps of 1 kt from 2 kts (block) and from 36 kts (takeoff).
+        // The device codes are 0-based steps of 5 kts from 5 kts (block) and from 20 kts (takeoff), the index in the forms' lists.
         public static int ConvertFalconBlockSpeed(eFalconBlockSpeed pSpeed)
         {
-            return (int)pSpeed + 2;
+            return (int)pSpeed * 5 + 5;
         }
 
         public static eFalconBlockSpeed ConvertFalconBlockSpeed(int pSpeed)
         {
-            return (eFalconBlockSpeed)Math.Max(0, Math.Min(15, pSpeed - 2));
+            return (eFalconBlockSpeed)Math.Max(0, Math.Min(15, (pSpeed - 5) / 5));
         }
 
         public static int ConvertFalconTakeoffSpeed(eFalconTakeoffSpeed pSpeed)
         {
-            return (int)pSpeed + 36;
+            return (int)pSpeed * 5 + 20;
         }
 
         public static eFalconTakeoffSpeed ConvertFalconTakeoffSpeed(int pSpeed)
         {
-            return (eFalconTakeoffSpeed)Math.Max(0, Math.Min(63, pSpeed - 36));
+            return (eFalconTakeoffSpeed)Math.Max(0, Math.Min(63, (pSpeed - 20) / 5));
         }
 
         public static eFalconAltitude ConvertFalconAltitude(int pAltitude)

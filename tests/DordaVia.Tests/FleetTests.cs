@@ -174,7 +174,7 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
-        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds and message options are saved and shown again on reopening.</summary>
+        /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds (stored as the kts shown) and message options are saved and shown again on reopening, with the rate boxes enabled for Full Reporting.</summary>
         [Fact]
         public void FalconConfigurationIsSavedAndShownAgain()
         {
@@ -186,7 +186,7 @@ namespace DordaVia.Tests
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbEngine")).SelectedItem = "Recorded Only";
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbTakeoffSpeed")).SelectedItem = "50";
             ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbLandingSpeed")).SelectedItem = "40";
-            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbRateOfChange")).SelectedItem = "Recorded Only";
+            ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(form, "cmbRateOfChange")).SelectedItem = "Full Reporting";
             string[] boxes = { "chkAllowText", "chkAllowEmail", "chkAllowAttachments" };
             foreach (string box in boxes)
                 ((CheckBox)SessionTests.Field(form, box)).Checked = true;
@@ -196,8 +196,8 @@ namespace DordaVia.Tests
             ((CheckBox)SessionTests.Field(form, "chkAbnormalPowerCheck")).Checked = false;
             string message = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
-            frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") };
-            SessionTests.Click(reopened, "btnFetchConfig_Click");
+            cAircraftConfiguration stored = new cAircraftConfiguration(1, "Falcon", "");
+            frmConfigureFalcon reopened = new frmConfigureFalcon { Aircraft = new cAircraftMaint(1, "") { Configuration = stored } };
             reopened.Close();
             Assert.Contains("The Falcon configuration has been saved.", message);
             Assert.Equal("3 min", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbIntervalDefault")).SelectedItem);
@@ -205,11 +205,13 @@ namespace DordaVia.Tests
             Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbEngine")).SelectedItem);
             Assert.Equal("50", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbTakeoffSpeed")).SelectedItem);
             Assert.Equal("40", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbLandingSpeed")).SelectedItem);
-            Assert.Equal("Recorded Only", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbRateOfChange")).SelectedItem);
+            Assert.Equal("Full Reporting", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbRateOfChange")).SelectedItem);
             Assert.All(boxes, box => Assert.True(((CheckBox)SessionTests.Field(reopened, box)).Checked));
             Assert.Equal("20000", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbCruiseAltitude")).SelectedItem);
             Assert.Equal("15", ((DevExpress.XtraEditors.ComboBoxEdit)SessionTests.Field(reopened, "cmbTaxiSpeed")).SelectedItem);
             Assert.Equal(2000, ((NumericUpDown)SessionTests.Field(reopened, "spnRateOfAscent")).Value);
+            Assert.True(((NumericUpDown)SessionTests.Field(reopened, "spnRateOfAscent")).Enabled);
+            Assert.Equal(new[] { 50, 40, 15 }, new[] { stored.TakeoffSpeed, stored.LandingSpeed, stored.BlockStartSpeed });
             Assert.False(((CheckBox)SessionTests.Field(reopened, "chkAbnormalPowerCheck")).Checked);
         }
 
