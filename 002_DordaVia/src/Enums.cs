@@ -76,9 +76,9 @@ namespace DordaVia
 
     public enum eFlightScheduleStatus
     {
-        Planned, InFlight, Underway, Arrived, Closed, ClosedManual, Cancelled, New, None, OffFri,
+        Planned, InFlight, Underway, Arrived, Closed, ClosedManual, Cancelled, None, OffFri,
         // The service stores only the statuses ConvertFlightScheduleStatus names; an entered departure or arrival is one of them, a leg not yet flown ('P') the scheduled or pending one.
-        Flying = InFlight, Departed = InFlight, Completed = Arrived, NotDeparted = Planned, Pending = Planned, Scheduled = Planned
+        Flying = InFlight, Departed = InFlight, Completed = Arrived, NotDeparted = Planned, Pending = Planned, Scheduled = Planned, New = Planned
     }
 
     public enum eWaypointStatus { Planned, Proposed, Forecast, Enroute, NextLeg, Arrived, Missed, Cancelled, OffFri }

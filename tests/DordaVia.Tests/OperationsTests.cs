@@ -192,6 +192,19 @@ namespace DordaVia.Tests
             Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-EDIT").Comments);
         }
 
+        /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
+        [Fact]
+        public void PlannedLegIsCancelled()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(27);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = NewSchedule("VH-DVB", day, "OPS-CANCEL") };
+            form.Show();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnCancel_ItemClick"), "OK");
+            form.Close();
+            Assert.Equal("", messages);
+            Assert.Equal(eFlightScheduleStatus.Cancelled, Leg("VH-DVB", day, "OPS-CANCEL").Status);
+        }
+
         /// <summary>Pre-Flight ▸ Delay: delaying a leg moves its planned times and notes the delay.</summary>
         [Fact]
         public void DelayMovesThePlannedTimesOfTheLeg()
