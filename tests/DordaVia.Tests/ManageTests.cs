@@ -372,6 +372,29 @@ namespace DordaVia.Tests
             Assert.Empty(new cScheduledRouteLegs(route));
         }
 
+        /// <summary>Manage ▸ Scheduled Routes ▸ leg: the Origin box keeps the keys while its location list is open; Escape closes the list once, and the box types on.</summary>
+        [Fact]
+        public void LocationListLeavesTheKeysWithTheBox()
+        {
+            cScheduledRoute route = new cScheduledRoute(0, cGeneralFunctions.Subscription.ClientObj, "", "T4 Keyed Route", "", eState.New);
+            route.ScheduledRouteLegs.Add(new cScheduledRouteLeg(route) { CycleNumber = 1, State = eState.New });
+            frmScheduledRouteLeg form = new frmScheduledRouteLeg { ScheduledRouteLegs = route.ScheduledRouteLegs };
+            form.Show();
+            ComboBoxEdit origin = Field<ComboBoxEdit>(form, "cmbOrigin");
+            origin.Focus();
+            // Typed as the message loop delivers keys to the focused box: "Br" opens the location list, Escape twice, then "is".
+            foreach (char key in "Br\x1b\x1bis")
+            {
+                Message m = Message.Create(origin.Handle, key == (char)Keys.Escape ? 0x100 : 0x102, (IntPtr)key, IntPtr.Zero); // WM_KEYDOWN, WM_CHAR
+                origin.WindowTarget.OnMessage(ref m);
+            }
+            bool kept = origin.Focused;
+            string typed = origin.Text;
+            form.Close();
+            Assert.True(kept);
+            Assert.Equal("Bris", typed);
+        }
+
         /// <summary>Manage ▸ Scheduled Routes: offered to the licensed fleet, refused once an unlicensed aircraft is in it, as the button checks.</summary>
         [Fact]
         public void ScheduledRoutesNeedProfessionalLicences()

@@ -326,6 +326,7 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
+        ListBox list;
         int selectedIndex = -1;
 
         public event EventHandler SelectedIndexChanged;
@@ -412,7 +413,10 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             if (e.Handled || Properties.ReadOnly) return;
-            if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); e.Handled = true; }
+            // The box keeps the keyboard while its list is open: the arrows move in the list, Enter takes its item, Escape closes it.
+            if (list != null && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)) { list.SelectedIndex = Math.Min(list.Items.Count - 1, Math.Max(0, list.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1))); e.Handled = true; }
+            else if (list != null && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)) { CloseList(e.KeyCode == Keys.Enter); e.Handled = true; }
+            else if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); e.Handled = true; }
             else if (e.KeyCode == Keys.Down && SelectedIndex < Properties.Items.Count - 1) { SelectedIndex++; e.Handled = true; }
             else if (e.KeyCode == Keys.Up && SelectedIndex > 0) { SelectedIndex--; e.Handled = true; }
         }
@@ -423,29 +427,57 @@ namespace DevExpress.XtraEditors
             CancelEventArgs c = new CancelEventArgs();
             QueryPopUp?.Invoke(this, c);
             if (c.Cancel || !Properties.RaiseQueryPopUp(this)) return;
-            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Font = Font };
+            list = new PopupList { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Font = Font };
             foreach (object item in Properties.Items) list.Items.Add(item);
             list.SelectedIndex = SelectedIndex;
             PrepareList(list);
             list.Size = new Size(Width, Math.Max(1, Math.Min(Properties.DropDownRows, list.Items.Count)) * list.ItemHeight + 4);
             dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-            Action accept = () =>
-            {
-                int index = list.SelectedIndex;
-                dropDown.Close();
-                if (index >= 0) SelectedIndex = index;
-            };
-            list.MouseClick += (s, e) => accept();
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) accept(); else if (e.KeyCode == Keys.Escape) dropDown.Close(); };
+            list.MouseClick += (s, e) => CloseList(true);
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
                 Properties.RaiseCloseUp(this, EditValue);
             };
             Properties.RaisePopup(this);
-            dropDown.Show(this, new Point(0, Height));
-            list.Focus();
+            // The box has the focus and the keys while its list is open. The drop-down is made visible rather than shown:
+            // Show would take the application's keyboard, and under Mono keep it after the list closes.
+            Focus();
+            dropDown.Location = PointToScreen(new Point(0, Height));
+            dropDown.Visible = true;
+        }
+
+        // A list closes once, however many keys or clicks reach it. Its item is taken as an item, as the items may have been
+        // filled again while it was open.
+        void CloseList(bool accept)
+        {
+            ListBox shown = list;
+            if (shown == null) return;
+            list = null;
+            dropDown.Close();
+            if (accept && shown.SelectedIndex >= 0) SelectedItem = shown.SelectedItem;
+        }
+
+        // Clicking elsewhere takes the focus from the box, and closes its list.
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e);
+            CloseList(false);
+        }
+
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return list != null && (keyData == Keys.Enter || keyData == Keys.Escape) || base.IsInputKey(keyData);
+        }
+
+        // A click in the list leaves the focus in the box.
+        sealed class PopupList : ListBox
+        {
+            public PopupList()
+            {
+                SetStyle(ControlStyles.Selectable, false);
+            }
         }
 
         protected virtual void PrepareList(ListBox list)
