@@ -337,7 +337,6 @@ namespace DordaVia.Tests
             Control focused = box.Parent.Controls.Cast<Control>().Single(c => c.Focused);
             foreach (char key in "10:59") wndProc.Invoke(focused, new object[] { Message.Create(focused.Handle, 0x102, (IntPtr)key, IntPtr.Zero) }); // WM_CHAR
             SessionTests.Click(main, "btnScheduleDepartureOK_Click");
-            box.Parent.Parent.Dispose(); // the pop-up's drop-down is no child of the window, so it goes with the test, not at the exit
             main.Dispose();
             Assert.Equal(day.AddHours(10).AddMinutes(59), Leg("VH-DVB", day, "OPS-TYPED").ActualDeparture);
         }

@@ -438,6 +438,7 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
+                ((Control)s).BeginInvoke(new Action(((Control)s).Dispose)); // nothing shows a closed list again
                 Properties.RaiseCloseUp(this, EditValue);
             };
             Properties.RaisePopup(this);
@@ -600,6 +601,7 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
+                ((Control)s).BeginInvoke(new Action(((Control)s).Dispose)); // nothing shows a closed list again
                 Properties.RaiseCloseUp(this, EditValue);
             };
             Properties.RaisePopup(this);
@@ -1153,6 +1155,7 @@ namespace DevExpress.XtraEditors
             {
                 dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
                 Location = Point.Empty;
+                FindForm().Disposed += (s, e) => dropDown.Dispose(); // the panel goes with its form, though its drop-down is no child of it
                 dropDown.Items.Add(new ToolStripControlHost(this) { AutoSize = false, Size = Size, Margin = Padding.Empty, Padding = Padding.Empty });
                 // The arrows go to the panel's focused editor (a time's Up, say), not to the drop-down's choice of item.
                 dropDown.PreviewKeyDown += (s, e) => e.IsInputKey = e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down;
