@@ -438,7 +438,7 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
-                ((Control)s).BeginInvoke(new Action(((Control)s).Dispose)); // nothing shows a closed list again
+                ((Control)s).BeginInvoke(new Action(((Control)s).Dispose)); // nothing shows a closed list again; it was made visible, not shown, so no tool strip keeps it
                 Properties.RaiseCloseUp(this, EditValue);
             };
             Properties.RaisePopup(this);
@@ -601,7 +601,6 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
-                ((Control)s).BeginInvoke(new Action(((Control)s).Dispose)); // nothing shows a closed list again
                 Properties.RaiseCloseUp(this, EditValue);
             };
             Properties.RaisePopup(this);
