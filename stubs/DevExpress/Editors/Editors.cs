@@ -682,10 +682,14 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            if (e.KeyChar == ':' && typed < 0) typed = 0; // the digits took that step
-            else if (char.IsDigit(e.KeyChar) ? (typed = Math.Max(typed, 0) + 1) == 2 : e.KeyChar == ':')
+            if (e.KeyChar == ':')
             {
-                typed = char.IsDigit(e.KeyChar) ? -1 : 0;
+                if (typed >= 0) base.OnKeyDown(new KeyEventArgs(Keys.Right)); // unless the digits took that step
+                typed = 0;
+            }
+            else if (char.IsDigit(e.KeyChar) && (typed = Math.Max(typed, 0) + 1) == 2)
+            {
+                typed = -1;
                 base.OnKeyDown(new KeyEventArgs(Keys.Right));
             }
         }
