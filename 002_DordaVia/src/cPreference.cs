@@ -176,7 +176,9 @@ namespace DordaVia
 						lXmlDoc = new XmlDocument();
 						lXmlDoc.LoadXml(lResult);
 						// Every "row" element overwrites the same fields, so the last row wins.
-						// With no rows the object keeps its defaults and stays New.
+						// With no rows the object keeps its defaults and stays New, with the
+						// subscription's logon, so a reload from it before the first save finds that user.
+						_logon = cGeneralFunctions.Subscription.Logon;
 						foreach(XmlNode lnode in lXmlDoc.DocumentElement.SelectNodes("row"))
 						{
 							_name = cGeneralFunctions.Subscription.Name;

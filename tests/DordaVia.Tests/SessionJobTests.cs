@@ -108,6 +108,20 @@ namespace DordaVia.Tests
             Assert.Equal("", messages);
         }
 
+        /// <summary>A new user's first login: the fleet refresh's subscription check, which the clock can start while the welcome is shown, keeps the session his.</summary>
+        [Fact]
+        public void NewUsersSessionStaysHisBeforeHisFirstSave()
+        {
+            string logon = LogInAsNewUser(false);
+            rfrmMain main = new rfrmMain();
+            ((Form)SessionTests.Field(main, "splash")).Close();
+            // The pass that checks the subscription (every 60th).
+            typeof(rfrmMain).GetField("_count", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(main, 59);
+            SessionTests.Click(main, "bgwUpdateFleet_DoWork", new System.ComponentModel.DoWorkEventArgs(null));
+            main.Dispose();
+            Assert.Equal(logon, cGeneralFunctions.Subscription.Logon);
+        }
+
         // App menu ▸ Change User on a main form, its login form answered with pLogon and pPassword.
         private static void ChangeUser(string pLogon, string pPassword)
         {
