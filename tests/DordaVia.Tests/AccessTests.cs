@@ -127,6 +127,34 @@ namespace DordaVia.Tests
             Assert.Equal("The specified Logon already exists. Please choose another logon.", error);
         }
 
+        /// <summary>Manage ▸ Users: in the new row, after a typed name, the Client arrow opens the clients while the row is drawn, and the client picked there is the row's.</summary>
+        [Fact]
+        public void NewRowClientArrowStoresThePick()
+        {
+            frmSubscriptions form = new frmSubscriptions();
+            form.Show();
+            Application.DoEvents();
+            DataGridView rows = Field<GridControl>(form, "grdSubscriptions").Controls.OfType<DataGridView>().Single();
+            Func<string, int> column = pName => rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field(form, pName)).Index;
+            int newRow = rows.RowCount - 1;
+            rows.CurrentCell = rows[column("gcName"), newRow];
+            rows[column("gcName"), newRow].Value = "Access Combo";
+            rows.CurrentCell = rows[column("gcClient"), newRow];
+            Rectangle cell = rows.GetCellDisplayRectangle(column("gcClient"), newRow, false);
+            rows.Focus(); // as the click does
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 5, cell.Top + cell.Height / 2, 0) });
+            _ = rows[column("gcClientGroup"), newRow].Value; // as the row is drawn
+            ComboBox list = (ComboBox)rows.EditingControl;
+            string client = cGeneralFunctions.Subscription.Client;
+            string[] items = list.Items.Cast<object>().Select(Convert.ToString).ToArray();
+            list.SelectedItem = client;
+            rows.CurrentCell = rows[column("gcName"), newRow];
+            cSubscription user = (cSubscription)Field<GridView>(form, "gvSubscriptions").GetRow(GridControl.NewItemRowHandle);
+            form.Dispose();
+            Assert.Contains(client, items);
+            Assert.Equal(client, user.Client);
+        }
+
         /// <summary>Manage ▸ Users ▸ Reset Password: the custom password typed by the administrator is the user's new password.</summary>
         [Fact]
         public void ResetPasswordStoresTheTypedPassword()

@@ -1121,13 +1121,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             else if (e.ColumnIndex == editingColumn && e.RowIndex == grid.CurrentCell?.RowIndex)
                 e.Value = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
-            else
-            {
-                string text = DisplayText(column, value);
-                DataGridViewComboBoxColumn combo = shown as DataGridViewComboBoxColumn;
-                if (combo != null && !combo.Items.Contains(text)) combo.Items.Add(text);
-                e.Value = text;
-            }
+            else e.Value = DisplayText(column, value);
         }
 
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -1182,6 +1176,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             editingColumn = e.ColumnIndex;
+            // A combo cell's list is its editor's items as they are when the editor is shown (ShowingEditor may fill them).
+            DataGridViewComboBoxCell combo = grid[e.ColumnIndex, e.RowIndex] as DataGridViewComboBoxCell;
+            if (combo == null) return;
+            combo.Items.Clear();
+            foreach (object item in ((RepositoryItemComboBox)column.ColumnEdit).Items) combo.Items.Add(Convert.ToString(item));
         }
 
         // A popup container column opens its popup control under the cell instead of a text editor,
