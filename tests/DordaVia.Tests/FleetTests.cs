@@ -54,9 +54,11 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, shown);
         }
 
-        /// <summary>Fleet ▸ Filter ▸ Custom: with a ship focused, the filter box keeps the focus while its key filters the ship out and the ship's ribbon page gives way.</summary>
-        [Fact]
-        public void FilterRowKeepsTheFocusAsItFiltersOutTheFocusedShip()
+        /// <summary>Fleet ▸ Filter ▸ Custom: the filter box keeps the focus while its key filters out the focused ship (whose ribbon page gives way) or, on the Fleet page, the focused aircraft (the ribbon's pages are rebuilt).</summary>
+        [Theory]
+        [InlineData("Whitsunday", "gcRegistration", "V", null)]
+        [InlineData("VH-DVB", "gcRegion", "Q", "rpgFleet")]
+        public void FilterRowKeepsTheFocusAsItFiltersOutTheFocusedRow(string pRegistration, string pColumn, string pKey, string pPage)
         {
             rfrmMain main = MainWithFleet();
             // Shown without its start-up steps (log on, first-run set-up), which MainWithFleet stands in for.
@@ -65,11 +67,12 @@ namespace DordaVia.Tests
             main.Show();
             SessionTests.Click(main, "btnFilterCustom_CheckedChanged");
             GridView view = Field<GridView>(main, "gvFleet");
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == "Whitsunday");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == pRegistration);
             Application.DoEvents();
-            TextBox box = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single().Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, "gcRegistration"));
+            if (pPage != null) main.Ribbon.SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(main, pPage);
+            TextBox box = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single().Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, pColumn));
             box.Focus();
-            box.Text = "V";
+            box.Text = pKey;
             Application.DoEvents();
             bool kept = box.Focused;
             main.Dispose();

@@ -187,10 +187,11 @@ namespace DevExpress.XtraBars.Ribbon
             }
             Toolbar.ItemLinks.Fill(topStrip.Items, false, false);
             topStrip.Visible = topStrip.Items.Count > 0;
-            foreach (TabPage tab in new List<TabPage>(EnumerateTabs())) tab.Dispose();
-            // Mono's tab control takes the focus when its selected tab changes; disabled while its
-            // pages are rebuilt, it leaves the focus with the control the user types in.
+            // Mono's tab control takes the focus when its selected tab changes, as it does when a page
+            // before the selected one is disposed; disabled while its pages are rebuilt, it leaves the
+            // focus with the control the user types in.
             tabs.Enabled = false;
+            foreach (TabPage tab in new List<TabPage>(EnumerateTabs())) tab.Dispose();
             tabs.TabPages.Clear();
             foreach (RibbonPage page in Pages)
             {
