@@ -328,6 +328,8 @@ namespace DordaVia
             this.tctlPages.Dock = DockStyle.Fill;
             this.tctlPages.TabPages.AddRange(new XtraTabPage[] { this.tabUSB, this.tabSettings, this.tabSettingsNew, this.tabMessages });
             this.tctlPages.SelectedTabPage = this.tabUSB;
+            this.cmbAnalog1Instrument.Properties.Items.AddRange(new object[] { "Manifold Pressure", "Fuel Quantity", "Engine RPM", "Fuel Flow", "Custom..." });
+            this.cmbAnalog2Instrument.Properties.Items.AddRange(new object[] { "Manifold Pressure", "Fuel Quantity", "Engine RPM", "Fuel Flow", "Custom..." });
             this.dgCurrentMessages.Size = new Size(420, 120);
             this.dgNewMessages.Size = new Size(420, 120);
             LayOut(this.tabSettings, "Satellite service", this.cmbCurrentService, "Tracking", this.chkTracking, "Tracking interval", this.txtTrackingCurrent,
@@ -343,7 +345,13 @@ namespace DordaVia
                 "First name", this.txtNewFirstName, "Last name", this.txtNewLastName, "Pilot ID", this.txtPilotIDNew, "E-mail", this.txtEmailNew,
                 "SMS", this.txtSMSNew, "Activation date", this.dtActivationDateNew, "Reversion timeout", this.spnReversionTimeoutNew, "Messages", this.dgNewMessages);
             this.btnSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSave_ItemClick);
-            this.btnClose.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnClose_ItemClick);
+            this.btnClose.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnClose_Click);
+            this.chkTrackingNew.CheckedChanged += new System.EventHandler(this.chkTracking_CheckedChanged);
+            this.cmbAnalog1Instrument.SelectedIndexChanged += new System.EventHandler(this.cmbAnalog1Instrument_SelectedIndexChanged);
+            this.cmbAnalog2Instrument.SelectedIndexChanged += new System.EventHandler(this.cmbAnalog2Instrument_SelectedIndexChanged);
+            this.cmbNewAirframeType.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.OpenAirframeScreen);
+            this.Load += new System.EventHandler(this.ChangeProfile);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigureIndigoOne_FormClosing);
         }
 
         private static void LayOut(Control page, params object[] rows)

@@ -138,6 +138,7 @@ namespace DordaVia
         // Writes the new-settings editors into the unit's settings, the inverse of ShowCurrentSettings.
         private void ApplyNewSettings()
         {
+            EnsureServiceConfiguration();
             IndigoOneBase.UnitCase unit = m_indigo.Case;
             unit.ckRedundant = chkDuplicates.Checked ? '1' : '0';
             unit.ckPilotDisable = chkDisableNew.Checked ? '1' : '0';
@@ -156,12 +157,12 @@ namespace DordaVia
             unit.ckPin = chkPilotPINNew.Checked ? '1' : '0';
             unit.ckAlphaScrollRate = (byte)(IndigoOneBase.TextScrollSpeed)Enum.Parse(typeof(IndigoOneBase.TextScrollSpeed), txtTextSpeed.Text);
             unit.ckAnalog1Trigger = Trigger(cmbAnalog1Action);
-            unit.ckAnalog1Flags = (byte)(IndigoOneBase.AnalogInputType)Enum.Parse(typeof(IndigoOneBase.AnalogInputType), cmbAnalog1Type.Text);
+            unit.ckAnalog1Flags = AnalogType(cmbAnalog1Type);
             unit.csPilotAnalog1Inst = cmbAnalog1Instrument.Text;
             unit.ckAnalog1Min = (ushort)spnAnalog1TriggerMin.Value;
             unit.ckAnalog1Max = (ushort)spnAnalog1TriggerMax.Value;
             unit.ckAnalog2Trigger = Trigger(cmbAnalog2Action);
-            unit.ckAnalog2Flags = (byte)(IndigoOneBase.AnalogInputType)Enum.Parse(typeof(IndigoOneBase.AnalogInputType), cmbAnalog2Type.Text);
+            unit.ckAnalog2Flags = AnalogType(cmbAnalog2Type);
             unit.csPilotAnalog2Inst = cmbAnalog2Instrument.Text;
             unit.ckAnalog2Min = (ushort)spnAnalog2TriggerMin.Value;
             unit.ckAnalog2Max = (ushort)spnAnalog2TriggerMax.Value;
@@ -173,14 +174,16 @@ namespace DordaVia
             m_indigo.PilotSMS = txtSMSNew.Text;
         }
 
-        private static byte Trigger(DevExpress.XtraEditors.ComboBoxEdit action)
+        // The type lists (cGeneralFunctions.PopulateAnalogs) hold the input types in value order; a type set in code is its name.
+        private static byte AnalogType(DevExpress.XtraEditors.ComboBoxEdit type)
         {
-            return (byte)(IndigoEventTriggerType)Enum.Parse(typeof(IndigoEventTriggerType), action.Text);
+            return type.SelectedIndex >= 0 ? (byte)type.SelectedIndex : (byte)(IndigoOneBase.AnalogInputType)Enum.Parse(typeof(IndigoOneBase.AnalogInputType), type.Text);
         }
 
-        private void btnClose_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        // The lists show LogOnly and LogNotify as "Log Only" and "Log and Notify".
+        private static byte Trigger(DevExpress.XtraEditors.ComboBoxEdit action)
         {
-            Close();
+            return (byte)(IndigoEventTriggerType)Enum.Parse(typeof(IndigoEventTriggerType), action.Text.Replace(" and ", "").Replace(" ", ""));
         }
 
         private void btnUSB_Click(object sender, EventArgs e)

@@ -187,6 +187,35 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
+        /// <summary>Configure (Indigo One) with a unit loaded: the new profile's notification, trigger speed and analog input type can be changed and are saved to the unit with its satellite service, and Close closes without asking.</summary>
+        [Fact]
+        public void IndigoOneProfileIsChangedSavedToTheUnitAndClosed()
+        {
+            string drive = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            new IndigoTrackLibrary.IndigoOne().Save(drive);
+            frmConfigureIndigoOne form = new frmConfigureIndigoOne();
+            form.Show();
+            form.GetType().GetMethod("LoadUnit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { drive });
+            DevExpress.XtraEditors.ComboBoxEdit takeoff = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbTakeoff");
+            DevExpress.XtraEditors.SpinEdit speed = Field<DevExpress.XtraEditors.SpinEdit>(form, "spnTakeoffNew");
+            Assert.True(takeoff.Enabled && speed.Enabled);
+            takeoff.SelectedItem = "Log Only";
+            speed.Value = 70;
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbAnalog2Type").SelectedItem = "Standard Analog";
+            string message = SessionTests.AnswerMessageBox(() =>
+            {
+                ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnSave")).PerformClick();
+                ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnClose")).PerformClick();
+            }, "Yes");
+            IndigoTrackLibrary.IndigoOne unit = IndigoTrackLibrary.IndigoOne.Load(drive);
+            Assert.Equal("", message);
+            Assert.True(form.IsDisposed);
+            Assert.Equal((byte)IndigoTrackLibrary.IndigoEventTriggerType.LogOnly, unit.Case.ckTakeoffEvent);
+            Assert.Equal(70, unit.Case.ckTakeoffSpeed);
+            Assert.Equal((byte)IndigoTrackLibrary.AnalogInputType.Analog4To20, unit.Case.ckAnalog2Flags);
+            Assert.Equal("Inmarsat D2", IndigoTrackLibrary.Utilities.GetSatelliteID(unit.IndigoSetting.OTHsatelliteID));
+        }
+
         /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds (stored as the kts shown) and message options are saved and shown again on reopening, with the rate boxes enabled for Full Reporting.</summary>
         [Fact]
         public void FalconConfigurationIsSavedAndShownAgain()
