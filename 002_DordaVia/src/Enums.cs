@@ -85,8 +85,8 @@ namespace DordaVia
 
     public enum eAircraftLookup
     {
-        AircraftID, Registration, UnitID, MapRegistration, Call_Sign, DisplayRegistration, DemoRegistration,
-        AircraftId = AircraftID, ByID = AircraftID, ByAircraftId = AircraftID, Id = AircraftID, REGISTRATION = Registration, Callsign = Call_Sign,
+        AircraftID, Registration, UnitID, MapRegistration, Callsign, DisplayRegistration, DemoRegistration,
+        AircraftId = AircraftID, ByID = AircraftID, ByAircraftId = AircraftID, Id = AircraftID, REGISTRATION = Registration, Call_Sign = MapRegistration,
         RegistrationAircraftType = Registration, mapRef = MapRegistration
     }
 

@@ -117,6 +117,27 @@ namespace DordaVia.Tests
             Assert.Equal("YSSY", Leg("VH-DVB", day, "OPS-ADD").DestinationObj.ICAOCode);
         }
 
+        /// <summary>Pre-Flight ▸ Add ▸ Generate from a previous schedule: the aircraft picked by its map registration gives its day's legs to the new day.</summary>
+        [Fact]
+        public void GeneratedFromPreviousScheduleCopiesItsLegs()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(24);
+            NewSchedule("VH-DVB", day, "OPS-GEN");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.AddDays(1);
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnGenerate_Click");
+            ((RadioGroup)SessionTests.Field(form, "rgGenerate")).SelectedIndex = (int)sGeneric.eFleetList.Previous;
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbPreviousAircraft")).SelectedItem = "VH-DVB";
+            ((DateEdit)SessionTests.Field(form, "dtPreviousDate")).DateTime = day;
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnGenerateOK_Click"), "OK");
+            cFlightScheduleItems legs = (cFlightScheduleItems)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdSchedules")).DataSource;
+            form.Close();
+            Assert.Equal("", messages);
+            Assert.Equal(day.Date.AddDays(1).AddHours(9), legs.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-GEN").PlannedDeparture);
+        }
+
         /// <summary>Pre-Flight ▸ Add: a leg without a known origin, or arriving before it departs, is refused with the form's message and not added.</summary>
         [Theory]
         [InlineData("", 9, 11, "A flight schedule must contain a valid origin.")]
