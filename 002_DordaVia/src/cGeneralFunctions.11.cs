@@ -868,10 +868,11 @@ namespace DordaVia
             if (time == 0)
                 return "";
 
-            // time is a fraction of a day. Whole hours are 24 * time and may exceed 24; minutes
-            // are the total minutes modulo 60. 1.25 days gives "30:00".
-            return string.Format("{0:##0}:{1,-2:00}", Math.Floor(24 * time), 
-                                    Math.Floor((1440 * time) % 60));
+            // time is a fraction of a day, rounded once to whole minutes. Whole hours are the
+            // minutes / 60 and may exceed 24; minutes are the total minutes modulo 60. 1.25 days gives "30:00".
+            double minutes = Math.Round(1440 * time);
+            return string.Format("{0:##0}:{1,-2:00}", Math.Floor(minutes / 60), 
+                                    minutes % 60);
 
         }
         

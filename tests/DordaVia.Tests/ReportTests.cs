@@ -92,6 +92,7 @@ namespace DordaVia.Tests
         [InlineData("Flight Summary Report", 2, -3, 2, "Brisbane | Sydney")]
         [InlineData("Flight Detail Report", 2, -3, 2, "Brisbane | Sydney")]
         [InlineData("Fleet Summary Report", 0, -3, 2, "VH-DVB | DVB02 | Beechcraft King Air 350 | 2:00 |  | 2:00 | 2:00 | 2:00 |")]
+        [InlineData("Fleet Summary Report", 0, -61, -59, "VH-DVA | DVA01 | Cessna 208 Caravan |  |  |  |  | 1:55 |")]
         [InlineData("UN Air Tasking Order", 0, -3, 2, "DVA101 | YBBN - Brisbane | YSSY - Sydney")]
         [InlineData("UN Aircraft Usage", 1, 0, 0, "| YBBN - Brisbane | YSSY - Sydney |  |  | 0 |  | 6 | 0 |\nCallsign | DVA01")]
         [InlineData("Fleet Planned Flight Schedule", 0, -3, 2, "DVA101 | YBBN - Brisbane")]

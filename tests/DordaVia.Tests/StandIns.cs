@@ -30,6 +30,9 @@ namespace DordaVia.Tests
             _webService.Kill();
             _webService.WaitForExit();
             AddMakerStaff(data);
+            // A flight of 115 minutes, 60 days back, for the Fleet Summary's hh:mm.
+            DateTime takeoff = DateTime.UtcNow.Date.AddDays(-60).AddHours(1);
+            Add(data, "Flight", "Flight_ID", "9", "Aircraft_ID", "1", "Registration", "VH-DVA", "Flight_Date", takeoff.ToString("s"), "Takeoff", takeoff.ToString("s"), "Landing", takeoff.AddMinutes(115).ToString("s"));
             _webService = Start("stubs/WebService/bin/Debug/WebService.exe", arguments);
             _smtpSink = Start("stubs/SmtpSink/bin/Debug/SmtpSink.exe", "--port " + smtpPort + " --dir \"" + MailFolder + "\"");
             Config.ProxyServer = "127.0.0.1";
