@@ -79,7 +79,7 @@ namespace WebService
             "fetchAircraftMarker s sel AircraftMarker Aircraft_ID@Aircraft.Unit_ID=pUnitId", "maintAircraftMarker b put AircraftMarker Aircraft_ID=pAircraftId",
             "fetchAircraftNotificationsNew s sel Aircraft Aircraft_ID@SubscriptionAircraft.Subscription_ID=pSubscriptionId +AircraftNotification.Aircraft_ID",
             "maintAircraftNotification b put AircraftNotification Aircraft_ID=pAircraftId", "fetchAircraftWatch s sel AircraftWatch Subscription_ID=pSubscriptionId",
-            "fetchAircraftWatchNotify s sel AircraftWatch Subscription_ID=pSubscriptionId",
+            "fetchAircraftWatchNotify s fn",
             "maintAircraftWatch b put AircraftWatch Subscription_ID=pSubscriptionId Aircraft_ID=pAircraftId",
             "fetchHiddenAircraftNew s fn",
             "demandAircraftAccess b put AccessRequest Registration=pRegistration !Requested", "fetchObservers s sel Observer Aircraft_ID@Aircraft.Client_ID=pClientId +Aircraft.Aircraft_ID +Subscription.Subscription_ID %Subscription=Name",
@@ -639,6 +639,15 @@ namespace WebService
                         if (caller != null) clients.Add(Get(caller, "Client_ID"));
                         return Rows(_store["Client"].Rows.Where(r => clients.Contains(Get(r, "Client_ID"))));
                     }
+                case "fetchAircraftWatchNotify":
+                    // The subscription's watches whose aircraft has reported since the watch's last notification, each with the aircraft's latest position time
+                    // (stored times are all yyyy-MM-ddTHH:mm:ss, so they compare as text).
+                    return Rows(Select(_store["AircraftWatch"], new List<string> { "Subscription_ID=pSubscriptionId" }, prms).Select(w =>
+                    {
+                        Dictionary<string, string> row = new Dictionary<string, string>(w, StringComparer.OrdinalIgnoreCase);
+                        row["Last_Position"] = _store["Position"].Rows.Where(p => Get(p, "Aircraft_ID") == Get(w, "Aircraft_ID")).Select(p => Get(p, "Position_Date")).Max() ?? "";
+                        return row;
+                    }).Where(r => string.CompareOrdinal(r["Last_Position"], Get(r, "Last_Notification")) > 0));
                 case "fetchHiddenAircraftNew":
                     // The aircraft of the subscription's client that the subscription does not hold.
                     return Rows(Select(_store["Aircraft"], new List<string> { "Client_ID@Subscription.Subscription_ID=pSubscriptionId", "%Callsign=CallSign" }, prms)

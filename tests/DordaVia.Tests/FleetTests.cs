@@ -256,6 +256,20 @@ namespace DordaVia.Tests
             Assert.True(new cAircraftWatches().Cast<cAircraftWatch>().Single(w => w.Registration == "VH-DVC").Watch);
         }
 
+        /// <summary>Aircraft watch: the refresh alerts once when a watched aircraft reports a new position, and not again until it reports again.</summary>
+        [Fact]
+        public void WatchedAircraftAlertsOnceForANewPosition()
+        {
+            rfrmMain main = MainWithFleet();
+            cAircraft aircraft = Aircraft("VH-DVB");
+            new cAircraftWatch(aircraft.AircraftId, aircraft.Registration, aircraft.CallSign, aircraft.Client, DateTime.MinValue, DateTime.UtcNow.AddSeconds(-2), true, eState.New).Persist();
+            Func<string> refresh = () => SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "bgwUpdateFleet_RunWorkerCompleted", new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false)), "OK", "OK", "OK");
+            new cFlightDatum { UnitId = aircraft.UnitId, PositionDate = DateTime.UtcNow }.Create();
+            Assert.Contains("VH-DVB is currently active", refresh());
+            Assert.DoesNotContain("VH-DVB", refresh());
+            main.Close();
+        }
+
         /// <summary>Acknowledge alert: the seeded open alert, acknowledged with a comment, is no longer open and keeps the user and comment.</summary>
         [Fact]
         public void AcknowledgedAlertIsClosedWithTheComment()
