@@ -165,6 +165,21 @@ namespace DordaVia.Tests
             Assert.Equal(day.Date, date.DateTime.Date);
         }
 
+        /// <summary>Pre-Flight ▸ Add: Operation Date's calendar shows the whole month, its title and arrows and all seven days.</summary>
+        [Fact]
+        public void OperationDateCalendarShowsTheWholeMonth()
+        {
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            DateEdit date = (DateEdit)SessionTests.Field(form, "dteDate");
+            date.PerformClick(date.Properties.Buttons[0]);
+            ToolStripDropDown dropDown = (ToolStripDropDown)SessionTests.Field(date, "dropDown");
+            System.Drawing.Rectangle calendar = ((ToolStripControlHost)dropDown.Items[0]).Control.Bounds;
+            dropDown.Close();
+            form.Close();
+            Assert.True(dropDown.ClientRectangle.Contains(calendar), calendar + " in " + dropDown.ClientRectangle);
+        }
+
         /// <summary>Pre-Flight ▸ Delay: a delay of nothing is refused and the leg keeps its times.</summary>
         [Fact]
         public void ZeroDelayIsRefused()

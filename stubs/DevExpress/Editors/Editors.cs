@@ -605,6 +605,7 @@ namespace DevExpress.XtraEditors
             };
             Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
+            dropDown.Items[0].Size = calendar.Size; // the calendar lays itself out, in the drop-down's font, only once shown
         }
     }
 
