@@ -287,6 +287,29 @@ namespace DordaVia.Tests
             Assert.Equal("VH-DVC", days.Cast<cFlightQuarantineAircraft>().Single().Registration);
         }
 
+        /// <summary>Admin ▸ Quarantined Flights ▸ Details ▸ Regenerate: the range rebuilt is the dates and times typed into its boxes.</summary>
+        [Fact]
+        public void RegenerateTakesTheTypedDates()
+        {
+            DateTime day = DateTime.Today.AddDays(-2), start = day.AddDays(-1).AddHours(7).AddMinutes(45), end = day.AddHours(10).AddMinutes(30);
+            frmFlightQuarantineDetail form = new frmFlightQuarantineDetail { Aircraft = new cAircraftMaint(3, ""), FlightDate = day };
+            form.Show();
+            Application.DoEvents(); // the boxes are drawn, so a click finds their fields
+            // A click on each box's first field, then its keys, as the message loop hands them on.
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (Tuple<string, DateTime> typed in new[] { Tuple.Create("dteStart", start), Tuple.Create("dteEnd", end) })
+            {
+                Control box = (Control)SessionTests.Field(form, typed.Item1);
+                foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                    wndProc.Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)(message & 1), (IntPtr)(box.Height / 2 << 16 | 4)) });
+                foreach (char key in typed.Item2.ToString("g")) wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)key, IntPtr.Zero) }); // WM_CHAR
+            }
+            SessionTests.Click(form, "btnRegenerate_Click");
+            string sql = ((Control)SessionTests.Field(form, "txtSQL")).Text;
+            form.Close();
+            Assert.Contains("'" + start.ToString("dd MMM yyyy HH:mm") + ":00','" + end.ToString("dd MMM yyyy HH:mm") + ":59'", sql);
+        }
+
         /// <summary>Admin ▸ Payment Recon: a purchase is found by its reference, and recording its payment is refused by the service.</summary>
         [Fact]
         public void PaymentRecordedOnReconIsRefusedByTheService()

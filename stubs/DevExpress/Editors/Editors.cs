@@ -612,7 +612,10 @@ namespace DevExpress.XtraEditors
     public class TimeEdit : DateTimePicker
     {
         object editValue;
-        int typed; // digits typed into the chosen field; -1 when two filled the one before and this was chosen
+        int typed; // digits typed into the chosen field; -1 when they filled the one before and this was chosen
+        // The field Mono's picker is taking typed digits into; -1 once the field has them all (two, or a year's four).
+        static readonly System.Reflection.FieldInfo editing =
+            typeof(DateTimePicker).GetField("editing_part_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public event EventHandler EditValueChanged;
 
@@ -660,8 +663,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnValueChanged(eventargs);
             if (editValue is DateTime d && d == Value) return;
-            // Only the time of day is edited; the date part of the value stays (0001-01-01 included).
-            editValue = editValue is DateTime old ? old.Date + Value.TimeOfDay : Value;
+            // A format with no date edits only the time of day; the date part of the value stays (0001-01-01 included).
+            editValue = editValue is DateTime old && CustomFormat.IndexOfAny(new[] { 'd', 'M', 'y' }) < 0 ? old.Date + Value.TimeOfDay : Value;
             ApplyFormat();
             OnEditValueChanged();
         }
@@ -679,7 +682,8 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(e);
         }
 
-        // A time is typed as hh:mm: a field takes two digits and then the next is chosen, or ':' chooses it sooner.
+        // A time is typed as hh:mm, a date as the format shows it (12/13/2026 07:45): a field takes its digits (two, a year four)
+        // and then the next is chosen, or ':' chooses it sooner.
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
@@ -688,10 +692,10 @@ namespace DevExpress.XtraEditors
                 if (typed >= 0) base.OnKeyDown(new KeyEventArgs(Keys.Right)); // unless the digits took that step
                 typed = 0;
             }
-            else if (char.IsDigit(e.KeyChar) && (typed = Math.Max(typed, 0) + 1) == 2)
+            else if (char.IsDigit(e.KeyChar))
             {
-                typed = -1;
-                base.OnKeyDown(new KeyEventArgs(Keys.Right));
+                typed = (int)editing.GetValue(this) < 0 ? -1 : Math.Max(typed, 0) + 1;
+                if (typed < 0) base.OnKeyDown(new KeyEventArgs(Keys.Right));
             }
         }
 
