@@ -245,6 +245,22 @@ namespace DordaVia.Tests
             Assert.Contains("Departed YBBN", data.Cast<cFlightDatum>().Select(d => d.Message));
         }
 
+        /// <summary>Admin ▸ Flight Data: after the client changes, none of its aircraft is selected, and Fetch reads the aircraft the box shows.</summary>
+        [Fact]
+        public void FlightDataFetchAfterAClientChangeReadsTheShownAircraft()
+        {
+            // VH-DVC stands for another client's aircraft, in this log-in's fleet only.
+            Aircraft("VH-DVC").Client = "DordaVia";
+            frmFlightData form = FlightData("VH-DVA");
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbClient")).SelectedItem = "DordaVia";
+            SessionTests.Click(form, "btnFetchData_Click");
+            ComboBoxEdit aircraft = (ComboBoxEdit)SessionTests.Field(form, "cmbAircraft");
+            string unit = ((Control)SessionTests.Field(form, "txtUnitID")).Text;
+            form.Close();
+            Assert.Equal(-1, aircraft.SelectedIndex);
+            Assert.Equal(Aircraft(aircraft.Text.Substring(0, aircraft.Text.IndexOf(" -"))).UnitId, unit);
+        }
+
         /// <summary>Admin ▸ Flight Data: a position is not created for a unit whose firmware the form does not know.</summary>
         [Fact]
         public void FlightDataCreateForUnknownFirmwareIsRefused()

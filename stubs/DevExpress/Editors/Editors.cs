@@ -343,8 +343,8 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            // A value set before its items were added is found among them.
-            get { return selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? selectedIndex : IndexOf(EditValue); }
+            // The edit value's place among the items, whenever they were added or filled again.
+            get { return IndexOf(EditValue); }
             set
             {
                 if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
