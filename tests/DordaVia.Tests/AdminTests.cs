@@ -56,6 +56,32 @@ namespace DordaVia.Tests
             Assert.Equal("DordaVia", new cFlightQuarantineAircrafts(DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Cast<cFlightQuarantineAircraft>().Single().Client);
         }
 
+        /// <summary>Admin ▸ Transfer: the New Client list, just opened over the date box, is drawn on its own background inside a border.</summary>
+        [Fact]
+        public void TransferClientListOpensOnItsOwnBackground()
+        {
+            using (frmAircraftTransfer form = new frmAircraftTransfer { Aircraft = Aircraft("VH-DVC") })
+            using (Bitmap screen = new Bitmap(1, 3))
+            {
+                form.Show();
+                ComboBoxEdit clients = (ComboBoxEdit)SessionTests.Field(form, "cmbNewClient");
+                clients.ShowPopup();
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                // The list's left edge beside its first item, and a point right of that item's text.
+                Point edge = clients.PointToScreen(new Point(0, clients.Height + 4));
+                using (Graphics g = Graphics.FromImage(screen))
+                {
+                    g.CopyFromScreen(edge, Point.Empty, new Size(1, 1));
+                    g.CopyFromScreen(edge + new Size(clients.Width - 6, 0), new Point(0, 2), new Size(1, 1));
+                }
+                // Leaving the box closes its list.
+                ((Control)SessionTests.Field(form, "dtAirtime")).Focus();
+                Application.DoEvents();
+                Assert.True(screen.GetPixel(0, 0).GetBrightness() < 0.5);
+                Assert.Equal(SystemColors.Window.ToArgb(), screen.GetPixel(0, 2).ToArgb());
+            }
+        }
+
         /// <summary>Admin ▸ Reverse Transaction: a requested reversal is listed as pending with who asked and why.</summary>
         [Fact]
         public void RequestedReversalIsListedAsPending()

@@ -427,7 +427,8 @@ namespace DevExpress.XtraEditors
             CancelEventArgs c = new CancelEventArgs();
             QueryPopUp?.Invoke(this, c);
             if (c.Cancel || !Properties.RaiseQueryPopUp(this)) return;
-            list = new PopupList { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Font = Font };
+            // The list draws its own window-coloured background and border: Mono gives a ListBox the form's colour, and the list covers the drop-down's edge.
+            list = new PopupList { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, BackColor = SystemColors.Window, Font = Font };
             foreach (object item in Properties.Items) list.Items.Add(item);
             list.SelectedIndex = SelectedIndex;
             PrepareList(list);
