@@ -56,6 +56,32 @@ namespace DordaVia.Tests
             Assert.Equal("DordaVia", new cFlightQuarantineAircrafts(DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Cast<cFlightQuarantineAircraft>().Single().Client);
         }
 
+        /// <summary>Admin ▸ Transfer: the New Client list, just opened over the date box, is drawn on its own background inside a border.</summary>
+        [Fact]
+        public void TransferClientListOpensOnItsOwnBackground()
+        {
+            using (frmAircraftTransfer form = new frmAircraftTransfer { Aircraft = Aircraft("VH-DVC") })
+            using (Bitmap screen = new Bitmap(1, 3))
+            {
+                form.Show();
+                ComboBoxEdit clients = (ComboBoxEdit)SessionTests.Field(form, "cmbNewClient");
+                clients.ShowPopup();
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                // The list's left edge beside its first item, and a point right of that item's text.
+                Point edge = clients.PointToScreen(new Point(0, clients.Height + 4));
+                using (Graphics g = Graphics.FromImage(screen))
+                {
+                    g.CopyFromScreen(edge, Point.Empty, new Size(1, 1));
+                    g.CopyFromScreen(edge + new Size(clients.Width - 6, 0), new Point(0, 2), new Size(1, 1));
+                }
+                // Leaving the box closes its list.
+                ((Control)SessionTests.Field(form, "dtAirtime")).Focus();
+                Application.DoEvents();
+                Assert.True(screen.GetPixel(0, 0).GetBrightness() < 0.5);
+                Assert.Equal(SystemColors.Window.ToArgb(), screen.GetPixel(0, 2).ToArgb());
+            }
+        }
+
         /// <summary>Admin ▸ Reverse Transaction: a requested reversal is listed as pending with who asked and why.</summary>
         [Fact]
         public void RequestedReversalIsListedAsPending()
@@ -243,6 +269,22 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Equal(new[] { 1, 2, 3 }, data.Cast<cFlightDatum>().Select(d => d.PositionId).OrderBy(i => i));
             Assert.Contains("Departed YBBN", data.Cast<cFlightDatum>().Select(d => d.Message));
+        }
+
+        /// <summary>Admin ▸ Flight Data: after the client changes, none of its aircraft is selected, and Fetch reads the aircraft the box shows.</summary>
+        [Fact]
+        public void FlightDataFetchAfterAClientChangeReadsTheShownAircraft()
+        {
+            // VH-DVC stands for another client's aircraft, in this log-in's fleet only.
+            Aircraft("VH-DVC").Client = "DordaVia";
+            frmFlightData form = FlightData("VH-DVA");
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbClient")).SelectedItem = "DordaVia";
+            SessionTests.Click(form, "btnFetchData_Click");
+            ComboBoxEdit aircraft = (ComboBoxEdit)SessionTests.Field(form, "cmbAircraft");
+            string unit = ((Control)SessionTests.Field(form, "txtUnitID")).Text;
+            form.Close();
+            Assert.Equal(-1, aircraft.SelectedIndex);
+            Assert.Equal(Aircraft(aircraft.Text.Substring(0, aircraft.Text.IndexOf(" -"))).UnitId, unit);
         }
 
         /// <summary>Admin ▸ Flight Data: a position is not created for a unit whose firmware the form does not know.</summary>
