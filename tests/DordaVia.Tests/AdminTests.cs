@@ -56,6 +56,32 @@ namespace DordaVia.Tests
             Assert.Equal("DordaVia", new cFlightQuarantineAircrafts(DateTime.Today.AddDays(-7), DateTime.Today.AddDays(1)).Cast<cFlightQuarantineAircraft>().Single().Client);
         }
 
+        /// <summary>Admin ▸ Transfer: the New Client list, just opened over the date box, is drawn on its own background inside a border.</summary>
+        [Fact]
+        public void TransferClientListOpensOnItsOwnBackground()
+        {
+            using (frmAircraftTransfer form = new frmAircraftTransfer { Aircraft = Aircraft("VH-DVC") })
+            using (Bitmap screen = new Bitmap(1, 3))
+            {
+                form.Show();
+                ComboBoxEdit clients = (ComboBoxEdit)SessionTests.Field(form, "cmbNewClient");
+                clients.ShowPopup();
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                // The list's left edge beside its first item, and a point right of that item's text.
+                Point edge = clients.PointToScreen(new Point(0, clients.Height + 4));
+                using (Graphics g = Graphics.FromImage(screen))
+                {
+                    g.CopyFromScreen(edge, Point.Empty, new Size(1, 1));
+                    g.CopyFromScreen(edge + new Size(clients.Width - 6, 0), new Point(0, 2), new Size(1, 1));
+                }
+                // Leaving the box closes its list.
+                ((Control)SessionTests.Field(form, "dtAirtime")).Focus();
+                Application.DoEvents();
+                Assert.True(screen.GetPixel(0, 0).GetBrightness() < 0.5);
+                Assert.Equal(SystemColors.Window.ToArgb(), screen.GetPixel(0, 2).ToArgb());
+            }
+        }
+
         /// <summary>Admin ▸ Reverse Transaction: a requested reversal is listed as pending with who asked and why.</summary>
         [Fact]
         public void RequestedReversalIsListedAsPending()
@@ -245,6 +271,22 @@ namespace DordaVia.Tests
             Assert.Contains("Departed YBBN", data.Cast<cFlightDatum>().Select(d => d.Message));
         }
 
+        /// <summary>Admin ▸ Flight Data: after the client changes, none of its aircraft is selected, and Fetch reads the aircraft the box shows.</summary>
+        [Fact]
+        public void FlightDataFetchAfterAClientChangeReadsTheShownAircraft()
+        {
+            // VH-DVC stands for another client's aircraft, in this log-in's fleet only.
+            Aircraft("VH-DVC").Client = "DordaVia";
+            frmFlightData form = FlightData("VH-DVA");
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbClient")).SelectedItem = "DordaVia";
+            SessionTests.Click(form, "btnFetchData_Click");
+            ComboBoxEdit aircraft = (ComboBoxEdit)SessionTests.Field(form, "cmbAircraft");
+            string unit = ((Control)SessionTests.Field(form, "txtUnitID")).Text;
+            form.Close();
+            Assert.Equal(-1, aircraft.SelectedIndex);
+            Assert.Equal(Aircraft(aircraft.Text.Substring(0, aircraft.Text.IndexOf(" -"))).UnitId, unit);
+        }
+
         /// <summary>Admin ▸ Flight Data: a position is not created for a unit whose firmware the form does not know.</summary>
         [Fact]
         public void FlightDataCreateForUnknownFirmwareIsRefused()
@@ -285,6 +327,29 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("If you use the regenerate function", messages);
             Assert.Equal("VH-DVC", days.Cast<cFlightQuarantineAircraft>().Single().Registration);
+        }
+
+        /// <summary>Admin ▸ Quarantined Flights ▸ Details ▸ Regenerate: the range rebuilt is the dates and times typed into its boxes.</summary>
+        [Fact]
+        public void RegenerateTakesTheTypedDates()
+        {
+            DateTime day = DateTime.Today.AddDays(-2), start = day.AddDays(-1).AddHours(7).AddMinutes(45), end = day.AddHours(10).AddMinutes(30);
+            frmFlightQuarantineDetail form = new frmFlightQuarantineDetail { Aircraft = new cAircraftMaint(3, ""), FlightDate = day };
+            form.Show();
+            Application.DoEvents(); // the boxes are drawn, so a click finds their fields
+            // A click on each box's first field, then its keys, as the message loop hands them on.
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (Tuple<string, DateTime> typed in new[] { Tuple.Create("dteStart", start), Tuple.Create("dteEnd", end) })
+            {
+                Control box = (Control)SessionTests.Field(form, typed.Item1);
+                foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                    wndProc.Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)(message & 1), (IntPtr)(box.Height / 2 << 16 | 4)) });
+                foreach (char key in typed.Item2.ToString("g")) wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)key, IntPtr.Zero) }); // WM_CHAR
+            }
+            SessionTests.Click(form, "btnRegenerate_Click");
+            string sql = ((Control)SessionTests.Field(form, "txtSQL")).Text;
+            form.Close();
+            Assert.Contains("'" + start.ToString("dd MMM yyyy HH:mm") + ":00','" + end.ToString("dd MMM yyyy HH:mm") + ":59'", sql);
         }
 
         /// <summary>Admin ▸ Payment Recon: a purchase is found by its reference, and recording its payment is refused by the service.</summary>
