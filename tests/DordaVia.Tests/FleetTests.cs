@@ -54,9 +54,11 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, shown);
         }
 
-        /// <summary>Fleet ▸ Filter ▸ Custom: with a ship focused, the filter box keeps the focus while its key filters the ship out and the ship's ribbon page gives way.</summary>
-        [Fact]
-        public void FilterRowKeepsTheFocusAsItFiltersOutTheFocusedShip()
+        /// <summary>Fleet ▸ Filter ▸ Custom: the filter box keeps the focus while its key filters out the focused ship (whose ribbon page gives way) or, on the Fleet page, the focused aircraft (the ribbon's pages are rebuilt).</summary>
+        [Theory]
+        [InlineData("Whitsunday", "gcRegistration", "V", null)]
+        [InlineData("VH-DVB", "gcRegion", "Q", "rpgFleet")]
+        public void FilterRowKeepsTheFocusAsItFiltersOutTheFocusedRow(string pRegistration, string pColumn, string pKey, string pPage)
         {
             rfrmMain main = MainWithFleet();
             // Shown without its start-up steps (log on, first-run set-up), which MainWithFleet stands in for.
@@ -65,11 +67,12 @@ namespace DordaVia.Tests
             main.Show();
             SessionTests.Click(main, "btnFilterCustom_CheckedChanged");
             GridView view = Field<GridView>(main, "gvFleet");
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == "Whitsunday");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraft)view.GetRow(i)).Registration == pRegistration);
             Application.DoEvents();
-            TextBox box = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single().Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, "gcRegistration"));
+            if (pPage != null) main.Ribbon.SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(main, pPage);
+            TextBox box = Field<GridControl>(main, "grdFleet").Controls.OfType<Panel>().Single().Controls.OfType<TextBox>().Single(b => ((DataGridViewColumn)b.Tag).Tag == Field(main, pColumn));
             box.Focus();
-            box.Text = "V";
+            box.Text = pKey;
             Application.DoEvents();
             bool kept = box.Focused;
             main.Dispose();
@@ -187,6 +190,35 @@ namespace DordaVia.Tests
             Assert.Equal(600, new cAircraftMaint(2, "").Configuration.TrackingInterval);
         }
 
+        /// <summary>Configure (Indigo One) with a unit loaded: the new profile's notification, trigger speed and analog input type can be changed and are saved to the unit with its satellite service, and Close closes without asking.</summary>
+        [Fact]
+        public void IndigoOneProfileIsChangedSavedToTheUnitAndClosed()
+        {
+            string drive = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            new IndigoTrackLibrary.IndigoOne().Save(drive);
+            frmConfigureIndigoOne form = new frmConfigureIndigoOne();
+            form.Show();
+            form.GetType().GetMethod("LoadUnit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { drive });
+            DevExpress.XtraEditors.ComboBoxEdit takeoff = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbTakeoff");
+            DevExpress.XtraEditors.SpinEdit speed = Field<DevExpress.XtraEditors.SpinEdit>(form, "spnTakeoffNew");
+            Assert.True(takeoff.Enabled && speed.Enabled);
+            takeoff.SelectedItem = "Log Only";
+            speed.Value = 70;
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbAnalog2Type").SelectedItem = "Standard Analog";
+            string message = SessionTests.AnswerMessageBox(() =>
+            {
+                ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnSave")).PerformClick();
+                ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnClose")).PerformClick();
+            }, "Yes");
+            IndigoTrackLibrary.IndigoOne unit = IndigoTrackLibrary.IndigoOne.Load(drive);
+            Assert.Equal("", message);
+            Assert.True(form.IsDisposed);
+            Assert.Equal((byte)IndigoTrackLibrary.IndigoEventTriggerType.LogOnly, unit.Case.ckTakeoffEvent);
+            Assert.Equal(70, unit.Case.ckTakeoffSpeed);
+            Assert.Equal((byte)IndigoTrackLibrary.AnalogInputType.Analog4To20, unit.Case.ckAnalog2Flags);
+            Assert.Equal("Inmarsat D2", IndigoTrackLibrary.Utilities.GetSatelliteID(unit.IndigoSetting.OTHsatelliteID));
+        }
+
         /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds (stored as the kts shown) and message options are saved and shown again on reopening, with the rate boxes enabled for Full Reporting.</summary>
         [Fact]
         public void FalconConfigurationIsSavedAndShownAgain()
@@ -254,6 +286,20 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Your changes have been saved", message);
             Assert.True(new cAircraftWatches().Cast<cAircraftWatch>().Single(w => w.Registration == "VH-DVC").Watch);
+        }
+
+        /// <summary>Aircraft watch: the refresh alerts once when a watched aircraft reports a new position, and not again until it reports again.</summary>
+        [Fact]
+        public void WatchedAircraftAlertsOnceForANewPosition()
+        {
+            rfrmMain main = MainWithFleet();
+            cAircraft aircraft = Aircraft("VH-DVB");
+            new cAircraftWatch(aircraft.AircraftId, aircraft.Registration, aircraft.CallSign, aircraft.Client, DateTime.MinValue, DateTime.UtcNow.AddSeconds(-2), true, eState.New).Persist();
+            Func<string> refresh = () => SessionTests.AnswerMessageBox(() => SessionTests.Click(main, "bgwUpdateFleet_RunWorkerCompleted", new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false)), "OK", "OK", "OK");
+            new cFlightDatum { UnitId = aircraft.UnitId, PositionDate = DateTime.UtcNow }.Create();
+            Assert.Contains("VH-DVB is currently active", refresh());
+            Assert.DoesNotContain("VH-DVB", refresh());
+            main.Close();
         }
 
         /// <summary>Acknowledge alert: the seeded open alert, acknowledged with a comment, is no longer open and keeps the user and comment.</summary>

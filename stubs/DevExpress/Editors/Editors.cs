@@ -343,8 +343,8 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            // A value set before its items were added is found among them.
-            get { return selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? selectedIndex : IndexOf(EditValue); }
+            // The edit value's place among the items, whenever they were added or filled again.
+            get { return IndexOf(EditValue); }
             set
             {
                 if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
@@ -427,7 +427,8 @@ namespace DevExpress.XtraEditors
             CancelEventArgs c = new CancelEventArgs();
             QueryPopUp?.Invoke(this, c);
             if (c.Cancel || !Properties.RaiseQueryPopUp(this)) return;
-            list = new PopupList { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Font = Font };
+            // The list draws its own window-coloured background and border: Mono gives a ListBox the form's colour, and the list covers the drop-down's edge.
+            list = new PopupList { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, BackColor = SystemColors.Window, Font = Font };
             foreach (object item in Properties.Items) list.Items.Add(item);
             list.SelectedIndex = SelectedIndex;
             PrepareList(list);
@@ -605,13 +606,17 @@ namespace DevExpress.XtraEditors
             };
             Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
+            dropDown.Items[0].Size = calendar.Size; // the calendar lays itself out, in the drop-down's font, only once shown
         }
     }
 
     public class TimeEdit : DateTimePicker
     {
         object editValue;
-        int typed; // digits typed into the chosen field; -1 when two filled the one before and this was chosen
+        int typed; // digits typed into the chosen field; -1 when they filled the one before and this was chosen
+        // The field Mono's picker is taking typed digits into; -1 once the field has them all (two, or a year's four).
+        static readonly System.Reflection.FieldInfo editing =
+            typeof(DateTimePicker).GetField("editing_part_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public event EventHandler EditValueChanged;
 
@@ -659,8 +664,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnValueChanged(eventargs);
             if (editValue is DateTime d && d == Value) return;
-            // Only the time of day is edited; the date part of the value stays (0001-01-01 included).
-            editValue = editValue is DateTime old ? old.Date + Value.TimeOfDay : Value;
+            // A format with no date edits only the time of day; the date part of the value stays (0001-01-01 included).
+            editValue = editValue is DateTime old && CustomFormat.IndexOfAny(new[] { 'd', 'M', 'y' }) < 0 ? old.Date + Value.TimeOfDay : Value;
             ApplyFormat();
             OnEditValueChanged();
         }
@@ -678,7 +683,8 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(e);
         }
 
-        // A time is typed as hh:mm: a field takes two digits and then the next is chosen, or ':' chooses it sooner.
+        // A time is typed as hh:mm, a date as the format shows it (12/13/2026 07:45): a field takes its digits (two, a year four)
+        // and then the next is chosen, or ':' chooses it sooner.
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
@@ -687,10 +693,10 @@ namespace DevExpress.XtraEditors
                 if (typed >= 0) base.OnKeyDown(new KeyEventArgs(Keys.Right)); // unless the digits took that step
                 typed = 0;
             }
-            else if (char.IsDigit(e.KeyChar) && (typed = Math.Max(typed, 0) + 1) == 2)
+            else if (char.IsDigit(e.KeyChar))
             {
-                typed = -1;
-                base.OnKeyDown(new KeyEventArgs(Keys.Right));
+                typed = (int)editing.GetValue(this) < 0 ? -1 : Math.Max(typed, 0) + 1;
+                if (typed < 0) base.OnKeyDown(new KeyEventArgs(Keys.Right));
             }
         }
 
