@@ -946,6 +946,7 @@ namespace DordaVia
                             frmReportPreview.Preview = (e.Button.Caption == "Preview");
                             Cursor = Cursors.Default;
                             DialogResult reportResult = frmReportPreview.ShowDialog(this);
+                            frmReportPreview.Dispose();
                             if (reportResult != DialogResult.OK)
                                 break;
                             RefreshCards(_currentType);

@@ -96,6 +96,7 @@ namespace DordaVia
     			// left on while the user works in it.
     			Cursor = Cursors.Default;
     			f.ShowDialog(this);
+    			f.Dispose();
     		}
     		catch (Exception ex)
     		{
