@@ -216,5 +216,38 @@ namespace DordaVia.Tests
             Assert.Contains(pMessage, messages);
             Assert.Equal("", preview);
         }
+
+        /// <summary>Report Center ▸ a card's Preview that answered with a message is disposed once closed, so no finalizer lays it out at exit (job S9).</summary>
+        [Fact]
+        public void ReportCenterPreviewDialogIsDisposedWhenClosed()
+        {
+            cReport report = Report("Flight Summary Report", 0, -3, 2);
+            report.Persist("");
+            frmReport form = new frmReport();
+            form.Show();
+            TreeView tree = SessionTests.Field<Control>(form, "treeReports").Controls.OfType<TreeView>().Single();
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Flight Summary");
+            DevExpress.XtraGrid.Views.Card.CardView cards = SessionTests.Field<DevExpress.XtraGrid.Views.Card.CardView>(form, "cvReports");
+            cards.FocusedRowHandle = Enumerable.Range(0, cards.RowCount).First(i => ((cReport)cards.GetRow(i)).ReportId == report.ReportId);
+            frmReportPreview dialog = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                dialog = Application.OpenForms.OfType<frmReportPreview>().FirstOrDefault();
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                SessionTests.Click(dialog, "btnRunReport_ItemClick");
+                dialog.Close();
+            };
+            timer.Start();
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "repBtnActions_ButtonClick", new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton { Caption = "Preview" })), "OK");
+            timer.Dispose();
+            form.Close();
+            report.State = eState.Delete;
+            report.Persist("");
+            Assert.Contains("This report requires an aircraft to be selected.", messages);
+            Assert.True(dialog.IsDisposed);
+        }
     }
 }
