@@ -1181,6 +1181,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (combo == null) return;
             combo.Items.Clear();
             foreach (object item in ((RepositoryItemComboBox)column.ColumnEdit).Items) combo.Items.Add(Convert.ToString(item));
+            string text = Convert.ToString(combo.Value); // a value that is none of the items is shown as it is
+            if (text != "" && !combo.Items.Contains(text)) combo.Items.Add(text);
         }
 
         // A popup container column opens its popup control under the cell instead of a text editor,
