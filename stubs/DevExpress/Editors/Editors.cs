@@ -592,6 +592,7 @@ namespace DevExpress.XtraEditors
             if (EditValue is DateTime current && current >= calendar.MinDate && current <= calendar.MaxDate) calendar.SetDate(current);
             dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(calendar) { AutoSize = false, Size = calendar.Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            GC.SuppressFinalize(dropDown.Items[0]); // Mono's host disposes its control when finalized, which fails on the finalizer thread at exit; the control has its own finalizer
             calendar.DateSelected += (s, e) =>
             {
                 DateTime old = DateTime;
@@ -1166,6 +1167,7 @@ namespace DevExpress.XtraEditors
                 Location = Point.Empty;
                 FindForm().Disposed += (s, e) => dropDown.Dispose(); // the panel goes with its form, though its drop-down is no child of it
                 dropDown.Items.Add(new ToolStripControlHost(this) { AutoSize = false, Size = Size, Margin = Padding.Empty, Padding = Padding.Empty });
+                GC.SuppressFinalize(dropDown.Items[0]); // as the date box's calendar host: a dialog left undisposed leaves its panel's host to the finalizer
                 // The arrows go to the panel's focused editor (a time's Up, say), not to the drop-down's choice of item.
                 dropDown.PreviewKeyDown += (s, e) => e.IsInputKey = e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down;
             }
