@@ -74,6 +74,7 @@ namespace DordaVia
                 grdAircraftDowntime.RefreshDataSource();
                 this.Cursor = Cursors.Default;
             }
+            frm.Dispose();
         }
 
         private void repBtnAction_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -98,6 +99,7 @@ namespace DordaVia
                             grdAircraftDowntime.RefreshDataSource();
                             this.Cursor = Cursors.Default;
                         }
+                        frm.Dispose();
                     }
 
                     else if (MessageBox.Show(this, "WARNING: Are you sure you want to remove this aircraft downtime record?", "Delete Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)

@@ -1814,6 +1814,7 @@ namespace DordaVia
 
 					Cursor = Cursors.Default;
 					frmSubscriptions.ShowDialog(this);
+					frmSubscriptions.Dispose();
 				}
 			}
 			catch(Exception ex)
@@ -1862,7 +1863,7 @@ namespace DordaVia
                     grdAircraftMaints.DataSource = _aircraftMaints;
                 }
                 if (frmAircraftAdd != null)
-                    frmAircraftAdd.Close();
+                    frmAircraftAdd.Dispose();
 
                 this.Cursor = Cursors.Default;
             }
@@ -2349,6 +2350,7 @@ namespace DordaVia
 
             Cursor = Cursors.Default;
             frmSubscriptions.ShowDialog(this);
+            frmSubscriptions.Dispose();
 
 		}
 
@@ -2376,6 +2378,7 @@ namespace DordaVia
                     frmConfigLegacy.Aircraft = aircraft;
                     this.Cursor = Cursors.Default;
                     frmConfigLegacy.ShowDialog(this);
+                    frmConfigLegacy.Dispose();
 					break;
                 case "Indigo One":
                 case "Indigo One Remote":
@@ -2383,18 +2386,21 @@ namespace DordaVia
                     frmConfigIndigoOne.Aircraft = aircraft;
                     this.Cursor = Cursors.Default;
                     frmConfigIndigoOne.ShowDialog(this);
+                    frmConfigIndigoOne.Dispose();
                     break;
                 case "Falcon":
                     frmConfigureFalcon frmConfigFalcon = new frmConfigureFalcon();
                     frmConfigFalcon.Aircraft = aircraft;
                     this.Cursor = Cursors.Default;
                     frmConfigFalcon.ShowDialog(this);
+                    frmConfigFalcon.Dispose();
                     break;
                 case "Indigo MOBILE":
                     frmConfigureIndigoMobile frmConfigIndigoMobile = new frmConfigureIndigoMobile();
                     frmConfigIndigoMobile.Aircraft = aircraft;
                     this.Cursor = Cursors.Default;
                     frmConfigIndigoMobile.ShowDialog(this);
+                    frmConfigIndigoMobile.Dispose();
                     break;
                 default:
 					Cursor = Cursors.Default;
@@ -2421,6 +2427,7 @@ namespace DordaVia
 
 			Cursor = Cursors.Default;
 			frmActivation.ShowDialog(this);
+			frmActivation.Dispose();
 		}
 
         private void btnDelete_Click(object sender, System.EventArgs e)
@@ -2444,6 +2451,7 @@ namespace DordaVia
 
                 Cursor = Cursors.Default;
                 frmDelete.ShowDialog(this);
+                frmDelete.Dispose();
                 Cursor = Cursors.WaitCursor;
             }
             // The list is reloaded whether or not the delete dialog was shown or completed. Any
@@ -2516,7 +2524,7 @@ namespace DordaVia
                 grdAircraftMaints.DataSource = _aircraftMaints;
             }
             if (frmAircraftAdd != null)
-                frmAircraftAdd.Close();
+                frmAircraftAdd.Dispose();
 
             this.Cursor = Cursors.Default;
         }

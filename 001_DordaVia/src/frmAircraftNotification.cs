@@ -1299,7 +1299,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtAlertEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtPowerEmail_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1311,7 +1311,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtPowerEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtEngineEmail_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1323,7 +1323,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtEngineEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtBlockEmail_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1335,7 +1335,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtBlockEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         /// <summary>
@@ -1351,7 +1351,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtBlockSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtAlertSMS_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1363,7 +1363,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtAlertSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtPowerSMS_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1375,7 +1375,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtPowerSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtEngineSMS_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1387,7 +1387,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtEngineSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtFlightEmail_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1399,7 +1399,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtFlightEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtVoltageEmail_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1411,7 +1411,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtVoltageEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtGeofenceEmail_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1423,7 +1423,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtGeofenceEmail.Text = form.EmailAddressList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtFlightSMS_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1435,7 +1435,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtFlightSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtVoltageSMS_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1447,7 +1447,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtVoltageSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         private void txtGeofenceSMS_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -1459,7 +1459,7 @@ namespace DordaVia
             if (form.ShowDialog(this) == DialogResult.OK)
                 txtGeofenceSMS.Text = form.SMSList;
 
-            form.Close();
+            form.Dispose();
         }
 
         /// <summary>
@@ -1536,7 +1536,7 @@ namespace DordaVia
                             break;
                         }
                 }
-                form.Close();
+                form.Dispose();
             }
             else
             {
@@ -1601,7 +1601,7 @@ namespace DordaVia
                             break;
                         }
                 }
-                form.Close();
+                form.Dispose();
             }
 
             // Builder results are written straight to the notification object, so the grid is

@@ -955,6 +955,7 @@ namespace DordaVia
 					this.Cursor = Cursors.Default;
 
 					MyForm.ShowDialog(this);
+					MyForm.Dispose();
 				}
 			} 
 			catch (System.Exception err) 
@@ -1108,6 +1109,7 @@ namespace DordaVia
                         this.Cursor = Cursors.Default;
 
                         MyForm.ShowDialog(this);
+                        MyForm.Dispose();
                     }
                 }
             }

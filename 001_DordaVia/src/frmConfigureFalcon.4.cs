@@ -508,6 +508,7 @@ namespace DordaVia
                     cmbUSB.Properties.Items.Add(dlg.SelectedPath);
                     cmbUSB.SelectedItem = dlg.SelectedPath;
                 }
+                dlg.Dispose();
             }
         }
 

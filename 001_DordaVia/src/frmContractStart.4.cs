@@ -278,8 +278,8 @@ namespace DordaVia
 				txtSpEmail.Text = frmEmailEdit.EmailAddressList;
 
 			// A form shown with ShowDialog is not disposed when it closes, so it stays usable
-			// after the dialog returns and its result can be read before Close.
-			frmEmailEdit.Close();
+			// after the dialog returns and its result can be read before it is disposed.
+			frmEmailEdit.Dispose();
 		}
 
 		private void btnOEmail_Click(object sender, EventArgs e)
@@ -294,7 +294,7 @@ namespace DordaVia
 			if (frmEmailEdit.ShowDialog(this) == DialogResult.OK)
 				txtOpEmail.Text = frmEmailEdit.EmailAddressList;
 
-			frmEmailEdit.Close();
+			frmEmailEdit.Dispose();
 		}
 
 		#endregion

@@ -2289,6 +2289,7 @@ namespace DordaVia
 
 			Cursor = Cursors.Default;
 			fm.ShowDialog(this);
+			fm.Dispose();
 
 			ShowDetails();
 		}
@@ -2345,6 +2346,7 @@ namespace DordaVia
                     _flightScheduleItem.ManualPositions = null;
                     ShowDetails();
                 }
+                fm.Dispose();
             }
             catch (Exception ex)
             {
@@ -2403,7 +2405,9 @@ namespace DordaVia
                         _flightScheduleItem.OriginObj.Latitude, _flightScheduleItem.OriginObj.Longitude, 0, 0, 0, "", DateTime.MinValue, "", "", DateTime.UtcNow, eState.Actioned);
                 fm.PreviousPosition = prev;
                 fm.Position = mp;
-                if (fm.ShowDialog(this) != DialogResult.OK) return;
+                DialogResult result = fm.ShowDialog(this);
+                fm.Dispose();
+                if (result != DialogResult.OK) return;
                 _flightScheduleItem.ManualPositions = null;
                 ShowDetails();
             }
@@ -2421,7 +2425,9 @@ namespace DordaVia
 
 			var fm = new frmLocation();
             fm.KnownLocation = ml;
-			if (fm.ShowDialog(this) != DialogResult.OK) return;
+			DialogResult result = fm.ShowDialog(this);
+			fm.Dispose();
+			if (result != DialogResult.OK) return;
 
 			Cursor = Cursors.WaitCursor;
 
@@ -2442,7 +2448,9 @@ namespace DordaVia
 
                 fm.Waypoint = wp;
 
-                if (fm.ShowDialog(this) != DialogResult.OK) return;
+                DialogResult result = fm.ShowDialog(this);
+                fm.Dispose();
+                if (result != DialogResult.OK) return;
                 _flightScheduleItem.Waypoints = null;
                 ShowDetails();
             }
@@ -2471,6 +2479,7 @@ namespace DordaVia
 
             Cursor = Cursors.Default;
             fm.ShowDialog(this);
+            fm.Dispose();
 
             _flightScheduleItem.ManualPositions = null;
             _flightScheduleItem.Waypoints = null;

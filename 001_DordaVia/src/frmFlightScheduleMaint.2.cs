@@ -438,6 +438,7 @@ namespace DordaVia
 
                 Cursor = Cursors.Default;
                 frm.ShowDialog(this);
+                frm.Dispose();
                 Cursor = Cursors.WaitCursor;
 
                 // Rebinding and refreshing pick up status changes made by the start dialog.
@@ -481,6 +482,7 @@ namespace DordaVia
 
                 Cursor = Cursors.Default;
                 frm.ShowDialog(this);
+                frm.Dispose();
                 Cursor = Cursors.WaitCursor;
 
                 grdSchedules.DataSource = _schedule.FlightScheduleItems;

@@ -401,6 +401,7 @@ namespace DordaVia
         cGeneralFunctions.Locations = new cKnownLocations(false, "");
         Cursor = Cursors.Default;
       }
+      locForm.Dispose();
     }
     private void btnViewOrigin_Click(object sender, System.EventArgs e)
     {
@@ -415,6 +416,7 @@ namespace DordaVia
         cGeneralFunctions.Locations = new cKnownLocations(false, "");
         Cursor = Cursors.Default;
       }
+      locForm.Dispose();
     }
     private void cmbWPWaypoint_TextChanged(object sender, System.EventArgs e)
     {
@@ -507,6 +509,7 @@ namespace DordaVia
         cGeneralFunctions.Locations = new cKnownLocations(false, "");
         Cursor = Cursors.Default;
       }
+      locForm.Dispose();
     }
     private void btnWPOK_Click(object sender, System.EventArgs e)
     {

@@ -312,7 +312,7 @@ namespace DordaVia
 			{
 				this.txtEmail.Text = _emails.EmailAddressList;
 			}
-			_emails.Close();
+			_emails.Dispose();
     }
 
     private void btnEditSMS_Click(System.Object sender, System.EventArgs e)
@@ -323,7 +323,7 @@ namespace DordaVia
       {
         this.txtSMS.Text = _sms.SMSList;
       }
-      _sms.Close();
+      _sms.Dispose();
     }
 
 		#endregion

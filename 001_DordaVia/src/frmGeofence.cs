@@ -694,6 +694,7 @@ namespace DordaVia
 					frmGeofenceMap frm = new frmGeofenceMap();
 					frm.Geofence = gf;
 					frm.ShowDialog(this);
+					frm.Dispose();
 				}
 				Cursor = Cursors.Default;
 			}
@@ -727,6 +728,7 @@ namespace DordaVia
 					frmGeofenceAircrafts frm = new frmGeofenceAircrafts {Text = "Aircraft Association - " + gf.Description, LinkedAircraft = gf.Aircrafts};
 					Cursor = Cursors.Default;
 					frm.ShowDialog(this);
+					frm.Dispose();
 					return;
 				}
 

@@ -636,6 +636,7 @@ namespace DordaVia
               grdLocations.DataSource = cGeneralFunctions.Locations;
               Cursor = Cursors.Default;
             }
+            f1.Dispose();
           }
         }
       }
@@ -752,6 +753,7 @@ namespace DordaVia
           grdLocations.DataSource = cGeneralFunctions.Locations;
           Cursor = Cursors.Default;
         }
+        f1.Dispose();
       }
       catch (System.Exception Ex)
       {

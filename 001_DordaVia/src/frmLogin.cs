@@ -650,6 +650,7 @@ namespace DordaVia
 							MessageBox.Show(this, cGeneralFunctions.ResourceString("IndigoTrack is unable to connect to any webservice - please contact IndigoTrack support for assistance. It is possible that certain firewall settings may prevent IndigoTrack from accessing the webservice. The application will now switch to offline mode..."), cGeneralFunctions.ResourceString("IndigoTrack Webservices Unreachable"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
               frmWizard wizard=new frmWizard();
               wizard.ShowDialog(this);
+              wizard.Dispose();
               return;
             }
 					  break;
@@ -665,6 +666,7 @@ namespace DordaVia
                 MessageBox.Show(this, cGeneralFunctions.ResourceString("It appears you are connecting to the Internet through a proxy server. Please enter the proxy information to continue."), cGeneralFunctions.ResourceString("Proxy Settings Missing"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 frmWizard proxyWizard=new frmWizard();
                 proxyWizard.ShowDialog(this);
+                proxyWizard.Dispose();
                 return;
               }
               try
@@ -676,6 +678,7 @@ namespace DordaVia
                   MessageBox.Show(this, cGeneralFunctions.ResourceString("IndigoTrack is unable to connect to any webservice - please contact IndigoTrack support for assistance. It is possible that certain firewall settings may prevent IndigoTrack from accessing the webservice. The application will now switch to offline mode..."), cGeneralFunctions.ResourceString("IndigoTrack Webservices Unreachable"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                   frmWizard wizard=new frmWizard();
                   wizard.ShowDialog(this);
+                  wizard.Dispose();
                   return;
                 }
               }
@@ -798,6 +801,7 @@ namespace DordaVia
 				frmWizard wizard=new frmWizard();
 				Cursor=Cursors.Default;
 				wizard.ShowDialog(this);
+				wizard.Dispose();
 				if (!Config.DirectDataMode) 
 				{
 					IndigoTrackDataAccess.Reset();

@@ -433,6 +433,7 @@ namespace DordaVia
                 {
                     _observers.Persist();
                 }
+                theObserver.Dispose();
                 // The list is reloaded whether the dialog returned OK or was cancelled, so the
                 // grid always ends up showing the stored state.
                 this.Cursor = Cursors.WaitCursor;

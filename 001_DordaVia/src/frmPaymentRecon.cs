@@ -1016,6 +1016,7 @@ namespace DordaVia {
 
                 this.Cursor = Cursors.Default;
                 DialogResult result = f.ShowDialog(this);
+                f.Dispose();
 
                 // reload the payment recons if a change has been made
                 if (result == DialogResult.Yes) {
@@ -1037,6 +1038,7 @@ namespace DordaVia {
 
             this.Cursor = Cursors.Default;
             DialogResult result = f.ShowDialog(this);
+            f.Dispose();
 
             // reload the payment recons if a change has been made
             if (result == DialogResult.Yes) {

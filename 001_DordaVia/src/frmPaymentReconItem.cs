@@ -1647,6 +1647,7 @@ namespace DordaVia {
                     // while the billing form is open.
                     this.Cursor = Cursors.Default;
                     form.ShowDialog(this);
+                    form.Dispose();
                 }
             }catch (Exception ex) {
                 cGeneralFunctions.ApplicationError(ex);

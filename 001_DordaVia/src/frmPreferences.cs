@@ -314,6 +314,7 @@ namespace DordaVia
                 this.Cursor = Cursors.Default;
 
                 f.ShowDialog(this);
+                f.Dispose();
             }
             catch (Exception ex)
             {
@@ -769,12 +770,14 @@ namespace DordaVia
 
                     frmWebserviceWizard f1 = new frmWebserviceWizard();
                     f1.ShowDialog(this);
+                    f1.Dispose();
 
                     break;
                 case "rwCheckMaps":
 
                     frmMapWizard f = new frmMapWizard();
                     f.ShowDialog(this);
+                    f.Dispose();
 
                     break;
 
@@ -782,6 +785,7 @@ namespace DordaVia
 
                     frmSQLWizard f2 = new frmSQLWizard();
                     f2.ShowDialog(this);
+                    f2.Dispose();
 
                     break;
 
@@ -789,6 +793,7 @@ namespace DordaVia
 
                     frmWebserviceWizard f3 = new frmWebserviceWizard();
                     f3.ShowDialog(this);
+                    f3.Dispose();
 
                     break;
 

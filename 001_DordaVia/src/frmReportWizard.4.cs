@@ -369,7 +369,7 @@ namespace DordaVia
             // The address text is replaced only when the builder returns OK. A cancel keeps the
             // existing recipients.
             if (builder.ShowDialog(this) == DialogResult.OK) txtEmail.Text = builder.EmailAddressList;
-            builder.Close();
+            builder.Dispose();
         }
 
         private void frmReportWizard_KeyDown(object sender, KeyEventArgs e)

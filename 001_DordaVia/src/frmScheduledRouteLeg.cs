@@ -1862,7 +1862,7 @@ namespace DordaVia
             }
             // The builder dialog is only read when the user confirms with OK. Cancel leaves the
             // current list unchanged.
-            lForm.Close();
+            lForm.Dispose();
         }
 
         /// <summary>
@@ -1878,7 +1878,7 @@ namespace DordaVia
             {
                 txtSMS.Text = lForm.SMSList;
             }
-            lForm.Close();
+            lForm.Dispose();
         }
     }
 }

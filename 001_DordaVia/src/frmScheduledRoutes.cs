@@ -770,6 +770,7 @@ namespace DordaVia
 			f.ScheduledRouteLegs = rt.ScheduledRouteLegs;
 			Cursor = Cursors.Default;
 			f.ShowDialog(this);
+			f.Dispose();
 
 			// Reloads after the dialog whatever its result, so anything it persisted appears in
 			// the grid.
@@ -897,6 +898,7 @@ namespace DordaVia
 				Cursor = Cursors.Default;
 
                 f.ShowDialog(this);
+                f.Dispose();
                 // Legs are sorted, then renumbered 1..n with no gaps. Legs 1, 3 and 7 become 1, 2
                 // and 3.
                 rt.ScheduledRouteLegs.Sort();
@@ -935,6 +937,7 @@ namespace DordaVia
 				Cursor = Cursors.Default;
 
                 DialogResult r = f.ShowDialog(this);
+                f.Dispose();
                 // A cancelled dialog skips renumbering and saving. The following reload discards
                 // the in-memory edits.
                 if (r != DialogResult.Cancel)

@@ -26,6 +26,7 @@ namespace DordaVia
                 dlg.Filter = "Wave files (*.wav)|*.wav";
                 dlg.FileName = pPath.Text;
                 if (dlg.ShowDialog(this) == DialogResult.OK) { pPath.Text = dlg.FileName; }
+                dlg.Dispose();
             }
         }
 

@@ -710,6 +710,7 @@ namespace DordaVia
             // from _sub's functions, so any result other than Cancel applies the profile.
             frmSecurityProfile frm = new frmSecurityProfile(_sub);
             DialogResult res = frm.ShowDialog();
+            frm.Dispose();
             if (res == DialogResult.Cancel)
                 return;
 

@@ -758,6 +758,7 @@ namespace DordaVia {
                                     frm.LinkedAircraft = c.Aircrafts;
                                     Cursor = Cursors.Default;
                                     DialogResult result = frm.ShowDialog(this);
+                                    frm.Dispose();
                                     if (result == DialogResult.Yes) {
                                         _result = DialogResult.Yes;
                                     }
@@ -774,6 +775,7 @@ namespace DordaVia {
                                     frm.LinkedAircraft = c.Aircrafts;
                                     Cursor = Cursors.Default;
                                     DialogResult result = frm.ShowDialog(this);
+                                    frm.Dispose();
                                     if (result == DialogResult.Yes) {
                                         _result = DialogResult.Yes;
                                     }
@@ -786,6 +788,7 @@ namespace DordaVia {
                                     frm.Text = "User Security - " + c.Name;
                                     Cursor = Cursors.Default;
                                     DialogResult result = frm.ShowDialog(this);
+                                    frm.Dispose();
                                     if (result == DialogResult.Yes) {
                                         _result = DialogResult.Yes;
                                     }
@@ -1170,7 +1173,7 @@ namespace DordaVia {
                 c.Email = frm.EmailAddressList;
             }
 
-            frm.Close();
+            frm.Dispose();
             grdSubscriptions.RefreshDataSource();
         }
         #endregion

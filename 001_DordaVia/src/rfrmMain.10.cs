@@ -66,6 +66,7 @@ namespace DordaVia
                 bool olo = Config.Online;
                 Config.Online = false;
                 f.ShowDialog(this);
+                f.Dispose();
                 Config.Online = olo;
             }
             catch (Exception ex)
@@ -117,6 +118,7 @@ namespace DordaVia
                 frmDelayNotice f = new frmDelayNotice();
                 f.Countdown = cGeneralFunctions.Subscription.OutstandingPaymentDelay;
                 f.ShowDialog(this);
+                f.Dispose();
             }
         }
 
@@ -130,6 +132,7 @@ namespace DordaVia
                 f = new frmSounds();
                 Cursor = Cursors.Default;
                 f.ShowDialog(this);
+                f.Dispose();
             }
             catch (Exception ex)
             {
@@ -428,6 +431,7 @@ namespace DordaVia
 				f.FlightSchedule = fs;
 				Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 
 				// After editing, items are sorted and their cycle numbers are rewritten as 1, 2, 3
 				// in that order. This happens before HasChanges, so renumbering alone counts as a
@@ -659,6 +663,7 @@ namespace DordaVia
                 f.FlightSchedule = new cFlightSchedule();
                 Cursor = Cursors.Default;
                 f.ShowDialog(this);
+                f.Dispose();
                 Cursor = Cursors.WaitCursor;
                 // Reassigning ClientId reloads the current tab, so a newly added schedule appears.
                 ClientId = _clientId;

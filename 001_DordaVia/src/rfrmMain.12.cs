@@ -62,6 +62,7 @@ namespace DordaVia
 				if (ac != null) f.Aircraft = ac;
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 			}
 			
 			catch(Exception a_exp)
@@ -85,6 +86,7 @@ namespace DordaVia
 				if (ac != null) f.Aircraft = ac;
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 
 
 			}//end try
@@ -206,6 +208,7 @@ namespace DordaVia
 					frmDefaultSecurity f = new frmDefaultSecurity();
 					this.Cursor = Cursors.Default;
 					f.ShowDialog(this);
+					f.Dispose();
 					
               
 			}
@@ -341,6 +344,7 @@ namespace DordaVia
 				frmWhatsNew f = new frmWhatsNew();
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 
 			}
 			
@@ -405,6 +409,7 @@ namespace DordaVia
                 frmDataExport rm = new frmDataExport();
                 this.Cursor = Cursors.Default;
                 rm.ShowDialog(this);
+                rm.Dispose();
 
             }//end try
             catch (Exception a_exp)
@@ -458,6 +463,7 @@ namespace DordaVia
 				frmAutoArchive rm = new frmAutoArchive();
 				this.Cursor = Cursors.Default;
 				rm.ShowDialog(this);
+				rm.Dispose();
 
 			}//end try
 			catch(Exception a_exp)
@@ -545,6 +551,7 @@ namespace DordaVia
 				l.FlightSchedule = fs;
 				this.Cursor = Cursors.Default;
 				l.ShowDialog(this);
+				l.Dispose();
 
 				//resort and resequence the flight schedule items 
 				fs.FlightScheduleItems.Sort();
@@ -631,6 +638,7 @@ namespace DordaVia
 						// skipped and Online stays false.
 						Config.Online = false;
 						l.ShowDialog(this);
+						l.Dispose();
 						Config.Online = online;
 
 					}//end try

@@ -274,6 +274,7 @@ namespace DordaVia
 		{
 			frmDebugLogfile cfrm = new frmDebugLogfile();
 			cfrm.ShowDialog();
+			cfrm.Dispose();
 		}
 		private void btnFFRefresh_Click(object sender, EventArgs e)
 		{
@@ -329,6 +330,7 @@ namespace DordaVia
 		{
 			frmBandwidth cfrm = new frmBandwidth();
 			cfrm.ShowDialog();
+			cfrm.Dispose();
 		}
 		private void repBtnFFViewSchedule_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
@@ -360,6 +362,7 @@ namespace DordaVia
 				cfrm.FlightScheduleItem = cItem;
 				Cursor = Cursors.Default;
 				cfrm.ShowDialog(this);
+				cfrm.Dispose();
 				RefreshFlightFollowing();
 			}
 			catch (Exception exc)
@@ -406,6 +409,7 @@ namespace DordaVia
 				cfrm.FlightSchedule = cNewSchedule;
 				Cursor = Cursors.Default;
 				cfrm.ShowDialog(this);
+				cfrm.Dispose();
 
 				// After the dialog, items are sorted and CycleNumber is renumbered 1, 2, 3… in
 				// sorted order before changes are saved.
@@ -450,6 +454,7 @@ namespace DordaVia
 				frmSubscriptionFunction cfrm = new frmSubscriptionFunction();
 				Cursor = Cursors.Default;
 				cfrm.ShowDialog(this);
+				cfrm.Dispose();
 
 			}
 			catch (System.Exception exc)
@@ -476,6 +481,7 @@ namespace DordaVia
 				frmAircraftDowntime cfrm = new frmAircraftDowntime();
 				Cursor = Cursors.Default;
 				cfrm.ShowDialog(this);
+				cfrm.Dispose();
 			}
 			catch (System.Exception exc)
 			{
@@ -588,6 +594,7 @@ namespace DordaVia
 				cfrm.FlightScheduleItem = cItem;
 				Cursor = Cursors.Default;
 				cfrm.ShowDialog(this);
+				cfrm.Dispose();
 			}
 			catch (Exception exc)
 			{

@@ -102,6 +102,7 @@ namespace DordaVia
 
             // The loop restarts the whole main form after an unhandled exception; it ends only on
             // a normal return from Application.Run or when another instance is found.
+            ApplicationContext context = null;
             while (true)
             {
                 try
@@ -113,11 +114,17 @@ namespace DordaVia
                         cGeneralFunctions.WriteDebug(string.Format("Detected that another instance of DordaVia is already running. Terminating application startup."));
                         break;
                     }
-                    Application.Run(new rfrmMain());
+                    context = new ApplicationContext(new rfrmMain());
+                    Application.Run(context);
                 }
                 catch (Exception e)
                 {
                     cGeneralFunctions.ApplicationError(e);
+                    // Mono keeps the failed pass's context as the thread's until the next Run, so
+                    // its disposed main form would own the next main form's drop-downs as they are
+                    // built, failing them and ending that pass's splash with Application.Exit.
+                    if (context != null)
+                        context.MainForm = null;
                     continue;
                 }
                 break;
@@ -184,6 +191,7 @@ namespace DordaVia
                 bool o = Config.Online;
                 Config.Online = false;
                 Form.ShowDialog(this);
+                Form.Dispose();
                 Config.Online = o;
             }
             catch (Exception ex)
@@ -212,6 +220,7 @@ namespace DordaVia
                 frmLog.WindowState = FormWindowState.Maximized;
 		        frmLog.Opacity = 100;
 		        DialogResult result = frmLog.ShowDialog(this);
+		        frmLog.Dispose();
 		        if(result != DialogResult.Cancel)
 		        {
 		            trn.Close();
@@ -255,6 +264,7 @@ namespace DordaVia
 		                    Config.Online = false;
 		                    this.Cursor = Cursors.Default;
 		                    frmPrefs.ShowDialog(this);
+		                    frmPrefs.Dispose();
 		                    Config.Online = o;
 		                }
 

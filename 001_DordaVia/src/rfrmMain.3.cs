@@ -277,6 +277,7 @@ namespace DordaVia
 					// both the wizard result and the splash result are checked, because either one
 					// can cancel startup.
 					dlgRet = o.ShowDialog(this);
+					o.Dispose();
 					splash.Show();
 					Config.Online = true;
 
@@ -374,6 +375,7 @@ namespace DordaVia
 						this.Cursor = Cursors.Default;
 						o.AllowExit = true;
 						dlgRet = o.ShowDialog(this);
+						o.Dispose();
 						splash.Show();
 						Config.Online = true;
 
@@ -401,6 +403,7 @@ namespace DordaVia
 					this.Cursor = Cursors.Default;
 					mapForm.AllowExit = true;
 					dlgRet = mapForm.ShowDialog(this);
+					mapForm.Dispose();
 					splash.Show();
 
 					if (dlgRet == DialogResult.Cancel)
@@ -510,6 +513,7 @@ namespace DordaVia
 								this.Cursor = Cursors.Default;
 								o.AllowExit = true;
 								dlgRet = o.ShowDialog(this);
+								o.Dispose();
 								splash.Show();
 								Config.Online = true;
 
@@ -648,6 +652,7 @@ namespace DordaVia
 									this.Cursor = Cursors.Default;
 									o.AllowExit = true;
 									dlgRet = o.ShowDialog(this);
+									o.Dispose();
 									splash.Show();
 									Config.Online = true;
 
@@ -706,6 +711,7 @@ namespace DordaVia
 								this.Cursor = Cursors.Default;
 								o.AllowExit = true;
 								dlgRet = o.ShowDialog(this);
+								o.Dispose();
 								splash.Show();
 								Config.Online = true;
 
@@ -747,6 +753,7 @@ namespace DordaVia
 								this.Cursor = Cursors.Default;
 								o.AllowExit = true;
 								dlgRet = o.ShowDialog(this);
+								o.Dispose();
 								splash.Show();
 								Config.Online = true;
 
@@ -792,6 +799,7 @@ namespace DordaVia
 									this.Cursor = Cursors.Default;
 									o.AllowExit = true;
 									dlgRet = o.ShowDialog(this);
+									o.Dispose();
 									splash.Show();
 									Config.Online = true;
 
@@ -817,6 +825,7 @@ namespace DordaVia
 										this.Cursor = Cursors.Default;
 										mapForm.AllowExit = true;
 										dlgRet = mapForm.ShowDialog(this);
+										mapForm.Dispose();
 										splash.Show();
 
 										if (dlgRet == DialogResult.Cancel)
@@ -842,6 +851,7 @@ namespace DordaVia
 									frmConfiguration o = new frmConfiguration();
 									this.Cursor = Cursors.Default;
 									dlgRet = o.ShowDialog(this);
+									o.Dispose();
 									Config.Online = true;
 
 									if (dlgRet != DialogResult.Cancel)
@@ -852,6 +862,7 @@ namespace DordaVia
 										this.Cursor = Cursors.Default;
 										mapForm.AllowExit = true;
 										dlgRet = mapForm.ShowDialog(this);
+										mapForm.Dispose();
 										splash.Show();
 
 										if (dlgRet == DialogResult.Cancel)
@@ -931,6 +942,7 @@ namespace DordaVia
 										this.Cursor = Cursors.Default;
 										mapForm.AllowExit = true;
 										dlgRet = mapForm.ShowDialog(this);
+										mapForm.Dispose();
 										splash.Show();
 										if (dlgRet != DialogResult.Cancel)
 										{
@@ -1108,6 +1120,7 @@ namespace DordaVia
 					frmLogin.WindowState = FormWindowState.Maximized;
 					frmLogin.Opacity = 100D;
 					dlgRet = frmLogin.ShowDialog(this);
+					frmLogin.Dispose();
 					if (dlgRet == DialogResult.Cancel)
 					{
 						// Cancel pressed
@@ -1253,6 +1266,7 @@ namespace DordaVia
 
 					this.Cursor = Cursors.Default;
 					frm.ShowDialog(this);
+					frm.Dispose();
 					Config.Online = online;
 				}
 				else if (cGeneralFunctions.Subscription != null)
@@ -1304,6 +1318,7 @@ namespace DordaVia
 								Config.Online = false;
 
 								f.ShowDialog(this);
+								f.Dispose();
 								Config.Online = online;
 							}
 						}

@@ -34,6 +34,7 @@ namespace DordaVia
                 bool OldOnline = Config.Online;
                 Config.Online = false;
                 frmClients.ShowDialog(this);
+                frmClients.Dispose();
                 Config.Online = OldOnline;
                 if (Config.Online)
                 {
@@ -94,6 +95,7 @@ namespace DordaVia
                 Application.DoEvents();
                 DordaVia.frmClientGroups frmClientGroups = new frmClientGroups();
                 frmClientGroups.ShowDialog(this);
+                frmClientGroups.Dispose();
             }
             catch (Exception ex)
             {
@@ -171,6 +173,7 @@ namespace DordaVia
                     frmAircraftSubscriptions.ClientId = Aircraft.ClientId;
                     this.Cursor = Cursors.Default;
                     frmAircraftSubscriptions.ShowDialog(this);
+                    frmAircraftSubscriptions.Dispose();
                 }
             }
             catch (Exception ex)
@@ -200,6 +203,7 @@ namespace DordaVia
                 bool OldOnline = Config.Online;
                 Config.Online = false;
                 answer = frmSubscriptions.ShowDialog(this);
+                frmSubscriptions.Dispose();
                 Config.Online = OldOnline;
                 if (Config.Online)
                 {
@@ -264,6 +268,7 @@ namespace DordaVia
                 // aircraft.
                 frmAircraftMaintenance.Aircraft = true;
                 answer = frmAircraftMaintenance.ShowDialog(this);
+                frmAircraftMaintenance.Dispose();
                 Config.Online = OldOnline;
                 if (Config.Online)
                 {
@@ -320,6 +325,7 @@ namespace DordaVia
                 // False selects vessel maintenance in the shared form.
                 frmAircraftMaintenance.Aircraft = false;
                 answer = frmAircraftMaintenance.ShowDialog(this);
+                frmAircraftMaintenance.Dispose();
                 Config.Online = OldOnline;
                 if (Config.Online)
                 {
@@ -365,6 +371,7 @@ namespace DordaVia
 				Application.DoEvents();
 				DordaVia.frmAircraftNotification frmAircraftNotification = new frmAircraftNotification();
 				frmAircraftNotification.ShowDialog(this);
+				frmAircraftNotification.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -387,6 +394,7 @@ namespace DordaVia
                 Config.Online = false;
                 this.Cursor = Cursors.Default;
                 frmAircraftArchive.ShowDialog(this);
+                frmAircraftArchive.Dispose();
                 Config.Online = OldOnline;
                 if (Config.Online)
                 {
@@ -434,6 +442,7 @@ namespace DordaVia
 				DordaVia.frmGeofence frmGeofence = new frmGeofence();
                 this.Cursor = Cursors.Default;
 				frmGeofence.ShowDialog(this);
+				frmGeofence.Dispose();
                 //  Reload the geofences
                 cGeneralFunctions.Geofences = null;
 			}
@@ -468,6 +477,7 @@ namespace DordaVia
 				{
 					cGeneralFunctions.Locations = new cKnownLocations(false, "");
 				}
+				frmLocations.Dispose();
 			}
 			catch(Exception ex)
 			{
@@ -489,6 +499,7 @@ namespace DordaVia
                 // This dialog is shown without an owner window and, unlike most commands here, has
                 // no finally, so the cursor is reset in both paths.
                 frmLogfile.ShowDialog();
+                frmLogfile.Dispose();
                 this.Cursor = Cursors.Default;
             }
             catch (Exception ex)
@@ -508,6 +519,7 @@ namespace DordaVia
                 this.Cursor = Cursors.Default;
 				// No finally resets the cursor here; it is set to default before the dialog opens.
 				frmStandardOps.ShowDialog(this);
+				frmStandardOps.Dispose();
 			}
 			catch(Exception ex)
 			{
@@ -525,6 +537,7 @@ namespace DordaVia
                 bool OldOnline = Config.Online;
                 Config.Online = false;
                 frmAirtimeStatus.ShowDialog(this);
+                frmAirtimeStatus.Dispose();
                 Config.Online = OldOnline;
 			}
 			catch(Exception ex)
@@ -549,6 +562,7 @@ namespace DordaVia
                 //  pass client aircraft
                 frmAircraftLicenses.Aircrafts = cGeneralFunctions.Subscription.Fleet;
                 frmAircraftLicenses.ShowDialog(this);
+                frmAircraftLicenses.Dispose();
                 Config.Online = OldOnline;
             }
             catch (Exception ex)
@@ -571,6 +585,7 @@ namespace DordaVia
                 bool OldOnline = Config.Online;
                 Config.Online = false;
                 frmHidden.ShowDialog(this);
+                frmHidden.Dispose();
                 Config.Online = OldOnline;
             }
             catch (Exception ex)
@@ -593,6 +608,7 @@ namespace DordaVia
                 bool OldOnline = Config.Online;
                 Config.Online = false;
                 frmObservers.ShowDialog(this);
+                frmObservers.Dispose();
                 Config.Online = OldOnline;
             }
             catch (Exception ex)
@@ -680,7 +696,9 @@ namespace DordaVia
 				// afterwards.
 				bool OldDataMode = Config.DirectDataMode;
 				Config.Online = false;
-				if (frmPreferences.ShowDialog(this) == DialogResult.OK)
+				DialogResult result = frmPreferences.ShowDialog(this);
+				frmPreferences.Dispose();
+				if (result == DialogResult.OK)
 				{
                     Config.Online = OldOnline;
 					// The database is rechecked only when the data mode actually changed and the
@@ -715,6 +733,7 @@ namespace DordaVia
                                         // closes the whole application.
                                         frmConfiguration.AllowExit = false;
                                         Answer = frmConfiguration.ShowDialog(this);
+                                        frmConfiguration.Dispose();
                                         // Online is set back to true, not to the saved value,
                                         // before the database is tested again.
                                         Config.Online = true;
@@ -746,6 +765,7 @@ namespace DordaVia
                                                 this.Cursor = Cursors.Default;
                                                 frmMapWizard.AllowExit = false;
                                                 Answer = frmMapWizard.ShowDialog(this);
+                                                frmMapWizard.Dispose();
                                                 if (Answer == DialogResult.Cancel)
                                                 {
                                                     Application.Exit();
@@ -767,6 +787,7 @@ namespace DordaVia
                                             Config.Online = false;
                                             frmConfiguration frmConfiguration = new frmConfiguration();
                                             Answer = frmConfiguration.ShowDialog(this);
+                                            frmConfiguration.Dispose();
                                             Config.Online = true;
                                             if (Answer == DialogResult.Cancel)
                                             {
@@ -779,6 +800,7 @@ namespace DordaVia
                                                 this.Cursor = Cursors.Default;
                                                 frmMapWizard.AllowExit = false;
                                                 Answer = frmMapWizard.ShowDialog(this);
+                                                frmMapWizard.Dispose();
                                                 if (Answer == DialogResult.Cancel)
                                                 {
                                                     Application.Exit();

@@ -135,6 +135,7 @@ namespace DordaVia
                 // opened.
                 Config.Online = false;
                 form.ShowDialog(this);
+                form.Dispose();
                 Config.Online = wasOnline;
 
                 //refresh if update was successful
@@ -179,6 +180,7 @@ namespace DordaVia
 
                 DordaVia.frmMapAdd form = new DordaVia.frmMapAdd();
                 form.ShowDialog(this);
+                form.Dispose();
             }
             catch (Exception er)
             {
@@ -225,6 +227,7 @@ namespace DordaVia
                         // wait cursor while the dialog waits for input.
                         this.Cursor = Cursors.Default;
                         DialogResult dr = form.ShowDialog(this);
+                        form.Dispose();
                         Config.Online = wasOnline;
 
                         //refresh if update was successful
@@ -287,6 +290,7 @@ namespace DordaVia
                     // as in the swap-out handler.
                     Config.Online = false;
                     DialogResult dr = form.ShowDialog(this);
+                    form.Dispose();
                     Config.Online = wasOnline;
 
                     //refresh if update was successful
@@ -337,6 +341,7 @@ namespace DordaVia
                 frmAFF form = new frmAFF();
                 form.Aircraft = aircraft;
                 form.ShowDialog(this);
+                form.Dispose();
             }
             catch (Exception er)
             {
@@ -360,6 +365,7 @@ namespace DordaVia
                 // Online is switched off while the history dialog is open and restored afterwards.
                 Config.Online = false;
                 form.ShowDialog(this);
+                form.Dispose();
                 Config.Online = wasOnline;
             }
             catch (Exception er)
@@ -686,6 +692,7 @@ namespace DordaVia
                 // Online is switched off while the About dialog is open and restored afterwards.
                 Config.Online = false;
                 form.ShowDialog(this);
+                form.Dispose();
                 Config.Online = wasOnline;
             }
             catch (Exception er)

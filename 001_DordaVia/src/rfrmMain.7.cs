@@ -283,6 +283,7 @@ namespace DordaVia
 				}
 
 				f.ShowDialog(this);
+				f.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -361,6 +362,7 @@ namespace DordaVia
 						f.FlightSchedule = fs;
 						this.Cursor = Cursors.Default;
 						f.ShowDialog(this);
+						f.Dispose();
 						// After editing, items are sorted and renumbered 1, 2, 3 in sorted order.
 						// This happens before HasChanges, so a renumbering on its own can count as
 						// a change to persist.
@@ -516,6 +518,7 @@ namespace DordaVia
 				frmWizard f = new frmWizard();
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -535,6 +538,7 @@ namespace DordaVia
 				frmConfiguration f = new frmConfiguration();
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 				Config.Online = true;
 			}
 			catch (Exception ex)
@@ -552,6 +556,7 @@ namespace DordaVia
 				frmWebserviceWizard f = new frmWebserviceWizard();
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -577,6 +582,7 @@ namespace DordaVia
 					frmSQLWizard f = new frmSQLWizard();
 					this.Cursor = Cursors.Default;
 					f.ShowDialog(this);
+					f.Dispose();
 				}
 			}
 			catch (Exception ex)
@@ -593,6 +599,7 @@ namespace DordaVia
 				frmMapWizard f = new frmMapWizard();
 				this.Cursor = Cursors.Default;
 				f.ShowDialog(this);
+				f.Dispose();
 			}
 			catch (Exception ex)
 			{

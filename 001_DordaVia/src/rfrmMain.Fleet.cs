@@ -247,6 +247,7 @@ namespace DordaVia {
             acknowledgeForm.Alerts = _alerts;
             this.Cursor = Cursors.Default;
             acknowledgeForm.ShowDialog(this);
+            acknowledgeForm.Dispose();
             // The alerts are reloaded after the dialog closes. The sound stops only when nothing
             // remains unacknowledged.
             _alerts = new cAlerts(true);
@@ -282,6 +283,7 @@ namespace DordaVia {
                             configForm.Aircraft = maint;
                             this.Cursor = Cursors.Default;
                             configForm.ShowDialog(this);
+                            configForm.Dispose();
                             return;
                         }
                     case "Indigo One":
@@ -291,6 +293,7 @@ namespace DordaVia {
                             configForm.Aircraft = maint;
                             this.Cursor = Cursors.Default;
                             configForm.ShowDialog(this);
+                            configForm.Dispose();
                             return;
                         }
                     case "Falcon": {
@@ -299,6 +302,7 @@ namespace DordaVia {
                             configForm.Aircraft = maint;
                             this.Cursor = Cursors.Default;
                             configForm.ShowDialog(this);
+                            configForm.Dispose();
                             return;
                         }
                     case "Indigo MOBILE": {
@@ -307,6 +311,7 @@ namespace DordaVia {
                             configForm.Aircraft = maint;
                             this.Cursor = Cursors.Default;
                             configForm.ShowDialog(this);
+                            configForm.Dispose();
                             return;
                         }
                     }

@@ -117,6 +117,29 @@ namespace DordaVia.Tests
             Assert.Equal("YSSY", Leg("VH-DVB", day, "OPS-ADD").DestinationObj.ICAOCode);
         }
 
+        /// <summary>Pre-Flight ▸ Add, closed unsaved: the schedule form is disposed when Add returns, so no finalizer lays it out after Menu ▸ Close (job S9).</summary>
+        [Fact]
+        public void ScheduleFormIsDisposedWhenAddReturns()
+        {
+            rfrmMain main = Main();
+            main.ClientId = 2;
+            frmFlightScheduleMaint dialog = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                dialog = Application.OpenForms.OfType<frmFlightScheduleMaint>().FirstOrDefault();
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                dialog.Close();
+            };
+            timer.Start();
+            Assert.Equal("", AnswerMessageBox(() => Click(main, "btnScheduleAdd_Click")));
+            timer.Dispose();
+            main.Dispose();
+            Assert.True(dialog.IsDisposed);
+        }
+
         /// <summary>Pre-Flight ▸ Add ▸ Generate from a previous schedule: the aircraft picked by its map registration gives its day's legs to the new day.</summary>
         [Fact]
         public void GeneratedFromPreviousScheduleCopiesItsLegs()

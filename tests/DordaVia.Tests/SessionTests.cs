@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -88,6 +89,46 @@ namespace DordaVia.Tests
             Assert.Equal(DialogResult.OK, LogIn("admin", "admin").DialogResult);
             Assert.Equal("admin", Config.Username);
             Assert.Equal("Administrator", cGeneralFunctions.Subscription.Name);
+        }
+
+        /// <summary>Exit on the first-run Configuration form ends the pass and Main starts the main form again; that pass opens its
+        /// Configuration form with its own splash still there to come back to (job S1). Exit there too, with the first pass's
+        /// instance mutex taken for another instance, ends Main.</summary>
+        [Fact]
+        public void ExitOnFirstRunConfigurationRestartsWithALiveSplash()
+        {
+            bool freshInstall = Config.FreshInstall;
+            Config.FreshInstall = true;
+            FieldInfo single = typeof(SingleApplication).GetField("_mutex", BindingFlags.NonPublic | BindingFlags.Static);
+            single.SetValue(null, null);
+            object firstPass = null;
+            List<Form> seen = new List<Form>();
+            List<bool> splashDisposed = new List<bool>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Application.OpenForms.OfType<frmError>().ToList().ForEach(f => f.Close());
+                // A pass that goes on to show the main window is closed, so Main returns.
+                if (seen.Count == 2)
+                    Application.OpenForms.OfType<rfrmMain>().Where(f => f.Visible).ToList().ForEach(f => f.Close());
+                frmConfiguration configuration = Application.OpenForms.OfType<frmConfiguration>().FirstOrDefault(f => f.Visible && !seen.Contains(f));
+                if (configuration == null)
+                    return;
+                seen.Add(configuration);
+                splashDisposed.Add(Field<Form>(Application.OpenForms.OfType<rfrmMain>().Last(), "splash").IsDisposed);
+                if (seen.Count == 2)
+                {
+                    firstPass = single.GetValue(null);
+                    single.SetValue(null, null);
+                }
+                Click(configuration, "btnCancel_Click");
+            };
+            timer.Start();
+            typeof(rfrmMain).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            timer.Dispose();
+            single.SetValue(null, firstPass);
+            Config.FreshInstall = freshInstall;
+            Assert.Equal(new[] { false, false }, splashDisposed);
         }
 
         [Theory]
