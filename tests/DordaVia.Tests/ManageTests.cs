@@ -316,6 +316,30 @@ namespace DordaVia.Tests
             Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
         }
 
+        /// <summary>Manage ▸ Fleet Details: Show Admin Panel while an Interval pick the row cannot take is still open leaves a grid that draws.</summary>
+        [Fact]
+        public void AdminPanelOverAnOpenRefusedPickDraws()
+        {
+            SessionTests.LogIn("staff", "admin");
+            frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = true };
+            form.Show();
+            Application.DoEvents();
+            DataGridView rows = Field<DevExpress.XtraGrid.GridControl>(form, "grdAircraftMaints").Controls.OfType<DataGridView>().Single();
+            rows.CurrentCell = rows[rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field(form, "gcInterval")).Index, 0];
+            rows.BeginEdit(false);
+            ((ComboBox)rows.EditingControl).SelectedItem = "10 min"; // not a number, so the row refuses it and the list stays open
+            rows.NotifyCurrentCellDirty(true);
+            Exception drawn = null;
+            System.Threading.ThreadExceptionEventHandler paintFailed = (s, e) => drawn = e.Exception;
+            Application.ThreadException += paintFailed; // as the program's handler sees a failed paint
+            Field<DevExpress.XtraBars.BarCheckItem>(form, "btnShowPanel").Checked = true;
+            Application.DoEvents();
+            rows.Refresh();
+            Application.ThreadException -= paintFailed;
+            form.Dispose();
+            Assert.Null(drawn);
+        }
+
         /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>
         [Fact]
         public void AddedAircraftIsStored()

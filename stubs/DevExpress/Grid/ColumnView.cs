@@ -916,6 +916,9 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try
             {
+                // An edit the row cannot take is dropped first: else Mono's grid keeps that cell current while its
+                // rows go, and clearing the columns then stops half-way, leaving removed columns to be painted.
+                if (!grid.EndEdit()) grid.CancelEdit();
                 grid.Rows.Clear();
                 grid.Columns.Clear();
                 grid.RowHeadersVisible = OptionsView.ShowIndicator;
