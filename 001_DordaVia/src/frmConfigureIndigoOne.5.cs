@@ -122,9 +122,15 @@ namespace DordaVia
                 if (_aircraft != null)
                 {
                     _aircraft.Configuration.TrackingEnabled = chkTrackingNew.Checked;
-                    _aircraft.Configuration.TrackingInterval = (int)spnTrackingNew.Value;
+                    _aircraft.Configuration.TrackingInterval = (int)spnTrackingNew.Value * 60;
                     _aircraft.Configuration.TakeoffSpeed = (int)spnTakeoffNew.Value;
                     _aircraft.Configuration.LandingSpeed = (int)spnLandingNew.Value;
+                    _aircraft.Configuration.BlockStartSpeed = (int)spnBlockStartNew.Value;
+                    _aircraft.Configuration.BlockEndSpeed = (int)spnBlockEndNew.Value;
+                    _aircraft.Configuration.LowVoltageLevel = (double)spnMinVoltNew.Value;
+                    _aircraft.Configuration.RedundantMessaging = chkDuplicates.Checked;
+                    _aircraft.Configuration.PilotAudioEnabled = chkAudioNew.Checked;
+                    _aircraft.Configuration.PilotDisableAllowedEnabled = chkDisableNew.Checked;
                     _aircraft.Configuration.Persist("");
                 }
                 ShowCurrentSettings();
@@ -192,10 +198,9 @@ namespace DordaVia
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK)
                     return;
-                _drive = dlg.SelectedPath;
+                LoadUnit(dlg.SelectedPath);
                 FetchUSBDrives();
                 cmbUSB.SelectedItem = _drive;
-                LoadUnit(_drive);
             }
         }
 

@@ -219,6 +219,65 @@ namespace DordaVia.Tests
             Assert.Equal("Inmarsat D2", IndigoTrackLibrary.Utilities.GetSatelliteID(unit.IndigoSetting.OTHsatelliteID));
         }
 
+        // Answers the folder dialog with pPath once it is up, as a user picking that folder and pressing OK would.
+        private static void ChooseFolder(string pPath, Action pAction)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Controls.OfType<TreeView>().Any());
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                ((FolderBrowserDialog)Field(dialog.Controls.OfType<TreeView>().Single(), "parentDialog")).SelectedPath = pPath;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            };
+            timer.Start();
+            pAction();
+            timer.Dispose();
+        }
+
+        /// <summary>Configure (Indigo One): a chosen folder with no unit is not taken as the unit's drive, so Save writes no unit there and sends nothing.</summary>
+        [Fact]
+        public void IndigoOneSaveRefusesAFolderWithNoUnit()
+        {
+            string folder = StandIns.Temp("nounit");
+            frmConfigureIndigoOne form = new frmConfigureIndigoOne { Aircraft = new cAircraftMaint(4, "") };
+            form.Show();
+            string message = SessionTests.AnswerMessageBox(() =>
+            {
+                ChooseFolder(folder, () => SessionTests.Click(form, "btnUSB_Click"));
+                ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnSave")).PerformClick();
+            }, "OK", "OK");
+            form.Dispose();
+            Assert.Contains("No Indigo One unit was found in", message);
+            Assert.Contains("Select the Indigo One unit's drive", message);
+            Assert.Empty(Directory.GetFiles(folder));
+        }
+
+        /// <summary>Configure (Indigo One) with the unit's folder chosen: Save stores the new profile's interval (minutes shown) in seconds, its block speeds, low voltage and pilot options in the aircraft's configuration.</summary>
+        [Fact]
+        public void IndigoOneSaveStoresTheProfileInTheAircraftsConfiguration()
+        {
+            string drive = StandIns.Temp("unit");
+            new IndigoTrackLibrary.IndigoOne().Save(drive);
+            frmConfigureIndigoOne form = new frmConfigureIndigoOne { Aircraft = new cAircraftMaint(4, "") };
+            form.Show();
+            ChooseFolder(drive, () => SessionTests.Click(form, "btnUSB_Click"));
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "spnTrackingNew").Value = 20;
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "spnBlockEndNew").Value = 9;
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "spnBlockStartNew").Value = 7;
+            Field<DevExpress.XtraEditors.SpinEdit>(form, "spnMinVoltNew").Value = 22;
+            foreach (string box in new[] { "chkDuplicates", "chkAudioNew", "chkDisableNew" })
+                Field<DevExpress.XtraEditors.CheckEdit>(form, box).Checked = true;
+            ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnSave")).PerformClick();
+            form.Dispose();
+            cAircraftConfiguration stored = new cAircraftMaint(4, "").Configuration;
+            Assert.Equal(new[] { 1200, 7, 9 }, new[] { stored.TrackingInterval, stored.BlockStartSpeed, stored.BlockEndSpeed });
+            Assert.Equal(22.0, stored.LowVoltageLevel);
+            Assert.True(stored.RedundantMessaging && stored.PilotAudioEnabled && stored.PilotDisableAllowedEnabled);
+        }
+
         /// <summary>Configure (Falcon unit) with no Falcon configuration yet: the chosen interval, actions, speeds (stored as the kts shown) and message options are saved and shown again on reopening, with the rate boxes enabled for Full Reporting.</summary>
         [Fact]
         public void FalconConfigurationIsSavedAndShownAgain()
