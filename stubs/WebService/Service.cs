@@ -15,7 +15,7 @@ namespace WebService
     {
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
-        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day; Col~p+q also later days when q is true), Col@Table.Col2=p (Col in Table rows whose Col2=p); p is a
+        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day; Col~p+q also later days when q is true), Col@Table.Col2=p (Col in Table rows whose Col2=p), Col=p+q (when q is false, also values that contain p); p is a
         // request parameter (skipped when absent; p? also when it is 0 or empty), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column (:Col@Table.Col2=p to Col of the Table row whose Col2=p), !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key,
         // >Table.Col=Col2 copies this row's Col2 into Col of the Table rows that refer to it by its key. del only: *Table.Col=p also deletes
@@ -187,8 +187,8 @@ namespace WebService
             "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate",
             "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>pStartDate Purchased_Date<pEndDate",
             "directPaymentReconSearchInactive s sel Purchase Active=#False", "directPaymentReconSearchOutstanding s sel Purchase Payment_Reference=#",
-            "directPaymentReconSearchInvoice s sel Purchase Invoice_Number=pInvoice", "directPaymentReconSearchPmtRef s sel Purchase Payment_Reference=pPmtRef",
-            "directPaymentReconSearchTxnRef s sel Purchase Transaction_Reference=pTxnRef",
+            "directPaymentReconSearchInvoice s sel Purchase Invoice_Number=pInvoice+pExact", "directPaymentReconSearchPmtRef s sel Purchase Payment_Reference=pPmtRef+pExact",
+            "directPaymentReconSearchTxnRef s sel Purchase Transaction_Reference=pTxnRef+pExact",
             "setAircraftSwapoutNew b fn", "setAircraftTransfer b fn",
         };
 
@@ -316,6 +316,8 @@ namespace WebService
             if (row == null)
             {
                 row = new Dictionary<string, string>(table.Defaults, StringComparer.OrdinalIgnoreCase);
+                // A new row's empty-Guid columns (a subscription's session Token) get a Guid of their own, as the seeded users have.
+                foreach (string c in row.Keys.Where(k => row[k] == Guid.Empty.ToString()).ToList()) row[c] = Guid.NewGuid().ToString();
                 if (table.Key != "")
                 {
                     string given;
@@ -371,6 +373,14 @@ namespace WebService
                 Table to = _store[ct[0]];
                 foreach (Dictionary<string, string> r in to.Rows.Where(r => Same(Get(r, table.Key), row[table.Key]))) r[ct[1]] = Get(row, ct[2]);
                 _store.Save(to);
+            }
+            // A position newer than its aircraft's last one becomes the aircraft's last position (its time and place), as the program keeps its aircraft (cAircraftPosition).
+            Dictionary<string, string> aircraft = table.Name == "Position" ? Aircraft(Get(row, "Aircraft_ID")) : null;
+            if (aircraft != null && string.CompareOrdinal(Get(row, "Position_Date"), Get(aircraft, "Last_Position")) > 0)
+            {
+                foreach (string c in new[] { "Latitude", "Longitude" }) aircraft[c] = Get(row, c);
+                aircraft["Last_Position"] = row["Position_Date"];
+                _store.Save(_store["Aircraft"]);
             }
             string logon;
             if (table.Name != "Subscription" && row.ContainsKey("Logon") && row["Logon"] == "" && prms.TryGetValue("pKey.Logon", out logon)) row["Logon"] = logon;
@@ -478,7 +488,8 @@ namespace WebService
                     continue;
                 }
                 if (!row.TryGetValue(column, out have)) return false;
-                if (cmp == '=' && !Same(have, wanted) && !also.Skip(1).Any(o => Same(have, o.TrimStart('#')))) return false;
+                if (cmp == '=' && !Same(have, wanted) && !also.Skip(1).Any(o => Same(have, o.TrimStart('#')))
+                    && !(onward.Length > 1 && Get(prms, onward[1]) == "false" && have.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0)) return false;
                 double x, y;
                 if ((cmp == '>' || cmp == '<') && double.TryParse(have, NumberStyles.Float, CultureInfo.InvariantCulture, out x) && double.TryParse(wanted, NumberStyles.Float, CultureInfo.InvariantCulture, out y))
                 {

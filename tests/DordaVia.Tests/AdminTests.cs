@@ -352,6 +352,22 @@ namespace DordaVia.Tests
             Assert.Contains("'" + start.ToString("dd MMM yyyy HH:mm") + ":00','" + end.ToString("dd MMM yyyy HH:mm") + ":59'", sql);
         }
 
+        /// <summary>Admin ▸ Payment Recon: with Exact Match unticked, a reference search finds the purchases whose reference contains the text.</summary>
+        [Fact]
+        public void ReferenceSearchWithoutExactMatchFindsThoseContainingIt()
+        {
+            frmPaymentRecon form = new frmPaymentRecon();
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbSearch")).SelectedItem = "Transaction Reference";
+            ((CheckEdit)SessionTests.Field(form, "chkCriteria")).Checked = false;
+            ((Control)SessionTests.Field(form, "txtCriteria")).Text = "TXN-";
+            SessionTests.Click(form, "btnSearch_Click");
+            cPaymentRecons found = (cPaymentRecons)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdPaymentRecons")).DataSource;
+            form.Close();
+            Assert.Contains("TXN-1002", found.Cast<cPaymentRecon>().Select(p => p.TransactionReference));
+            Assert.Contains("TXN-2002", found.Cast<cPaymentRecon>().Select(p => p.TransactionReference));
+        }
+
         /// <summary>Admin ▸ Payment Recon: a purchase is found by its reference, and recording its payment is refused by the service.</summary>
         [Fact]
         public void PaymentRecordedOnReconIsRefusedByTheService()

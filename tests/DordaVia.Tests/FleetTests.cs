@@ -302,6 +302,17 @@ namespace DordaVia.Tests
             main.Close();
         }
 
+        /// <summary>A position the aircraft reports is its last position (time and place) when the fleet is next loaded.</summary>
+        [Fact]
+        public void ReportedPositionIsTheAircraftsLastPosition()
+        {
+            DateTime reported = DateTime.Parse(DateTime.UtcNow.ToString("s")); // whole seconds, as stored
+            new cFlightDatum { UnitId = Aircraft("VH-DVC").UnitId, PositionDate = reported, Latitude = -19.3f, Longitude = 146.8f }.Create();
+            cAircraft aircraft = new cAircrafts("", cGeneralFunctions.Subscription.Id, true).Cast<cAircraft>().Single(a => a.Registration == "VH-DVC");
+            Assert.Equal(reported, aircraft.LastPositionDate);
+            Assert.Equal(-19.3, aircraft.Latitude, 3);
+        }
+
         /// <summary>Acknowledge alert: the seeded open alert, acknowledged with a comment, is no longer open and keeps the user and comment.</summary>
         [Fact]
         public void AcknowledgedAlertIsClosedWithTheComment()

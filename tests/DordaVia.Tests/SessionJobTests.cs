@@ -122,6 +122,16 @@ namespace DordaVia.Tests
             Assert.Equal(logon, cGeneralFunctions.Subscription.Logon);
         }
 
+        /// <summary>Two new users (Manage ▸ Users) log in with tokens of their own, so one's session is not the other's.</summary>
+        [Fact]
+        public void NewUsersHaveTheirOwnSessionTokens()
+        {
+            LogInAsNewUser(false);
+            Guid first = cGeneralFunctions.Subscription.Key.Token;
+            LogInAsNewUser(false);
+            Assert.NotEqual(first, cGeneralFunctions.Subscription.Key.Token);
+        }
+
         // App menu ▸ Change User on a main form, its login form answered with pLogon and pPassword.
         private static void ChangeUser(string pLogon, string pPassword)
         {
