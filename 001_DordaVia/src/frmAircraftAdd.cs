@@ -129,10 +129,17 @@ namespace DordaVia
                     cClient client = cGeneralFunctions.Clients[aircraft.ClientId.ToString()];
                     if (client != null)
                     {
-                        // The remaining airtime list is indexed by the numeric value of the
-                        // aircraft's airtime channel. Its order must therefore match the
-                        // eAirtimeChannel values.
-                        txtAirtime.Text =((cClientRemainingAirtime)client.RemainingAirtimes[(int)aircraft.AirtimeChannel]).RemainingAirtime.ToString();
+                        // The remaining airtime list holds one entry for each channel the client
+                        // has, so the aircraft's channel is looked up by its value, as
+                        // CheckAirtime does; the first entry for the channel wins.
+                        foreach (cClientRemainingAirtime rAir in client.RemainingAirtimes)
+                        {
+                            if (rAir.AirtimeChannel == aircraft.AirtimeChannel)
+                            {
+                                txtAirtime.Text = rAir.RemainingAirtime.ToString();
+                                break;
+                            }
+                        }
                     }
                     
                     cAircraftSubscriptions linkedSubscriptions = new cAircraftSubscriptions(_aircraft);

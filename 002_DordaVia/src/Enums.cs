@@ -144,8 +144,8 @@ namespace DordaVia
 
     public enum eReconSearchType
     {
-        Client, Aircraft, DateRange, InvoiceNumber, TransactionReference, PaymentReference, DateOfPurchase, Inactive, Outstanding, PurchaseDate, InactiveRecons,
-        OutstandingRecons = Outstanding
+        Client, Aircraft, DateRange, InvoiceNumber, TransactionReference, PaymentReference, DateOfPurchase, Inactive, Outstanding,
+        PurchaseDate = DateOfPurchase, InactiveRecons = Inactive, OutstandingRecons = Outstanding
     }
 
     public enum eContractFileType { CSP, ContractReference, RegCert, AirCert, AirInsurance, ThirdPartyInsurance, WorkerInsurance, RegClearance, AOC, ELT, Radio, Noise }

@@ -372,5 +372,25 @@ namespace DordaVia.Tests
             Assert.Equal("INV-1002", purchase.InvoiceNumber);
             Assert.Equal("", licences.Cast<cAircraftLicense>().Single().PaymentReference);
         }
+
+        /// <summary>Admin ▸ Payment Recon: Inactive lists an inactive purchase, and Date of Purchase on its day finds it.</summary>
+        [Fact]
+        public void InactiveAndDateOfPurchaseSearchesFindThePurchase()
+        {
+            frmPaymentRecon form = new frmPaymentRecon();
+            form.Show();
+            Func<string, cPaymentRecon[]> search = pSearch =>
+            {
+                ((ComboBoxEdit)SessionTests.Field(form, "cmbSearch")).SelectedItem = pSearch;
+                SessionTests.Click(form, "btnSearch_Click");
+                return ((cPaymentRecons)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdPaymentRecons")).DataSource).Cast<cPaymentRecon>().ToArray();
+            };
+            cPaymentRecon[] inactive = search("Inactive");
+            ((DateEdit)SessionTests.Field(form, "dtCriteria")).DateTime = inactive.Single(p => p.TransactionReference == "TXN-2002").PurchaseDate;
+            cPaymentRecon[] onTheDay = search("Date of Purchase");
+            form.Close();
+            Assert.DoesNotContain(inactive, p => p.Active);
+            Assert.Contains("TXN-2002", onTheDay.Select(p => p.TransactionReference));
+        }
     }
 }

@@ -316,6 +316,17 @@ namespace DordaVia.Tests
             Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
         }
 
+        /// <summary>Manage ▸ Fleet Details: an existing aircraft opened from the list shows its client's remaining airtime on its channel.</summary>
+        [Fact]
+        public void OpenedAircraftShowsTheAirtimeOfItsChannel()
+        {
+            frmAircraftAdd form = new frmAircraftAdd { Aircraft = Maint("VH-DVB") };
+            string airtime = Field<Control>(form, "txtAirtime").Text;
+            form.Close();
+            cAircraft aircraft = SessionTests.Aircraft("VH-DVB");
+            Assert.Equal(cGeneralFunctions.CheckAirtime(aircraft.ClientId, "", aircraft.AirtimeChannel).ToString(), airtime);
+        }
+
         /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>
         [Fact]
         public void AddedAircraftIsStored()
