@@ -316,6 +316,27 @@ namespace DordaVia.Tests
             Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
         }
 
+        /// <summary>Manage ▸ Fleet Details: an aircraft selected after no row was (as after a reload), its reporting interval (360 s, as a new ship's) none of the panel's choices, shows no error and keeps it.</summary>
+        [Fact]
+        public void SelectedAircraftKeepsAnUnlistedInterval()
+        {
+            frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = true };
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftMaints");
+            cAircraftMaint aircraft = null;
+            string messages = SessionTests.AnswerMessageBox(() =>
+            {
+                form.Show();
+                int row = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraftMaint)view.GetRow(i)).Registration == "VH-DVB");
+                aircraft = (cAircraftMaint)view.GetRow(row);
+                aircraft.PositionInterval = 360;
+                view.FocusedRowHandle = -1;
+                view.FocusedRowHandle = row;
+            });
+            form.Close();
+            Assert.Equal("", messages);
+            Assert.Equal(360, aircraft.PositionInterval);
+        }
+
         /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>
         [Fact]
         public void AddedAircraftIsStored()

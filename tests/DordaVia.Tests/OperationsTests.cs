@@ -201,6 +201,34 @@ namespace DordaVia.Tests
             Assert.True(dropDown.ClientRectangle.Contains(calendar), calendar + " in " + dropDown.ClientRectangle);
         }
 
+        /// <summary>Pre-Flight ▸ Add ▸ Waypoints: the time typed into a new waypoint's empty box, the same as the last waypoint's, is taken.</summary>
+        [Fact]
+        public void WaypointTimeTypedAsTheLastIsTaken()
+        {
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            Control box = (Control)SessionTests.Field(form, "tmWPPlannedArrival");
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (string location in new[] { "YSSY", "YBBN" })
+            {
+                SessionTests.Click(form, "btnWPAddNew_Click");
+                Application.DoEvents(); // the box is drawn, so a click finds its hours
+                ((Control)SessionTests.Field(form, "cmbWPWaypoint")).Text = location;
+                SessionTests.Click(form, "cmbWPWaypoint_Leave");
+                foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                    wndProc.Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)(message & 1), (IntPtr)(box.Height / 2 << 16 | 4)) });
+                foreach (char key in "10:45") wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)key, IntPtr.Zero) }); // WM_CHAR
+                SessionTests.Click(form, "btnWPOK_Click");
+            }
+            cFlightScheduleWaypoint[] waypoints = ((cFlightScheduleItem)SessionTests.Field(form, "_currentCycle")).Waypoints.Cast<cFlightScheduleWaypoint>().ToArray();
+            form.Close();
+            Assert.Equal(2, waypoints.Length);
+            Assert.Equal(new TimeSpan(10, 45, 0), waypoints[1].PlannedArrival.AddHours(waypoints[1].PlannedArrivalTZ).TimeOfDay);
+            Assert.NotEqual(DateTime.MinValue.Date, waypoints[1].PlannedArrival.Date);
+        }
+
         /// <summary>Pre-Flight ▸ Delay: a delay of nothing is refused and the leg keeps its times.</summary>
         [Fact]
         public void ZeroDelayIsRefused()
@@ -560,6 +588,22 @@ namespace DordaVia.Tests
             string shown = view.GetRowCellDisplayText(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(main, "gcPFFuelDetails"));
             main.Dispose();
             Assert.Equal("850", shown);
+        }
+
+        /// <summary>Post-Flight: the date box's button, a calendar image, opens the calendar on the box's day.</summary>
+        [Fact]
+        public void PostFlightDateButtonOpensTheCalendar()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(-5);
+            rfrmMain main = Main();
+            DateEdit date = (DateEdit)SessionTests.Field(main, "dtPF");
+            date.DateTime = day;
+            date.PerformClick(date.Properties.Buttons[0]);
+            ToolStripDropDown dropDown = (ToolStripDropDown)SessionTests.Field(date, "dropDown");
+            DateTime shown = ((MonthCalendar)((ToolStripControlHost)dropDown.Items[0]).Control).SelectionStart;
+            dropDown.Close();
+            main.Dispose();
+            Assert.Equal(day, shown);
         }
 
         /// <summary>Notices: the tab lists the messages of the user's aircraft from the last day.</summary>

@@ -353,11 +353,12 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        // A value that is none of the items (text set on an empty list, an empty flight type) is the selection itself.
+        // The editor's value, an item or not (text set on an empty list). Set, it takes only an item, or null to clear it: a value
+        // that is none of the items (an empty flight type, an interval in seconds) changes nothing and raises no event.
         public object SelectedItem
         {
             get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : EditValue; }
-            set { int index = IndexOf(value); if (index >= 0) SelectedIndex = index; else EditValue = value; }
+            set { int index = IndexOf(value); if (index >= 0) SelectedIndex = index; else if (value == null) EditValue = null; }
         }
 
         protected virtual object ItemValue(int index)
@@ -567,6 +568,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             if (e.KeyCode == Keys.Enter) TakeText();
+            else if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); e.Handled = true; }
         }
 
         protected override void OnLeave(EventArgs e)
@@ -583,10 +585,15 @@ namespace DevExpress.XtraEditors
             typed = false;
         }
 
+        // The first button, of whatever kind (the program's calendar glyphs), is the action button that opens the calendar.
         protected override void OnButtonClick(EditorButton button)
         {
             base.OnButtonClick(button);
-            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.DropDown) return;
+            if (button.Index == 0) ShowPopup();
+        }
+
+        void ShowPopup()
+        {
             if (Properties.ReadOnly || dropDown != null || !Properties.RaiseQueryPopUp(this)) return;
             MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime current && current >= calendar.MinDate && current <= calendar.MaxDate) calendar.SetDate(current);
@@ -614,6 +621,7 @@ namespace DevExpress.XtraEditors
     public class TimeEdit : DateTimePicker
     {
         object editValue;
+        bool moving; // the picker is moved to the value set
         int typed; // digits typed into the chosen field; -1 when they filled the one before and this was chosen
         // The field Mono's picker is taking typed digits into; -1 once the field has them all (two, or a year's four).
         static readonly System.Reflection.FieldInfo editing =
@@ -637,7 +645,10 @@ namespace DevExpress.XtraEditors
             {
                 if (Equals(value, editValue)) return;
                 editValue = value is DBNull ? null : value;
-                if (editValue is DateTime d && d >= MinDate && d <= MaxDate) Value = d;
+                // A date the picker cannot hold (DateTime.MinValue) shows its time of day, so that any time typed is taken.
+                moving = true;
+                if (editValue is DateTime d) Value = d >= MinDate && d <= MaxDate ? d : Value.Date + d.TimeOfDay;
+                moving = false;
                 ApplyFormat();
                 OnEditValueChanged();
             }
@@ -664,7 +675,7 @@ namespace DevExpress.XtraEditors
         protected override void OnValueChanged(EventArgs eventargs)
         {
             base.OnValueChanged(eventargs);
-            if (editValue is DateTime d && d == Value) return;
+            if (moving || editValue is DateTime d && d == Value) return;
             // A format with no date edits only the time of day; the date part of the value stays (0001-01-01 included).
             editValue = editValue is DateTime old && CustomFormat.IndexOfAny(new[] { 'd', 'M', 'y' }) < 0 ? old.Date + Value.TimeOfDay : Value;
             ApplyFormat();
