@@ -352,6 +352,22 @@ namespace DordaVia.Tests
             Assert.Contains("'" + start.ToString("dd MMM yyyy HH:mm") + ":00','" + end.ToString("dd MMM yyyy HH:mm") + ":59'", sql);
         }
 
+        /// <summary>Admin ▸ Payment Recon: with Exact Match unticked, a reference search finds the purchases whose reference contains the text.</summary>
+        [Fact]
+        public void ReferenceSearchWithoutExactMatchFindsThoseContainingIt()
+        {
+            frmPaymentRecon form = new frmPaymentRecon();
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbSearch")).SelectedItem = "Transaction Reference";
+            ((CheckEdit)SessionTests.Field(form, "chkCriteria")).Checked = false;
+            ((Control)SessionTests.Field(form, "txtCriteria")).Text = "TXN-";
+            SessionTests.Click(form, "btnSearch_Click");
+            cPaymentRecons found = (cPaymentRecons)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdPaymentRecons")).DataSource;
+            form.Close();
+            Assert.Contains("TXN-1002", found.Cast<cPaymentRecon>().Select(p => p.TransactionReference));
+            Assert.Contains("TXN-2002", found.Cast<cPaymentRecon>().Select(p => p.TransactionReference));
+        }
+
         /// <summary>Admin ▸ Payment Recon: a purchase is found by its reference, and recording its payment is refused by the service.</summary>
         [Fact]
         public void PaymentRecordedOnReconIsRefusedByTheService()
@@ -371,6 +387,26 @@ namespace DordaVia.Tests
             item.Close();
             Assert.Equal("INV-1002", purchase.InvoiceNumber);
             Assert.Equal("", licences.Cast<cAircraftLicense>().Single().PaymentReference);
+        }
+
+        /// <summary>Admin ▸ Payment Recon: Inactive lists an inactive purchase, and Date of Purchase on its day finds it.</summary>
+        [Fact]
+        public void InactiveAndDateOfPurchaseSearchesFindThePurchase()
+        {
+            frmPaymentRecon form = new frmPaymentRecon();
+            form.Show();
+            Func<string, cPaymentRecon[]> search = pSearch =>
+            {
+                ((ComboBoxEdit)SessionTests.Field(form, "cmbSearch")).SelectedItem = pSearch;
+                SessionTests.Click(form, "btnSearch_Click");
+                return ((cPaymentRecons)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdPaymentRecons")).DataSource).Cast<cPaymentRecon>().ToArray();
+            };
+            cPaymentRecon[] inactive = search("Inactive");
+            ((DateEdit)SessionTests.Field(form, "dtCriteria")).DateTime = inactive.Single(p => p.TransactionReference == "TXN-2002").PurchaseDate;
+            cPaymentRecon[] onTheDay = search("Date of Purchase");
+            form.Close();
+            Assert.DoesNotContain(inactive, p => p.Active);
+            Assert.Contains("TXN-2002", onTheDay.Select(p => p.TransactionReference));
         }
     }
 }

@@ -316,6 +316,62 @@ namespace DordaVia.Tests
             Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
         }
 
+        /// <summary>Manage ▸ Fleet Details: Show Admin Panel while an Interval pick the row cannot take is still open leaves a grid that draws.</summary>
+        [Fact]
+        public void AdminPanelOverAnOpenRefusedPickDraws()
+        {
+            SessionTests.LogIn("staff", "admin");
+            frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = true };
+            form.Show();
+            Application.DoEvents();
+            DataGridView rows = Field<DevExpress.XtraGrid.GridControl>(form, "grdAircraftMaints").Controls.OfType<DataGridView>().Single();
+            rows.CurrentCell = rows[rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field(form, "gcInterval")).Index, 0];
+            rows.BeginEdit(false);
+            ((ComboBox)rows.EditingControl).SelectedItem = "10 min"; // not a number, so the row refuses it and the list stays open
+            rows.NotifyCurrentCellDirty(true);
+            Exception drawn = null;
+            System.Threading.ThreadExceptionEventHandler paintFailed = (s, e) => drawn = e.Exception;
+            Application.ThreadException += paintFailed; // as the program's handler sees a failed paint
+            Field<DevExpress.XtraBars.BarCheckItem>(form, "btnShowPanel").Checked = true;
+            Application.DoEvents();
+            rows.Refresh();
+            Application.ThreadException -= paintFailed;
+            form.Dispose();
+            Assert.Null(drawn);
+        }
+
+        /// <summary>Manage ▸ Fleet Details: an aircraft selected after no row was (as after a reload), its reporting interval (360 s, as a new ship's) none of the panel's choices, shows no error and keeps it.</summary>
+        [Fact]
+        public void SelectedAircraftKeepsAnUnlistedInterval()
+        {
+            frmAircraftMaintenance form = new frmAircraftMaintenance { Aircraft = true };
+            DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAircraftMaints");
+            cAircraftMaint aircraft = null;
+            string messages = SessionTests.AnswerMessageBox(() =>
+            {
+                form.Show();
+                int row = Enumerable.Range(0, view.RowCount).Single(i => ((cAircraftMaint)view.GetRow(i)).Registration == "VH-DVB");
+                aircraft = (cAircraftMaint)view.GetRow(row);
+                aircraft.PositionInterval = 360;
+                view.FocusedRowHandle = -1;
+                view.FocusedRowHandle = row;
+            });
+            form.Close();
+            Assert.Equal("", messages);
+            Assert.Equal(360, aircraft.PositionInterval);
+        }
+
+        /// <summary>Manage ▸ Fleet Details: an existing aircraft opened from the list shows its client's remaining airtime on its channel.</summary>
+        [Fact]
+        public void OpenedAircraftShowsTheAirtimeOfItsChannel()
+        {
+            frmAircraftAdd form = new frmAircraftAdd { Aircraft = Maint("VH-DVB") };
+            string airtime = Field<Control>(form, "txtAirtime").Text;
+            form.Close();
+            cAircraft aircraft = SessionTests.Aircraft("VH-DVB");
+            Assert.Equal(cGeneralFunctions.CheckAirtime(aircraft.ClientId, "", aircraft.AirtimeChannel).ToString(), airtime);
+        }
+
         /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>
         [Fact]
         public void AddedAircraftIsStored()
