@@ -564,6 +564,7 @@ namespace DordaVia
                     formLegacy.Aircraft = _aircraft;
                     Cursor = Cursors.Default;
                     formLegacy.ShowDialog(this);
+                    formLegacy.Dispose();
                     break;
                 case "Indigo One":
                 case "Indigo One Remote":
@@ -571,18 +572,21 @@ namespace DordaVia
                     frmIndigoOne.Aircraft = _aircraft;
                     Cursor = Cursors.Default;
                     frmIndigoOne.ShowDialog(this);
+                    frmIndigoOne.Dispose();
                     break;
                 case "Falcon":
                     frmConfigureFalcon frmFalcon5 = new frmConfigureFalcon();
                     frmFalcon5.Aircraft = _aircraft;
                     Cursor = Cursors.Default;
                     frmFalcon5.ShowDialog(this);
+                    frmFalcon5.Dispose();
                     break;
                 case "Indigo MOBILE":
                     frmConfigureIndigoMobile frmConfigureIndigoMobile = new frmConfigureIndigoMobile();
                     frmConfigureIndigoMobile.Aircraft = _aircraft;
                     Cursor = Cursors.Default;
                     frmConfigureIndigoMobile.ShowDialog(this);
+                    frmConfigureIndigoMobile.Dispose();
                     break;
                 default:
                     Cursor = Cursors.Default;
@@ -619,6 +623,7 @@ namespace DordaVia
             frmSubscriptions.LinkedSubscriptions = Subscriptions;
             Cursor = Cursors.Default;
             frmSubscriptions.ShowDialog(this);
+            frmSubscriptions.Dispose();
             // The form reloads after the dialog so that link checkboxes and licence fields reflect
             // changes made there.
             ShowDetails();
@@ -641,6 +646,7 @@ namespace DordaVia
             frmActivate.Aircraft = _aircraft;            
             Cursor = Cursors.Default;
             frmActivate.ShowDialog(this);
+            frmActivate.Dispose();
             // The form reloads so that activation state changes made in the dialog are shown.
             ShowDetails();
         }
@@ -659,6 +665,7 @@ namespace DordaVia
             frmAFF frmAFFLinks = new frmAFF();
             frmAFFLinks.Aircraft = aircraft;
             frmAFFLinks.ShowDialog(this);
+            frmAFFLinks.Dispose();
             Cursor = Cursors.Default;
             // The form reloads after the dialog closes so any link changes are shown.
             ShowDetails();

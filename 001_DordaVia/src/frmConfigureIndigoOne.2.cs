@@ -1305,6 +1305,7 @@ namespace DordaVia
                 tEdit.ShowDialog();
 
                 cmbNewAirframeType.Text = tEdit.m_indigoAircraft.AircraftTypeConfiguration.Airframe;
+                tEdit.Dispose();
 
                 // Only mode 0 goes on to hide the adjusted, default and fixed labels.
                 if (m_nMode != 0) return;
@@ -1657,6 +1658,7 @@ namespace DordaVia
                     cmbAnalog1Instrument.Text = oDialog.txtCustomName.Text;
                     spnAnalog1TriggerMin.Value = oDialog.spnMinValue.Value;
                     spnAnalog1TriggerMax.Value = oDialog.spnMaxValue.Value;
+                    oDialog.Dispose();
 
                     switch (cmbAnalog1Instrument.Text)
                     {
@@ -1717,6 +1719,7 @@ namespace DordaVia
                     cmbAnalog2Instrument.Text = oDialog.txtCustomName.Text;
                     spnAnalog2TriggerMin.Value = oDialog.spnMinValue.Value;
                     spnAnalog2TriggerMax.Value = oDialog.spnMaxValue.Value;
+                    oDialog.Dispose();
 
                     // This mirrors the analog 1 handling: a custom name that matches a preset
                     // picks only that preset's input type.

@@ -941,6 +941,7 @@ namespace DordaVia {
                 while (!(subscription.HasSecurityFunction(eSecurity.FleetTracking) || subscription.HasSecurityFunction(eSecurity.ClientMaintenanceClientGroupPermissions) || subscription.HasSecurityFunction(eSecurity.BriefPrinting))) {
                     frmSecurityProfile frm = new frmSecurityProfile(subscription);
                     DialogResult result = frm.ShowDialog();
+                    frm.Dispose();
 
                     // Abort save
                     if (result == DialogResult.Cancel) {

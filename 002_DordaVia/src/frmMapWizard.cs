@@ -465,6 +465,7 @@ namespace DordaVia
 			// afterwards.
 			base.Hide();
 			vMapWorld.ShowDialog(this);
+			vMapWorld.Dispose();
 			base.Show();
 			this.GetMapSizes();
 		}

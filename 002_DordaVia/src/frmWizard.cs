@@ -98,6 +98,7 @@ namespace DordaVia
                     // whatever the result.
                     this.Hide();
                     oResult = oDialog.ShowDialog(this);
+                    oDialog.Dispose();
                     this.Show();
                     
                     // Cancel stops the checks early; the finally block still turns the buttons and
@@ -124,6 +125,7 @@ namespace DordaVia
 
                     this.Hide();
                     oResult = oDialog.ShowDialog(this);
+                    oDialog.Dispose();
                     this.Show();
 
                     if (oResult == DialogResult.Cancel)
@@ -157,6 +159,7 @@ namespace DordaVia
 
                         this.Hide();
                         oResult = oDialog.ShowDialog(this);
+                        oDialog.Dispose();
                         this.Show();
                   
                         if (oResult == DialogResult.Cancel)
@@ -183,6 +186,7 @@ namespace DordaVia
 
                             this.Hide();
                             oResult = oDialog.ShowDialog(this);
+                            oDialog.Dispose();
                             this.Show();
                             if (oResult == DialogResult.Cancel)
                                 return;
@@ -195,6 +199,7 @@ namespace DordaVia
 
                             this.Hide();
                             oResult = oDialog.ShowDialog(this);
+                            oDialog.Dispose();
                             this.Show();
                             if (oResult == DialogResult.Cancel)
                                 return;
@@ -251,6 +256,7 @@ namespace DordaVia
 
                             this.Hide();
                             oResult = oDialog.ShowDialog(this);
+                            oDialog.Dispose();
                             this.Show();
                             if (oResult == DialogResult.Cancel)
                                 return;
@@ -513,6 +519,7 @@ namespace DordaVia
                 this.Cursor = Cursors.Default;
 
                 oDialog.ShowDialog(this);
+                oDialog.Dispose();
 
             }
             catch (System.Exception ex)
@@ -531,6 +538,7 @@ namespace DordaVia
                 this.Cursor = Cursors.Default;
 
                 oDialog.ShowDialog(this);
+                oDialog.Dispose();
 
             }
             catch (System.Exception ex)
@@ -549,6 +557,7 @@ namespace DordaVia
                 this.Cursor = Cursors.Default;
 
                 oDialog.ShowDialog(this);
+                oDialog.Dispose();
 
             }
             catch (System.Exception ex)
