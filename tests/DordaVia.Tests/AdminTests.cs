@@ -329,6 +329,32 @@ namespace DordaVia.Tests
             Assert.Equal("VH-DVC", days.Cast<cFlightQuarantineAircraft>().Single().Registration);
         }
 
+        /// <summary>Admin ▸ Quarantined Flights: after a Start day is picked from its calendar, End Date takes the date typed into it.</summary>
+        [Fact]
+        public void EndDateTakesTypingAfterAStartDayIsPicked()
+        {
+            DateTime picked = DateTime.Today.AddDays(-8), typed = DateTime.Today.AddDays(-3);
+            frmFlightQuarantine form = new frmFlightQuarantine();
+            DateEdit start = Field<DateEdit>(form, "dtStart"), end = Field<DateEdit>(form, "dtEnd");
+            MethodInfo post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Single(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            Action<int, IntPtr> key = (message, wParam) => post.Invoke(null, new object[] { end.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, message), wParam, IntPtr.Zero });
+            form.Shown += delegate
+            {
+                start.PerformClick(start.Properties.Buttons[0]);
+                // A day is picked as a click in the calendar picks it; the keys then come through the form's message loop.
+                Control calendar = ((ToolStripControlHost)Field<ToolStripDropDown>(start, "dropDown").Items[0]).Control;
+                typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(calendar, new object[] { new DateRangeEventArgs(picked, picked) });
+                end.Focus();
+                end.SelectAll();
+                foreach (char c in end.Properties.GetDisplayText(typed)) key(0x102, (IntPtr)c); // WM_CHAR
+                key(0x100, (IntPtr)Keys.Enter); // WM_KEYDOWN
+                form.BeginInvoke(new Action(form.Close));
+            };
+            SessionTests.AnswerMessageBox(() => form.ShowDialog(), "OK");
+            Assert.Equal(picked, start.DateTime);
+            Assert.Equal(typed, end.DateTime);
+        }
+
         /// <summary>Admin ▸ Quarantined Flights ▸ Details ▸ Regenerate: the range rebuilt is the dates and times typed into its boxes.</summary>
         [Fact]
         public void RegenerateTakesTheTypedDates()

@@ -610,6 +610,8 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
+                // Mono's shown drop-down holds the application's keys until a click outside it or Escape; closed by a pick, it would keep them.
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(s, false);
                 Properties.RaiseCloseUp(this, EditValue);
             };
             Properties.RaisePopup(this);
