@@ -259,6 +259,27 @@ namespace DordaVia.Tests
             Assert.True(stored.HasSecurityFunction(eSecurity.FleetTracking));
         }
 
+        /// <summary>Manage ▸ Security Profiles: a new profile typed into the list, sorting after the first, keeps the focus when the functions are clicked, so the function added next is its own.</summary>
+        [Fact]
+        public void TypedSecurityProfileKeepsItsFunctions()
+        {
+            new cDefaultProfile { Description = "Access Charter", ClientId = cGeneralFunctions.Subscription.ClientId }.Persist();
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            Application.DoEvents();
+            DataGridView rows = Field<GridControl>(form, "grdProfiles").Controls.OfType<DataGridView>().Single();
+            int description = rows.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Field(form, "gcDescription")).Index;
+            rows.Focus();
+            rows.CurrentCell = rows[description, rows.RowCount - 1];
+            rows[description, rows.RowCount - 1].Value = "Access Typed";
+            Field<Control>(form, "grdAvailable").Focus(); // as the click on the functions does
+            Focus(Field<GridView>(form, "gvAvailable"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
+            Click(form, "repBtnAvAction_ButtonPressed", null);
+            SessionTests.AnswerMessageBox(() => Click(form, "btnClose_ItemClick", null), "Yes");
+            cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().SingleOrDefault(p => p.Description == "Access Typed");
+            Assert.True(stored?.HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
         /// <summary>Manage ▸ AFF: Copy puts the focused aircraft's AFF identifiers on the clipboard.</summary>
         [Fact]
         public void AffCopiesTheAircraftsIdentifiers()

@@ -70,7 +70,7 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly Dictionary<object, ColumnView> details = new Dictionary<object, ColumnView>();
         readonly List<int> dividedRows = new List<int>();
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
-        object dataSource, newRow;
+        object dataSource, newRow, committedRow;
         IList list;
         IBindingList bindingList;
         Func<Func<string, object>, bool> filter;
@@ -639,7 +639,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             refreshPending = false;
-            object focusedRow = GetRow(focused);
+            // A new row committed while focused stays focused, at its place among the sorted rows.
+            object focusedRow = focused == GridControl.NewItemRowHandle ? committedRow : GetRow(focused);
+            committedRow = null;
             rows.Clear();
             if (list != null)
             {
@@ -1284,6 +1286,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rowDirty = false;
             if (newRow != null || refreshPending)
             {
+                committedRow = newRow;
                 newRow = null;
                 RunLater(RefreshData);
             }
