@@ -15,7 +15,7 @@ namespace WebService
     {
         // "name kind op table tokens…"; kind: s rows, t text, x element xml, b bool, i int, v void, B base64 bytes, d date, l long.
         // op: sel select, put insert/update (pRemove/pDelete true deletes), del delete, no refused (never grants), fn code below.
-        // match tokens: Col=p, Col>p, Col<p (range), Col~p (same day; Col~p+q also later days when q is true), Col@Table.Col2=p (Col in Table rows whose Col2=p), Col=p+q (when q is false, also values that contain p); p is a
+        // match tokens: Col=p, Col>p, Col<p (range; Col>~p, Col<~p by whole days), Col~p (same day; Col~p+q also later days when q is true), Col@Table.Col2=p (Col in Table rows whose Col2=p), Col=p+q (when q is false, also values that contain p); p is a
         // request parameter (skipped when absent; p? also when it is 0 or empty), -p (p days ago) or #constant; Col=p|#c also matches the constant c. put only: :Col=p sets a column (:Col@Table.Col2=p to Col of the Table row whose Col2=p), !Col stamps the time,
         // &Table.Col=p links the row's key into Table, ^Col=Table.Col2 copies Col2 from the Table row this row refers to by Table's key,
         // >Table.Col=Col2 copies this row's Col2 into Col of the Table rows that refer to it by its key. del only: *Table.Col=p also deletes
@@ -185,7 +185,7 @@ namespace WebService
             "maintPurchaseRequestDelete b put Purchase Transaction_Reference=pTxnReference :Delete_Requested=#True :Requested_By=pUser :Reason=pReason",
             "directPaymentReconSearchAircraft s sel Purchase Transaction_Reference@AircraftLicense.Aircraft_ID=pAircraftId", "directPaymentReconSearchClient s sel Purchase Client_ID=pClientId",
             "directPaymentReconSearchDate s sel Purchase Purchased_Date~pDate",
-            "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>pStartDate Purchased_Date<pEndDate",
+            "directPaymentReconSearchDateRange s sel Purchase Purchased_Date>~pStartDate Purchased_Date<~pEndDate",
             "directPaymentReconSearchInactive s sel Purchase Active=#False", "directPaymentReconSearchOutstanding s sel Purchase Payment_Reference=#",
             "directPaymentReconSearchInvoice s sel Purchase Invoice_Number=pInvoice+pExact", "directPaymentReconSearchPmtRef s sel Purchase Payment_Reference=pPmtRef+pExact",
             "directPaymentReconSearchTxnRef s sel Purchase Transaction_Reference=pTxnRef+pExact",
@@ -476,7 +476,7 @@ namespace WebService
                 char cmp = f[at];
                 string wanted;
                 if (source.StartsWith("#")) wanted = source.Substring(1);
-                else if (!prms.TryGetValue(source.TrimStart('-').TrimEnd('?'), out wanted) || (source.EndsWith("?") && (Same(wanted, "0") || wanted.Trim() == ""))) continue;
+                else if (!prms.TryGetValue(source.TrimStart('-', '~').TrimEnd('?'), out wanted) || (source.EndsWith("?") && (Same(wanted, "0") || wanted.Trim() == ""))) continue;
                 else if (source[0] == '-') wanted = DateTime.UtcNow.AddDays(-int.Parse(wanted)).ToString("yyyy-MM-ddTHH:mm:ss");
                 string have;
                 if (column.Contains("@"))
@@ -500,6 +500,7 @@ namespace WebService
                 if (cmp != '=' && wanted != "" && DateTime.TryParse(have, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out a)
                     && DateTime.TryParse(wanted, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out b))
                 {
+                    if (source[0] == '~') { a = a.Date; b = b.Date; }
                     if (cmp == '>' && a < b) return false;
                     if (cmp == '<' && a > b) return false;
                     string later;

@@ -408,5 +408,26 @@ namespace DordaVia.Tests
             Assert.DoesNotContain(inactive, p => p.Active);
             Assert.Contains("TXN-2002", onTheDay.Select(p => p.TransactionReference));
         }
+
+        /// <summary>Admin ▸ Payment Recon: a Date Range starting and ending on a purchase's day finds it; one ending the day before does not.</summary>
+        [Fact]
+        public void DateRangeTakesInItsWholeLastDay()
+        {
+            frmPaymentRecon form = new frmPaymentRecon();
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbSearch")).SelectedItem = "Date Range";
+            Func<DateTime, DateTime, string[]> search = (pStart, pEnd) =>
+            {
+                ((DateEdit)SessionTests.Field(form, "dtCriteria")).DateTime = pStart;
+                ((DateEdit)SessionTests.Field(form, "dtEndDate")).DateTime = pEnd;
+                SessionTests.Click(form, "btnSearch_Click");
+                return ((cPaymentRecons)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdPaymentRecons")).DataSource).Cast<cPaymentRecon>().Select(p => p.TransactionReference).ToArray();
+            };
+            DateTime day = DateTime.UtcNow.AddDays(-5).Date; // TXN-2002's day in the seed
+            string[] onTheDay = search(day, day), dayBefore = search(day.AddDays(-1), day.AddDays(-1));
+            form.Close();
+            Assert.Contains("TXN-2002", onTheDay);
+            Assert.DoesNotContain("TXN-2002", dayBefore);
+        }
     }
 }
