@@ -117,6 +117,34 @@ namespace DordaVia.Tests
             Assert.Equal("YSSY", Leg("VH-DVB", day, "OPS-ADD").DestinationObj.ICAOCode);
         }
 
+        /// <summary>Pre-Flight ▸ Add: "Br" typed into Origin opens its list, a further "o" leaves BROOME and BROKEN HILL in it; the second, taken
+        /// with the arrows and Enter, stays on leaving and gives its zone (jobs O5, O6).</summary>
+        [Fact]
+        public void OriginPickedFromTheListIsTakenOnLeaving()
+        {
+            new cKnownLocation { Description = "BROOME", ICAOCode = "YBRM", Timezone = 8 }.Persist(true);
+            new cKnownLocation { Description = "BROKEN HILL", ICAOCode = "YBHI", Timezone = 9.5f }.Persist(true);
+            cGeneralFunctions.Locations = new cKnownLocations(false, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            ComboBoxEdit origin = (ComboBoxEdit)SessionTests.Field(form, "cmbOrigin");
+            origin.Focus();
+            foreach (int key in new[] { 'B', 'r', 'o', -(int)Keys.Down, -(int)Keys.Down, -(int)Keys.Enter })
+            {
+                Message m = Message.Create(origin.Handle, key < 0 ? 0x100 : 0x102, (IntPtr)Math.Abs(key), IntPtr.Zero); // WM_KEYDOWN, WM_CHAR
+                origin.WindowTarget.OnMessage(ref m);
+            }
+            SessionTests.Click(form, "cmbOrigin_Leave");
+            cFlightScheduleItem leg = (cFlightScheduleItem)SessionTests.Field(form, "_currentCycle");
+            string text = origin.Text;
+            form.Close();
+            Assert.Equal("BROKEN HILL (YBHI)", text);
+            Assert.Equal("BROKEN HILL", leg.OriginObj?.Description);
+            Assert.Equal(9.5f, leg.PlannedDepartureTZ);
+        }
+
         /// <summary>Pre-Flight ▸ Add, closed unsaved: the schedule form is disposed when Add returns, so no finalizer lays it out after Menu ▸ Close (job S9).</summary>
         [Fact]
         public void ScheduleFormIsDisposedWhenAddReturns()

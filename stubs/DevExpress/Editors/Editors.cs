@@ -328,6 +328,7 @@ namespace DevExpress.XtraEditors
         ToolStripDropDown dropDown;
         ListBox list;
         int selectedIndex = -1;
+        bool picking;
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
@@ -430,7 +431,8 @@ namespace DevExpress.XtraEditors
             if (c.Cancel || !Properties.RaiseQueryPopUp(this)) return;
             // The list draws its own window-coloured background and border: Mono gives a ListBox the form's colour, and the list covers the drop-down's edge.
             list = new PopupList { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, BackColor = SystemColors.Window, Font = Font };
-            foreach (object item in Properties.Items) list.Items.Add(item);
+            FillList(null, EventArgs.Empty);
+            Properties.Items.Changed += FillList;
             list.SelectedIndex = SelectedIndex;
             PrepareList(list);
             list.Size = new Size(Width, Math.Max(1, Math.Min(Properties.DropDownRows, list.Items.Count)) * list.ItemHeight + 4);
@@ -440,6 +442,7 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, e) =>
             {
                 dropDown = null;
+                Properties.Items.Changed -= FillList;
                 ((Control)s).BeginInvoke(new Action(((Control)s).Dispose)); // nothing shows a closed list again; it was made visible, not shown, so no tool strip keeps it
                 Properties.RaiseCloseUp(this, EditValue);
             };
@@ -459,7 +462,22 @@ namespace DevExpress.XtraEditors
             if (shown == null) return;
             list = null;
             dropDown.Close();
-            if (accept && shown.SelectedIndex >= 0) SelectedItem = shown.SelectedItem;
+            if (accept && shown.SelectedIndex >= 0) { picking = true; SelectedItem = shown.SelectedItem; picking = false; }
+        }
+
+        // The open list shows the items as they are now: a search typed while it is open fills them again.
+        void FillList(object sender, EventArgs e)
+        {
+            if (list == null) return;
+            list.Items.Clear();
+            foreach (object item in Properties.Items) list.Items.Add(item);
+        }
+
+        // The text of an item taken from the list is highlighted while TextChanged runs, as the real editor's is, so a search uses only the text before it.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (picking) SelectAll();
+            base.OnTextChanged(e);
         }
 
         // Clicking elsewhere takes the focus from the box, and closes its list.
