@@ -368,7 +368,7 @@ namespace DordaVia {
 					bool aPartialData = false;
 					foreach(cFlightScheduleItem aItem in _items)
 						if(aItem.PlannedDeparture > new DateTime(2007, 1, 1) && aItem.PlannedArrival > new DateTime(2007, 1, 1))
-							aTotalMinutes += Convert.ToInt32((aItem.PlannedArrival.AddHours(-aItem.PlannedArrivalTZ) - aItem.PlannedDeparture.AddHours(-aItem.PlannedDepartureTZ)).TotalMinutes);
+							aTotalMinutes += Convert.ToInt32((aItem.PlannedArrival - aItem.PlannedDeparture).TotalMinutes);
 						else
 							aPartialData = true;
 
@@ -403,7 +403,7 @@ namespace DordaVia {
 					foreach(cFlightScheduleItem aItem in _items)
                         if (aItem.PlannedDeparture > new DateTime(2007, 1, 1) && aItem.PlannedArrival > new DateTime(2007, 1, 1))
                         {
-							aTotalMinutes += Convert.ToInt32((aItem.PlannedArrival.AddHours(-aItem.PlannedArrivalTZ) - aItem.PlannedDeparture.AddHours(-aItem.PlannedDepartureTZ)).TotalMinutes);
+							aTotalMinutes += Convert.ToInt32((aItem.PlannedArrival - aItem.PlannedDeparture).TotalMinutes);
                         }
 						else
 							aPartialData = true;

@@ -349,6 +349,23 @@ namespace DordaVia.Tests
             Assert.Contains("DVA101", schedules.Cast<cFlightSchedule>().Single(s => s.Registration == "VH-DVA").FlightScheduleItems.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
         }
 
+        /// <summary>Pre-Flight ▸ Scheduled Hours: a leg entered in local time from 08:00 at UTC+9.5 to 11:00 at UTC+8, stored as 22:30Z to 03:00Z, counts 4h30.</summary>
+        [Fact]
+        public void ScheduledHoursOfALegBetweenTwoZonesAreItsUtcDuration()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(29);
+            cAircraft aircraft = Aircraft("VH-DVA");
+            cFlightSchedule schedule = new cFlightSchedule { AircraftObj = aircraft, OperationDate = day.AddHours(12) };
+            schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+            {
+                AircraftObj = aircraft, OperationDate = schedule.OperationDate, CycleNumber = 1, FlightNumber = "OPS-ZONES", Status = eFlightScheduleStatus.Planned,
+                OriginObj = cGeneralFunctions.Locations["1"], DestinationObj = cGeneralFunctions.Locations["2"], UseLocalTime = true,
+                PlannedDeparture = day.AddHours(-1.5), PlannedDepartureTZ = 9.5f, PlannedArrival = day.AddHours(3), PlannedArrivalTZ = 8, LastUser = "admin"
+            });
+            schedule.Persist(true, "");
+            Assert.Equal("4h30 over the 1 scheduled flight.", Schedule("VH-DVA", day).FlightHours);
+        }
+
         /// <summary>Pre-Flight ▸ Delete: a deleted schedule is no longer listed for its day.</summary>
         [Fact]
         public void DeletedScheduleIsNoLongerListed()
