@@ -145,6 +145,34 @@ namespace DordaVia.Tests
             Assert.Equal(9.5f, leg.PlannedDepartureTZ);
         }
 
+        /// <summary>Pre-Flight ▸ Add: "Ka" typed into Origin, its list closed with Escape, Down steps to KALGOORLIE; the place stays on
+        /// leaving and gives its zone (jobs O5, O6).</summary>
+        [Fact]
+        public void OriginSteppedToWithTheListClosedIsTakenOnLeaving()
+        {
+            new cKnownLocation { Description = "KALGOORLIE", ICAOCode = "YPKG", Timezone = 8 }.Persist(true);
+            new cKnownLocation { Description = "KATHERINE", ICAOCode = "YPKT", Timezone = 9.5f }.Persist(true);
+            cGeneralFunctions.Locations = new cKnownLocations(false, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            ComboBoxEdit origin = (ComboBoxEdit)SessionTests.Field(form, "cmbOrigin");
+            origin.Focus();
+            foreach (int key in new[] { 'K', 'a', -(int)Keys.Escape, -(int)Keys.Down })
+            {
+                Message m = Message.Create(origin.Handle, key < 0 ? 0x100 : 0x102, (IntPtr)Math.Abs(key), IntPtr.Zero); // WM_KEYDOWN, WM_CHAR
+                origin.WindowTarget.OnMessage(ref m);
+            }
+            SessionTests.Click(form, "cmbOrigin_Leave");
+            cFlightScheduleItem leg = (cFlightScheduleItem)SessionTests.Field(form, "_currentCycle");
+            string text = origin.Text;
+            form.Close();
+            Assert.Equal("KALGOORLIE (YPKG)", text);
+            Assert.Equal("KALGOORLIE", leg.OriginObj?.Description);
+            Assert.Equal(8f, leg.PlannedDepartureTZ);
+        }
+
         /// <summary>Pre-Flight ▸ Add, closed unsaved: the schedule form is disposed when Add returns, so no finalizer lays it out after Menu ▸ Close (job S9).</summary>
         [Fact]
         public void ScheduleFormIsDisposedWhenAddReturns()

@@ -419,8 +419,8 @@ namespace DevExpress.XtraEditors
             if (list != null && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)) { list.SelectedIndex = Math.Min(list.Items.Count - 1, Math.Max(0, list.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1))); e.Handled = true; }
             else if (list != null && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)) { CloseList(e.KeyCode == Keys.Enter); e.Handled = true; }
             else if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); e.Handled = true; }
-            else if (e.KeyCode == Keys.Down && SelectedIndex < Properties.Items.Count - 1) { SelectedIndex++; e.Handled = true; }
-            else if (e.KeyCode == Keys.Up && SelectedIndex > 0) { SelectedIndex--; e.Handled = true; }
+            else if (e.KeyCode == Keys.Down && SelectedIndex < Properties.Items.Count - 1) { picking = true; SelectedIndex++; picking = false; e.Handled = true; }
+            else if (e.KeyCode == Keys.Up && SelectedIndex > 0) { picking = true; SelectedIndex--; picking = false; e.Handled = true; }
         }
 
         public void ShowPopup()
@@ -473,7 +473,7 @@ namespace DevExpress.XtraEditors
             foreach (object item in Properties.Items) list.Items.Add(item);
         }
 
-        // The text of an item taken from the list is highlighted while TextChanged runs, as the real editor's is, so a search uses only the text before it.
+        // The text of an item taken from the list, or stepped to with the arrows while it is closed, is highlighted while TextChanged runs, as the real editor's is, so a search uses only the text before it.
         protected override void OnTextChanged(EventArgs e)
         {
             if (picking) SelectAll();
