@@ -453,19 +453,20 @@ namespace DordaVia
                 }
                 else
                 {
-                    // The day selector is derived by comparing the day of year with the operation
-                    // date. For example, a departure one day after the operation date shows "Next
-                    // Day".
-                    if (pSchedule.PlannedDeparture.DayOfYear > _schedule.OperationDate.DayOfYear)
+                    // Times are stored without an offset and shown with the timezone added when
+                    // local time is used. A stored 08:00 at timezone +2 shows as 10:00.
+                    DateTime departure = pSchedule.PlannedDeparture.AddHours((pSchedule.UseLocalTime ? pSchedule.PlannedDepartureTZ : 0));
+                    // The day selector is derived by comparing the day of year of the shown time
+                    // with the operation date. For example, a departure shown one day after the
+                    // operation date shows "Next Day".
+                    if (departure.DayOfYear > _schedule.OperationDate.DayOfYear)
                         cmbDepartureDay.SelectedItem = "Next Day";
-                    else if (pSchedule.PlannedDeparture.DayOfYear < _schedule.OperationDate.DayOfYear)
+                    else if (departure.DayOfYear < _schedule.OperationDate.DayOfYear)
                         cmbDepartureDay.SelectedItem = "Previous Day";
                     else
                         cmbDepartureDay.SelectedItem = "Current Day";
 
-                    // Times are stored without an offset and shown with the timezone added when
-                    // local time is used. A stored 08:00 at timezone +2 shows as 10:00.
-                    tmDeparture.Time = pSchedule.PlannedDeparture.AddHours((pSchedule.UseLocalTime ? pSchedule.PlannedDepartureTZ : 0));
+                    tmDeparture.Time = departure;
                 }
                 cGeneralFunctions.SetTimezone(pSchedule.UseLocalTime ? pSchedule.PlannedDepartureTZ : 0, ref cmbDepartureTimezone);
 
@@ -476,14 +477,15 @@ namespace DordaVia
                 }
                 else
                 {
-                    if (pSchedule.PlannedArrival.DayOfYear > _schedule.OperationDate.DayOfYear)
+                    DateTime arrival = pSchedule.PlannedArrival.AddHours((pSchedule.UseLocalTime ? pSchedule.PlannedArrivalTZ : 0));
+                    if (arrival.DayOfYear > _schedule.OperationDate.DayOfYear)
                         cmbArrivalDay.SelectedItem = "Next Day";
-                    else if (pSchedule.PlannedArrival.DayOfYear < _schedule.OperationDate.DayOfYear)
+                    else if (arrival.DayOfYear < _schedule.OperationDate.DayOfYear)
                         cmbArrivalDay.SelectedItem = "Previous Day";
                     else
                         cmbArrivalDay.SelectedItem = "Current Day";
 
-                    tmArrival.Time = pSchedule.PlannedArrival.AddHours((pSchedule.UseLocalTime ? pSchedule.PlannedArrivalTZ : 0));
+                    tmArrival.Time = arrival;
                 }
                 cGeneralFunctions.SetTimezone(pSchedule.UseLocalTime ? pSchedule.PlannedArrivalTZ : 0, ref cmbArrivalTimezone);
 

@@ -307,6 +307,29 @@ namespace DordaVia.Tests
             Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-EDIT").Comments);
         }
 
+        /// <summary>Pre-Flight ▸ Edit: a local-time leg at UTC+10 departing 07:00 (21:00 UTC the day before), opened and OK'd unchanged, keeps its stored times.</summary>
+        [Fact]
+        public void EditedLocalTimeLegKeepsItsTimes()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(29);
+            cFlightSchedule schedule = NewSchedule("VH-DVB", day, "OPS-EDITTZ");
+            cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            leg.UseLocalTime = true;
+            leg.PlannedDepartureTZ = leg.PlannedArrivalTZ = 10;
+            leg.PlannedDeparture = day.Date.AddHours(-3);
+            leg.PlannedArrival = day.Date.AddHours(-1);
+            schedule.Persist(true, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = Schedule("VH-DVB", day) };
+            form.Show();
+            SessionTests.Click(form, "btnEdit_ItemClick");
+            SessionTests.Click(form, "btnOK_Click");
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            leg = Leg("VH-DVB", day, "OPS-EDITTZ");
+            Assert.Contains("Flight Schedule details saved successfully.", messages);
+            Assert.Equal(new[] { day.Date.AddHours(-3), day.Date.AddHours(-1) }, new[] { leg.PlannedDeparture, leg.PlannedArrival });
+        }
+
         /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
         [Fact]
         public void PlannedLegIsCancelled()
