@@ -122,27 +122,11 @@ namespace DordaVia.Tests
         [Fact]
         public void OriginPickedFromTheListIsTakenOnLeaving()
         {
-            new cKnownLocation { Description = "BROOME", ICAOCode = "YBRM", Timezone = 8 }.Persist(true);
-            new cKnownLocation { Description = "BROKEN HILL", ICAOCode = "YBHI", Timezone = 9.5f }.Persist(true);
-            cGeneralFunctions.Locations = new cKnownLocations(false, "");
-            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
-            form.Show();
-            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
-            SessionTests.Click(form, "btnAddCycle_Click");
-            ComboBoxEdit origin = (ComboBoxEdit)SessionTests.Field(form, "cmbOrigin");
-            origin.Focus();
-            foreach (int key in new[] { 'B', 'r', 'o', -(int)Keys.Down, -(int)Keys.Down, -(int)Keys.Enter })
-            {
-                Message m = Message.Create(origin.Handle, key < 0 ? 0x100 : 0x102, (IntPtr)Math.Abs(key), IntPtr.Zero); // WM_KEYDOWN, WM_CHAR
-                origin.WindowTarget.OnMessage(ref m);
-            }
-            SessionTests.Click(form, "cmbOrigin_Leave");
-            cFlightScheduleItem leg = (cFlightScheduleItem)SessionTests.Field(form, "_currentCycle");
-            string text = origin.Text;
-            form.Close();
-            Assert.Equal("BROKEN HILL (YBHI)", text);
-            Assert.Equal("BROKEN HILL", leg.OriginObj?.Description);
-            Assert.Equal(9.5f, leg.PlannedDepartureTZ);
+            var origin = OriginOnLeaving(new cKnownLocation { Description = "BROOME", ICAOCode = "YBRM", Timezone = 8 }, new cKnownLocation { Description = "BROKEN HILL", ICAOCode = "YBHI", Timezone = 9.5f },
+                'B', 'r', 'o', -(int)Keys.Down, -(int)Keys.Down, -(int)Keys.Enter);
+            Assert.Equal("BROKEN HILL (YBHI)", origin.Text);
+            Assert.Equal("BROKEN HILL", origin.Place);
+            Assert.Equal(9.5f, origin.Zone);
         }
 
         /// <summary>Pre-Flight ▸ Add: "Ka" typed into Origin, its list closed with Escape, Down steps to KALGOORLIE; the place stays on
@@ -150,8 +134,19 @@ namespace DordaVia.Tests
         [Fact]
         public void OriginSteppedToWithTheListClosedIsTakenOnLeaving()
         {
-            new cKnownLocation { Description = "KALGOORLIE", ICAOCode = "YPKG", Timezone = 8 }.Persist(true);
-            new cKnownLocation { Description = "KATHERINE", ICAOCode = "YPKT", Timezone = 9.5f }.Persist(true);
+            var origin = OriginOnLeaving(new cKnownLocation { Description = "KALGOORLIE", ICAOCode = "YPKG", Timezone = 8 }, new cKnownLocation { Description = "KATHERINE", ICAOCode = "YPKT", Timezone = 9.5f },
+                'K', 'a', -(int)Keys.Escape, -(int)Keys.Down);
+            Assert.Equal("KALGOORLIE (YPKG)", origin.Text);
+            Assert.Equal("KALGOORLIE", origin.Place);
+            Assert.Equal(8f, origin.Zone);
+        }
+
+        /// <summary>Stores two places, sends the keys (characters, or negative key codes) to a new leg's Origin and leaves it: gives the box's
+        /// text, the leg's origin and its departure zone.</summary>
+        private static (string Text, string Place, float Zone) OriginOnLeaving(cKnownLocation pFirst, cKnownLocation pSecond, params int[] pKeys)
+        {
+            pFirst.Persist(true);
+            pSecond.Persist(true);
             cGeneralFunctions.Locations = new cKnownLocations(false, "");
             frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
             form.Show();
@@ -159,7 +154,7 @@ namespace DordaVia.Tests
             SessionTests.Click(form, "btnAddCycle_Click");
             ComboBoxEdit origin = (ComboBoxEdit)SessionTests.Field(form, "cmbOrigin");
             origin.Focus();
-            foreach (int key in new[] { 'K', 'a', -(int)Keys.Escape, -(int)Keys.Down })
+            foreach (int key in pKeys)
             {
                 Message m = Message.Create(origin.Handle, key < 0 ? 0x100 : 0x102, (IntPtr)Math.Abs(key), IntPtr.Zero); // WM_KEYDOWN, WM_CHAR
                 origin.WindowTarget.OnMessage(ref m);
@@ -168,9 +163,7 @@ namespace DordaVia.Tests
             cFlightScheduleItem leg = (cFlightScheduleItem)SessionTests.Field(form, "_currentCycle");
             string text = origin.Text;
             form.Close();
-            Assert.Equal("KALGOORLIE (YPKG)", text);
-            Assert.Equal("KALGOORLIE", leg.OriginObj?.Description);
-            Assert.Equal(8f, leg.PlannedDepartureTZ);
+            return (text, leg.OriginObj?.Description, leg.PlannedDepartureTZ);
         }
 
         /// <summary>Pre-Flight ▸ Add, closed unsaved: the schedule form is disposed when Add returns, so no finalizer lays it out after Menu ▸ Close (job S9).</summary>
