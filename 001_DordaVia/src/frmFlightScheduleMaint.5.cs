@@ -339,10 +339,14 @@ namespace DordaVia
                         return;
                     }
                     if (dteDate.DateTime.Hour != 12) dteDate.DateTime = dteDate.DateTime.AddHours(12 - dteDate.DateTime.Hour);
-                    // Reloads the schedule for the new date, keeping the aircraft and comments.
+                    // Reloads the schedule for the new date, keeping the aircraft and the schedule's
+                    // comments. The comments box shows the loaded legs' comment, or keeps its text
+                    // when none load.
                     _schedule = new cFlightSchedule(dteDate.DateTime, _schedule.AircraftObj, _schedule.Comments, "", null, eState.Changed);
                     grdSchedules.DataSource = _schedule.FlightScheduleItems;
                     grdSchedules.RefreshDataSource();
+                    if (_schedule.FlightScheduleItems != null && _schedule.FlightScheduleItems.Count > 0)
+                        txtComments.Text = ((cFlightScheduleItem)_schedule.FlightScheduleItems[0]).Comments;
                     // Save stays enabled when the items collection is null. Otherwise it is
                     // enabled only when there are items.
                     btnSave.Enabled = _schedule.FlightScheduleItems == null ? true : _schedule.FlightScheduleItems.Count > 0;

@@ -328,6 +328,25 @@ namespace DordaVia.Tests
             Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-EDIT").Comments);
         }
 
+        /// <summary>Pre-Flight ▸ Add: the date of a stored schedule loads its legs with their comment into the box, and Save keeps it.</summary>
+        [Fact]
+        public void AddOnADayWithAScheduleKeepsItsComment()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(33);
+            cFlightSchedule stored = NewSchedule("VH-DVB", day, "OPS-RELOAD");
+            foreach (cFlightScheduleItem leg in stored.FlightScheduleItems) leg.Comments = "Crew change at Sydney";
+            stored.Persist(true, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.AnswerMessageBox(() => ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.Date, "Yes", "Yes");
+            string comments = ((Control)SessionTests.Field(form, "txtComments")).Text;
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            Assert.Equal("Crew change at Sydney", comments);
+            Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-RELOAD").Comments);
+        }
+
         /// <summary>Pre-Flight ▸ Edit: a local-time leg at UTC+10 departing 07:00 (21:00 UTC the day before), opened and OK'd unchanged, keeps its stored times.</summary>
         [Fact]
         public void EditedLocalTimeLegKeepsItsTimes()
