@@ -488,6 +488,10 @@ namespace DordaVia
                     tmArrival.Time = arrival;
                 }
                 cGeneralFunctions.SetTimezone(pSchedule.UseLocalTime ? pSchedule.PlannedArrivalTZ : 0, ref cmbArrivalTimezone);
+                // With both times and zones shown, the duration is worked out again for this cycle.
+                // It stays empty when a time is missing.
+                txtFlightDuration.Text = "";
+                tmDeparture_EditValueChanged(null, null);
 
                 cmbDepartureTimezone.Visible = chkLocalTime.Checked;
                 cmbArrivalTimezone.Visible = chkLocalTime.Checked;

@@ -351,6 +351,42 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { day.Date.AddHours(-3), day.Date.AddHours(-1) }, new[] { leg.PlannedDeparture, leg.PlannedArrival });
         }
 
+        /// <summary>Pre-Flight ▸ Edit: after a 3h25 leg from UTC+9.5 to UTC+8, a 0h50 leg at UTC-5 opens with its own duration, and Add Flight with none.</summary>
+        [Fact]
+        public void OpenedLegShowsItsOwnFlightDuration()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(19);
+            cFlightSchedule schedule = NewSchedule("VH-DVB", day, "OPS-DUR1");
+            cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            leg.UseLocalTime = true;
+            leg.PlannedDepartureTZ = 9.5f;
+            leg.PlannedArrivalTZ = 8;
+            leg.PlannedDeparture = day.Date.AddHours(-3.75);
+            leg.PlannedArrival = day.Date.AddHours(-20.0 / 60);
+            schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+            {
+                AircraftObj = leg.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 2, FlightNumber = "OPS-DUR2", Status = eFlightScheduleStatus.Planned,
+                OriginObj = leg.DestinationObj, DestinationObj = leg.OriginObj, UseLocalTime = true, PlannedDepartureTZ = -5, PlannedArrivalTZ = -5,
+                PlannedDeparture = day.Date.AddHours(26), PlannedArrival = day.Date.AddHours(26 + 50.0 / 60), LastUser = "admin"
+            });
+            schedule.Persist(true, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = Schedule("VH-DVB", day) };
+            form.Show();
+            DevExpress.XtraGrid.Views.Grid.GridView legs = (DevExpress.XtraGrid.Views.Grid.GridView)SessionTests.Field(form, "gvSchedules");
+            Control duration = (Control)SessionTests.Field(form, "txtFlightDuration");
+            SessionTests.Click(form, "btnEdit_ItemClick");
+            string first = duration.Text;
+            SessionTests.Click(form, "btnCancelCycle_Click");
+            legs.FocusedRowHandle = 1;
+            SessionTests.Click(form, "btnEdit_ItemClick");
+            string second = duration.Text;
+            SessionTests.Click(form, "btnCancelCycle_Click");
+            SessionTests.Click(form, "btnAddCycle_Click");
+            string added = duration.Text;
+            form.Close();
+            Assert.Equal(new[] { "3h25", "0h50", "" }, new[] { first, second, added });
+        }
+
         /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
         [Fact]
         public void PlannedLegIsCancelled()
