@@ -332,14 +332,16 @@ namespace DordaVia.Tests
         [Fact]
         public void AddOnADayWithAScheduleKeepsItsComment()
         {
-            DateTime day = cGeneralFunctions.Today().AddDays(33);
+            DateTime day = cGeneralFunctions.Today().AddDays(12);
             cFlightSchedule stored = NewSchedule("VH-DVB", day, "OPS-RELOAD");
             foreach (cFlightScheduleItem leg in stored.FlightScheduleItems) leg.Comments = "Crew change at Sydney";
             stored.Persist(true, "");
             frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            DateEdit date = (DateEdit)SessionTests.Field(form, "dteDate");
+            date.DateTime = day.Date.AddDays(1); // the aircraft is picked on a day without legs
             form.Show();
             ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
-            SessionTests.AnswerMessageBox(() => ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.Date, "Yes", "Yes");
+            SessionTests.AnswerMessageBox(() => date.DateTime = day.Date, "Yes", "Yes");
             string comments = ((Control)SessionTests.Field(form, "txtComments")).Text;
             SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
