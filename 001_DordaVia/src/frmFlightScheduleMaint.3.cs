@@ -166,6 +166,9 @@ namespace DordaVia
 
 		        grdSchedules.DataSource = _schedule.FlightScheduleItems;
 		        grdSchedules.RefreshDataSource();
+		        // The comments box shows the loaded cycles' comment, or keeps its text when none load.
+		        if (_schedule.FlightScheduleItems.Count > 0)
+		            txtComments.Text = ((cFlightScheduleItem)_schedule.FlightScheduleItems[0]).Comments;
 
                 btnSave.Enabled = _schedule.FlightScheduleItems == null || _schedule.FlightScheduleItems.Count > 0;
 			}

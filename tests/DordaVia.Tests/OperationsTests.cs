@@ -328,7 +328,7 @@ namespace DordaVia.Tests
             Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-EDIT").Comments);
         }
 
-        /// <summary>Pre-Flight ▸ Add: the date of a stored schedule loads its legs with their comment into the box, and Save keeps it.</summary>
+        /// <summary>Pre-Flight ▸ Add: a stored schedule's legs, loaded by its date or by its aircraft picked on that date, bring their comment into the box, and Save keeps it.</summary>
         [Fact]
         public void AddOnADayWithAScheduleKeepsItsComment()
         {
@@ -345,7 +345,13 @@ namespace DordaVia.Tests
             string comments = ((Control)SessionTests.Field(form, "txtComments")).Text;
             SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
-            Assert.Equal("Crew change at Sydney", comments);
+            frmFlightScheduleMaint again = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(again, "dteDate")).DateTime = day.Date; // the aircraft is picked on the day itself
+            again.Show();
+            ((ComboBoxEdit)SessionTests.Field(again, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            string picked = ((Control)SessionTests.Field(again, "txtComments")).Text;
+            again.Close();
+            Assert.Equal(new[] { "Crew change at Sydney", "Crew change at Sydney" }, new[] { comments, picked });
             Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-RELOAD").Comments);
         }
 
