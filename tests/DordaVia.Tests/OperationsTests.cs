@@ -328,6 +328,33 @@ namespace DordaVia.Tests
             Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-EDIT").Comments);
         }
 
+        /// <summary>Pre-Flight ▸ Add: a stored schedule's legs, loaded by its date or by its aircraft picked on that date, bring their comment into the box, and Save keeps it.</summary>
+        [Fact]
+        public void AddOnADayWithAScheduleKeepsItsComment()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(12);
+            cFlightSchedule stored = NewSchedule("VH-DVB", day, "OPS-RELOAD");
+            foreach (cFlightScheduleItem leg in stored.FlightScheduleItems) leg.Comments = "Crew change at Sydney";
+            stored.Persist(true, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            DateEdit date = (DateEdit)SessionTests.Field(form, "dteDate");
+            date.DateTime = day.Date.AddDays(1); // the aircraft is picked on a day without legs
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.AnswerMessageBox(() => date.DateTime = day.Date, "Yes", "Yes");
+            string comments = ((Control)SessionTests.Field(form, "txtComments")).Text;
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            frmFlightScheduleMaint again = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(again, "dteDate")).DateTime = day.Date; // the aircraft is picked on the day itself
+            again.Show();
+            ((ComboBoxEdit)SessionTests.Field(again, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            string picked = ((Control)SessionTests.Field(again, "txtComments")).Text;
+            again.Close();
+            Assert.Equal(new[] { "Crew change at Sydney", "Crew change at Sydney" }, new[] { comments, picked });
+            Assert.Equal("Crew change at Sydney", Leg("VH-DVB", day, "OPS-RELOAD").Comments);
+        }
+
         /// <summary>Pre-Flight ▸ Edit: a local-time leg at UTC+10 departing 07:00 (21:00 UTC the day before), opened and OK'd unchanged, keeps its stored times.</summary>
         [Fact]
         public void EditedLocalTimeLegKeepsItsTimes()
