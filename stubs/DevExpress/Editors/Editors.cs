@@ -646,6 +646,9 @@ namespace DevExpress.XtraEditors
         // The field Mono's picker is taking typed digits into; -1 once the field has them all (two, or a year's four).
         static readonly System.Reflection.FieldInfo editing =
             typeof(DateTimePicker).GetField("editing_part_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        // The field Mono's picker has chosen; -1 after a click beside the digits (on the ':' or the blank space after the text).
+        static readonly System.Reflection.MethodInfo chosen =
+            typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public event EventHandler EditValueChanged;
 
@@ -740,13 +743,15 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(new KeyEventArgs(Keys.Right));
         }
 
-        // A click focuses the editor even on a pop-up, which Mono's click focuses only through a form or other container control.
+        // A click focuses the editor even on a pop-up, which Mono's click focuses only through a form or other container control;
+        // a click beside the digits chooses no field, so the hours are, as on focus, and hh:mm typed is taken whole.
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (editValue == null && e.X >= Width - 20) EditValue = Value.Date;
             if (!Focused) Focus();
             typed = 0;
             base.OnMouseDown(e);
+            if (editValue != null && e.X < Width - 20 && (int)chosen.Invoke(this, null) < 0) base.OnKeyDown(new KeyEventArgs(Keys.Right));
         }
 
         void ApplyFormat()
