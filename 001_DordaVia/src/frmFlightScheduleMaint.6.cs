@@ -308,6 +308,7 @@ namespace DordaVia
     private void btnCoordinateClose_Click(object sender, System.EventArgs e)
     {
       grpWaypoint.Enabled = true;
+      pnlCycle.Enabled = (_coordinate != eAddCoordinate.Waypoint);
       pnlCoordinates.Visible = false;
     }
     private void repBtnCoordinateAction_Click(object sender, System.EventArgs e)

@@ -166,6 +166,21 @@ namespace DordaVia.Tests
             return (text, leg.OriginObj?.Description, leg.PlannedDepartureTZ);
         }
 
+        /// <summary>Pre-Flight ▸ Add: Origin's Add opens the coordinates panel; its Close gives the leg back, so the leg can be finished.</summary>
+        [Fact]
+        public void ClosedCoordinatesPanelLeavesTheLegUsable()
+        {
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            SessionTests.Click(form, "btnAddOrigin_Click");
+            SessionTests.Click(form, "btnCoordinateClose_Click");
+            bool usable = ((Control)SessionTests.Field(form, "pnlCycle")).Enabled;
+            form.Close();
+            Assert.True(usable);
+        }
+
         /// <summary>Pre-Flight ▸ Add, closed unsaved: the schedule form is disposed when Add returns, so no finalizer lays it out after Menu ▸ Close (job S9).</summary>
         [Fact]
         public void ScheduleFormIsDisposedWhenAddReturns()

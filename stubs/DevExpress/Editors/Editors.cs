@@ -344,11 +344,12 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            // The edit value's place among the items, whenever they were added or filled again.
+            // The edit value's place among the items, whenever they were added or filled again. Set to an index that is no item
+            // (past the items, or below -1), it selects none and empties the box.
             get { return IndexOf(EditValue); }
             set
             {
-                if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
+                if (value < -1 || value >= Properties.Items.Count) { EditValue = null; return; }
                 if (value == SelectedIndex) return;
                 EditValue = value < 0 ? null : ItemValue(value);
             }
