@@ -381,7 +381,7 @@ namespace DordaVia
           // When a waypoint is being picked, the cycle panel stays disabled until the waypoint
           // group is confirmed.
           pnlCycle.Enabled = (_coordinate != eAddCoordinate.Waypoint);
-          grpWaypoint.Enabled = (_coordinate == eAddCoordinate.Waypoint);
+          grpWaypoint.Enabled = true;
           pnlCoordinates.Visible = false;
         }
       }

@@ -181,6 +181,27 @@ namespace DordaVia.Tests
             Assert.True(usable);
         }
 
+        /// <summary>Pre-Flight ▸ Add: after Use on a place for the Origin, Add Waypoint opens a usable waypoint group, so the waypoint and the leg can be finished.</summary>
+        [Fact]
+        public void WaypointGroupIsUsableAfterAnOriginsUse()
+        {
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            SessionTests.Click(form, "btnAddOrigin_Click");
+            ((Control)SessionTests.Field(form, "txtLatitude")).Text = "-27.38";
+            ((Control)SessionTests.Field(form, "txtLongitude")).Text = "153.1";
+            SessionTests.Click(form, "txtLatitude_Leave");
+            SessionTests.Click(form, "repBtnCoordinateAction_Click");
+            SessionTests.Click(form, "btnWPAddNew_Click");
+            string origin = ((cFlightScheduleItem)SessionTests.Field(form, "_currentCycle")).OriginObj?.ICAOCode;
+            bool usable = ((Control)SessionTests.Field(form, "grpWaypoint")).Enabled;
+            form.Close();
+            Assert.Equal("YBBN", origin);
+            Assert.True(usable);
+        }
+
         /// <summary>Pre-Flight ▸ Add, closed unsaved: the schedule form is disposed when Add returns, so no finalizer lays it out after Menu ▸ Close (job S9).</summary>
         [Fact]
         public void ScheduleFormIsDisposedWhenAddReturns()

@@ -424,9 +424,10 @@ namespace DevExpress.XtraEditors
             else if (e.KeyCode == Keys.Up && SelectedIndex > 0) { picking = true; SelectedIndex--; picking = false; e.Handled = true; }
         }
 
+        // A box that is not shown (its group hidden) opens no list: nothing could take the focus from it and close the list.
         public void ShowPopup()
         {
-            if (Properties.ReadOnly || !Enabled || dropDown != null) return;
+            if (Properties.ReadOnly || !Enabled || !Visible || dropDown != null) return;
             CancelEventArgs c = new CancelEventArgs();
             QueryPopUp?.Invoke(this, c);
             if (c.Cancel || !Properties.RaiseQueryPopUp(this)) return;
