@@ -50,7 +50,12 @@ namespace DordaVia
 
         private void ShowDetails()
         {
-
+            cmbAircraftType.Properties.Items.Clear();
+            cmbClient.Properties.Items.Clear();
+            cmbHardwareType.Properties.Items.Clear();
+            cmbSalesChannel.Properties.Items.Clear();
+            cmbAirtimeChannel.Properties.Items.Clear();
+            cmbTimezone.Properties.Items.Clear();
             foreach (cAircraftType aircraftType in cGeneralFunctions.AircraftTypes)
             {
                 cmbAircraftType.Properties.Items.Add(aircraftType.Description);
@@ -511,10 +516,9 @@ namespace DordaVia
             cAircraft newAircraft = new cAircraft(txtRegistration.Text, true);
             lblChecking.Visible = false;
             Cursor = Cursors.Default;
-            // An AircraftId above zero means the lookup found an existing aircraft with this
-            // registration. Focus is sent back to the field, but leaving it again repeats the
-            // check.
-            if (newAircraft != null && newAircraft.AircraftId > 0)
+            // An AircraftId above zero, other than this aircraft's own, means the lookup found
+            // another aircraft with this registration.
+            if (newAircraft != null && newAircraft.AircraftId > 0 && newAircraft.AircraftId != _aircraft.Id)
             {
                 MessageBox.Show(this, "This registration is already used in the database - duplicate registrations are not allowed.", "Duplicate Aircraft", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtRegistration.Focus();

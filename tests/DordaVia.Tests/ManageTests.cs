@@ -372,6 +372,16 @@ namespace DordaVia.Tests
             Assert.Equal(cGeneralFunctions.CheckAirtime(aircraft.ClientId, "", aircraft.AirtimeChannel).ToString(), airtime);
         }
 
+        /// <summary>Manage ▸ Fleet Details: leaving an opened aircraft's registration as it is raises no duplicate warning.</summary>
+        [Fact]
+        public void OpenedAircraftsOwnRegistrationIsNoDuplicate()
+        {
+            frmAircraftAdd form = new frmAircraftAdd { Aircraft = Maint("VH-DVB") };
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "txtRegistration_Leave", EventArgs.Empty), "OK");
+            form.Close();
+            Assert.Equal("", messages);
+        }
+
         /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>
         [Fact]
         public void AddedAircraftIsStored()
