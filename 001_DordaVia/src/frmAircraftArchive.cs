@@ -506,6 +506,14 @@ namespace DordaVia
                     return;
                 }
 
+                // Deleting reloads the list, so any unsaved Archived flag edits would be lost.
+                if (_aircrafts != null && _aircrafts.HasChanges())
+                {
+                    if (MessageBox.Show(this, "There are unsaved changes to these records. Deleting this aircraft reloads the list and loses these changes - do you want to continue?",
+                        "Unsaved Changes", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                        return;
+                }
+
                 if (MessageBox.Show(this, "WARNING: Are you sure you want to delete this aircraft and all associated data from the local database?\r\n\r\nNOTE: If this aircraft is still linked to your account on the main data server, it will automatically be reinstated by the data service.",
                     "Delete Aircraft Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                     return;
