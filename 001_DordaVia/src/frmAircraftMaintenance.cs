@@ -2323,6 +2323,11 @@ namespace DordaVia
 		private void btnUserAccess_Click(object sender, System.EventArgs e)
 		{
 			cAircraftMaint aircraft = gvAircraftMaints.GetRow(gvAircraftMaints.FocusedRowHandle) as cAircraftMaint;
+            if (aircraft == null)
+            {
+                Cursor = Cursors.Default;
+                return;
+            }
             // A record counts as a vessel when it has a vessel name. Each kind is checked against
             // its own security function before the dialog opens.
             if (aircraft.VesselName == "" && !cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.AircraftEditSubscriptions))
@@ -2357,6 +2362,11 @@ namespace DordaVia
 		private void btnConfigure_Click(object sender, System.EventArgs e)
 		{
 			cAircraftMaint aircraft = gvAircraftMaints.GetRow(gvAircraftMaints.FocusedRowHandle) as cAircraftMaint;
+            if (aircraft == null)
+            {
+                Cursor = Cursors.Default;
+                return;
+            }
             if (!cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.AccessEquipmentConfig))
             {
                 Cursor = Cursors.Default;
@@ -2413,6 +2423,8 @@ namespace DordaVia
 		private void btnActivate_Click(object sender, System.EventArgs e)
 		{
 			cAircraftMaint aircraft = gvAircraftMaints.GetRow(gvAircraftMaints.FocusedRowHandle) as cAircraftMaint;
+			if (aircraft == null)
+				return;
 			// Activation override is checked against EditAircraft only, whatever the record kind.
 			if (!cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.EditAircraft))
 			{
