@@ -1469,9 +1469,11 @@ namespace DordaVia
         /// </summary>
         private void repMemo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // This can be null if the button is used outside a data row; the cases below
-            // dereference it without checking.
+            // This can be null if the button is used outside a data row; nothing is opened then.
             cAircraftNotification notification = gvAircraftNotification.GetRow(gvAircraftNotification.FocusedRowHandle) as cAircraftNotification;
+
+            if (notification == null)
+                return;
 
             if (gvAircraftNotification.FocusedColumn.Name.IndexOf("Email") > -1)
             {
