@@ -22,6 +22,8 @@ namespace DordaVia
         }
         #region " Constructor"
 
+        private bool _aircraftMode = true;
+
         /// <summary>
         /// This property is write-only. It is meant to be set after construction, since it decides
         /// the edit rights. True checks the aircraft association right and false checks the staff
@@ -31,6 +33,7 @@ namespace DordaVia
         {
             set
             {
+                _aircraftMode = value;
                 if (value)
                 {
                     btnSave.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.Subscriptions_Association_of_Aircraft_to_Subscription);
@@ -168,7 +171,7 @@ namespace DordaVia
         {
             try
             {
-                if (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.Subscriptions_Association_of_Aircraft_to_Subscription) == false)
+                if (cGeneralFunctions.Subscription.HasSecurityFunction(_aircraftMode ? eSecurity.Subscriptions_Association_of_Aircraft_to_Subscription : eSecurity.Subscriptions_Association_of_Staff_to_Subscription) == false)
                 {
                     return;
                 }
@@ -208,7 +211,7 @@ namespace DordaVia
         {
             try
             {
-                if (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.Subscriptions_Association_of_Aircraft_to_Subscription) == false)
+                if (cGeneralFunctions.Subscription.HasSecurityFunction(_aircraftMode ? eSecurity.Subscriptions_Association_of_Aircraft_to_Subscription : eSecurity.Subscriptions_Association_of_Staff_to_Subscription) == false)
                 {
                     return;
                 }
