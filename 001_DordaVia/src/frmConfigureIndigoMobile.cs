@@ -105,17 +105,17 @@ namespace DordaVia
         {
             txtScript.Text = "SCRIPT: " + _aircraft.MainFirmware;
 
-            // Maps seconds back to a list item. Anything under 60 shows as "30 sec" and anything
-            // over 1800 shows as "24 hours". Otherwise 360 s shows as "6 min", or the value
-            // divided by 3600 plus " hours" when the aircraft has a vessel name. The text built
-            // here must match the items added in the Aircraft setter exactly, or nothing is
-            // selected.
-            if (_aircraft.Configuration.TrackingInterval < 60)
+            // Maps seconds back to a list item. When the aircraft has a vessel name, the value
+            // divided by 3600 plus " hours" is shown. Otherwise anything under 60 shows as
+            // "30 sec", anything over 1800 shows as "24 hours", and 360 s shows as "6 min". The
+            // text built here must match the items added in the Aircraft setter exactly, or
+            // nothing is selected.
+            if (_aircraft.VesselName != "")
+                cmbInterval.SelectedItem = Convert.ToInt32(_aircraft.Configuration.TrackingInterval / 3600) + " hours";
+            else if (_aircraft.Configuration.TrackingInterval < 60)
                 cmbInterval.SelectedItem = "30 sec";
             else if (_aircraft.Configuration.TrackingInterval > 1800)
                 cmbInterval.SelectedItem = "24 hours";
-            else if (_aircraft.VesselName != "")
-                cmbInterval.SelectedItem = Convert.ToInt32(_aircraft.Configuration.TrackingInterval / 3600) + " hours";
             else
                 cmbInterval.SelectedItem = Convert.ToInt32(_aircraft.Configuration.TrackingInterval / 60) + " min";
 
