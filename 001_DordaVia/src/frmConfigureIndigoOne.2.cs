@@ -1157,10 +1157,10 @@ namespace DordaVia
             spnAnalog2TriggerMin.Enabled = m_nMode != 0;
 
             // The trigger combos and speed spinners follow the takeoff combo. When it reads
-            // "Disabled", they are all disabled, the takeoff combo included.
+            // "Disabled", they are all disabled, except the takeoff combo itself.
             cmbPower.Enabled = m_nMode != 0 && cmbTakeoff.Text != "Disabled";
             cmbBlock.Enabled = m_nMode != 0 && cmbTakeoff.Text != "Disabled";
-            cmbTakeoff.Enabled = m_nMode != 0 && cmbTakeoff.Text != "Disabled";
+            cmbTakeoff.Enabled = m_nMode != 0;
             cmbVoltage.Enabled = m_nMode != 0 && cmbTakeoff.Text != "Disabled";
 
             // Block start and end speeds are also disabled for rotorwing aircraft, matching their
@@ -1398,15 +1398,15 @@ namespace DordaVia
                     }
                 }
                
-                // In mode 2 the step runs when the initialise text box holds anything. The radio
-                // button below is checked on its own, so both tests are made on every confirmed
+                // In mode 2 the step runs when the initialise text box holds anything. Otherwise
+                // the radio button below is checked, so the step runs at most once per confirmed
                 // close.
                 if (txtInitialiseNew.Text != "")
 				{
 					ConfigureAircraftEvent(this);
 				}
                 
-				if (rbtnEventAircraftConfig.Checked == true)
+				else if (rbtnEventAircraftConfig.Checked == true)
 				{
 					ConfigureAircraftEvent(this);
 				}
