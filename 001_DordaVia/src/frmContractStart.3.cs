@@ -180,7 +180,7 @@ namespace DordaVia
                         if (btnClient.Visibility == DevExpress.XtraBars.BarItemVisibility.Always)
                         {
 
-                            if (_aircraft.Client != btnClient.EditValue.ToString())
+                            if (btnClient.EditValue == null || _aircraft.Client != btnClient.EditValue.ToString())
                             {
 
                                 btnClient.EditValue = _aircraft.Client;
@@ -827,7 +827,7 @@ namespace DordaVia
 
         /// <summary>
         /// Removes an attached document after confirmation, which defaults to No. The remote erase
-        /// and the local delete both run only when the local copy exists.
+        /// always runs; the local delete runs only when the local copy exists.
         /// </summary>
         private void DeleteFile(cClientFile vClientFile)
         {
@@ -849,13 +849,13 @@ namespace DordaVia
 
                     System.IO.FileInfo LOSfile = new System.IO.FileInfo(vFilePath);
 
+                    // The service is asked to erase the file before the local copy is deleted,
+                    // so a failing service call leaves the local file in place and the error
+                    // is reported by ApplicationError.
+                    ApexServices.WS.eraseClientFile(cGeneralFunctions.Subscription.Key, vClientFile.FileId, vClientFile.InternalName);
+
                     if (LOSfile.Exists)
                     {
-
-                        // The service is asked to erase the file before the local copy is deleted,
-                        // so a failing service call leaves the local file in place and the error
-                        // is reported by ApplicationError.
-                        ApexServices.WS.eraseClientFile(cGeneralFunctions.Subscription.Key, vClientFile.FileId, vClientFile.InternalName);
 
                         LOSfile.Delete();
 
