@@ -771,6 +771,7 @@ namespace DordaVia
 		{
 			// Clients are looked up by the name shown in the combo box.
 			cClient cClient = cGeneralFunctions.Clients[this.btnClient.EditValue.ToString()];
+			this._profile = null;
 			if (cClient != null)
 			{
 				// A changed client rebuilds the profile list. No profile row is left to save the

@@ -280,6 +280,23 @@ namespace DordaVia.Tests
             Assert.True(stored?.HasSecurityFunction(eSecurity.FleetTracking));
         }
 
+        /// <summary>Manage ▸ Security Profiles: a profile left after another client is picked in the toolbar stays with its own client.</summary>
+        [Fact]
+        public void SecurityProfileStaysWithItsClientWhenAnotherIsPicked()
+        {
+            SessionTests.LogIn("staff", "admin");
+            new cDefaultProfile { Description = "Access Own Client", ClientId = cGeneralFunctions.Subscription.ClientId }.Persist();
+            new cDefaultProfile { Description = "Access Other Client", ClientId = cGeneralFunctions.Clients["Stand-in Aviation"].Id }.Persist();
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            GridView profiles = Field<GridView>(form, "gvProfiles");
+            Focus(profiles, p => ((cDefaultProfile)p).Description == "Access Own Client");
+            Field<DevExpress.XtraBars.BarEditItem>(form, "btnClient").EditValue = "Stand-in Aviation";
+            profiles.FocusedRowHandle = -1;
+            form.Close();
+            Assert.Contains("Access Own Client", new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Select(p => p.Description));
+        }
+
         /// <summary>Manage ▸ AFF: Copy puts the focused aircraft's AFF identifiers on the clipboard.</summary>
         [Fact]
         public void AffCopiesTheAircraftsIdentifiers()
