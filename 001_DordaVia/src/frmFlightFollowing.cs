@@ -2095,9 +2095,9 @@ namespace DordaVia
                 if (_flightScheduleItem.ManualPositions != null && _flightScheduleItem.ManualPositions.Count > 0)
                 {
                     // Uses whichever source is newer: the automated aircraft position if its date
-                    // is later than the first manual position, otherwise that manual report. Index
-                    // 0 is taken as the most recent manual position.
-                    if (_flightScheduleItem.AircraftObj.LastPositionDate > ((cManualPosition)_flightScheduleItem.ManualPositions[0]).PositionDateObj)
+                    // is later than the last manual position, otherwise that manual report. The
+                    // last index is taken as the most recent manual position.
+                    if (_flightScheduleItem.AircraftObj.LastPositionDate > ((cManualPosition)_flightScheduleItem.ManualPositions[_flightScheduleItem.ManualPositions.Count - 1]).PositionDateObj)
                     {
                         latitude = _flightScheduleItem.AircraftObj.Latitude;
                         longitude = _flightScheduleItem.AircraftObj.Longitude;
@@ -2106,9 +2106,9 @@ namespace DordaVia
                     }
                     else
                     {
-                        latitude = ((cManualPosition)_flightScheduleItem.ManualPositions[0]).Latitude;
-                        longitude = ((cManualPosition)_flightScheduleItem.ManualPositions[0]).Longitude;
-                        speed = ((cManualPosition)_flightScheduleItem.ManualPositions[0]).Speed;
+                        latitude = ((cManualPosition)_flightScheduleItem.ManualPositions[_flightScheduleItem.ManualPositions.Count - 1]).Latitude;
+                        longitude = ((cManualPosition)_flightScheduleItem.ManualPositions[_flightScheduleItem.ManualPositions.Count - 1]).Longitude;
+                        speed = ((cManualPosition)_flightScheduleItem.ManualPositions[_flightScheduleItem.ManualPositions.Count - 1]).Speed;
                     }
                 }
                 else
