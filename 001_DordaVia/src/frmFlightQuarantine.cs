@@ -434,9 +434,10 @@ namespace DordaVia
         frmFlightQuarantineDetail.Aircraft = new cAircraftMaint(flightData.AircraftId, "");
         frmFlightQuarantineDetail.FlightDate = flightData.FlightDate;
         this.Cursor = Cursors.Default;
-        // Show is modeless and returns at once, so the refresh below runs as soon as the details
-        // window opens, not after it closes.
-        frmFlightQuarantineDetail.Show(this);
+        // ShowDialog waits until the details window closes, so the refresh below picks up any
+        // changes made there.
+        frmFlightQuarantineDetail.ShowDialog(this);
+        frmFlightQuarantineDetail.Dispose();
         //refresh the data
         this.Cursor = Cursors.WaitCursor;
         _flightData = new cFlightQuarantineAircrafts(this.dtStart.DateTime, this.dtEnd.DateTime);
