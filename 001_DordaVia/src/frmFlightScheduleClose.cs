@@ -45,10 +45,11 @@ namespace DordaVia
                 txtOrigin.Text = _fsi.Origin;
                 if (_fsi.ActualDeparture != DateTime.MinValue)
                 {
-                    // Stored actuals are UTC, so the planned zone offset is added back to show
-                    // local time. Example: 09:00 UTC with PlannedDepartureTZ 5.5 shows 14:30.
-                    dtDeparture.DateTime = _fsi.ActualDeparture.AddHours(_fsi.PlannedDepartureTZ);
-                    tmDeparture.Time = _fsi.ActualDeparture.AddHours(_fsi.PlannedDepartureTZ);
+                    // Stored actuals are UTC, so the origin's zone offset, the one the zone box
+                    // is set to and save takes off again, is added back to show local time.
+                    // Example: 09:00 UTC at offset 5.5 shows 14:30.
+                    dtDeparture.DateTime = _fsi.ActualDeparture.AddHours(_fsi.OriginObj.Timezone);
+                    tmDeparture.Time = _fsi.ActualDeparture.AddHours(_fsi.OriginObj.Timezone);
                     // Once a departure is recorded it is locked unless the subscription Id is 1;
                     // save then skips the departure checks and keeps the stored value.
                     if (cGeneralFunctions.Subscription.Id != 1)
@@ -68,8 +69,8 @@ namespace DordaVia
                 txtDestination.Text = _fsi.Destination;
                 if (_fsi.ActualArrival != DateTime.MinValue)
                 {
-                    dtArrival.DateTime = _fsi.ActualArrival.AddHours(_fsi.PlannedArrivalTZ);
-                    tmArrival.Time = _fsi.ActualArrival.AddHours(_fsi.PlannedArrivalTZ);
+                    dtArrival.DateTime = _fsi.ActualArrival.AddHours(_fsi.DestinationObj == null ? 0 : _fsi.DestinationObj.Timezone);
+                    tmArrival.Time = _fsi.ActualArrival.AddHours(_fsi.DestinationObj == null ? 0 : _fsi.DestinationObj.Timezone);
                 }
                 else
                 {

@@ -761,6 +761,24 @@ namespace DordaVia.Tests
             Assert.NotEqual(DateTime.MinValue, Leg("VH-DVB", day, "OPS-CLOSE").ActualArrival);
         }
 
+        /// <summary>Pre-Flight ▸ Close: closing a closed leg again with the arrival it shows keeps the stored arrival.</summary>
+        [Fact]
+        public void ReclosedLegKeepsItsArrival()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-RECLOSE");
+            Func<DateTime> close = () =>
+            {
+                frmFlightScheduleClose form = new frmFlightScheduleClose { FlightScheduleItem = Leg("VH-DVB", day, "OPS-RECLOSE") };
+                form.Show();
+                SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+                form.Close();
+                return Leg("VH-DVB", day, "OPS-RECLOSE").ActualArrival;
+            };
+            DateTime arrival = close();
+            Assert.Equal(arrival, close());
+        }
+
         /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it; the uplift location shows again when Post-Flight reloads the day.</summary>
         [Fact]
         public void PostFlightFiguresAreStoredWithTheLeg()
