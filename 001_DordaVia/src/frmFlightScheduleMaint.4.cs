@@ -88,6 +88,8 @@ namespace DordaVia
 			string strDowntime;
 			System.DateTime dt;
 			System.DateTime prevPlannedArrival;
+			System.DateTime plannedDeparture;
+			System.DateTime plannedArrival;
 
 			try
 			{
@@ -115,21 +117,22 @@ namespace DordaVia
 					}
 				}
 
-				_currentCycle.Description = txtCycleDescription.Text;
-				_currentCycle.UseLocalTime = Convert.ToBoolean(chkLocalTime.Checked);
+				var description = txtCycleDescription.Text;
+				bool useLocalTime = Convert.ToBoolean(chkLocalTime.Checked);
+				var criteria = _currentCycle.Criteria;
 
 				// The order of the criteria list must match these indexes. Any other index leaves
 				// Criteria unchanged.
 				switch (cmbCriteria.SelectedIndex)
 				{
 					case 0:
-						_currentCycle.Criteria = "Flight";
+						criteria = "Flight";
 						break;
 					case 1:
-						_currentCycle.Criteria = "Block";
+						criteria = "Block";
 						break;
 					case 2:
-						_currentCycle.Criteria = "Engine";
+						criteria = "Engine";
 						break;
 				}
 
@@ -138,7 +141,7 @@ namespace DordaVia
 				strDowntime = _schedule.AircraftObj.Availability(_schedule.OperationDate);
 
 				if ((tmDeparture.EditValue == null))
-					_currentCycle.PlannedDeparture = System.DateTime.MinValue;
+					plannedDeparture = System.DateTime.MinValue;
 				else
 				{
 					// Re-run the departure handler so the picker carries the selected day before
@@ -147,15 +150,15 @@ namespace DordaVia
 					dt = new System.DateTime(tmDeparture.Time.Year, tmDeparture.Time.Month, tmDeparture.Time.Day, tmDeparture.Time.Hour, tmDeparture.Time.Minute, 0);
 					// The stored time is UTC when local time is used: local minus offset. For
 					// example, 09:00 at +5.5 is stored as 03:30.
-					_currentCycle.PlannedDeparture = dt.AddHours(((_currentCycle.UseLocalTime) ? -cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbDepartureTimezone)) : 0));
+					plannedDeparture = dt.AddHours(((useLocalTime) ? -cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbDepartureTimezone)) : 0));
 					// An hour below 12 counts as morning and above 12 as afternoon. A departure in
 					// the 12:xx hour passes both downtime checks.
-					if ((_currentCycle.PlannedDeparture.Hour < 12 && strDowntime.IndexOf("AM only") != -1))
+					if ((plannedDeparture.Hour < 12 && strDowntime.IndexOf("AM only") != -1))
 					{
 						MessageBox.Show(this, "The aircraft has a downtime record noting it is unavailable for schedule in the morning.", "Invalid Departure Time", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
-					else if ((_currentCycle.PlannedDeparture.Hour > 12 && strDowntime.IndexOf("PM only") != -1))
+					else if ((plannedDeparture.Hour > 12 && strDowntime.IndexOf("PM only") != -1))
 					{
 						MessageBox.Show(this, "The aircraft has a downtime record noting it is unavailable for schedule in the afternoon.", "Invalid Departure Time", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
@@ -164,21 +167,21 @@ namespace DordaVia
 
 				// The offset is stored as 0 when times were entered in UTC, so a later reload does
 				// not shift them again.
-				_currentCycle.PlannedDepartureTZ = ((_currentCycle.UseLocalTime) ? cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbDepartureTimezone)) : 0);
+				var departureTZ = ((useLocalTime) ? cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbDepartureTimezone)) : 0);
 
 				if ((tmArrival.EditValue == null))
-					_currentCycle.PlannedArrival = System.DateTime.MinValue;
+					plannedArrival = System.DateTime.MinValue;
 				else
 				{
 					tmArrival_EditValueChanged(null, null);
 					System.DateTime tmpVar = new System.DateTime(tmArrival.Time.Year, tmArrival.Time.Month, tmArrival.Time.Day, tmArrival.Time.Hour, tmArrival.Time.Minute, 0);
-					_currentCycle.PlannedArrival = tmpVar.AddHours(((_currentCycle.UseLocalTime) ? -cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbArrivalTimezone)) : 0));
+					plannedArrival = tmpVar.AddHours(((useLocalTime) ? -cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbArrivalTimezone)) : 0));
 				}
-				_currentCycle.PlannedArrivalTZ = ((_currentCycle.UseLocalTime) ? cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbArrivalTimezone)) : 0);
+				var arrivalTZ = ((useLocalTime) ? cGeneralFunctions.ConvertCultureSingle(cGeneralFunctions.GetTimezone(ref this.cmbArrivalTimezone)) : 0);
 
 				// An arrival left empty skips this check. A set arrival against an empty departure
 				// passes, because MinValue is earlier than any time.
-				if ((_currentCycle.PlannedArrival != System.DateTime.MinValue) && (_currentCycle.PlannedArrival <= _currentCycle.PlannedDeparture))
+				if ((plannedArrival != System.DateTime.MinValue) && (plannedArrival <= plannedDeparture))
 				{
 					MessageBox.Show(this, "You cannot scheduled an arrival before the departure of the aircraft.", "Invalid Flight Times",MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
@@ -209,6 +212,13 @@ namespace DordaVia
 					}
 				}
 
+				_currentCycle.Description = description;
+				_currentCycle.UseLocalTime = useLocalTime;
+				_currentCycle.Criteria = criteria;
+				_currentCycle.PlannedDeparture = plannedDeparture;
+				_currentCycle.PlannedDepartureTZ = departureTZ;
+				_currentCycle.PlannedArrival = plannedArrival;
+				_currentCycle.PlannedArrivalTZ = arrivalTZ;
 				_currentCycle.FlightNumber = txtFlightNo.Text;
 				_currentCycle.ProximityTrigger = Convert.ToInt32(spnApproach.Value);
 				_currentCycle.ETALatenessTrigger = Convert.ToInt32(spnLateness.Value);
