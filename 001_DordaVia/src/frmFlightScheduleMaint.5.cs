@@ -251,11 +251,10 @@ namespace DordaVia
                 foreach (cFlightScheduleItem item in _schedule.FlightScheduleItems)
                 {
                     item.OperationDate = dteDate.DateTime;
-                    // Planned times move by the same number of days. MinValue times are shifted
-                    // too, so a negative offset on MinValue would throw. Any exception is reported
-                    // by the catch below.
-                    item.PlannedDeparture = item.PlannedDeparture.AddDays(adjust);
-                    item.PlannedArrival = item.PlannedArrival.AddDays(adjust);
+                    // Planned times move by the same number of days. MinValue times stay MinValue
+                    // and mean no planned time. Any exception is reported by the catch below.
+                    item.PlannedDeparture = item.PlannedDeparture == System.DateTime.MinValue ? System.DateTime.MinValue : item.PlannedDeparture.AddDays(adjust);
+                    item.PlannedArrival = item.PlannedArrival == System.DateTime.MinValue ? System.DateTime.MinValue : item.PlannedArrival.AddDays(adjust);
                 }
                 _schedule.OperationDate = dteDate.DateTime;
                 // Items and header are saved together after the move, and then rebound through the
@@ -308,8 +307,8 @@ namespace DordaVia
                     item.OperationDate = dteDate.DateTime;
                     // Each planned time moves by the whole-day offset between the old and new
                     // dates.
-                    item.PlannedDeparture = item.PlannedDeparture.AddDays(adjust);
-                    item.PlannedArrival = item.PlannedArrival.AddDays(adjust);
+                    item.PlannedDeparture = item.PlannedDeparture == System.DateTime.MinValue ? System.DateTime.MinValue : item.PlannedDeparture.AddDays(adjust);
+                    item.PlannedArrival = item.PlannedArrival == System.DateTime.MinValue ? System.DateTime.MinValue : item.PlannedArrival.AddDays(adjust);
                 }
                 _schedule.OperationDate = dteDate.DateTime;
                 _schedule.Persist(true, "");
