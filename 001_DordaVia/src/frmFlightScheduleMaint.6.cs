@@ -281,7 +281,7 @@ namespace DordaVia
           _waypointSearch = new cKnownLocations("");
           _waypointSearch.Add(location);
           cmbWPWaypoint.Properties.Items.Clear();
-          cmbWPWaypoint.Properties.Properties.Items.Add(location.Description);
+          cmbWPWaypoint.Properties.Items.Add(location.Description);
           cmbWPWaypoint.Text = location.Description;
           cmbWPWaypoint.SelectedIndex = 0;
           _currentWaypoint.WaypointObj = location;
@@ -546,7 +546,7 @@ namespace DordaVia
       // way round from the checks above. An empty time stays as MinValue.
       _currentWaypoint.PlannedArrival = tmWPPlannedArrival.Time == DateTime.MinValue ? tmWPPlannedArrival.Time : tmWPPlannedArrival.Time.AddHours(-_currentWaypoint.PlannedArrivalTZ);
       _currentWaypoint.Notes = txtWPNotes.Text.Trim();
-      // Convert.ToInt32 throws if the sequence box is empty or not a number.
+      // The sequence box is read-only and always holds the number set when the panel opened.
       _currentWaypoint.Sequence = Convert.ToInt32(txtSequence.Text);
       // Only a new waypoint is added to the cycle. When editing, the existing object has already
       // been changed in place.
