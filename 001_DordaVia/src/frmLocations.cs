@@ -616,8 +616,8 @@ namespace DordaVia
             Cursor = Cursors.WaitCursor;
             // The shared list is rebuilt so other screens see the change too, and the grid is
             // rebound to it.
-            cGeneralFunctions.Locations = new cKnownLocations(false, "");
-            grdLocations.DataSource = cGeneralFunctions.Locations;
+            _locations = cGeneralFunctions.Locations = new cKnownLocations(false, "");
+            grdLocations.DataSource = _locations;
             Cursor = Cursors.Default;
           }
           if (e.Button.Index == 1)
@@ -632,8 +632,8 @@ namespace DordaVia
               MessageBox.Show(this, cGeneralFunctions.ResourceString("Location details saved successfully..."), cGeneralFunctions.ResourceString("Location Saved"),
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
               Cursor = Cursors.WaitCursor;
-              cGeneralFunctions.Locations = new cKnownLocations(false, "");
-              grdLocations.DataSource = cGeneralFunctions.Locations;
+              _locations = cGeneralFunctions.Locations = new cKnownLocations(false, "");
+              grdLocations.DataSource = _locations;
               Cursor = Cursors.Default;
             }
             f1.Dispose();
@@ -642,6 +642,7 @@ namespace DordaVia
       }
       catch (System.Exception Ex)
       {
+        Cursor = Cursors.Default;
         cGeneralFunctions.ApplicationError(Ex);
       }
 		}
@@ -672,6 +673,7 @@ namespace DordaVia
       }
       catch (System.Exception Ex)
       {
+        Cursor = Cursors.Default;
         cGeneralFunctions.ApplicationError(Ex);
       }
     }
@@ -749,14 +751,15 @@ namespace DordaVia
           MessageBox.Show(this, cGeneralFunctions.ResourceString("Location details saved successfully..."), cGeneralFunctions.ResourceString("Location Saved"),
             MessageBoxButtons.OK, MessageBoxIcon.Information);
           Cursor = Cursors.WaitCursor;
-          cGeneralFunctions.Locations = new cKnownLocations(false, "");
-          grdLocations.DataSource = cGeneralFunctions.Locations;
+          _locations = cGeneralFunctions.Locations = new cKnownLocations(false, "");
+          grdLocations.DataSource = _locations;
           Cursor = Cursors.Default;
         }
         f1.Dispose();
       }
       catch (System.Exception Ex)
       {
+        Cursor = Cursors.Default;
         cGeneralFunctions.ApplicationError(Ex);
       }
     }
@@ -767,13 +770,23 @@ namespace DordaVia
           "Resync Database", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
         return;
       Cursor = Cursors.WaitCursor;
-      // In direct data mode the list already reads the server, so there is nothing to resync and
-      // only the reload runs.
-      if (!Config.DirectDataMode)
-        cGeneralFunctions.Locations.ReSync();
-      cGeneralFunctions.Locations = new cKnownLocations(false, "");
-      grdLocations.DataSource = cGeneralFunctions.Locations;
-      Cursor = Cursors.Default;
+      try
+      {
+        // In direct data mode the list already reads the server, so there is nothing to resync and
+        // only the reload runs.
+        if (!Config.DirectDataMode)
+          cGeneralFunctions.Locations.ReSync();
+        _locations = cGeneralFunctions.Locations = new cKnownLocations(false, "");
+        grdLocations.DataSource = _locations;
+      }
+      catch (System.Exception Ex)
+      {
+        cGeneralFunctions.ApplicationError(Ex);
+      }
+      finally
+      {
+        Cursor = Cursors.Default;
+      }
     }
 
     private void frmLocations_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
