@@ -123,7 +123,7 @@ namespace DordaVia
 
         private void btnSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (tmPositionTime.Time == DateTime.MinValue || tmPositionTime.Time > DateTime.Now)
+            if (tmPositionTime.Time == DateTime.MinValue || tmPositionTime.Time.AddHours(-SelectedOffset()) > DateTime.UtcNow)
             {
                 MessageBox.Show(this, "The timestamp on this record is not valid.", "Invalid Position Time", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tmPositionTime.Focus();
@@ -220,10 +220,10 @@ namespace DordaVia
             switch (cGeneralFunctions.Preferences.SpeedUnit)
             {
                 case "N": // Nautical Miles
-                    _position.Speed = (float)(float)spnSpeed.Value * 0.5396f;
+                    _position.Speed = (float)(float)spnSpeed.Value / 0.5396f;
                     break;
                 case "M": // Statute Miles
-                    _position.Speed = (float)(float)spnSpeed.Value * 0.621371f;
+                    _position.Speed = (float)(float)spnSpeed.Value / 0.621371f;
                     break;
                 case "K": // Kilometres
                     _position.Speed = (float)(float)spnSpeed.Value;
@@ -261,8 +261,8 @@ namespace DordaVia
 
             _position.Endurance = txtEndurance.Text;
         
-            // The ETA is converted with the preference offset whichever timezone item is selected.
-            _position.ETA = tmETA.Time.AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+            // The ETA is converted with the offset of the selected timezone item.
+            _position.ETA = tmETA.Time.AddHours(-SelectedOffset());
             // The seconds are dropped, as they are for the position time, because the editors show
             // only hours and minutes.
             _position.ETA = _position.ETA.AddSeconds(-_position.ETA.Second);
@@ -278,6 +278,17 @@ namespace DordaVia
             // Setting DialogResult closes a modal dialog and tells the caller the record was
             // persisted.
             DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+
+        private double SelectedOffset()
+        {
+            switch (cmbTimezone.SelectedIndex)
+            {
+                case 1: return 0;
+                case 2: return _originTZ;
+                case 3: return _destinationTZ;
+                default: return cGeneralFunctions.Preferences.TimezoneAdjustment;
+            }
         }
 
         private void ShowDetails()
@@ -307,9 +318,10 @@ namespace DordaVia
                 }
             }
 
-            // The combobox index is cast straight from eTimezoneRef. This relies on the items
-            // being in the order Preference, Zulu, Origin, Destination, at indexes 0 to 3.
-            cmbTimezone.SelectedIndex = (int)_position.TimezoneReference;
+            // The items are in the order Preference, Zulu, Origin, Destination, while eTimezoneRef
+            // runs UTC (Zulu), Preference, Origin, Destination, so the first two are swapped. A new
+            // record is shown in the preference zone above, so it takes index 0.
+            cmbTimezone.SelectedIndex = _position.PositionDateObj == DateTime.MinValue || _position.TimezoneReference == eTimezoneRef.Preference ? 0 : _position.TimezoneReference == eTimezoneRef.Zulu ? 1 : (int)_position.TimezoneReference;
 
             txtLatitude.Text = _position.Latitude.ToString();
 
@@ -317,9 +329,28 @@ namespace DordaVia
 
             CalcRemainingFields(eField.Decimal);
 
-            spnSpeed.Value = (decimal)_position.Speed;
+            switch (cGeneralFunctions.Preferences.SpeedUnit)
+            {
+                case "N": // Nautical Miles
+                    spnSpeed.Value = (decimal)(_position.Speed * 0.5396f);
+                    break;
+                case "M": // Statute Miles
+                    spnSpeed.Value = (decimal)(_position.Speed * 0.621371f);
+                    break;
+                default: // K - Kilometres
+                    spnSpeed.Value = (decimal)_position.Speed;
+                    break;
+            }
 
-            spnAltitude.Value = (decimal)_position.Altitude;
+            switch (cGeneralFunctions.Preferences.AltitudeUnit)
+            {
+                case "F": // Feet
+                    spnAltitude.Value = (decimal)(_position.Altitude * 3.281f);
+                    break;
+                default: // M - Metres
+                    spnAltitude.Value = (decimal)_position.Altitude;
+                    break;
+            }
 
             spnTrack.Value = (decimal)_position.Bearing;
 

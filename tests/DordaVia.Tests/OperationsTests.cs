@@ -706,6 +706,33 @@ namespace DordaVia.Tests
             Assert.Equal(147.25, stored.Longitude, 3);
         }
 
+        /// <summary>In Flight ▸ Radio Call: a speed entered in the user's unit (knots) is stored in km/h and shown again in knots.</summary>
+        [Fact]
+        public void ManualPositionSpeedKeepsTheUsersUnit()
+        {
+            cAircraft aircraft = Aircraft("VH-DVA");
+            frmManualPosition form = new frmManualPosition { Position = new cManualPosition(aircraft), OriginTZ = 10, DestinationTZ = 10 };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbTimezone")).SelectedIndex = 1;
+            ((TimeEdit)SessionTests.Field(form, "tmPositionTime")).Time = DateTime.UtcNow.AddMinutes(-10);
+            ((TimeEdit)SessionTests.Field(form, "tmETA")).Time = DateTime.UtcNow.AddHours(1);
+            ((Control)SessionTests.Field(form, "txtLatitude")).Text = "-20.5";
+            ((Control)SessionTests.Field(form, "txtLongitude")).Text = "147.25";
+            SessionTests.Click(form, "txtLongitude_Leave");
+            ((SpinEdit)SessionTests.Field(form, "spnSpeed")).Value = 110;
+            ((SpinEdit)SessionTests.Field(form, "spnTrack")).Value = 200;
+            ((SpinEdit)SessionTests.Field(form, "spnAltitude")).Value = 3500;
+            SessionTests.Click(form, "btnSave_ItemClick");
+            form.Close();
+            cManualPosition stored = new cManualPositions("", aircraft, DateTime.UtcNow.AddHours(-1), DateTime.UtcNow).Cast<cManualPosition>().Single();
+            frmManualPosition shown = new frmManualPosition { Position = stored };
+            decimal speed = ((SpinEdit)SessionTests.Field(shown, "spnSpeed")).Value;
+            shown.Dispose();
+            Assert.Equal("N", cGeneralFunctions.Preferences.SpeedUnit);
+            Assert.Equal(110 / 0.5396, stored.Speed, 1);
+            Assert.Equal(110, (double)speed, 1);
+        }
+
         /// <summary>In Flight ▸ Flight Following ▸ Save Details: the crew's passenger count is stored for a leg added with no flight rules.</summary>
         [Fact]
         public void FlightFollowingDetailsAreSavedForALegWithoutFlightRules()
