@@ -600,9 +600,9 @@ namespace DordaVia {
                     spnLeft.Value = (decimal)cGeneralFunctions.ConvertCultureSingle(map.FileName.Substring(4, 3));
                     // The single-map file name has a fixed layout: char 0 is N or S, chars 1-2 the
                     // latitude, char 3 E or W, chars 4-6 the longitude, char 7 is skipped, and the
-                    // scale runs from char 8 up to a lowercase ".jpg". For example,
+                    // scale runs from char 8 up to the file extension. For example,
                     // "N45E122D2.5.jpg" gives 45 North, 122 East, scale 2.5.
-                    spnScale.Value = (decimal)cGeneralFunctions.ConvertCultureSingle(map.FileName.Substring(8, map.FileName.IndexOf(".jpg") - 8));
+                    spnScale.Value = (decimal)cGeneralFunctions.ConvertCultureSingle(map.FileName.Substring(8, map.FileName.LastIndexOf(".") - 8));
 
                     // Read in the chunk of data from the file
                     System.IO.FileStream fsFile = new System.IO.FileStream(btnImage.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
@@ -619,6 +619,7 @@ namespace DordaVia {
                     map = null;
                 }
             } catch (Exception errException) {
+                map = null;
                 cGeneralFunctions.ApplicationError(errException);
             }
         }
@@ -742,6 +743,8 @@ namespace DordaVia {
                             if (hyphen == -1)
                                 hyphen = filename.IndexOf("E");
                             period = filename.IndexOf("D");
+                            if (hyphen == -1 || period == -1)
+                                continue;
 
                             // Bulk names have variable width. hyphen is the first W, or the first
                             // E if there is no W, and period is the first D. For example,
@@ -749,7 +752,7 @@ namespace DordaVia {
                             // res=1.5. A name with no W, E or D has no valid split point.
                             lat = cGeneralFunctions.ConvertCultureSingle(filename.Substring(1, hyphen - 1)) * (filename.Substring(0, 1) == "N" ? 1 : -1);
                             lon = cGeneralFunctions.ConvertCultureSingle(filename.Substring(hyphen + 1, period - hyphen - 1)) * (filename.Substring(hyphen, 1) == "E" ? 1 : -1);
-                            res = cGeneralFunctions.ConvertCultureSingle(filename.Substring(period + 1, filename.IndexOf(".jpg") - period - 1));
+                            res = cGeneralFunctions.ConvertCultureSingle(filename.Substring(period + 1, filename.LastIndexOf(".") - period - 1));
 
                             // The same res value is passed as both scales, and the map starts in
                             // the new state.
@@ -775,6 +778,9 @@ namespace DordaVia {
                     grdMaps.DataSource = maps;
                 }
             } catch (Exception errException) {
+                maps = null;
+                grdMaps.DataSource = maps;
+                this.Cursor = Cursors.Default;
                 cGeneralFunctions.ApplicationError(errException);
             }
         }
