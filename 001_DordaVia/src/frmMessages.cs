@@ -784,10 +784,10 @@ namespace DordaVia
                 // covers the whole of the final day.
                 _messages = new cAircraftMessages(_aircraft, "", dteStart.DateTime.AddDays(-1), dteEnd.DateTime);
                 grdMessages.DataSource = _messages;
-                // This overrides the security-based value set in Load. Once a fetch has run, Send
-                // is enabled for every model except "Indigo MOBILE", whatever the messaging
-                // permission is.
-                btnSend.Enabled = _aircraft.HardwareModel != "Indigo MOBILE";
+                // This refreshes the security-based value set in Load. Once a fetch has run, Send
+                // is enabled only with the messaging permission and for every model except
+                // "Indigo MOBILE".
+                btnSend.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.Messaging) && _aircraft.HardwareModel != "Indigo MOBILE";
                 txtMessage.Enabled = btnSend.Enabled;
             }
             catch (System.Exception ex) { cGeneralFunctions.ApplicationError(ex); }
@@ -844,15 +844,13 @@ namespace DordaVia
         {
             if (cmbAircraft.SelectedItem != null)
             {
-                // A match is found by searching for the registration inside the combo text, not by
-                // exact comparison. If one registration is contained in another, the first fleet
-                // entry whose registration appears in the text wins, so the fleet order decides
-                // the result.
-                if (_aircraft == null || cmbAircraft.SelectedItem.ToString().IndexOf(_aircraft.Registration) == -1)
+                // A match is found by comparing the combo text exactly with the label built for
+                // each fleet entry, in the same format used when filling the list in Load.
+                if (_aircraft == null || cmbAircraft.SelectedItem.ToString() != AircraftLabel(_aircraft))
                 {
                     foreach (cAircraft _theAircraft in cGeneralFunctions.Subscription.Fleet)
                     {
-                        if (cmbAircraft.SelectedItem.ToString().IndexOf(_theAircraft.Registration) > -1)
+                        if (cmbAircraft.SelectedItem.ToString() == AircraftLabel(_theAircraft))
                         {
                             Aircraft = _theAircraft;
                             FetchMessages();
@@ -865,6 +863,15 @@ namespace DordaVia
                     FetchMessages();
                 }
             }
+        }
+
+        private string AircraftLabel(cAircraft aircraft)
+        {
+            if (aircraft.CallSign != "" && aircraft.CallSign != aircraft.Registration)
+            {
+                return (cGeneralFunctions.Preferences.UseCallSign ? aircraft.CallSign + " [" + aircraft.Registration + "]" : aircraft.Registration + " [" + aircraft.CallSign + "]") + " - " + aircraft.AircraftType;
+            }
+            return aircraft.Registration + " - " + aircraft.AircraftType;
         }
 
         private void frmMessages_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -891,7 +898,7 @@ namespace DordaVia
                     }
 
                     // Is the message a system message?
-                    if (txtMessage.Text.IndexOf('^') == 0)
+                    if (txtMessage.Text.Trim().IndexOf('^') == 0)
                     {
                         MessageBox.Show(this, cGeneralFunctions.ResourceString("Messages starting with '^' are restricted system messages - please change your message."), cGeneralFunctions.ResourceString("Message was not sent.Restricted"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -959,8 +966,7 @@ namespace DordaVia
             bool delayMessage = false;
 
             // Unlike a text message, this path does not check CanDelayMessage and always offers
-            // the option to delay. This handler has no try/catch, so errors from the service call
-            // are not passed to ApplicationError.
+            // the option to delay. Errors from the service call are passed to ApplicationError.
             if (!_aircraft.IsActive)
             {
                 DialogResult _dialogResult = MessageBox.Show(this, cGeneralFunctions.ResourceString("This aircraft does not appear to be online at the moment - do you want to delay this message until it comes online again (YES), send the message anyway (NO), or CANCEL the message?"), cGeneralFunctions.ResourceString("Aircraft Offline"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
@@ -973,7 +979,20 @@ namespace DordaVia
             }
 
             Cursor = Cursors.WaitCursor;
-            string _response = ZalraNo.WS.SendFalconMessageNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _aircraft.UnitId, eFalconMessageTypeToMobile.Request, "", delayMessage);
+            string _response;
+            try
+            {
+                _response = ZalraNo.WS.SendFalconMessageNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _aircraft.UnitId, eFalconMessageTypeToMobile.Request, "", delayMessage);
+            }
+            catch (System.Exception ex)
+            {
+                cGeneralFunctions.ApplicationError(ex);
+                return;
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
 
             // For this service call, only an empty string counts as success. Any other text is
             // shown to the user as the failure reason.
