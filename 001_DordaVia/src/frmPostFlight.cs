@@ -27,8 +27,8 @@ namespace DordaVia
             cmbAUCode.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.DispatchFuelLog);
             cmbFlightRules.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.DispatchFuelLog);
 
-            // These permission results can later be overridden, because the CheckedChanged
-            // handlers set the group's Enabled from the checkbox alone.
+            // The CheckedChanged handlers keep these permission results when they set the
+            // group's Enabled from the checkbox.
             grpCrewDeparture.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport);
             chkCrewDeparture.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport);
             grpCrewArrival.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport);
@@ -130,12 +130,12 @@ namespace DordaVia
         /// </summary>
         private void chkCrewDeparture_CheckedChanged(object sender, EventArgs e)
         {
-            grpCrewDeparture.Enabled = chkCrewDeparture.Checked;
+            grpCrewDeparture.Enabled = chkCrewDeparture.Checked && cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport);
         }
 
         private void chkCrewArrival_CheckedChanged(object sender, EventArgs e)
         {
-            grpCrewArrival.Enabled = chkCrewArrival.Checked;
+            grpCrewArrival.Enabled = chkCrewArrival.Checked && cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport);
         }
 
 
@@ -168,13 +168,14 @@ namespace DordaVia
             _flightSchedule.FuelLogCompletedBy = cGeneralFunctions.Subscription.Name;
             _flightSchedule.EndingFuel = (float)spnFuelEnding.Value;
             _flightSchedule.UpliftLocation = txtFuelUpliftLocation.Text;
-            _flightSchedule.FlightType = cmbFlightRules.SelectedItem.ToString();
+            _flightSchedule.FlightType = (cmbFlightRules.SelectedItem == null ? _flightSchedule.FlightType : cmbFlightRules.SelectedItem.ToString());
 
             // Compute the operation date to which the planned departure time is relative - we use this for the manual crew times too
             DateTime operationDate = _flightSchedule.OperationDate.AddHours(-12);
 
             // The group's Enabled state decides between saving and clearing. It follows the
-            // checkbox, so unchecking discards entered times by writing MinValue on save.
+            // checkbox for users with the time-import right, so unchecking discards entered
+            // times by writing MinValue on save.
             if (grpCrewDeparture.Enabled)
             {
                 // Validate departure times
@@ -196,7 +197,7 @@ namespace DordaVia
                 _flightSchedule.PilotTakeoff = new DateTime(operationDate.Year, operationDate.Month, operationDate.Day,
                     tmManualTakeoff.Time.Hour, tmManualTakeoff.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
             }
-            else
+            else if (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport))
             {
                 // MinValue is the "no crew time" value that ShowDetails tests for when loading.
                 _flightSchedule.PilotBlockStart = DateTime.MinValue;
@@ -230,7 +231,7 @@ namespace DordaVia
                 _flightSchedule.PilotBlockEnd = new DateTime(operationDate.Year, operationDate.Month, operationDate.Day,
                     tmManualBlockEnd.Time.Hour, tmManualBlockEnd.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
             }
-            else
+            else if (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport))
             {
                 _flightSchedule.PilotLanding = DateTime.MinValue;
                 _flightSchedule.PilotBlockEnd = DateTime.MinValue;
