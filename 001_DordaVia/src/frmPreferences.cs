@@ -496,8 +496,9 @@ namespace DordaVia
             // "Preference_PK" means a row with this key already exists, so the state switches to
             // Modified and the next pass updates instead of inserting. A failure containing
             // "Unable to find" logs the subscription back on through the webservice and tries
-            // again. Any other failure is rethrown to the caller. The loop only ends through the
-            // break after a successful Persist, so a cause that keeps recurring keeps it looping.
+            // again, once only. Any other failure, or a repeat of that one, is rethrown to the
+            // caller.
+            bool bLoggedOn = false;
             while (true)
             {
                 try
@@ -508,8 +509,11 @@ namespace DordaVia
                 {
                     if (ex.ToString().IndexOf("Preference_PK") > -1)
                         cGeneralFunctions.Preferences.State = eState.Modified;
-                    else if (ex.ToString().IndexOf("Unable to find") > -1)
+                    else if (ex.ToString().IndexOf("Unable to find") > -1 && !bLoggedOn)
+                    {
                         ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+                        bLoggedOn = true;
+                    }
                     else
                         throw ex;
                     // Retry after either recovery step; without continue the break below would end
