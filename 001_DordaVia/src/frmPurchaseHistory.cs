@@ -1440,8 +1440,13 @@ namespace DordaVia
             // Setting the cached id to int.MinValue forces ShowDetails to reload licenses,
             // packages and legacy airtime for the current client even though the selection has not
             // changed.
+            object oSelectedAircraft = cmbAircraft.SelectedItem;
             _prevClientId = int.MinValue;
             ShowDetails();
+            if (oSelectedAircraft != null && cmbAircraft.Properties.Items.Contains(oSelectedAircraft))
+            {
+                cmbAircraft.SelectedItem = oSelectedAircraft;
+            }
         }
 
         #endregion
@@ -1487,6 +1492,7 @@ namespace DordaVia
 
                     // Clearing the aircraft list and selection on a client change keeps a
                     // registration from the previous client from filtering the new client's data.
+                    _prevClientId = _client.Id;
                     cmbAircraft.Properties.Items.Clear();
                     cmbAircraft.SelectedItem = null;
 
@@ -1513,8 +1519,6 @@ namespace DordaVia
                     _legacyAirtimes = new cClientAirtimes("", _client.Id);
                     _licenses = new cAircraftLicenses(_client.Id, "");
                     _packages = new cAircraftIridiumPackages(_client.Id);
-
-                    _prevClientId = _client.Id;
                 }
 
                 // New collections are built on every call and bound as the data source, so the

@@ -144,6 +144,20 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "INV-1001", "INV-1002" }, licences.Cast<cAircraftLicense>().Select(l => l.InvoiceNumber).OrderBy(i => i));
         }
 
+        /// <summary>Options ▸ History ▸ Refresh: the chosen aircraft stays chosen, so the client's licences stay listed.</summary>
+        [Fact]
+        public void PurchaseHistoryRefreshKeepsTheLicences()
+        {
+            frmPurchaseHistory form = new frmPurchaseHistory();
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbClient")).SelectedItem = "Stand-in Aviation";
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "<All Aircraft>";
+            SessionTests.Click(form, "btnRefresh_ItemClick");
+            cAircraftLicenses licences = (cAircraftLicenses)((DevExpress.XtraGrid.GridControl)SessionTests.Field(form, "grdLicenses")).DataSource;
+            form.Close();
+            Assert.Equal(new[] { "INV-1001", "INV-1002" }, licences.Cast<cAircraftLicense>().Select(l => l.InvoiceNumber).OrderBy(i => i));
+        }
+
         /// <summary>Options ▸ Airtime Status: another client can be picked in the toolbar's client box, which the form fills on opening.</summary>
         [Fact]
         public void AirtimeStatusTakesAnotherClient()
