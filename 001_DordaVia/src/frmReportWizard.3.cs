@@ -465,7 +465,7 @@ namespace DordaVia
         {
             // Skips hidden tab pages so that Next lands on the next visible page.
             int i = 1;
-            while (!tabReport.TabPages[tabReport.SelectedTabPageIndex + i].PageVisible) i++;
+            while ((tabReport.SelectedTabPageIndex + i) < tabReport.TabPages.Count && !tabReport.TabPages[tabReport.SelectedTabPageIndex + i].PageVisible) i++;
 
             if ((tabReport.SelectedTabPageIndex + i) < tabReport.TabPages.Count)
             {
@@ -477,7 +477,7 @@ namespace DordaVia
         {
             // Skips hidden tab pages backwards, the same way as Next.
             int i = -1;
-            while (!tabReport.TabPages[tabReport.SelectedTabPageIndex + i].PageVisible) i--;
+            while ((tabReport.SelectedTabPageIndex + i) >= 0 && !tabReport.TabPages[tabReport.SelectedTabPageIndex + i].PageVisible) i--;
 
             if ((tabReport.SelectedTabPageIndex + i) >= 0)
             {

@@ -302,6 +302,18 @@ namespace DordaVia.Tests
             Assert.Contains("You must enter a valid description for this report.", messages);
         }
 
+        /// <summary>Report Center: Previous on the wizard's first page leaves it on that page.</summary>
+        [Fact]
+        public void WizardPreviousOnTheFirstPageStaysThere()
+        {
+            frmReportWizard form = new frmReportWizard { Report = new cReport() };
+            form.Show();
+            SessionTests.Click(form, "btnPrevious_Click");
+            object page = Field<DevExpress.XtraTab.XtraTabControl>(form, "tabReport").SelectedTabPage;
+            form.Close();
+            Assert.Same(Field<object>(form, "tpgDetails"), page);
+        }
+
         /// <summary>Manage ▸ Fleet Details: a note changed in the aircraft list is stored with the aircraft.</summary>
         [Fact]
         public void FleetDetailsChangeIsStored()
