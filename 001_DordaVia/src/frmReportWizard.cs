@@ -180,9 +180,9 @@ namespace DordaVia
 			btnPrint.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.ScheduledReports);
 			// Saving a report definition only needs the general Reports permission.
 			btnSave.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.Reports);
-			// This runs after the DemoMode assignment above, so the ViewUser permission alone
-			// decides whether chkScheduled ends up enabled.
-			chkScheduled.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.ViewUser);
+			// This runs after the DemoMode assignment above, so it repeats the DemoMode condition
+			// alongside the ViewUser permission when deciding whether chkScheduled ends up enabled.
+			chkScheduled.Enabled = !cGeneralFunctions.DemoMode && cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.ViewUser);
 		}
 	}
 }
