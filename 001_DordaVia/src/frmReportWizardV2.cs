@@ -246,14 +246,26 @@ namespace DordaVia
             dteEnd.Visible = false;
             tmeEnd.Visible = false;
 
-            // SelectedItem is set to null by the category handler. If this event fires for that
-            // change, ToString on null throws, so the switch relies on a sub-report actually being
-            // selected.
+            // SelectedItem is set to null by the category handler. When this event fires for that
+            // change there is no sub-report to set up, so the handler stops here.
+            if (cmbSubReport.SelectedItem == null)
+            {
+                return;
+            }
+
             switch (cmbSubReport.SelectedItem.ToString())
             {
                 case "Flight Summary Report":
                 case "Fleet Summary Report":
                 case "Flight Detail Report":
+                    cmbWindow.Visible = true;
+                    cmbStart.Visible = true;
+                    cmbTime.Visible = true;
+                    cmbDistance.Visible = true;
+                    label6.Visible = true;
+                    label5.Visible = true;
+                    label2.Visible = true;
+                    label10.Visible = true;
                     rgDate.Visible = true;
                     lblFrom.Visible = true;
                     dteStart.Visible = true;
@@ -373,9 +385,9 @@ namespace DordaVia
                     tmeStart.Visible = false;
                     tpgColumns.PageVisible = false;
                     tpgOptions.PageVisible = true;
-                    // These labels and combos are hidden here but never shown again in this
-                    // handler. They stay hidden if the user later switches to a sub-report that
-                    // uses them.
+                    // These labels and combos are hidden here and shown again by the flight
+                    // summary and detail case when the user switches to a sub-report that uses
+                    // them.
                     label2.Visible = false;                                         
                     label5.Visible = false;
                     label6.Visible = false;
