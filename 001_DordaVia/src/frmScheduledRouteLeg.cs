@@ -1117,6 +1117,7 @@ namespace DordaVia
                 txtFlightNo.Text = pSchedule.FlightNumber;
                 spnApproach.Value = System.Convert.ToDecimal(pSchedule.ProximityTrigger);
                 spnLateness.Value = System.Convert.ToDecimal(pSchedule.ETALatenessTrigger);
+                btnProximity.Text = string.IsNullOrEmpty(pSchedule.ProximityType) ? "minutes" : pSchedule.ProximityType;
                 txtEmail.Text = pSchedule.Email;
                 txtSMS.Text = pSchedule.SMS;
             }
@@ -1232,7 +1233,7 @@ namespace DordaVia
             }
 
             // Deleting needs MaintainSchedules, while reordering needs CustomiseDisplay.
-            // repBtnDelete_ButtonClick later resets the move buttons using only the leg count.
+            // repBtnDelete_ButtonClick later also requires at least two legs for the move buttons.
             btnDelete.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.MaintainSchedules);
             btnMoveUp.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.CustomiseDisplay);
             btnMoveDown.Enabled = cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.CustomiseDisplay);
@@ -1309,7 +1310,7 @@ namespace DordaVia
                     _currentLeg.Parent.Description = txtRouteDescription.Text;
                     // This compares object references against the literal. It matches because the
                     // same interned literal was added to the item list in the Load handler.
-                    _currentLeg.Parent.ClientGroup = cmbClientGroup.SelectedItem == (object)"<All Groups>" ? "" : cmbClientGroup.SelectedItem.ToString();
+                    _currentLeg.Parent.ClientGroup = cmbClientGroup.SelectedItem == null || cmbClientGroup.SelectedItem == (object)"<All Groups>" ? "" : cmbClientGroup.SelectedItem.ToString();
                     _currentLeg.Description = txtCycleDescription.Text;
                     switch (cmbCriteria.SelectedIndex)
                     {
@@ -1685,10 +1686,10 @@ namespace DordaVia
                 cScheduledRouteLeg lItem = gvSchedules.GetRow(gvSchedules.FocusedRowHandle) as cScheduledRouteLeg;
                 if(lItem == null) { return; }
                 _currentLeg = lItem;
-                // Moving needs at least two legs. This overrides the permission-based enable state
-                // set in the Load handler.
-                btnMoveUp.Enabled = _schedules.Count > 1;
-                btnMoveDown.Enabled = _schedules.Count > 1;
+                // Moving needs at least two legs as well as the permission checked in the Load
+                // handler.
+                btnMoveUp.Enabled = _schedules.Count > 1 && cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.CustomiseDisplay);
+                btnMoveDown.Enabled = _schedules.Count > 1 && cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.CustomiseDisplay);
                 mnuActions.ShowPopup(MousePosition);
             }
             catch (Exception ex)
@@ -1823,9 +1824,9 @@ namespace DordaVia
         /// <param name="e">Arguments passed from the calling object</param>
         private void gvSchedules_BeforeLeaveRow(object sender, DevExpress.XtraGrid.Views.Base.RowAllowEventArgs e)
         {
-            // This relies on _currentLeg being set. The first focus change, before any leg has
-            // been made current, reaches here while it is still null.
-            if (_currentLeg.HasChanges())
+            // The check is skipped while _currentLeg is still null, as on the first focus change
+            // before any leg has been made current.
+            if (_currentLeg != null && _currentLeg.HasChanges())
             {
                 if (MessageBox.Show(this, "WARNING: This record has changes will may be lost if you continue - are you sure?", "Unsaved Changes", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
