@@ -434,6 +434,7 @@ namespace DordaVia
           if (subscriptionAircraft.State != eState.Created)
           {
             subscriptionAircraft.State = eState.Deleted;
+            _changed = true;
             subscriptionAircraft.Persist();
           }
 
