@@ -770,15 +770,15 @@ namespace DordaVia
                             p = xml.IndexOf("Unable to find");
                             if (p == -1)
                             {
-                                // A timeout returns quietly without rebinding, so the grids stay
-                                // bound to the lists they had before. Any other error text is
+                                // A timeout quietly leaves both lists empty, and the grids are
+                                // bound to them below. Any other error text is
                                 // thrown with the reply attached.
                                 p = xml.IndexOf("timeout");
                                 if (p == -1)
                                 {
                                     throw new Exception("Error in cSecurityFunctions constructor - " + xml);
                                 }
-                                return;
+                                xml = null;
                             }
                             else // not found
                             {
