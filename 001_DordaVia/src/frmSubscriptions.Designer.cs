@@ -869,11 +869,12 @@ namespace DordaVia {
                             method = "custom";
                         }
 
-                        string password = cGeneralFunctions.EncryptData(GeneratePassword(method, c.Logon));
+                        string raw = GeneratePassword(method, c.Logon);
+                        string password = cGeneralFunctions.EncryptData(raw);
                         c.EncryptedPassword = password;
                         ApexServices.WS.maintSubscriptionPassword(cGeneralFunctions.Subscription.Key, c.Id, password);
 
-                        string[] msgParams = { "$username$|" + c.Name, "$admin$|" + c.ClientObj.PrimaryLogin, "$user$|" + c.Logon, "$password$|" + c.Password };
+                        string[] msgParams = { "$username$|" + c.Name, "$admin$|" + c.ClientObj.PrimaryLogin, "$user$|" + c.Logon, "$password$|" + raw };
                         ApexServices.WS.queueEmail(cGeneralFunctions.Subscription.Key.Token, c.Id, c.HasSecurityFunction(eSecurity.BriefPrinting) ? "Captain" : "User", c.Email, "", msgParams);
 
                         MessageBox.Show(this, "An email containing login information has been sent...", "Email Sent", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -945,7 +946,8 @@ namespace DordaVia {
 
                     // Abort save
                     if (result == DialogResult.Cancel) {
-                        break;
+                        e.Valid = false;
+                        return;
                     }
                 }
 
@@ -1081,7 +1083,7 @@ namespace DordaVia {
                         } while (true);
 
                         string password = cGeneralFunctions.EncryptData(raw);
-                        string[] msgParams = { "$username$|" + c.Name, "$admin$|" + c.ClientObj.PrimaryLogin, "$user$|" + c.Logon, "$password$|" + password };
+                        string[] msgParams = { "$username$|" + c.Name, "$admin$|" + c.ClientObj.PrimaryLogin, "$user$|" + c.Logon, "$password$|" + raw };
                         ApexServices.WS.maintSubscriptionPassword(cGeneralFunctions.Subscription.Key, c.Id, password);
                         c.EncryptedPassword = password;
                         ApexServices.WS.queueEmail(cGeneralFunctions.Subscription.Key.Token, c.Id, c.HasSecurityFunction(eSecurity.BriefPrinting) ? "Captain" : "User", c.Email, "", msgParams);

@@ -169,6 +169,22 @@ namespace DordaVia.Tests
             Assert.Equal("Fl1ght!Deck", cGeneralFunctions.DecryptData(new cSubscription("acc-reset").EncryptedPassword).TrimEnd('\0'));
         }
 
+        /// <summary>Manage ▸ Users ▸ Reset Password, from the popup or the row's button: the user is mailed the new password.</summary>
+        [Theory]
+        [InlineData("btnPassword_Click")]
+        [InlineData("repBtnPassword_ButtonClick")]
+        public void ResetPasswordMailsTheNewPassword(string pHandler)
+        {
+            string logon = "acc-rmail-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            NewUser(logon);
+            frmSubscriptions form = UsersFocusedOn(logon);
+            Field<RadioGroup>(form, "rgPassword").SelectedIndex = 2;
+            Field<TextEdit>(form, "txtPassword").Text = "Fl1ght!Deck";
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, pHandler), "Yes", "OK", "OK");
+            form.Close();
+            Assert.Contains(Directory.GetFiles(_standIns.MailFolder), f => File.ReadAllText(f).Contains(logon + "@dordavia.example") && File.ReadAllText(f).Contains("password: Fl1ght!Deck"));
+        }
+
         /// <summary>Manage ▸ Users ▸ Remove: the removed user is gone from the list.</summary>
         [Fact]
         public void RemovedUserIsNoLongerListed()
