@@ -224,7 +224,9 @@ namespace DordaVia
 
             DevExpress.XtraBars.BarButtonItem bb = new DevExpress.XtraBars.BarButtonItem();
             bb.Caption = "HELLO";
-            mnuDashboard.ItemLinks.Add(bb);
+            bool found = false;
+            foreach (BarItemLink l in mnuDashboard.ItemLinks) { if (l.Item.Caption == bb.Caption) { found = true; } }
+            if (!found) { mnuDashboard.ItemLinks.Add(bb); }
             Point dp = new Point();
             dp.X = e.X + pctDashMap.Left;
             dp.Y = e.Y + pctDashMap.Top;
@@ -497,7 +499,7 @@ namespace DordaVia
                 }
 
                 // If the focused row is still the remembered schedule row, only that aircraft is
-                // synchronised. Otherwise every schedule in _schedules with the same operation
+                // synchronised. Otherwise every schedule of the tab's list with the same operation
                 // date is synchronised.
                 if ((current && gvAircraft.FocusedRowHandle == _currentAircraftRow) || (!current && gvHistoryAircraft.FocusedRowHandle == _historyAircraftRow))
                 {
@@ -515,7 +517,7 @@ namespace DordaVia
                         return;
                     }
                     Cursor = Cursors.WaitCursor;
-                    foreach (cFlightSchedule lfs in _schedules)
+                    foreach (cFlightSchedule lfs in (current ? _schedules : _history))
                     {
                         if (lfs.OperationDate == fs.OperationDate)
                         {
