@@ -224,6 +224,11 @@ namespace DordaVia
 
 		private void repPopActualDeparture_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
 		{
+			// _cancel is null unless OK or Clear closed the popup, so any other close writes nothing.
+			bool? _clear = _cancel;
+			_cancel = null;
+			if (_clear == null)
+				return;
 			cFlightSchedule _schedule = gvAircraft.GetRow(_currentAircraftRow) as cFlightSchedule;
 			if (_schedule == null)
 				return;
@@ -236,7 +241,7 @@ namespace DordaVia
 
 			// _cancel is set by the Clear or OK button before ClosePopup. It tells this handler
 			// whether to erase or store the time.
-			if (_cancel)
+			if (_clear == true)
 			{
 				// Clearing the departure returns the item to NotDeparted.
 				_item.ActualDeparture = DateTime.MinValue;
@@ -268,6 +273,11 @@ namespace DordaVia
 
 		private void repPopActualArrival_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
 		{
+			// _cancel is null unless OK or Clear closed the popup, so any other close writes nothing.
+			bool? _clear = _cancel;
+			_cancel = null;
+			if (_clear == null)
+				return;
 			cFlightSchedule _schedule = gvAircraft.GetRow(_currentAircraftRow) as cFlightSchedule;
 			if (_schedule == null)
 				return;
@@ -278,7 +288,7 @@ namespace DordaVia
 				return;
 
 			// Clearing only the arrival leaves the flight Departed, not NotDeparted.
-			if (_cancel)
+			if (_clear == true)
 			{
 				_item.ActualArrival = DateTime.MinValue;
 				_item.Status = eFlightScheduleStatus.Departed;
@@ -340,7 +350,7 @@ namespace DordaVia
 			try
 			{
 				GridView view = gvSchedules.GridControl.FocusedView as GridView;
-				_currentScheduleRow = view.FocusedRowHandle;
+				_currentScheduleRow = view.GetDataSourceRowIndex(view.FocusedRowHandle);
 				// Sets both row indexes that Popup and CloseUp later use to find the item.
 				_currentAircraftRow = gvSchedules.GridControl.FocusedView.SourceRowHandle;
 
@@ -372,7 +382,7 @@ namespace DordaVia
 			try
 			{
 				GridView view = gvSchedules.GridControl.FocusedView as GridView;
-				_currentScheduleRow = view.FocusedRowHandle;
+				_currentScheduleRow = view.GetDataSourceRowIndex(view.FocusedRowHandle);
 				_currentAircraftRow = gvSchedules.GridControl.FocusedView.SourceRowHandle;
 
 				cFlightSchedule _schedule = gvAircraft.GetRow(_currentAircraftRow) as cFlightSchedule;

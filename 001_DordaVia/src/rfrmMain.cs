@@ -52,7 +52,7 @@ namespace DordaVia
     /// </summary>
     cFlightScheduleItems _flightFollowing;
     cFlightScheduleItems _postFlight;
-    bool _cancel;
+    bool? _cancel;
     /// <summary>
     /// The designer's container for non-visual components such as the timers and image lists.
     /// Disposing it disposes those components with the form.

@@ -616,6 +616,26 @@ namespace DordaVia.Tests
             Assert.Equal(day.AddHours(10).AddMinutes(59), Leg("VH-DVB", day, "OPS-TYPED").ActualDeparture);
         }
 
+        /// <summary>Pre-Flight ▸ Today ▸ a leg's ATD cell: its pop-up closed with Escape, neither OK nor Clear pressed, leaves the leg as it was.</summary>
+        [Fact]
+        public void DeparturePopUpClosedWithEscapeStoresNothing()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-ESC");
+            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVB");
+            Call(main, "ApplySecurity");
+            DataGridViewCell cell = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Where(g => g.Columns.Contains("gcFlightNo"))
+                .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).Single(r => (string)r.Cells["gcFlightNo"].Value == "OPS-ESC").Cells["gcActualDeparture"];
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(false);
+            Application.DoEvents();
+            ((ToolStripDropDown)((Control)SessionTests.Field(main, "popDepartureTime")).Parent).Close(ToolStripDropDownCloseReason.Keyboard);
+            main.Dispose();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-ESC");
+            Assert.Equal(DateTime.MinValue, leg.ActualDeparture);
+            Assert.Equal(eFlightScheduleStatus.Planned, leg.Status);
+        }
+
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()

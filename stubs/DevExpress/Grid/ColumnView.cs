@@ -216,6 +216,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return list[rows[rowHandle]];
         }
 
+        // The row's index in the data source, as the rows are sorted or filtered on screen.
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : GridControl.InvalidRowHandle;
+        }
+
         public object GetFocusedRow()
         {
             return GetRow(focused);
