@@ -33,10 +33,12 @@ namespace DordaVia
 		/// </summary>
 		private void bgwUpdateFleet_DoWork(object sender, DoWorkEventArgs e)
 		{
+			// The form's controls and its message box run on the form's thread, through Invoke when called from the worker.
+			Action<MethodInvoker> onForm = m => { if (InvokeRequired) Invoke(m); else m(); };
 			try
 			{
 
-				barRefreshing.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+				onForm(delegate { barRefreshing.Visibility = DevExpress.XtraBars.BarItemVisibility.Always; });
 
 				CheckService();
 				// _count picks which work this pass does: every 2nd pass refreshes the fleet,
@@ -87,7 +89,8 @@ namespace DordaVia
 				{
 					if (cGeneralFunctions.Subscription.Notification.Trim() != "")
 					{
-						MessageBox.Show(this, cGeneralFunctions.Subscription.Notification, "System Notification", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						string cNotification = cGeneralFunctions.Subscription.Notification;
+						onForm(delegate { MessageBox.Show(this, cNotification, "System Notification", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); });
 					}
 					Config.LastNotification = cGeneralFunctions.Subscription.Notification;
 				}
@@ -106,8 +109,11 @@ namespace DordaVia
 			finally
 			{
 				_refreshing = false;
-				barRefreshing.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-				tmRefresh.Start();
+				onForm(delegate
+				{
+					barRefreshing.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+					tmRefresh.Start();
+				});
 			}
 		}
 		/// <summary>
