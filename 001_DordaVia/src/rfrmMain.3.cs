@@ -1182,13 +1182,16 @@ namespace DordaVia
 					return;
 				}
 
-				cGeneralFunctions.setLoggedOn(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+				if (cGeneralFunctions.Subscription != null)
+				{
+					cGeneralFunctions.setLoggedOn(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
+				}
 
 				repCmbGroup.Items.Add("<All Groups>");
 
-				cGeneralFunctions.DemoMode = cGeneralFunctions.Subscription.IsDemo;
 				if (cGeneralFunctions.Subscription != null)
 				{
+					cGeneralFunctions.DemoMode = cGeneralFunctions.Subscription.IsDemo;
 					cGeneralFunctions.Preferences = new cPreference(Config.Username, "");
 					// Now translate the column control headers in the navigator
 					InitializeLanguage();
