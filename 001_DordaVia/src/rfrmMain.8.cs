@@ -116,6 +116,17 @@ namespace DordaVia
 				btnChkDemo.Enabled=false;
 				btnSounds.Enabled=false;
 				rpgHelp.Visible=false;
+				rpgAdmin.Visible = false;
+				rpgFleet.Visible = false;
+				rpgShips.Visible = false;
+				btnVesselMaintenance.Enabled = false;
+				btnGeofence.Enabled = false;
+				btnFlights.Enabled = false;
+				btnMessages.Enabled = false;
+				tpgSchedules.PageEnabled = false;
+				tpgFlightFollowing.PageEnabled = false;
+				tpgPostFlight.PageEnabled = false;
+				tpgWarning.PageEnabled = false;
 				return;
 			}
 
