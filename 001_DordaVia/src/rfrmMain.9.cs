@@ -338,7 +338,7 @@ namespace DordaVia
                             // With several matching processes, the last one in the array is
                             // checked.
                             var pSvc = pList[pList.GetUpperBound(0)];
-                            if (pSvc.StartInfo.UserName != Environment.UserName)
+                            if (pSvc.SessionId != System.Diagnostics.Process.GetCurrentProcess().SessionId)
                             {
                                 Config.ServiceRunLocal = true;
                             }
