@@ -535,7 +535,7 @@ namespace DordaVia
                         // can open before the focus-change handler has updated the buttons.
                         btnTrackShip.Visibility = ac.VesselName == "" ? BarItemVisibility.Never : BarItemVisibility.Always;
                         btnTrack.Visibility = ac.VesselName != "" ? BarItemVisibility.Never : BarItemVisibility.Always;
-                        btnVesselFleet.Visibility = ac.VesselName != "" ? BarItemVisibility.Never : BarItemVisibility.Always;
+                        btnVesselFleet.Visibility = ac.VesselName == "" ? BarItemVisibility.Never : BarItemVisibility.Always;
                         btnRecordedTrack.Visibility = ac.VesselName != "" ? BarItemVisibility.Never : BarItemVisibility.Always;
 
                         // The point is in grid coordinates. Only X is offset by the form's left
