@@ -335,9 +335,7 @@ namespace DordaVia {
                 {
                     if (Config.UseSSL && e.Message.IndexOf("SSL/TLS") > 0)
                     {
-                        Config.UseSSL = false;
-                        this.Url = URLs[m_CurrentService]; 
-                        continue;
+                        cGeneralFunctions.WriteDebugError(string.Format("Secure channel failure on web call to {0}", method));
                     }
 
                     cGeneralFunctions.WriteDebugError(string.Format("Failed web call to {0} ({1})", method, e.Message));
@@ -349,7 +347,7 @@ namespace DordaVia {
                     }
                     else if (e.Message.IndexOf("The underlying connection was closed") > -1 || e.Message.IndexOf("The operation has timed out") > -1 || e.Message.IndexOf("Unable to connect to the remote server") > -1 || e.Message.IndexOf("Unable to read data from the transport connection") > -1)
                     {
-                        if (tryCount < 3)
+                        if (tryCount < 2)
                         {
                             continue;
                         }
@@ -415,7 +413,7 @@ namespace DordaVia {
                     StreamUtils.Copy(zreader, outstr, new byte[4096]);
                 }
                 outstr.Flush();
-                return outstr.GetBuffer();
+                return outstr.ToArray();
             }
             catch (Exception ex)
             {
@@ -557,6 +555,10 @@ namespace DordaVia {
                     }
                 }
 
+                if (ServerSort.Count == 0)
+                {
+                    return;
+                }
                 string blah = ServerSort[Index];
                 while (Website != blah)
                 {
