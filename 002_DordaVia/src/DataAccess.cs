@@ -171,6 +171,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommand(m_CfgTimeout, c, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds);
+                a.SelectCommand.Parameters.Clear();
                 return (ds);
             }
             catch (Exception ex)
@@ -194,6 +195,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommand(m_CfgTimeout, txn, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds);
+                a.SelectCommand.Parameters.Clear();
                 return ds;
             }
             catch (Exception ex)
@@ -212,6 +214,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommandSp(m_CfgTimeout, c, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds);
+                a.SelectCommand.Parameters.Clear();
                 return (ds);
             }
             catch (Exception ex)
@@ -235,6 +238,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommandSp(m_CfgTimeout, txn, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds);
+                a.SelectCommand.Parameters.Clear();
                 return ds;
             }
             catch (Exception ex)
@@ -253,6 +257,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommand(m_CfgTimeout, c, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds, tablename);
+                a.SelectCommand.Parameters.Clear();
                 return ds;
             }
             catch (Exception ex)
@@ -276,6 +281,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommand(m_CfgTimeout, txn, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds, tablename);
+                a.SelectCommand.Parameters.Clear();
                 return ds;
             }
             catch (Exception ex)
@@ -294,6 +300,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommandSp(m_CfgTimeout, c, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds, tablename);
+                a.SelectCommand.Parameters.Clear();
                 return (ds);
             }
             catch (Exception ex)
@@ -317,6 +324,7 @@ namespace DordaVia
                 a.SelectCommand = this.GetCommandSp(m_CfgTimeout, txn, sql, parms);
                 DataSet ds = new DataSet();
                 a.Fill(ds, tablename);
+                a.SelectCommand.Parameters.Clear();
                 return ds;
             }
             catch (Exception ex)
@@ -570,7 +578,9 @@ namespace DordaVia
             {
                 c = this.GetConnection();
                 g_cmd cmd = this.GetCommand(m_CfgTimeout, c, sql, parms);
-                return (cmd.ExecuteScalar());
+                object result = cmd.ExecuteScalar();
+                cmd.Parameters.Clear();
+                return (result);
             }
             catch (Exception ex)
             {
