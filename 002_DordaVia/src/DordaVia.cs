@@ -184,10 +184,10 @@ namespace DordaVia
             catch (Exception ex)
             {
                 // Every failure, including the ones thrown above, is wrapped with the client, the
-                // date range and the connection string. The original error is kept as
-                // InnerException.
+                // date range and whether the database or the web service was used. The original
+                // error is kept as InnerException.
                 throw new Exception("Exception in cAirtimeSummaries constructor for client " + pReport.Client + " between " + pStartDate.ToString() + " and " + pEndDate.ToString()
-                    + " SQL=" + pSQLConnection
+                    + (pSQLConnection != "" ? " via SQL" : " via web service")
                     , ex);
             }
 
