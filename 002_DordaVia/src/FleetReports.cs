@@ -211,9 +211,9 @@ namespace DordaVia
                         for (int i = 0; i < vDetails.Rows.Count; i++) {
                             DataRow vRow = vDetails.Rows[i];
 
-                            // Registration, Current_Position and the cycle columns have no DBNull
-                            // guard. A null cycle value becomes 0 through Convert.ToInt32, but a
-                            // null registration or position comes back as an empty string.
+                            // Registration and Current_Position have no DBNull guard. A null cycle
+                            // value becomes 0, and a null registration or position comes back as
+                            // an empty string.
                             vFleetSummaryObj = new cFleetSummary(
                                 vRow["Client"] != System.DBNull.Value ? vRow["Client"].ToString() : "",
                                 vRow["Client_Group"] != System.DBNull.Value ? vRow["Client_Group"].ToString() : "",
@@ -227,8 +227,8 @@ namespace DordaVia
                                 cGeneralFunctions.ConvertCultureDouble(vRow["Flight_Time"]),
                                 cGeneralFunctions.ConvertCultureSingle(vRow["GPS_Distance"]),
                                 vRow["Current_Position"].ToString(),
-                                Convert.ToInt32(vRow["Airframe_Cycles"]),
-                                Convert.ToInt32(vRow["Engine_Cycles"]),
+                                vRow["Airframe_Cycles"] != System.DBNull.Value ? Convert.ToInt32(vRow["Airframe_Cycles"]) : 0,
+                                vRow["Engine_Cycles"] != System.DBNull.Value ? Convert.ToInt32(vRow["Engine_Cycles"]) : 0,
                                 pReport.Timezone,
                                 pReport.DistanceUnit);
 
