@@ -354,11 +354,15 @@ namespace DordaVia {
         /// <summary>
         /// This overrides ArrayList.IndexOf to take a DateTime, not an element. It returns the
         /// first row at or after that time and assumes the rows are in date order. It returns Count
-        /// if no row qualifies, and a non-DateTime argument throws InvalidCastException.
+        /// if no row qualifies; a non-DateTime argument is looked up as an element instead.
         /// </summary>
         public override int IndexOf(object item) {
             #region Index Of
             int i;
+
+            if (!(item is DateTime)) {
+                return base.IndexOf(item);
+            }
 
             for (i = 0; i < this.Count; ++i) {
                 if (((cManualPosition)this[i]).PositionDateObj >= (DateTime)item) {
@@ -370,13 +374,15 @@ namespace DordaVia {
             #endregion
         }
 		/// <summary>
-		/// Each row decides for itself whether to save, erase or skip. The list is not changed, so
+		/// Each row with changes decides for itself whether to save or erase. The list is not changed, so
 		/// deleted rows stay in it.
 		/// </summary>
 		public void Persist() {
 			#region Persist
 			foreach(cManualPosition objPos in this) {
-				objPos.Persist();
+				if (objPos.HasChanges()) {
+					objPos.Persist();
+				}
 			}
 			#endregion
 		}
@@ -393,11 +399,11 @@ namespace DordaVia {
 		bool IBindingList.SupportsSearching { get { return false; } }
 		bool IBindingList.SupportsSorting { get { return false; } }
 		/// <summary>
-		/// The new row has no aircraft and is in the New state. Until real coordinates are set,
+		/// The new row takes the list's aircraft and is in the New state. Until real coordinates are set,
 		/// HasChanges reports false for it.
 		/// </summary>
 		object IBindingList.AddNew() {
-			cManualPosition objPosition = new cManualPosition(null);
+			cManualPosition objPosition = new cManualPosition(this._parent);
 			this.Add(objPosition);
 			return objPosition;
 		}
