@@ -375,6 +375,7 @@ namespace DordaVia {
                             _takeoffSpeed = Convert.ToInt32(tRow["Takeoff_Speed"]);
                             _landingSpeed = Convert.ToInt32(tRow["Landing_Speed"]);
                             _hoverAction = tRow["Hover_Action"].ToString();
+                            _hoverInterval = Convert.ToInt32(tRow["Hover_Interval"]);
                             _lowVoltageAction = tRow["LowVoltage_Action"].ToString();
                             // The level is read as an integer, so a stored fraction would fail to
                             // convert rather than load.
