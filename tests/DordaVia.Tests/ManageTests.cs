@@ -232,6 +232,17 @@ namespace DordaVia.Tests
             Assert.Contains("T4 ended", contract.Comments);
         }
 
+        /// <summary>Contracts ▸ Contract Details: a block cost of eight digits is stored and read back to the cent.</summary>
+        [Fact]
+        public void ContractCostIsReadBackToTheCent()
+        {
+            cAircraft aircraft = new cAircraft("VH-DVB", false);
+            if (aircraft.Contract.Id == 0) { aircraft.Contract.StartDate = DateTime.Today.AddDays(-30); aircraft.Contract.Persist(); }
+            aircraft.Contract.BlockCost = 123456.78m;
+            aircraft.Contract.Persist();
+            Assert.Equal(123456.78m, new cAircraft("VH-DVB", false).Contract.BlockCost);
+        }
+
         /// <summary>Fleet ▸ Downtime: a downtime entered for an aircraft is listed; deleted, it is gone.</summary>
         [Fact]
         public void NewDowntimeIsListedAndDeleted()
