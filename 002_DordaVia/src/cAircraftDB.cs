@@ -208,6 +208,7 @@ namespace DordaVia
     {
 		private ListChangedEventHandler onListChanged;
         private int _aircraftId;
+        private bool _itemsRemoved;
 
 		#region Constructor
 		
@@ -219,14 +220,13 @@ namespace DordaVia
         {
             _aircraftId = pAircraftId;
 
-            // The error check here looks for "ERRORX" and not "ERROR:", so a reply containing only
-            // "ERROR:" goes straight to LoadXml.
+            // The error check here looks for "ERROR:", so an error reply does not reach LoadXml.
             string result = ApexServices.WS.fetchAircraftDB(cGeneralFunctions.Subscription.Key, pAircraftId);
 
             if (result != null)
             {
                 // Test for an error occurring
-                if (result.IndexOf("ERRORX") !=  -1)
+                if (result.IndexOf("ERROR:") !=  -1)
                 {
                     if (result.IndexOf("Unable to find") ==  -1)
                     {
@@ -284,6 +284,8 @@ namespace DordaVia
 
             // Clear existing lists
             this.Clear();
+            _itemsRemoved = false;
+            OnListReset();
 
             if (result != null)
             {
@@ -330,6 +332,7 @@ namespace DordaVia
                         (myNode.Attributes["Send_Duplicate"].Value != "" ? Convert.ToBoolean(myNode.Attributes["Send_Duplicate"].Value): false), 
                         myNode.Attributes["Email_List"].Value, myNode.Attributes["Mobile_List"].Value, eState.Clean));
                 }
+                OnListReset();
             }
         }
 
@@ -353,12 +356,32 @@ namespace DordaVia
 		
         public bool HasChanges()
         {
+            if (_itemsRemoved)
+                return true;
             for (int i=0; i < this.Count; i++)
             {
                 if (((cAircraftDB)this[i]).HasChanges())
                     return true;
             }
             return false;
+        }
+
+        public override void RemoveAt(int index)
+        {
+            cAircraftDB removed = (cAircraftDB)this[index];
+            base.RemoveAt(index);
+            if (removed.State != eState.New)
+            {
+                _itemsRemoved = true;
+                if (_aircraftId == 0)
+                    _aircraftId = removed.AircraftId;
+            }
+        }
+
+        private void OnListReset()
+        {
+            if (onListChanged != null)
+                onListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 		#endregion
 
@@ -381,7 +404,7 @@ namespace DordaVia
 
                 // A list built with the parameterless constructor takes its aircraft id from the
                 // first entry. Persisting an empty list with an id of 0 cannot reach this line,
-                // because HasChanges is false when there are no entries.
+                // because removing a stored entry supplies its aircraft id.
                 if (_aircraftId == 0)
                 {
                     _aircraftId = ((cAircraftDB)this[0]).AircraftId;
@@ -394,6 +417,7 @@ namespace DordaVia
                 {
                     aircraftMessage.State = eState.Clean;
                 }
+                _itemsRemoved = false;
 
             }
             
