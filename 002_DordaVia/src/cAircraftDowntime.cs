@@ -69,8 +69,7 @@ namespace DordaVia
             get
             {
                 // Resolved lazily from the subscription fleet by id on first access. Registration,
-                // Callsign and ClientGroup read the field directly and return "" until this getter
-                // or the setter has filled it.
+                // Callsign and ClientGroup read through this getter as well.
                 if (this._aircraft == null) { this._aircraft = cGeneralFunctions.Subscription.Fleet[this._aircraftId.ToString(), eAircraftLookup.AircraftID]; }
                 return this._aircraft;
             }
@@ -94,7 +93,7 @@ namespace DordaVia
         {
             get
             {
-                if (this._aircraft == null) { return ""; }
+                if (this.Aircraft == null) { return ""; }
                 return this._aircraft.Registration;
             }
         }
@@ -103,7 +102,7 @@ namespace DordaVia
         {
             get
             {
-                if (this._aircraft == null) { return ""; }
+                if (this.Aircraft == null) { return ""; }
                 return this._aircraft.CallSign;
             }
         }
@@ -112,7 +111,7 @@ namespace DordaVia
         {
             get
             {
-                if (this._aircraft == null) { return ""; }
+                if (this.Aircraft == null) { return ""; }
                 return this._aircraft.ClientGroup;
             }
         }
@@ -280,9 +279,9 @@ namespace DordaVia
                 else
                 {
                     // Inserts or updates the record and keeps the id the service returns. This
-                    // needs the _aircraft field to be set, either through the Aircraft setter or
-                    // getter; it is not loaded on its own here.
-                    this._id = ApexServices.WS.maintAircraftDowntime(cGeneralFunctions.Subscription.Key, this._id, this._aircraft.AircraftId, this._startDate, this._endDate, this._reason, this._reportedBy, this._reportedDate, this._comments);
+                    // reads the aircraft through the Aircraft getter, so it is looked up by id when
+                    // not already loaded.
+                    this._id = ApexServices.WS.maintAircraftDowntime(cGeneralFunctions.Subscription.Key, this._id, this.Aircraft.AircraftId, this._startDate, this._endDate, this._reason, this._reportedBy, this._reportedDate, this._comments);
                 }
                 this._state = eState.Clean;
             }
