@@ -120,8 +120,8 @@ namespace DordaVia {
                         vXml.XmlResolver = null;
                         vXml.LoadXml(vLicenses);
 
-                        // Each "row" element becomes one price; a missing attribute on a row gives
-                        // a null reference and the whole load fails through the outer catch.
+                        // Each "row" element becomes one price; a missing attribute other than
+                        // End_Date gives a null reference and the whole load fails through the outer catch.
                         foreach (XmlNode vNode in vXml.DocumentElement.SelectNodes("row"))
                         {
                             Add(new cAircraftLicensePrice(Convert.ToInt32(vNode.Attributes["License_ID"].Value),
@@ -130,8 +130,8 @@ namespace DordaVia {
                                                             vNode.Attributes["Currency"].Value,
                                                             vNode.Attributes["Description"].Value,
                                                             cGeneralFunctions.ConvertCultureSingle(vNode.Attributes["Price"].Value),
-                                                            (Convert.ToDateTime(vNode.Attributes["Start_Date"].Value)),
-                                                            cGeneralFunctions.ConvertCultureDateTime(cGeneralFunctions.GetDefNodeValue(vNode.Attributes["End_Date"].Value, new DateTime().ToString()))));
+                                                            cGeneralFunctions.ConvertCultureDateTime(vNode.Attributes["Start_Date"].Value),
+                                                            (vNode.Attributes["End_Date"] != null ? cGeneralFunctions.ConvertCultureDateTime(cGeneralFunctions.GetDefNodeValue(vNode.Attributes["End_Date"].Value, new DateTime().ToString())) : new DateTime())));
                         }
                     }
                 }
