@@ -211,6 +211,7 @@ namespace DordaVia
                     _positionInterval = (lRow["Tracking_Interval"] == System.DBNull.Value ? 6 : Convert.ToInt32(lRow["Tracking_Interval"]));
                     _hardwareModel = lRow["Hardware_Model"].ToString();
                     _hardwareSerial = lRow["Hardware_Serial"].ToString();
+                    _hardwareSatelliteId = lRow["Hardware_Satellite_ID"].ToString();
                     // These flags are converted without a DBNull check, so a null in Deactivated,
                     // Suspended or Extended_Warranty throws.
                     _deactivated = Convert.ToBoolean(lRow["Deactivated"]);
@@ -610,7 +611,7 @@ namespace DordaVia
         /// </summary>
         public string OperationalTimezoneStr {
             get {
-                return "UTC" + (_operationalTimezone < 0 ? "" : "+") + Math.Floor(_operationalTimezone).ToString("00") + (Math.Floor(_operationalTimezone) - _operationalTimezone == 0 ? "" : ":" + (((_operationalTimezone - Math.Floor(_operationalTimezone) )*60)).ToString("00"));
+                return "UTC" + (_operationalTimezone < 0 ? "-" : "+") + Math.Floor(Math.Abs(_operationalTimezone)).ToString("00") + (Math.Floor(Math.Abs(_operationalTimezone)) - Math.Abs(_operationalTimezone) == 0 ? "" : ":" + (((Math.Abs(_operationalTimezone) - Math.Floor(Math.Abs(_operationalTimezone)) )*60)).ToString("00"));
             }
             set {
                 // Convert value from "UTCxxyy" to whole number and decimal fraction...

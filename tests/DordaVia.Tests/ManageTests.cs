@@ -339,6 +339,15 @@ namespace DordaVia.Tests
             Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
         }
 
+        /// <summary>Manage ▸ Fleet Details: a half-hour timezone west of UTC picked for an aircraft shows as picked.</summary>
+        [Fact]
+        public void WestHalfHourTimezoneShowsAsPicked()
+        {
+            cAircraftMaint aircraft = Maint("VH-DVA");
+            aircraft.OperationalTimezoneStr = "UTC-03:30";
+            Assert.Equal("UTC-03:30", aircraft.OperationalTimezoneStr);
+        }
+
         /// <summary>Manage ▸ Fleet Details: Show Admin Panel while an Interval pick the row cannot take is still open leaves a grid that draws.</summary>
         [Fact]
         public void AdminPanelOverAnOpenRefusedPickDraws()
