@@ -873,6 +873,12 @@ public class cAircraftPositions : System.Collections.ArrayList, System.Component
                         gapEnd = (positionNode.Attributes["Gap_End"].Value == "") ? default(DateTime) : Convert.ToDateTime(positionNode.Attributes["Gap_End"].Value);
                         closedGap = !(positionNode.Attributes["Gap_Closed"].Value == "") && Convert.ToBoolean(positionNode.Attributes["Gap_Closed"].Value);
 
+                        if (currAircraft == null)
+                        {
+                            cGeneralFunctions.SetProgress(pProgress, ++processed);
+                            continue;
+                        }
+
                         this.Add(currPosition);
 
                         // n - update the fleet object
@@ -1331,12 +1337,16 @@ public class cAircraftPositions : System.Collections.ArrayList, System.Component
     // ''' <remarks></remarks>
     public override int IndexOf(object item)
     {
+        if (!(item is System.DateTime))
+        {
+            return base.IndexOf(item);
+        }
         int i = 0;
         for (i = 0; i < this.Count; i++)
         {
-            // The argument must be a DateTime, or the cast throws. The result is the index of the
-            // first position at or after that date, or Count when none is. This relies on the list
-            // being in date order.
+            // For a DateTime argument the result is the index of the first position at or after
+            // that date, or Count when none is; any other item is looked up as usual above. This
+            // relies on the list being in date order.
             if (((cAircraftPosition)this[i]).PositionDateObj >= (System.DateTime)item)
             {
                 break;
