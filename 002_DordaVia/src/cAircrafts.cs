@@ -728,8 +728,8 @@ namespace DordaVia
                     {
                         _flightleft -= PADDING_HORIZONTAL;
                         _flightright += PADDING_HORIZONTAL;
-                        _flighttop -= PADDING_VERTICAL;
-                        _flightbottom += PADDING_VERTICAL;
+                        _flighttop += PADDING_VERTICAL;
+                        _flightbottom -= PADDING_VERTICAL;
                     }
                 }
                 else
@@ -1399,9 +1399,9 @@ namespace DordaVia
                             if (cGeneralFunctions.Preferences.AutoArchive)
                             {
                                 cGeneralFunctions.WriteDebug("Aircraft.ProcessWebservice: auto-archiving fleet...\r\n" + records);
-                                // This archives every local aircraft not returned in this sync,
-                                // across all subscriptions, not only this one.
-                                DordaViaDataAccess.DB.ExecuteNonQuery("UPDATE [Aircraft] SET [Archived] = 1 WHERE [Aircraft_ID] NOT IN (" + records + ")");
+                                // This archives the local aircraft of this subscription that were
+                                // not returned in this sync and still linked to no other subscription.
+                                DordaViaDataAccess.DB.ExecuteNonQuery("UPDATE [Aircraft] SET [Archived] = 1 WHERE [Aircraft_ID] NOT IN (" + records + ") AND [Aircraft_ID] IN (SELECT [Aircraft_ID] FROM [SubscriptionAircraft] WHERE [Subscription_ID] = @SubscriptionID) AND [Aircraft_ID] NOT IN (SELECT [Aircraft_ID] FROM [SubscriptionAircraft] WHERE [Subscription_ID] <> @SubscriptionID AND [Expiry_Date] IS NULL)", new SqlParameter("@SubscriptionID", pSubscriptionId));
                             }
                         }
 
