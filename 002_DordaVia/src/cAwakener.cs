@@ -35,7 +35,14 @@ namespace DordaVia
         {
             // Throws when no process is listening for this signal.
             Semaphore smp = Semaphore.OpenExisting(SignalName(signal));
-            smp.Release();
+            try
+            {
+                smp.Release();
+            }
+            catch (SemaphoreFullException)
+            {
+                // A wakeup is already pending; this one collapses into it.
+            }
         }
 
         private cAwakener(Semaphore smp, dlgWakeup dlg)
