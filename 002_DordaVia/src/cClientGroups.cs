@@ -57,7 +57,7 @@ namespace DordaVia
 						System.Data.DataRow dr = ClientGroups.Rows[i];
 						// Nullable columns become empty strings, so later code never sees DBNull.
 						// Name and Description are read without that check.
-						cClientGroup groupXfer = new cClientGroup(Convert.ToInt32(dr["Client_ID"])
+						cClientGroup groupXfer = new cClientGroup(Convert.ToInt32(dr["Client_Group_ID"])
 							, pParent
 							, dr["Name"].ToString()
 							, dr["Description"].ToString()
