@@ -103,7 +103,7 @@ namespace DordaVia
 						this.Add( new cClient( Convert.ToInt32( node.Attributes["Client_ID"].Value ),
 							cGeneralFunctions.DistributionChannels[node.Attributes["Distributor_ID"].Value],
 							node.Attributes["Name"].Value,
-							( node.Attributes["Join_Date"].Value == "" ) ? default(DateTime) : Convert.ToDateTime( node.Attributes["Join_Date"].Value ),
+							( node.Attributes["Join_Date"].Value == "" ) ? default(DateTime) : cGeneralFunctions.ConvertCultureDateTime( node.Attributes["Join_Date"].Value ),
 							( node.Attributes["Observer"].Value != "" ) && Convert.ToBoolean( node.Attributes["Observer"].Value ),
 							( node.Attributes["Require_Secure_Password"].Value != "" ) && Convert.ToBoolean( node.Attributes["Require_Secure_Password"].Value ),
 							cGeneralFunctions.Countries[node.Attributes["Location"].Value],
