@@ -194,11 +194,11 @@ namespace DordaVia
             }  
             catch (Exception ex)
             {
-                // Every failure is wrapped once more with the client, date range and connection
-                // string. Even the explicit errors thrown above arrive here as the inner
+                // Every failure is wrapped once more with the client, date range and data
+                // source. Even the explicit errors thrown above arrive here as the inner
                 // exception.
                 throw new Exception ("Exception in cDailyServiceStatements constructor for client " + pReport.Client +
-                            " between " + pStartDate + " and " + pEndDate + " SQL=" + pSQLConnection, ex);
+                            " between " + pStartDate + " and " + pEndDate + " Source=" + (pSQLConnection != "" ? "database" : "web service"), ex);
             }
 		}
 #endregion
