@@ -92,17 +92,17 @@ namespace DordaVia
         }
 
         /// <summary>
-        /// Writes the fields directly rather than the properties, so clearing access does not mark
-        /// the profile Dirty and Persist will skip it unless State changes elsewhere.
+        /// Writes through the properties, so clearing access marks a Clean profile Dirty when any
+        /// word changes and Persist saves it.
         /// </summary>
         public void ClearSecurityAccess()
         {
-            _security1To30 = 0;
-            _security31To60 = 0;
-            _security61To90 = 0;
-            _security91To120 = 0;
-            _security121To150 = 0;
-            _security151To180 = 0;
+            Security1To30 = 0;
+            Security31To60 = 0;
+            Security61To90 = 0;
+            Security91To120 = 0;
+            Security121To150 = 0;
+            Security151To180 = 0;
         }
 
         public void SetSecurityAccess(eSecurity fn, bool pGrantAccess)

@@ -275,6 +275,26 @@ namespace DordaVia.Tests
             Assert.True(stored.HasSecurityFunction(eSecurity.FleetTracking));
         }
 
+        /// <summary>Manage ▸ Security Profiles: the only function taken off a stored profile is taken off the stored profile.</summary>
+        [Fact]
+        public void FunctionTakenOffAProfileIsStored()
+        {
+            string name = "Access Revoked " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            cDefaultProfile profile = new cDefaultProfile { Description = name, ClientId = cGeneralFunctions.Subscription.ClientId };
+            profile.SetSecurityAccess(eSecurity.FleetTracking, true);
+            profile.Persist();
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            GridView profiles = Field<GridView>(form, "gvProfiles");
+            Focus(profiles, p => ((cDefaultProfile)p).Description == name);
+            Focus(Field<GridView>(form, "gvLinked"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
+            Click(form, "repBtnLnAction_ButtonPressed", null);
+            profiles.FocusedRowHandle = -1;
+            form.Close();
+            cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Single(p => p.Description == name);
+            Assert.False(stored.HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
         /// <summary>Manage ▸ Security Profiles: a new profile typed into the list, sorting after the first, keeps the focus when the functions are clicked, so the function added next is its own.</summary>
         [Fact]
         public void TypedSecurityProfileKeepsItsFunctions()
