@@ -943,6 +943,12 @@ namespace DordaVia
                         if (pSQLConnection == "")
                         {
                             c = IndigoTrackDataAccess.DB.GetConnection();
+                        }
+                        else
+                        {
+                            c = new SqlConnection(pSQLConnection);
+                            c.Open();
+                        }
                         using (c)
                         {
                             transaction = c.BeginTransaction();
@@ -1038,6 +1044,7 @@ namespace DordaVia
                                 cGeneralFunctions.WriteDebugError(String.Format("Constraint error persisting a FlightFolio record: {0}", constraintError.ToString()));
 
                                 transaction.Rollback();
+                                throw;
                             }
                             catch (Exception ex)
                             {
@@ -1061,7 +1068,6 @@ namespace DordaVia
                                 ApexServices.WS.maintFlightFolioNew(cGeneralFunctions.Subscription.Key, _flightId, _flightType, _referenceNumber, _captain, _firstOfficer, _cabinCrew,
                                                      _passengers, _startingFuel, _fuelUplift, _receiptNumber, _price, _flightReport, _defectsReport, _pilotBlockStart, _pilotTakeoff, _pilotLanding, _pilotBlockEnd);
                             }
-                        }
                         }
                         break;
 
