@@ -570,12 +570,9 @@ namespace DordaVia {
 			get {
 				try {
 
-					// Items are built lazily only when an aircraft is set. When a connection
-					// string is present, the thrown exception is caught below, so the getter
-					// reports the error and returns null.
+					// Items are built lazily only when an aircraft is set, from the database when a
+					// connection string is present.
 					if(_items == null && _aircraft != null) {
-						if(_sqlConnection != "")
-							throw new Exception("trying to generate items from the database...");
 						_items = new cFlightScheduleItems(this, _aircraft, _operationDate, cGeneralFunctions.Locations, _sqlConnection);
 					}
 					return _items;
@@ -594,11 +591,8 @@ namespace DordaVia {
 		public string Comments {
 			get { return _comments; }
 			set { 
-				// With no items loaded, an empty list is created instead of copying the comment.
-				// Otherwise the comment is copied into every item.
-				if(_items == null)
-					_items = new cFlightScheduleItems(this);
-				else
+				// Items are loaded first when needed, then the comment is copied into every item.
+				if(FlightScheduleItems != null)
 					foreach(cFlightScheduleItem aItem in _items)
 						aItem.Comments = value;
 
