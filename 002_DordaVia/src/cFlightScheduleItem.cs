@@ -1901,6 +1901,11 @@ namespace DordaVia
 											_dischargePortDepartureConfirmed, _breakVoyage, _useLocalTime, _actualPax, _actualPaxManifest, _actualCargo, _actualCargoManifest,
 											_startingFuel, _fuelUplift, _upliftLocation, _fuelCost, _endingFuel, _fuelReceipt, _fuelLogCompletedBy, _aircraftUseCode,
 											_pilotBlockStart, _pilotTakeoff, _pilotLanding, _pilotBlockEnd);
+											if (_waypoints != null && _waypoints.HasChanges())
+											{
+												_waypoints.Parent = this;
+												_waypoints.Persist(pUpdateServer, pSQLConnection);
+											}
 										}
 										else
 											throw ex;
@@ -2131,6 +2136,11 @@ namespace DordaVia
 								_dischargePortDepartureConfirmed, _breakVoyage, _useLocalTime, _actualPax, _actualPaxManifest, _actualCargo, _actualCargoManifest,
 								_startingFuel, _fuelUplift, _upliftLocation, _fuelCost, _endingFuel, _fuelReceipt, _fuelLogCompletedBy, _aircraftUseCode,
 								_pilotBlockStart, _pilotTakeoff, _pilotLanding, _pilotBlockEnd);
+								if (_waypoints != null && _waypoints.HasChanges())
+								{
+									_waypoints.Parent = this;
+									_waypoints.Persist(pUpdateServer, pSQLConnection);
+								}
 							}
 							else
 								throw ex;
