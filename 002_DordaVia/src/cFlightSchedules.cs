@@ -116,6 +116,8 @@ namespace DordaVia
                             if (vFlightScheduleItems == null)
                                 vFlightScheduleItems = new cFlightScheduleItems(null, pClientId, pClientGroup, pUserId, pDate, pAll, cGeneralFunctions.Locations, pSQLConnection);
                             vAircraft = cGeneralFunctions.Subscription.Fleet[vXmlNode.Attributes["Aircraft_ID"].Value.ToString(), eAircraftLookup.AircraftID];
+                            if (vAircraft == null)
+                                continue;
                             // The client and group from the reply are written onto the shared
                             // fleet aircraft, then its state is reset to Clean so this assignment
                             // alone does not count as an unsaved change.
@@ -523,7 +525,7 @@ namespace DordaVia
             {
                 // An empty detail list counts as an empty master row, so the grid shows no expand
                 // button for it.
-                if (((cFlightSchedule)this[index]).FlightScheduleItems.Count == 0)
+                if (this[index] != null && ((cFlightSchedule)this[index]).FlightScheduleItems != null && ((cFlightSchedule)this[index]).FlightScheduleItems.Count == 0)
                     return true;
                 if (this[index] == null || ((cFlightSchedule)this[index]).FlightScheduleItems == null || (cFlightScheduleItem)((cFlightSchedule)this[index]).FlightScheduleItems[0] == null)
                     return false;
@@ -689,6 +691,8 @@ namespace DordaVia
                             throw new Exception("Unable to delete ClientContact record.");
                     }
                 }
+                else if (_state == eState.Delete)
+                    throw new Exception("Unable to delete ClientContact record.");
                 else _id = WS.maintClientContact(cGeneralFunctions.Subscription.Key, _id, _parent.Id, _contactType, _name, _email, _phone, _fax,
                     _mobile, _postalAddress, _physicalAddress);
                 // Reaching this line means the save returned, so the contact now matches the
