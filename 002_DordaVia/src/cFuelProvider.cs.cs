@@ -206,7 +206,7 @@ namespace DordaVia
                 {
                     // The service returns the id, which replaces the current one, so a new
                     // provider gets its assigned id here.
-                    _id = ApexServices.WS.maintKnownLocationFuelProvider(
+                    int newId = ApexServices.WS.maintKnownLocationFuelProvider(
                             cGeneralFunctions.Subscription.Key,
                             _id,
                             _locationId,
@@ -218,6 +218,8 @@ namespace DordaVia
                             _paymentMethods,
                             _averageCost,
                             _comments);
+                    if (newId == -1) return false;
+                    _id = newId;
                     _state = eState.Clean;
                 }
             }
