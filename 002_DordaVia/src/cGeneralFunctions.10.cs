@@ -319,6 +319,11 @@ namespace DordaVia
                 // Append and check for path
                 pPath = pPath + pathAdd + @"\InstallPath\";
                 regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(pPath);
+                if (regKey == null)
+                {
+                    _pdfViewerApplication = "";
+                    return _pdfViewerApplication;
+                }
                 if (pViewer == "Reader")
                 {
                     _pdfViewerApplication = regKey.GetValue("") + @"\\acrord32.exe";
