@@ -752,7 +752,7 @@ namespace DordaVia
 			string interval;
 			if (speed> 10) {
 				dt = CalculateETA(posTime, d, speed) ;
-				DateTime eta = dt.AddHours(user.TimezoneAdjustment) ;
+				DateTime eta = user == null ? dt : dt.AddHours(user.TimezoneAdjustment) ;
 				interval = eta.ToString("HH:mm") + " in " + CalculateRemaining(posTime, d, speed) ;
 			} else {
                 interval = "indeterminate";
@@ -855,7 +855,7 @@ namespace DordaVia
                 pTotalMinutes++;
             }
 
-            return (pTotalMinutes % 60).ToString() + "."  + rawmin.ToString();
+            return pTotalMinutes.ToString() + "."  + rawmin.ToString();
 
         }
 
