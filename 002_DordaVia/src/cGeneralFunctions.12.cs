@@ -167,8 +167,11 @@ namespace DordaVia
                     MemoryStream mStreamIn = new MemoryStream(rawBytes);
                     CryptoStream csStream = new CryptoStream(mStreamIn, xform, CryptoStreamMode.Read);
                     byte[] bytes = new byte[rawBytes.Length];
-                    int read = csStream.Read(bytes, 0, bytes.Length);
-                    return Encoding.Unicode.GetString(bytes);
+                    int read = 0;
+                    int n;
+                    while ((n = csStream.Read(bytes, read, bytes.Length - read)) > 0)
+                        read += n;
+                    return Encoding.Unicode.GetString(bytes, 0, read);
                 }
                 catch
                 {
