@@ -85,11 +85,10 @@ namespace DordaVia
                     {
                         // Existing schedules are cleared only for the exact check date and the
                         // requested aircraft or flight. pAircraft has already been replaced by "%"
-                        // when it was empty, so the equality test is then against "%", not a
-                        // wildcard match.
+                        // when it was empty, so "%" clears the schedules of every aircraft.
                         if (lExistingSchedule.OperationDate == pCheckDate)
                         {
-                            if (lExistingSchedule.AircraftObj.Registration == pAircraft || lExistingSchedule.AircraftObj.CallSign == pAircraft || pAircraft == "")
+                            if (lExistingSchedule.AircraftObj.Registration == pAircraft || lExistingSchedule.AircraftObj.CallSign == pAircraft || pAircraft == "%")
                             {
                                 foreach (cFlightScheduleItem lItem in lExistingSchedule.FlightScheduleItems)
                                 {
@@ -242,7 +241,7 @@ namespace DordaVia
                                         lProgressReport += "starting new aircraft record for date " + lOperationDate.ToString() + "\r\n";
                                         if (pEventLog != null)
                                         {
-                                            pEventLog.WriteEntry(lProgressReport, System.Diagnostics.EventLogEntryType.SuccessAudit);
+                                            pEventLog.WriteEntry("starting new aircraft record for date " + lOperationDate.ToString() + "\r\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
                                         }
                                         lSchedule.AircraftObj = lAircraft;
                                         lSchedule.OperationDate = lOperationDate;
@@ -256,21 +255,21 @@ namespace DordaVia
                                     lProgressReport += "checking flight schedule record\r\n";
                                     if (pEventLog != null)
                                     {
-                                        pEventLog.WriteEntry(lProgressReport, System.Diagnostics.EventLogEntryType.SuccessAudit);
+                                        pEventLog.WriteEntry("checking flight schedule record\r\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
                                     }
                                     if (lSchedule != null)
                                     {
                                         lProgressReport += "no current flight schedule found\r\n";
                                         if (pEventLog != null)
                                         {
-                                            pEventLog.WriteEntry(lProgressReport, System.Diagnostics.EventLogEntryType.SuccessAudit);
+                                            pEventLog.WriteEntry("no current flight schedule found\r\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
                                         }
                                         if (lSchedule.FlightScheduleItems == null)
                                         {
                                             lProgressReport += "creating a new  cFlightScheduleItems\r\n";
                                             if (pEventLog != null)
                                             {
-                                                pEventLog.WriteEntry(lProgressReport, System.Diagnostics.EventLogEntryType.SuccessAudit);
+                                                pEventLog.WriteEntry("creating a new  cFlightScheduleItems\r\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
                                             }
                                             lSchedule.FlightScheduleItems = new cFlightScheduleItems(lSchedule, lAircraft, lOperationDate, pLocations, pSQLConnection);
                                         }
@@ -283,7 +282,7 @@ namespace DordaVia
                                         var lLong = (float)0;
                                         if (pEventLog != null)
                                         {
-                                            pEventLog.WriteEntry(lProgressReport, System.Diagnostics.EventLogEntryType.SuccessAudit);
+                                            pEventLog.WriteEntry("processing record for passenger " + lRecord.Surname + "\r\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
                                         }
                                         if (lRecord.FromLat != "")
                                         {
@@ -359,7 +358,10 @@ namespace DordaVia
                                             // Flagging the registration stops this record from
                                             // creating a schedule item. It also suppresses the
                                             // aircraft's following records, as noted above.
-                                            lAircraftReg = lRecord.Registration;
+                                            if (lOrigin == null)
+                                            {
+                                                lAircraftReg = lRecord.Registration;
+                                            }
                                         }
                                         // When ToLat is empty, lLat and lLong still hold the
                                         // origin coordinates. The destination lookup then searches
@@ -419,7 +421,10 @@ namespace DordaVia
                                             {
                                                 lProgressReport += "ERR: matching destination " + lRecord.To + " [" + lRecord.EndLoc + "] with latitude " + lRecord.ToLat + " and longitude " + lRecord.ToLong + "\r\n";
                                             }
-                                            lAircraftReg = lRecord.Registration;
+                                            if (lDestination == null)
+                                            {
+                                                lAircraftReg = lRecord.Registration;
+                                            }
                                         }
                                         // An item is built only when both origin and destination
                                         // resolved, which is when lAircraftReg was left empty.
