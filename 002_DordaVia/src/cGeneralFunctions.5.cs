@@ -105,6 +105,8 @@ namespace DordaVia
                     xRet.MaxLng = 0;
                     xRet.KML = "";
                     xRet.Valid = false;
+                    oSQLConn.Close();
+                    oSQLConn.Dispose();
                     return xRet;
                 }
 
@@ -353,7 +355,7 @@ namespace DordaVia
                         sbResultKML.Append("\r\n<Placemark>\r\n<name>" + dr["Registration"].ToString() + " Destination</name>");
 
                         sbResultKML.Append("\r\n<description>" + HttpUtility.HtmlEncode(dr["Destination"].ToString()) + "<br/>ETA : " +
-                            ConvertUTC(pTimezone, true, Convert.ToDateTime(dr["ETA"]), "DateTime") + " (" + ConvertTimeSpan(Convert.ToInt32(Convert.ToDateTime(dr["ETA"]).Subtract(DateTime.UtcNow).TotalMinutes), true) + ")" + "<br/></description>");
+                            (dr["ETA"] == System.DBNull.Value ? "Indeterminate" : ConvertUTC(pTimezone, true, Convert.ToDateTime(dr["ETA"]), "DateTime") + " (" + ConvertTimeSpan(Convert.ToInt32(Convert.ToDateTime(dr["ETA"]).Subtract(DateTime.UtcNow).TotalMinutes), true) + ")") + "<br/></description>");
 
                         sbResultKML.Append("\r\n<LookAt>\r\n<longitude>" + dr["Dest_Longitude"].ToString() + "</longitude>");
                         sbResultKML.Append("\r\n<latitude>" + dr["Dest_Latitude"].ToString() + "</latitude>");
