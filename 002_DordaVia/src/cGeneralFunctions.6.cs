@@ -592,9 +592,9 @@ namespace DordaVia
                 if (flgProxyBypass)
                 {
                     if (Config.ProxyBypass != "")
-                        _prox = new WebProxy(uri.Uri, true, new string[1] { Config.ProxyBypass });
+                        _prox = new WebProxy(uri.Uri, flgProxyBypassOnLocal, new string[1] { Config.ProxyBypass });
                     else
-                        _prox = new WebProxy(uri.Uri, true);
+                        _prox = new WebProxy(uri.Uri, flgProxyBypassOnLocal);
                 }
                 else
                 {
