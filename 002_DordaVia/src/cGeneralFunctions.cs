@@ -21,9 +21,9 @@ namespace DordaVia
         public static eFalconCruiseSpeed ConvertFalconCruiseSpeed(int pSpeed)
         {
             // Only exact table values are recognised, with no rounding to the nearest step. For
-            // example, 186 falls to the default. The table stops at 620 (335 kts), while the
-            // reverse method goes up to 769 (415 kts). Stored values from 630 upward therefore
-            // come back as Speed180kts.
+            // example, 186 falls to the default. The table goes up to 769 (415 kts), as does the
+            // reverse method. Stored values from 630 upward therefore come back as their own
+            // speeds.
             switch (pSpeed)
             {
                 case 185: return eFalconCruiseSpeed.Speed100kts;
@@ -74,6 +74,22 @@ namespace DordaVia
                 case 601: return eFalconCruiseSpeed.Speed325kts;
                 case 611: return eFalconCruiseSpeed.Speed330kts;
                 case 620: return eFalconCruiseSpeed.Speed335kts;
+                case 630: return eFalconCruiseSpeed.Speed340kts;
+                case 639: return eFalconCruiseSpeed.Speed345kts;
+                case 648: return eFalconCruiseSpeed.Speed350kts;
+                case 657: return eFalconCruiseSpeed.Speed355kts;
+                case 667: return eFalconCruiseSpeed.Speed360kts;
+                case 676: return eFalconCruiseSpeed.Speed365kts;
+                case 685: return eFalconCruiseSpeed.Speed370kts;
+                case 695: return eFalconCruiseSpeed.Speed375kts;
+                case 704: return eFalconCruiseSpeed.Speed380kts;
+                case 713: return eFalconCruiseSpeed.Speed385kts;
+                case 722: return eFalconCruiseSpeed.Speed390kts;
+                case 732: return eFalconCruiseSpeed.Speed395kts;
+                case 741: return eFalconCruiseSpeed.Speed400kts;
+                case 750: return eFalconCruiseSpeed.Speed405kts;
+                case 759: return eFalconCruiseSpeed.Speed410kts;
+                case 769: return eFalconCruiseSpeed.Speed415kts;
                 default: return eFalconCruiseSpeed.Speed180kts;
             }
         }
