@@ -410,8 +410,8 @@ namespace DordaVia
 
         object IBindingList.AddNew()
         {
-            // A blank item has no parent, so Persist throws when it calls _parent.Id.
-            cGeofenceAircraft fGeofenceAircraft = new cGeofenceAircraft();
+            // A blank item takes this list's parent, so Persist can call _parent.Id.
+            cGeofenceAircraft fGeofenceAircraft = new cGeofenceAircraft(this._parent, 0, "N", false, null, null, null, null, null, 0, eState.Empty);
             this.Add(fGeofenceAircraft);
             return fGeofenceAircraft;
         }
