@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
+using System.Globalization;
 using DevExpress.Data;
 
 namespace DordaVia
@@ -108,9 +109,8 @@ namespace DordaVia
         }
 
         /// <summary>
-        /// Uses the current culture's ToString. This only round-trips when ConvertCultureSingle
-        /// reads the same format, and a comma decimal separator would clash with the field
-        /// separator. An empty list gives "".
+        /// Uses the invariant culture's ToString, so the decimal separator is always a point. This
+        /// only round-trips when ConvertCultureSingle reads the same format. An empty list gives "".
         /// </summary>
         public string AsRaw
         {
@@ -121,7 +121,7 @@ namespace DordaVia
                 foreach (cGeofencePoint point in this)
                 {
                     // Latitude comes first, matching the order the constructor parses.
-                    val += point.Latitude.ToString() + "," + point.Longitude.ToString() + ";";
+                    val += point.Latitude.ToString(CultureInfo.InvariantCulture) + "," + point.Longitude.ToString(CultureInfo.InvariantCulture) + ";";
                 }
 
                 if (val.Length > 0)

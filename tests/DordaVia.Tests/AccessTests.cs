@@ -438,6 +438,28 @@ namespace DordaVia.Tests
             Assert.Equal("FL-1001", linked.Serial);
         }
 
+        /// <summary>Manage ▸ Geofences: a geofence saved where the decimal separator is a comma keeps its points.</summary>
+        [Fact]
+        public void GeofenceSavedUnderACommaCultureKeepsItsPoints()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture, local = cGeneralFunctions.LocalRegionalSettings;
+            System.Threading.Thread.CurrentThread.CurrentCulture = cGeneralFunctions.LocalRegionalSettings = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
+                cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
+                geofence.Description = "Access Comma Zone";
+                geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+                geofences.Persist();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                cGeneralFunctions.LocalRegionalSettings = local;
+            }
+            Assert.Equal("P-27.5,153;-27.5,153.2;-27.3,153.1", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Comma Zone").Points);
+        }
+
         /// <summary>Manage ▸ Geofences ▸ Aircraft: a click on a linked aircraft's Type arrow opens the list, and the type chosen there is saved.</summary>
         [Fact]
         public void GeofenceTypeArrowOpensItsList()
