@@ -300,9 +300,9 @@ namespace DordaVia
                             // Location_Type is stored as sent. Unlike the load constructors, no
                             // "L" default is applied, so an empty type passes every type filter.
                             tempLoc.LocationType = xN.Attributes["Location_Type"].Value;
-                            // Convert.ToDateTime parses with the current culture, unlike the
-                            // ConvertCultureDateTime used by the constructors.
-                            tempLoc.LoadedDate = xN.Attributes["Loaded_Date"].Value != "" ? Convert.ToDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime();
+                            // Loaded_Date is parsed with ConvertCultureDateTime, as in the
+                            // constructors.
+                            tempLoc.LoadedDate = xN.Attributes["Loaded_Date"].Value != "" ? cGeneralFunctions.ConvertCultureDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime();
                             tempLoc.PrivateLocation = xN.Attributes["Private_Location"].Value != "" && Convert.ToBoolean(xN.Attributes["Private_Location"].Value);
                             tempLoc.ClientId = xN.Attributes["Client_ID"].Value == "" ? 0 : Convert.ToInt32(xN.Attributes["Client_ID"].Value);
                             tempLoc.Timezone = xN.Attributes["Timezone"].Value == "" ? 0.0f : cGeneralFunctions.ConvertCultureSingle(xN.Attributes["Timezone"].Value);
@@ -328,6 +328,9 @@ namespace DordaVia
                         }
                         else
                         {
+                            // A copy the indexer has just fetched and added is replaced by the one
+                            // added below.
+                            if (aircraftLoc.Id == newId) Remove(aircraftLoc);
                             // A deleted row that is not already held is skipped entirely.
                             if (!deleted)
                             {
@@ -344,7 +347,7 @@ namespace DordaVia
                                     xN.Attributes["Country"].Value,
                                     xN.Attributes["Comments"].Value,
                                     xN.Attributes["Location_Type"].Value,
-                                    xN.Attributes["Loaded_Date"].Value != "" ? Convert.ToDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime(),
+                                    xN.Attributes["Loaded_Date"].Value != "" ? cGeneralFunctions.ConvertCultureDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime(),
                                     xN.Attributes["Private_Location"].Value != "" && Convert.ToBoolean(xN.Attributes["Private_Location"].Value),
                                     xN.Attributes["Client_ID"].Value == "" ? 0 : Convert.ToInt32(xN.Attributes["Client_ID"].Value),
                                     xN.Attributes["Timezone"].Value == "" ? 0.0f : cGeneralFunctions.ConvertCultureSingle(xN.Attributes["Timezone"].Value),
@@ -450,7 +453,7 @@ namespace DordaVia
                         tempLoc.Country = xN.Attributes["Country"].Value;
                         tempLoc.Comments = xN.Attributes["Comments"].Value;
                         tempLoc.LocationType = xN.Attributes["Location_Type"].Value;
-                        tempLoc.LoadedDate = xN.Attributes["Loaded_Date"].Value != "" ? Convert.ToDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime();
+                        tempLoc.LoadedDate = xN.Attributes["Loaded_Date"].Value != "" ? cGeneralFunctions.ConvertCultureDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime();
                         tempLoc.PrivateLocation = xN.Attributes["Private_Location"].Value != "" && Convert.ToBoolean(xN.Attributes["Private_Location"].Value);
                         // ClientId is left unchanged on update.
                         tempLoc.Timezone = xN.Attributes["Timezone"].Value == "" ? 0.0f : cGeneralFunctions.ConvertCultureSingle(xN.Attributes["Timezone"].Value);
@@ -489,7 +492,7 @@ namespace DordaVia
                                 xN.Attributes["Country"].Value,
                                 xN.Attributes["Comments"].Value,
                                 xN.Attributes["Location_Type"].Value,
-                                xN.Attributes["Loaded_Date"].Value != "" ? Convert.ToDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime(),
+                                xN.Attributes["Loaded_Date"].Value != "" ? cGeneralFunctions.ConvertCultureDateTime(xN.Attributes["Loaded_Date"].Value) : new DateTime(),
                                 xN.Attributes["Private_Location"].Value != "" && Convert.ToBoolean(xN.Attributes["Private_Location"].Value),
                                 xN.Attributes["Client_ID"].Value == "" ? -2 : Convert.ToInt32(xN.Attributes["Client_ID"].Value),
                                 xN.Attributes["Timezone"].Value == "" ? 0.0f : cGeneralFunctions.ConvertCultureSingle(xN.Attributes["Timezone"].Value),
