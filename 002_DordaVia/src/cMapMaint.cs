@@ -291,6 +291,7 @@ namespace DordaVia
                         conn.Dispose();
                     }
                 }
+                _data.Position = 0;
                 return _data;
             }
         }
@@ -516,10 +517,11 @@ namespace DordaVia
         {
             if (frmProgress.Download(pZipFile, pSavePath) == System.Windows.Forms.DialogResult.OK)
             {
-                System.IO.FileStream zfile = new System.IO.FileStream(pSavePath,
+                using (System.IO.FileStream zfile = new System.IO.FileStream(pSavePath,
                                                                             System.IO.FileMode.Open,
-                                                                            System.IO.FileAccess.Read);
-                ZipInputStream files = new ZipInputStream(zfile);
+                                                                            System.IO.FileAccess.Read))
+                using (ZipInputStream files = new ZipInputStream(zfile))
+                {
                 ZipEntry theEntry;
                 // Each GetNextEntry positions the zip stream at that entry's data, so reads below
                 // return only that entry's bytes.
@@ -531,7 +533,7 @@ namespace DordaVia
                         StreamUtils.Copy(files, pic, new byte[4096]);
 
                         pic.Flush();
-                        byte[] buf = pic.GetBuffer();
+                        byte[] buf = pic.ToArray();
 
                         // The zip entry name is used as Map_Filename, so it must match the tile
                         // naming pattern to be found by the tiles.
@@ -588,6 +590,7 @@ namespace DordaVia
                             streamWriter.Close();
                         }
                     }
+                }
                 }
             }
         }
