@@ -65,7 +65,8 @@ namespace DordaVia
                     if (pSQLConnection.IndexOf("IndigoTrack_Local") > -1)
                     {
                         DB = new SqlDataAccess(pSQLConnection);
-                        reader = DB.ExecuteSpReader(DB.GetConnection(), "pBaseMap_Filename",
+                        SqlConnection spConn = DB.GetConnection();
+                        reader = DB.ExecuteSpReader(spConn, "pBaseMap_Filename",
                                                     new SqlParameter("@MapFilename", _fileName));
                         reader.Read();
                         if (reader.HasRows)
@@ -85,6 +86,9 @@ namespace DordaVia
                                 "UPDATE [Tile] SET [Accessed] = getutcdate() WHERE [Map_Filename] = @MapFilename",
                                 new SqlParameter("@MapFilename", _fileName));
                         }
+                        reader.Close();
+                        spConn.Close();
+                        spConn.Dispose();
                     }
                     else
                     {
@@ -188,7 +192,11 @@ namespace DordaVia
         /// </summary>
         public Image BaseImage
         {
-            get { return Image.FromStream(_data); }
+            get
+            {
+                if (_data != null) _data.Position = 0;
+                return Image.FromStream(_data);
+            }
         }
     }
 }
