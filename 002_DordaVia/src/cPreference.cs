@@ -52,7 +52,7 @@ namespace DordaVia
 			try {
 				if(pSQLConnection != "" || !Config.DirectDataMode)
 				{
-					if(pSQLConnection != "" || pUsername=="") return;
+					if(pUsername=="") return;
         
                     DataSet lDs;
 					DataTable lDt;
@@ -61,7 +61,7 @@ namespace DordaVia
                     // The LEFT OUTER JOIN with GROUP BY on every preference column yields one row
                     // per logon. Number_Of_Aircraft counts the joined aircraft and is 0 when there
                     // are none.
-                    lDs = DordaViaDataAccess.DB.ExecuteDataSet("Preference",
+                    lDs = (pSQLConnection != "" ? new SqlDataAccess(pSQLConnection) : DordaViaDataAccess.DB).ExecuteDataSet("Preference",
                             "SELECT COUNT([Aircraft_ID]) AS Number_Of_Aircraft, p.[Subscription_ID], [Name], [Logon], [Password], [Auto_Archive], [eMail], [Telephone], [Fax], [Default_Period], " +
 							"[Default_Period_Type], [TimeZone], [Coordinate_Type], [Route_Colour], " +
 							"[Altitude_Unit], [Speed_Unit], [Distance_Unit], [Hour_Format], [Show_Waypoints], [Data_Refresh_Interval], [Recent_Activity_Interval], [Start_Date], [Language], [Use_CallSign] FROM Preference p " +
@@ -192,7 +192,7 @@ namespace DordaVia
 							// entry is null.
 							_defaultPeriod = lnode.Attributes["Default_Period"].Value == "" ? 1 : Convert.ToInt32(lnode.Attributes["Default_Period"].Value);
 							_defaultPeriodType = lnode.Attributes["Default_Period_Type"].Value == "" ? "W" : lnode.Attributes["Default_Period_Type"].Value;
-							_timezoneAdjustment = lnode.Attributes["TimeZone"].Value == "" ? 0 : Convert.ToDouble(lnode.Attributes["TimeZone"].Value);
+							_timezoneAdjustment = lnode.Attributes["TimeZone"].Value == "" ? 0 : Convert.ToDouble(lnode.Attributes["TimeZone"].Value, CultureInfo.InvariantCulture);
 							_coordinateType = lnode.Attributes["Coordinate_Type"].Value == "" ? "D" : lnode.Attributes["Coordinate_Type"].Value;
 							_routeColour = lnode.Attributes["Route_Colour"].Value == "" ? "Black" : lnode.Attributes["Route_Colour"].Value;
 							_altitudeUnit = lnode.Attributes["Altitude_Unit"].Value == "" ? "F" : lnode.Attributes["Altitude_Unit"].Value;
