@@ -112,8 +112,8 @@ namespace DordaVia
 							DataRow myRow = myTable.Rows[i];
 							// Null columns fall back to defaults here: empty strings for text, 1
 							// for periods and intervals, 0 for TimeZone, true for Auto_Archive and
-							// "English" for Language. Start_Date has no null guard and goes
-							// through ToString before conversion.
+							// "English" for Language. Start_Date falls back to DateTime.MinValue and
+							// otherwise goes through ToString before conversion.
 							Add(new cPreference((myRow["Subscription_ID"] == System.DBNull.Value ? 0 : Convert.ToInt32(myRow["Subscription_ID"]))
 																					,	(myRow["Name"] == System.DBNull.Value ? ""   : myRow["Name"].ToString())
 																					,	(myRow["Logon"] == System.DBNull.Value ? ""   : myRow["Logon"].ToString())
@@ -136,7 +136,7 @@ namespace DordaVia
 																					,	(myRow["Recent_Activity_Interval"] == System.DBNull.Value ? 1 : Convert.ToInt32(myRow["Recent_Activity_Interval"]))
 																					,	(myRow["Data_Refresh_Interval"] == System.DBNull.Value ? 1 : Convert.ToInt32(myRow["Data_Refresh_Interval"]))
 																					,	(myRow["Language"] == System.DBNull.Value ? "English" : myRow["Language"].ToString())
-																					,	Convert.ToDateTime(myRow["Start_Date"].ToString())
+																					,	(myRow["Start_Date"] == System.DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(myRow["Start_Date"].ToString()))
 																					,	(myRow["Number_Of_Aircraft"] == System.DBNull.Value ? 0 : Convert.ToInt32(myRow["Number_Of_Aircraft"])),eState.Clean));
 						}
 					}
