@@ -163,7 +163,7 @@ namespace DordaVia
 								new DateTime().ToString())),
 							Convert.ToBoolean(node.Attributes["Active"].Value),
 							Convert.ToBoolean(node.Attributes["Scheduled"].Value),
-							Convert.ToDateTime(node.Attributes["Start_Date"].Value),
+							cGeneralFunctions.ConvertCultureDateTime(node.Attributes["Start_Date"].Value),
 							cGeneralFunctions.ConvertCultureDateTime(cGeneralFunctions.GetDefValue(node.Attributes["Last_Run"], new DateTime().ToString())),
 							cGeneralFunctions.GetDefValue(node.Attributes["Last_Result"], "n/a"),
 							cGeneralFunctions.ConvertCultureDateTime(cGeneralFunctions.GetDefValue(node.Attributes["Next_Run"], new DateTime().ToString())),
