@@ -1471,11 +1471,11 @@ namespace DordaVia
 						return 0f;
 					}
 					// Special case for a west edge just below zero on tiles narrower than 90
-					// degrees. A positive longitude within one tile of the edge is offset by -180
-					// instead of by the west edge.
+					// degrees. A positive longitude within one tile of the edge is offset by the
+					// west edge as well.
 					if ((double)(this._left + this._longScale) > 0.0 && (double)(this._left - this._longScale) < (double)num && (double)num > 0.0 && (double)this._left < 0.0 && (double)this._longScale < 90.0)
 					{
-						num -= 180f;
+						num -= this._left;
 					}
 					else
 					{
@@ -1658,7 +1658,7 @@ namespace DordaVia
 						cAircraftPositions positions = a.Positions;
 						position = (((!(this._replayMode && a.ReplayTime < a.Positions.EndPosition.PositionDateObj) || !(a.ReplayTime != DateTime.MinValue)) ? a.Positions.EndPosition : (positions[positions.IndexOf(a.ReplayTime)] as cAircraftPosition)));
 					}
-					if (!this._replayMode || (double)position.Latitude + (double)position.Longitude != 0.0 || a.ReplayIndex == -1)
+					if (!this._replayMode || (double)position.Latitude + (double)position.Longitude != 0.0 || a.ReplayIndex == -1 || this._aircrafts.Count != 1)
 					{
 						break;
 					}
@@ -3115,7 +3115,7 @@ namespace DordaVia
 			catch
 			{
 			}
-			cAircraftPosition endPosition = a.Positions.EndPosition;
+			cAircraftPosition endPosition = a.Positions?.EndPosition;
 			if (!this._showDestination || a.FlightScheduleItems == null || a.FlightScheduleItems.Count <= 0)
 			{
 				return;
@@ -3566,9 +3566,10 @@ namespace DordaVia
 
 		private void DrawLocations(Graphics g)
 		{
+			bool vessels = this._aircrafts != null && this._aircrafts.Count > 0 && ((cAircraft)this._aircrafts[0]).VesselName != "";
 			foreach (cKnownLocation location in this.AreaLocations(this._top, this._left, this._top - this._height, this._left + this._width))
 			{
-				if (((cAircraft)this._aircrafts[0]).VesselName == "" && location.LocationType == "L")
+				if (!vessels && location.LocationType == "L")
 				{
 					System.Drawing.Image airstrip = Properties.Resources.airstrip;
 					try
@@ -3607,7 +3608,7 @@ namespace DordaVia
 				}
 				else
 				{
-					if (!(((cAircraft)this._aircrafts[0]).VesselName != "") || !(location.LocationType == "S"))
+					if (!vessels || !(location.LocationType == "S"))
 					{
 						continue;
 					}
