@@ -132,7 +132,7 @@ namespace DordaVia
 									{
 										cGeneralFunctions.WriteError("SQLUpdate.ProcessWebservice: error executing [" + tRow.Attributes["Update_ID"].Value + "] - " + ex.ToString()); 
 										// The schema may already exist, this is okay
-										if(ex.ToString().IndexOf("already exists") == 0)
+										if(ex.ToString().IndexOf("already exists") == -1)
 										{
 											throw;
 										}
