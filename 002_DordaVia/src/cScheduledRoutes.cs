@@ -281,7 +281,7 @@ namespace DordaVia
                     {
                         DataRow currentRow = dtRays.Rows[rowIndex];
 
-                        Add(new cScheduledRoute(Convert.ToInt32(currentRow["Description"]),
+                        Add(new cScheduledRoute(Convert.ToInt32(currentRow["Route_ID"]),
                                                 pClient,
                                                 currentRow["Client_Group"] == DBNull.Value ? "" : currentRow["Client_Group"].ToString(),
                                                 currentRow["Description"] == DBNull.Value ? "" : currentRow["Description"].ToString(),
