@@ -98,9 +98,9 @@ namespace DordaVia
 				xmlDoc.LoadXml(xmlSubscriptions);
 
 				foreach (XmlNode xmlSubscription in xmlDoc.DocumentElement.SelectNodes("row")) {
-					// Unlike the other constructor, "<All Groups>" is not accepted here, so such a
-					// user only sees rows whose group matches exactly, unless DordaVia.
-					if (cGeneralFunctions.Subscription.IsDordaVia || cGeneralFunctions.Subscription.ClientGroup == "" || cGeneralFunctions.Subscription.ClientGroup == xmlSubscription.Attributes["Client_Group"].Value) {
+					// As in the other constructor, "<All Groups>" is accepted here, so such a
+					// user sees every row, as a DordaVia user does.
+					if (cGeneralFunctions.Subscription.IsDordaVia || cGeneralFunctions.Subscription.ClientGroup == "<All Groups>" || cGeneralFunctions.Subscription.ClientGroup == "" || cGeneralFunctions.Subscription.ClientGroup == xmlSubscription.Attributes["Client_Group"].Value) {
 						Add(new cSubscription(Convert.ToInt32(xmlSubscription.Attributes["Subscription_ID"].Value),
 							Convert.ToInt32(xmlSubscription.Attributes["Client_ID"].Value),
 							xmlSubscription.Attributes["Client_Group"].Value,
