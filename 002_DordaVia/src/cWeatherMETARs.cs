@@ -177,9 +177,9 @@ namespace DordaVia
 
 		object System.ComponentModel.IBindingList.AddNew()
 		{
-			// Adds a cAlert, not a cWeatherMETAR, so code that casts every item to cWeatherMETAR
-			// will fail on it.
-			cAlert oNew = new cAlert();
+			// Adds an empty cWeatherMETAR, so code that casts every item to cWeatherMETAR
+			// still works.
+			cWeatherMETAR oNew = new cWeatherMETAR();
 			this.Add(oNew);
 			return oNew;
 		}
