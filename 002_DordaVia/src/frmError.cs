@@ -465,7 +465,7 @@ namespace DordaVia
 				reason = "IndigoTrack cannot access the printer - please make sure your user has rights to print on this printer.";
 			}
 			// The upgrade hint is appended to whatever reason was chosen, not put in its place.
-			if (cGeneralFunctions.CheckVersion(cGeneralFunctions.Subscription.Version) != cGeneralFunctions.VERSIONSTATUS.Current) {
+			if (cGeneralFunctions.Subscription != null && cGeneralFunctions.CheckVersion(cGeneralFunctions.Subscription.Version) != cGeneralFunctions.VERSIONSTATUS.Current) {
 				reason += "\r\n\r\nThere is a later version of IndigoTrack available. Upgrading to this version may correct this issue - use the [Check For Updates] option under the Help menu.";
 			}
 
