@@ -679,6 +679,13 @@ namespace DordaVia
 			catch (Exception ex)
 			{
 				Console.WriteLine(ex.ToString());
+				MessageBox.Show(this, "Unable to export maps.\r\nERROR:\r\n" + ex.Message, "Export Maps", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				this.btnClose.Enabled = true;
+				this.btnPrevious.Enabled = true;
+				this.btnNext.Enabled = true;
+				this.ControlBox = true;
+				this.pnlExporting.Visible = false;
+				this.pnlStatus.Visible = true;
 			}
 			this.Cursor = Cursors.Default;
 		}
@@ -768,6 +775,10 @@ namespace DordaVia
 								this.Cursor = Cursors.Default;
 								this.lblImporting.Text = "Unable to create the local IndigoTrack database on SQL Server " + Config.SqlServer + ". Please ensure that this instance is running and that you have DBO rights on the server to continue.\r\nERROR:\r\n" + sError;
 								this.lblImporting.ToolTip = this.lblImporting.Text;
+								this.pnlImporting.Visible = false;
+								this.pnlStatus.Visible = true;
+								MessageBox.Show(this, this.lblImporting.Text, "SQL Server", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								return;
 							}
 						}
 					}
@@ -794,6 +805,8 @@ namespace DordaVia
 					this.pnlDone.Visible = true;
 					return;
 				}
+				this.pnlImporting.Visible = false;
+				this.pnlStatus.Visible = true;
 				return;
 			}
 		}
