@@ -875,6 +875,7 @@ namespace DordaVia
             // txtNewSAPassword
             // 
             this.txtNewSAPassword.EditValue = "IndigoSat1";
+            this.txtNewSAPassword.Properties.PasswordChar = '·';
             this.txtNewSAPassword.Location = new System.Drawing.Point(92, 104);
             this.txtNewSAPassword.Name = "txtNewSAPassword";
             this.txtNewSAPassword.Size = new System.Drawing.Size(107, 20);
