@@ -140,7 +140,7 @@ namespace DordaVia
                     dtTemp = new DateTime(_report.NextRunObj.Year, _report.NextRunObj.Month, _report.NextRunObj.Day, 0, 0, 0);
 
                     // An unknown frequency leaves the start on the next-run day itself. The period
-                    // then spans at most the next run's time of day, and the label shows a single
+                    // is then empty, and the label shows a single
                     // date.
                     switch (_report.Frequency)
                     {
@@ -162,7 +162,7 @@ namespace DordaVia
                     // timezone offset and adding the start hour. With Timezone 10 and StartHour 6,
                     // local midnight becomes 20:00 of the previous day.
                     dtStart = dtTemp.AddHours(-_report.Timezone + _report.StartHour);
-                    dtEnd = _report.NextRunObj.AddHours(-_report.Timezone + _report.StartHour);
+                    dtEnd = _report.NextRunObj.Date.AddHours(-_report.Timezone + _report.StartHour);
 
                     // Adding the offset back to both ends leaves the span unchanged. It only puts
                     // the dates shown on the label back into local days.
