@@ -161,7 +161,7 @@ namespace DordaVia
                     // the 9th to 04:00 on the 10th. Adding Timezone back for display gives 06:00
                     // on the 9th.
                     startDate = startDate.AddHours(-_report.Timezone + _report.StartHour);
-                    endDate = _report.NextRunObj.AddHours(-_report.Timezone + _report.StartHour);
+                    endDate = _report.NextRunObj.Date.AddHours(-_report.Timezone + _report.StartHour);
                     // The span is measured on the display-shifted times. Exactly 24 hours, as for
                     // a daily run, shows a single date. Anything longer shows a from/to range.
                     TimeSpan dateDiff = endDate.AddHours(_report.Timezone) - startDate.AddHours(_report.Timezone);
