@@ -1013,7 +1013,7 @@ namespace DordaVia
 			this.tcTotalFlight.ParentStyleUsing.UseFont = false;
 			this.tcTotalFlight.Size = new System.Drawing.Size(58, 25);
 			xrSummary1.FormatString = "{0:#,#}";
-			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalFlight.Summary = xrSummary1;
 			this.tcTotalFlight.Text = "88:88:88";
 			this.tcTotalFlight.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1029,7 +1029,7 @@ namespace DordaVia
 			this.tcTotalBlock.ParentStyleUsing.UseFont = false;
 			this.tcTotalBlock.Size = new System.Drawing.Size(58, 25);
 			xrSummary2.FormatString = "{0:#,#}";
-			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalBlock.Summary = xrSummary2;
 			this.tcTotalBlock.Text = "88:88:88";
 			this.tcTotalBlock.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1045,7 +1045,7 @@ namespace DordaVia
 			this.tcTotalEngine.ParentStyleUsing.UseFont = false;
 			this.tcTotalEngine.Size = new System.Drawing.Size(58, 25);
 			xrSummary3.FormatString = "{0:#,#}";
-			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalEngine.Summary = xrSummary3;
 			this.tcTotalEngine.Text = "88:88:88";
 			this.tcTotalEngine.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1062,7 +1062,7 @@ namespace DordaVia
 			this.tcTotalOperation.ParentStyleUsing.UseFont = false;
 			this.tcTotalOperation.Size = new System.Drawing.Size(58, 25);
 			xrSummary4.FormatString = "{0:#,#}";
-			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalOperation.Summary = xrSummary4;
 			this.tcTotalOperation.Text = "88:88:88";
 			this.tcTotalOperation.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1079,7 +1079,7 @@ namespace DordaVia
 			this.tcTotalDistance.ParentStyleUsing.UseFont = false;
 			this.tcTotalDistance.Size = new System.Drawing.Size(58, 25);
 			xrSummary5.FormatString = "{0:#,#}";
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalDistance.Summary = xrSummary5;
 			this.tcTotalDistance.Text = "8,888.88";
 			this.tcTotalDistance.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1095,7 +1095,7 @@ namespace DordaVia
 			this.tcTotalAirframeCycles.ParentStyleUsing.UseFont = false;
 			this.tcTotalAirframeCycles.Size = new System.Drawing.Size(33, 25);
 			xrSummary6.FormatString = "{0:#,#}";
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalAirframeCycles.Summary = xrSummary6;
 			this.tcTotalAirframeCycles.Text = "88";
 			this.tcTotalAirframeCycles.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1111,7 +1111,7 @@ namespace DordaVia
 			this.tcTotalEngineCycles.ParentStyleUsing.UseFont = false;
 			this.tcTotalEngineCycles.Size = new System.Drawing.Size(33, 25);
 			xrSummary7.FormatString = "{0:#,#}";
-			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.tcTotalEngineCycles.Summary = xrSummary7;
 			this.tcTotalEngineCycles.Text = "88";
 			this.tcTotalEngineCycles.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
