@@ -214,12 +214,9 @@ namespace DordaVia {
 				this.lblSignatory2.DataBindings.Add("Text", this.DataSource, "Signatory2");
 				this.lblSignatory3.DataBindings.Add("Text", this.DataSource, "Signatory3");
 
-				// These read the label text straight after binding, before the report has rendered
-				// any row, so the panel visibility comes from whatever Text holds at this point
-				// rather than from each group's bound value.
-				this.pnlSignatory1.Visible = this.lblSignatory1.Text != "";
-				this.pnlSignatory2.Visible = this.lblSignatory2.Text != "";
-				this.pnlSignatory3.Visible = this.lblSignatory3.Text != "";
+				// Panel visibility is set as each group footer prints, from that group's bound
+				// signatory values.
+				this.GroupFooter2.BeforePrint += GroupFooter2_BeforePrint;
 
 
 
@@ -270,6 +267,12 @@ namespace DordaVia {
 			} catch(Exception ex){
         throw new Exception(string.Format("Error in rFlightSchedulePlanned.GenerateData - step {0}", _step), ex);
 			}
+		}
+
+		private void GroupFooter2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			this.pnlSignatory1.Visible = Convert.ToString(GetCurrentColumnValue("Signatory1")) != "";
+			this.pnlSignatory2.Visible = Convert.ToString(GetCurrentColumnValue("Signatory2")) != "";
+			this.pnlSignatory3.Visible = Convert.ToString(GetCurrentColumnValue("Signatory3")) != "";
 		}
 
 		// Generates the report, and sends to recipients if configured, or previews for users.
