@@ -25,7 +25,7 @@ namespace DordaVia
             this.xrTableCell178.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTableCell178.ParentStyleUsing.UseFont = false;
             this.xrTableCell178.Size = new System.Drawing.Size(48, 20);
-            this.xrTableCell178.Text = "0.2";
+            this.xrTableCell178.Text = "0.72";
             this.xrTableCell178.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrTableCell192
