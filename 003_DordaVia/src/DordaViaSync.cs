@@ -69,10 +69,23 @@ namespace DordaVia
                 catch
                 {
                 }
-                CheckService();
+                try
+                {
+                    CheckService();
+                }
+                catch (Exception exp)
+                {
+                    try
+                    {
+                        WriteEventlog(EventLogEntryType.Error, "DordaVia Sync Service error.\r\n" + exp.ToString());
+                    }
+                    catch
+                    {
+                    }
+                }
                 // Interval is in milliseconds; 60 seconds gives 60000. The first check runs
-                // synchronously here, before the timer starts, so a startup failure skips timer
-                // creation and is only logged.
+                // synchronously here, before the timer starts; a failure in it is logged and the
+                // timer is still created.
                 tProcess = new System.Timers.Timer((Convert.ToDouble(vInterval) * 1000.0));
                 tProcess.Elapsed += new System.Timers.ElapsedEventHandler(CheckState);
                 tProcess.Start();
@@ -339,8 +352,8 @@ namespace DordaVia
         {
             try
             {
-                // A missing file counts as not in use. Any open failure, not only a sharing
-                // violation, counts as in use.
+                // A missing file, or one that access rights forbid opening, counts as not in use.
+                // Any other open failure counts as in use.
                 if (System.IO.File.Exists(fileName))
                 {
                     using (System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open))
@@ -348,6 +361,10 @@ namespace DordaVia
                         return false;
                     }
                 }
+            }
+            catch (System.UnauthorizedAccessException)
+            {
+                return false;
             }
             catch
             {
