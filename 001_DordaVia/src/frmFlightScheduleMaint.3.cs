@@ -502,6 +502,7 @@ namespace DordaVia
                 txtFlightNo.Text = pSchedule.FlightNumber;
                 spnApproach.Value = (decimal)pSchedule.ProximityTrigger;
                 spnLateness.Value = pSchedule.ETALatenessTrigger;
+                btnProximity.Text = pSchedule.ProximityType;
 
                 txtEmail.Text = pSchedule.Email;
                 txtSMS.Text = pSchedule.SMS;
