@@ -1220,7 +1220,7 @@ namespace DordaVia
 					start=start.AddHours(-_report.Timezone + _report.StartHour);
 					// The window ends at the same start hour on the next run day, so each window
 					// spans whole days from start hour to start hour.
-					end=_report.NextRunObj.AddHours(-_report.Timezone + _report.StartHour);
+					end=_report.NextRunObj.Date.AddHours(-_report.Timezone + _report.StartHour);
 					// This compares the local run date with the UTC-shifted start, so a large
 					// timezone offset can change which branch is taken.
 					if(_report.NextRunObj.ToShortDateString() != start.ToShortDateString())
