@@ -172,8 +172,7 @@ namespace DordaVia
                 {
                     startDate = new DateTime(_report.NextRunObj.Year, _report.NextRunObj.Month, _report.NextRunObj.Day, 0, 0, 0);
                     // An unknown Frequency leaves startDate at midnight of the next run day. The
-                    // window then covers only StartHour shifted by the timezone, which is usually
-                    // empty or very short.
+                    // window is then empty.
                     switch (_report.Frequency)
                     {
                         case "Daily":
@@ -195,7 +194,7 @@ namespace DordaVia
                     startDate = startDate.AddHours(-_report.Timezone + _report.StartHour);
                     // The end is the next run date at the same local start hour. A daily run has a
                     // 24-hour window and a monthly run spans the whole previous calendar month.
-                    endDate = _report.NextRunObj.AddHours(-_report.Timezone + _report.StartHour);
+                    endDate = _report.NextRunObj.Date.AddHours(-_report.Timezone + _report.StartHour);
                     // The dates are compared as short-date strings. The label therefore shows a
                     // range only when the window start and the next run fall on different calendar
                     // days.
