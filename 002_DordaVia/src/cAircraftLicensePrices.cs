@@ -163,9 +163,9 @@ namespace DordaVia {
             }
             catch (Exception vExc)
             {
-                // Every failure, including service errors, is rewrapped with the connection
-                // string, and the original is kept as the inner exception.
-                throw (new Exception("Failure in cAircraftLicensePrices for SQL connection " + pSQLConnection, vExc));
+                // Every failure, including service errors, is rewrapped with whether SQL or the web
+                // service was used, and the original is kept as the inner exception.
+                throw (new Exception("Failure in cAircraftLicensePrices" + (pSQLConnection != "" ? " via SQL" : " via web service"), vExc));
             }
         }
 
