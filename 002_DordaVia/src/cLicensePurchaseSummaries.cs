@@ -158,9 +158,9 @@ namespace DordaVia
             }
             catch (Exception vExc)
             {
-                // Rewraps every failure with the date range and connection string, keeping the
-                // original as the inner exception.
-                throw (new Exception("Exception in cLicensePurchaseSummaries constructor between " + pStartDate.ToString() + " and " + pEndDate.ToString() + " SQL=" + pSQLConnection, vExc));
+                // Rewraps every failure with the date range and whether SQL or the web service was
+                // used, keeping the original as the inner exception.
+                throw (new Exception("Exception in cLicensePurchaseSummaries constructor between " + pStartDate.ToString() + " and " + pEndDate.ToString() + (pSQLConnection != "" ? " via SQL" : " via web service"), vExc));
             }
         }
         #region IBindingList interface implementations
