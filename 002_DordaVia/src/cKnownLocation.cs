@@ -156,7 +156,7 @@ namespace DordaVia
                         // to convert.
                         _clientId = (locNode.Attributes["Client_ID"].Value == "") ? 0 : Convert.ToInt32(locNode.Attributes["Client_ID"].Value);
                         _locationType = locNode.Attributes["Location_Type"].Value;
-                        _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? Convert.ToDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
+                        _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? cGeneralFunctions.ConvertCultureDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
                         _private = (locNode.Attributes["Private_Location"].Value == "") ? false : Convert.ToBoolean(locNode.Attributes["Private_Location"].Value);
                         _timezone = (locNode.Attributes["Timezone"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Timezone"].Value);                        
                         _state = eState.Clean;
@@ -309,7 +309,7 @@ namespace DordaVia
                         _country = locNode.Attributes["Country"].Value;
                         _comments = locNode.Attributes["Comments"].Value;
                         _locationType = locNode.Attributes["Location_Type"].Value;
-                        _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? Convert.ToDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
+                        _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? cGeneralFunctions.ConvertCultureDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
                         _private = (locNode.Attributes["Private_Location"].Value == "") ? false : Convert.ToBoolean(locNode.Attributes["Private_Location"].Value);
                         _timezone = (locNode.Attributes["Timezone"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Timezone"].Value);                        
                         _state = eState.Clean;
