@@ -1479,7 +1479,7 @@ namespace DordaVia
             // way on both axes.
             double YLatitude = _routeMap.ImageXYToMapLatLong(mapImage.CenterPoint.Y, false, _routeMap.Width, _routeMap.Height);
             double XLongitude = _routeMap.ImageXYToMapLatLong(mapImage.CenterPoint.X, true, _routeMap.Width, _routeMap.Height);
-            _geofence.Points = "P" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString() + ";" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString() + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString() + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString();
+            _geofence.Points = "P" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture);
             mapImage.Geofence = _geofence;
             mapImage.Mode = DrawingBoard.eMode.Geofence;
             btnGeofenceMode.Checked = true;
@@ -1491,7 +1491,7 @@ namespace DordaVia
             double YLatitude = _routeMap.ImageXYToMapLatLong(mapImage.CenterPoint.Y, false, _routeMap.Width, _routeMap.Height);
             double XLongitude = _routeMap.ImageXYToMapLatLong(mapImage.CenterPoint.X, true, _routeMap.Width, _routeMap.Height);
             // Builds an ellipse centred on the view, with extents of one fifth of each map scale.
-            _geofence.Points = "E" +  YLatitude.ToString() + "," + XLongitude.ToString() + ";" + (_routeMap.LatitudinalScale / 5).ToString() + "," + (_routeMap.LongitudinalScale / 5).ToString();
+            _geofence.Points = "E" +  YLatitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + XLongitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (_routeMap.LatitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (_routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture);
             mapImage.Geofence = _geofence;
             mapImage.Mode = DrawingBoard.eMode.Geofence;
             btnGeofenceMode.Checked = true;
@@ -1517,11 +1517,11 @@ namespace DordaVia
                     {
                         // A square offset by LongitudinalScale / 5 on both latitude and longitude,
                         // with its corners listed in order around the square.
-                        _geofence.Points = "P" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString() + ";" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString() + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString() + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString() + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString();
+                        _geofence.Points = "P" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (YLatitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (YLatitude + _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (XLongitude - _routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {
-                        _geofence.Points = "E" +  YLatitude.ToString() + "," + XLongitude.ToString() + ";" + (_routeMap.LatitudinalScale / 5).ToString() + "," + (_routeMap.LongitudinalScale / 5).ToString();
+                        _geofence.Points = "E" +  YLatitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + XLongitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + (_routeMap.LatitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + (_routeMap.LongitudinalScale / 5).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     }
                     mapImage.Geofence = _geofence;
                     mapImage.Mode = DrawingBoard.eMode.Geofence;
