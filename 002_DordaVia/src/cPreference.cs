@@ -136,10 +136,9 @@ namespace DordaVia
 						_activityInterval=lDr["Recent_Activity_Interval"]==DBNull.Value?1 : Convert.ToInt32(lDr["Recent_Activity_Interval"]);
 						_refreshInterval=lDr["Data_Refresh_Interval"]==DBNull.Value?1 : Convert.ToInt32(lDr["Data_Refresh_Interval"]);
 						_language=lDr["Language"]==DBNull.Value?"English" : lDr["Language"].ToString();
-						// Start_Date from the row overrides the parent start date set above. A
-						// null value here converts from an empty string and throws, which is then
-						// wrapped by the outer catch.
-						_startDate = Convert.ToDateTime(lDr["Start_Date"].ToString().ToString());
+						// Start_Date from the row overrides the parent start date set above; a
+						// null value keeps it.
+						if(lDr["Start_Date"]!=DBNull.Value) _startDate = Convert.ToDateTime(lDr["Start_Date"].ToString().ToString());
 						_numberOfAircraft = Convert.ToInt32(lDr["Number_Of_Aircraft"]);
 						// Only a found row makes the object Clean. With no row it stays New, so
 						// Persist will try to insert.
