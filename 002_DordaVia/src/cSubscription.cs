@@ -497,12 +497,12 @@ namespace DordaVia
         }
         public void ClearSecurityAccess()
         {
-            _security1To30 = 0;
-            _security31To60 = 0;
-            _security61To90 = 0;
-            _security91To120 = 0;
-            _security121To150 = 0;
-            _security151To180 = 0;
+            this.Security1To30 = 0;
+            this.Security31To60 = 0;
+            this.Security61To90 = 0;
+            this.Security91To120 = 0;
+            this.Security121To150 = 0;
+            this.Security151To180 = 0;
         }
         public void SetSecurityAccess(eSecurity fn, bool pGrantAccess)
         {

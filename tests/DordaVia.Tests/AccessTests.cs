@@ -238,6 +238,19 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, new cSubscription(user.Logon).Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.Registration));
         }
 
+        /// <summary>Manage ▸ Users ▸ Security: the only right taken off a user is taken off the stored user.</summary>
+        [Fact]
+        public void RightTakenOffAUserIsStored()
+        {
+            cSubscription user = NewUser("acc-revoke-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            frmSubscriptionSecurity form = new frmSubscriptionSecurity { Subscription = user };
+            form.Show();
+            Focus(Field<GridView>(form, "gvLinked"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
+            Click(form, "repBtnLnAction_ButtonPressed", null);
+            Click(form, "btnClose_ItemClick", null);
+            Assert.False(new cSubscription(user.Logon).HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
         /// <summary>Manage ▸ Users: the security profile chosen for a user without rights gives the user the profile's rights.</summary>
         [Fact]
         public void ChosenSecurityProfileGivesTheUserItsRights()
