@@ -52,7 +52,7 @@ namespace DordaVia
 			try {
 				if(pSQLConnection != "" || !Config.DirectDataMode)
 				{
-					if(pSQLConnection != "" || pUsername=="") return;
+					if(pUsername=="") return;
         
                     DataSet lDs;
 					DataTable lDt;
@@ -61,7 +61,7 @@ namespace DordaVia
                     // The LEFT OUTER JOIN with GROUP BY on every preference column yields one row
                     // per logon. Number_Of_Aircraft counts the joined aircraft and is 0 when there
                     // are none.
-                    lDs = DordaViaDataAccess.DB.ExecuteDataSet("Preference",
+                    lDs = (pSQLConnection != "" ? new SqlDataAccess(pSQLConnection) : DordaViaDataAccess.DB).ExecuteDataSet("Preference",
                             "SELECT COUNT([Aircraft_ID]) AS Number_Of_Aircraft, p.[Subscription_ID], [Name], [Logon], [Password], [Auto_Archive], [eMail], [Telephone], [Fax], [Default_Period], " +
 							"[Default_Period_Type], [TimeZone], [Coordinate_Type], [Route_Colour], " +
 							"[Altitude_Unit], [Speed_Unit], [Distance_Unit], [Hour_Format], [Show_Waypoints], [Data_Refresh_Interval], [Recent_Activity_Interval], [Start_Date], [Language], [Use_CallSign] FROM Preference p " +
@@ -136,10 +136,9 @@ namespace DordaVia
 						_activityInterval=lDr["Recent_Activity_Interval"]==DBNull.Value?1 : Convert.ToInt32(lDr["Recent_Activity_Interval"]);
 						_refreshInterval=lDr["Data_Refresh_Interval"]==DBNull.Value?1 : Convert.ToInt32(lDr["Data_Refresh_Interval"]);
 						_language=lDr["Language"]==DBNull.Value?"English" : lDr["Language"].ToString();
-						// Start_Date from the row overrides the parent start date set above. A
-						// null value here converts from an empty string and throws, which is then
-						// wrapped by the outer catch.
-						_startDate = Convert.ToDateTime(lDr["Start_Date"].ToString().ToString());
+						// Start_Date from the row overrides the parent start date set above; a
+						// null value keeps it.
+						if(lDr["Start_Date"]!=DBNull.Value) _startDate = Convert.ToDateTime(lDr["Start_Date"].ToString().ToString());
 						_numberOfAircraft = Convert.ToInt32(lDr["Number_Of_Aircraft"]);
 						// Only a found row makes the object Clean. With no row it stays New, so
 						// Persist will try to insert.
@@ -192,7 +191,7 @@ namespace DordaVia
 							// entry is null.
 							_defaultPeriod = lnode.Attributes["Default_Period"].Value == "" ? 1 : Convert.ToInt32(lnode.Attributes["Default_Period"].Value);
 							_defaultPeriodType = lnode.Attributes["Default_Period_Type"].Value == "" ? "W" : lnode.Attributes["Default_Period_Type"].Value;
-							_timezoneAdjustment = lnode.Attributes["TimeZone"].Value == "" ? 0 : Convert.ToDouble(lnode.Attributes["TimeZone"].Value);
+							_timezoneAdjustment = lnode.Attributes["TimeZone"].Value == "" ? 0 : Convert.ToDouble(lnode.Attributes["TimeZone"].Value, CultureInfo.InvariantCulture);
 							_coordinateType = lnode.Attributes["Coordinate_Type"].Value == "" ? "D" : lnode.Attributes["Coordinate_Type"].Value;
 							_routeColour = lnode.Attributes["Route_Colour"].Value == "" ? "Black" : lnode.Attributes["Route_Colour"].Value;
 							_altitudeUnit = lnode.Attributes["Altitude_Unit"].Value == "" ? "F" : lnode.Attributes["Altitude_Unit"].Value;

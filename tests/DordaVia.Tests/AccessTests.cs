@@ -169,6 +169,22 @@ namespace DordaVia.Tests
             Assert.Equal("Fl1ght!Deck", cGeneralFunctions.DecryptData(new cSubscription("acc-reset").EncryptedPassword).TrimEnd('\0'));
         }
 
+        /// <summary>Manage ▸ Users ▸ Reset Password, from the popup or the row's button: the user is mailed the new password.</summary>
+        [Theory]
+        [InlineData("btnPassword_Click")]
+        [InlineData("repBtnPassword_ButtonClick")]
+        public void ResetPasswordMailsTheNewPassword(string pHandler)
+        {
+            string logon = "acc-rmail-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            NewUser(logon);
+            frmSubscriptions form = UsersFocusedOn(logon);
+            Field<RadioGroup>(form, "rgPassword").SelectedIndex = 2;
+            Field<TextEdit>(form, "txtPassword").Text = "Fl1ght!Deck";
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, pHandler), "Yes", "OK", "OK");
+            form.Close();
+            Assert.Contains(Directory.GetFiles(_standIns.MailFolder), f => File.ReadAllText(f).Contains(logon + "@dordavia.example") && File.ReadAllText(f).Contains("password: Fl1ght!Deck"));
+        }
+
         /// <summary>Manage ▸ Users ▸ Remove: the removed user is gone from the list.</summary>
         [Fact]
         public void RemovedUserIsNoLongerListed()
@@ -222,6 +238,19 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "VH-DVB" }, new cSubscription(user.Logon).Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.Registration));
         }
 
+        /// <summary>Manage ▸ Users ▸ Security: the only right taken off a user is taken off the stored user.</summary>
+        [Fact]
+        public void RightTakenOffAUserIsStored()
+        {
+            cSubscription user = NewUser("acc-revoke-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            frmSubscriptionSecurity form = new frmSubscriptionSecurity { Subscription = user };
+            form.Show();
+            Focus(Field<GridView>(form, "gvLinked"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
+            Click(form, "repBtnLnAction_ButtonPressed", null);
+            Click(form, "btnClose_ItemClick", null);
+            Assert.False(new cSubscription(user.Logon).HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
         /// <summary>Manage ▸ Users: the security profile chosen for a user without rights gives the user the profile's rights.</summary>
         [Fact]
         public void ChosenSecurityProfileGivesTheUserItsRights()
@@ -259,6 +288,26 @@ namespace DordaVia.Tests
             Assert.True(stored.HasSecurityFunction(eSecurity.FleetTracking));
         }
 
+        /// <summary>Manage ▸ Security Profiles: the only function taken off a stored profile is taken off the stored profile.</summary>
+        [Fact]
+        public void FunctionTakenOffAProfileIsStored()
+        {
+            string name = "Access Revoked " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            cDefaultProfile profile = new cDefaultProfile { Description = name, ClientId = cGeneralFunctions.Subscription.ClientId };
+            profile.SetSecurityAccess(eSecurity.FleetTracking, true);
+            profile.Persist();
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            GridView profiles = Field<GridView>(form, "gvProfiles");
+            Focus(profiles, p => ((cDefaultProfile)p).Description == name);
+            Focus(Field<GridView>(form, "gvLinked"), f => ((cSecurityFunction)f).FunctionId == (int)eSecurity.FleetTracking);
+            Click(form, "repBtnLnAction_ButtonPressed", null);
+            profiles.FocusedRowHandle = -1;
+            form.Close();
+            cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Single(p => p.Description == name);
+            Assert.False(stored.HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
         /// <summary>Manage ▸ Security Profiles: a new profile typed into the list, sorting after the first, keeps the focus when the functions are clicked, so the function added next is its own.</summary>
         [Fact]
         public void TypedSecurityProfileKeepsItsFunctions()
@@ -278,6 +327,23 @@ namespace DordaVia.Tests
             SessionTests.AnswerMessageBox(() => Click(form, "btnClose_ItemClick", null), "Yes");
             cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().SingleOrDefault(p => p.Description == "Access Typed");
             Assert.True(stored?.HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
+        /// <summary>Manage ▸ Security Profiles: a profile left after another client is picked in the toolbar stays with its own client.</summary>
+        [Fact]
+        public void SecurityProfileStaysWithItsClientWhenAnotherIsPicked()
+        {
+            SessionTests.LogIn("staff", "admin");
+            new cDefaultProfile { Description = "Access Own Client", ClientId = cGeneralFunctions.Subscription.ClientId }.Persist();
+            new cDefaultProfile { Description = "Access Other Client", ClientId = cGeneralFunctions.Clients["Stand-in Aviation"].Id }.Persist();
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            GridView profiles = Field<GridView>(form, "gvProfiles");
+            Focus(profiles, p => ((cDefaultProfile)p).Description == "Access Own Client");
+            Field<DevExpress.XtraBars.BarEditItem>(form, "btnClient").EditValue = "Stand-in Aviation";
+            profiles.FocusedRowHandle = -1;
+            form.Close();
+            Assert.Contains("Access Own Client", new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Select(p => p.Description));
         }
 
         /// <summary>Manage ▸ AFF: Copy puts the focused aircraft's AFF identifiers on the clipboard.</summary>
@@ -383,6 +449,28 @@ namespace DordaVia.Tests
             cGeofenceAircraft linked = new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Linked Zone").Aircrafts.Cast<cGeofenceAircraft>().Single();
             Assert.Equal("VH-DVB", linked.Registration);
             Assert.Equal("FL-1001", linked.Serial);
+        }
+
+        /// <summary>Manage ▸ Geofences: a geofence saved where the decimal separator is a comma keeps its points.</summary>
+        [Fact]
+        public void GeofenceSavedUnderACommaCultureKeepsItsPoints()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture, local = cGeneralFunctions.LocalRegionalSettings;
+            System.Threading.Thread.CurrentThread.CurrentCulture = cGeneralFunctions.LocalRegionalSettings = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                cGeofences geofences = new cGeofences(cGeneralFunctions.Subscription.ClientId, "");
+                cGeofence geofence = (cGeofence)((IBindingList)geofences).AddNew();
+                geofence.Description = "Access Comma Zone";
+                geofence.Points = "P-27.5,153.0;-27.5,153.2;-27.3,153.1;";
+                geofences.Persist();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                cGeneralFunctions.LocalRegionalSettings = local;
+            }
+            Assert.Equal("P-27.5,153;-27.5,153.2;-27.3,153.1", new cGeofences(cGeneralFunctions.Subscription.ClientId, "").Cast<cGeofence>().Single(g => g.Description == "Access Comma Zone").Points);
         }
 
         /// <summary>Manage ▸ Geofences ▸ Aircraft: a click on a linked aircraft's Type arrow opens the list, and the type chosen there is saved.</summary>

@@ -232,6 +232,17 @@ namespace DordaVia.Tests
             Assert.Contains("T4 ended", contract.Comments);
         }
 
+        /// <summary>Contracts ▸ Contract Details: a block cost of eight digits is stored and read back to the cent.</summary>
+        [Fact]
+        public void ContractCostIsReadBackToTheCent()
+        {
+            cAircraft aircraft = new cAircraft("VH-DVB", false);
+            if (aircraft.Contract.Id == 0) { aircraft.Contract.StartDate = DateTime.Today.AddDays(-30); aircraft.Contract.Persist(); }
+            aircraft.Contract.BlockCost = 123456.78m;
+            aircraft.Contract.Persist();
+            Assert.Equal(123456.78m, new cAircraft("VH-DVB", false).Contract.BlockCost);
+        }
+
         /// <summary>Fleet ▸ Downtime: a downtime entered for an aircraft is listed; deleted, it is gone.</summary>
         [Fact]
         public void NewDowntimeIsListedAndDeleted()
@@ -302,6 +313,18 @@ namespace DordaVia.Tests
             Assert.Contains("You must enter a valid description for this report.", messages);
         }
 
+        /// <summary>Report Center: Previous on the wizard's first page leaves it on that page.</summary>
+        [Fact]
+        public void WizardPreviousOnTheFirstPageStaysThere()
+        {
+            frmReportWizard form = new frmReportWizard { Report = new cReport() };
+            form.Show();
+            SessionTests.Click(form, "btnPrevious_Click");
+            object page = Field<DevExpress.XtraTab.XtraTabControl>(form, "tabReport").SelectedTabPage;
+            form.Close();
+            Assert.Same(Field<object>(form, "tpgDetails"), page);
+        }
+
         /// <summary>Manage ▸ Fleet Details: a note changed in the aircraft list is stored with the aircraft.</summary>
         [Fact]
         public void FleetDetailsChangeIsStored()
@@ -314,6 +337,15 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Your changes have been saved", messages);
             Assert.Equal("T4 note", new cAircraftMaint(aircraft.Id, "").Notes);
+        }
+
+        /// <summary>Manage ▸ Fleet Details: a half-hour timezone west of UTC picked for an aircraft shows as picked.</summary>
+        [Fact]
+        public void WestHalfHourTimezoneShowsAsPicked()
+        {
+            cAircraftMaint aircraft = Maint("VH-DVA");
+            aircraft.OperationalTimezoneStr = "UTC-03:30";
+            Assert.Equal("UTC-03:30", aircraft.OperationalTimezoneStr);
         }
 
         /// <summary>Manage ▸ Fleet Details: Show Admin Panel while an Interval pick the row cannot take is still open leaves a grid that draws.</summary>
@@ -370,6 +402,16 @@ namespace DordaVia.Tests
             form.Close();
             cAircraft aircraft = SessionTests.Aircraft("VH-DVB");
             Assert.Equal(cGeneralFunctions.CheckAirtime(aircraft.ClientId, "", aircraft.AirtimeChannel).ToString(), airtime);
+        }
+
+        /// <summary>Manage ▸ Fleet Details: leaving an opened aircraft's registration as it is raises no duplicate warning.</summary>
+        [Fact]
+        public void OpenedAircraftsOwnRegistrationIsNoDuplicate()
+        {
+            frmAircraftAdd form = new frmAircraftAdd { Aircraft = Maint("VH-DVB") };
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "txtRegistration_Leave", EventArgs.Empty), "OK");
+            form.Close();
+            Assert.Equal("", messages);
         }
 
         /// <summary>Manage ▸ Fleet Details ▸ Add: a new aircraft is stored under its registration.</summary>

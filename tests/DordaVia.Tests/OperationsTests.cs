@@ -616,6 +616,26 @@ namespace DordaVia.Tests
             Assert.Equal(day.AddHours(10).AddMinutes(59), Leg("VH-DVB", day, "OPS-TYPED").ActualDeparture);
         }
 
+        /// <summary>Pre-Flight ▸ Today ▸ a leg's ATD cell: its pop-up closed with Escape, neither OK nor Clear pressed, leaves the leg as it was.</summary>
+        [Fact]
+        public void DeparturePopUpClosedWithEscapeStoresNothing()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-ESC");
+            rfrmMain main = MainOnSchedules("tpgCurrent", "VH-DVB");
+            Call(main, "ApplySecurity");
+            DataGridViewCell cell = ((Control)SessionTests.Field(main, "grdSchedules")).Controls[0].Controls.OfType<DataGridView>().Where(g => g.Columns.Contains("gcFlightNo"))
+                .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).Single(r => (string)r.Cells["gcFlightNo"].Value == "OPS-ESC").Cells["gcActualDeparture"];
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(false);
+            Application.DoEvents();
+            ((ToolStripDropDown)((Control)SessionTests.Field(main, "popDepartureTime")).Parent).Close(ToolStripDropDownCloseReason.Keyboard);
+            main.Dispose();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-ESC");
+            Assert.Equal(DateTime.MinValue, leg.ActualDeparture);
+            Assert.Equal(eFlightScheduleStatus.Planned, leg.Status);
+        }
+
         /// <summary>Pre-Flight ▸ History ▸ Synchronise: the takeoff the aircraft reported becomes the leg's actual departure.</summary>
         [Fact]
         public void SynchronisingTakesTheReportedTakeoffAsActualDeparture()
@@ -706,6 +726,33 @@ namespace DordaVia.Tests
             Assert.Equal(147.25, stored.Longitude, 3);
         }
 
+        /// <summary>In Flight ▸ Radio Call: a speed entered in the user's unit (knots) is stored in km/h and shown again in knots.</summary>
+        [Fact]
+        public void ManualPositionSpeedKeepsTheUsersUnit()
+        {
+            cAircraft aircraft = Aircraft("VH-DVA");
+            frmManualPosition form = new frmManualPosition { Position = new cManualPosition(aircraft), OriginTZ = 10, DestinationTZ = 10 };
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbTimezone")).SelectedIndex = 1;
+            ((TimeEdit)SessionTests.Field(form, "tmPositionTime")).Time = DateTime.UtcNow.AddMinutes(-10);
+            ((TimeEdit)SessionTests.Field(form, "tmETA")).Time = DateTime.UtcNow.AddHours(1);
+            ((Control)SessionTests.Field(form, "txtLatitude")).Text = "-20.5";
+            ((Control)SessionTests.Field(form, "txtLongitude")).Text = "147.25";
+            SessionTests.Click(form, "txtLongitude_Leave");
+            ((SpinEdit)SessionTests.Field(form, "spnSpeed")).Value = 110;
+            ((SpinEdit)SessionTests.Field(form, "spnTrack")).Value = 200;
+            ((SpinEdit)SessionTests.Field(form, "spnAltitude")).Value = 3500;
+            SessionTests.Click(form, "btnSave_ItemClick");
+            form.Close();
+            cManualPosition stored = new cManualPositions("", aircraft, DateTime.UtcNow.AddHours(-1), DateTime.UtcNow).Cast<cManualPosition>().Single();
+            frmManualPosition shown = new frmManualPosition { Position = stored };
+            decimal speed = ((SpinEdit)SessionTests.Field(shown, "spnSpeed")).Value;
+            shown.Dispose();
+            Assert.Equal("N", cGeneralFunctions.Preferences.SpeedUnit);
+            Assert.Equal(110 / 0.5396, stored.Speed, 1);
+            Assert.Equal(110, (double)speed, 1);
+        }
+
         /// <summary>In Flight ▸ Flight Following ▸ Save Details: the crew's passenger count is stored for a leg added with no flight rules.</summary>
         [Fact]
         public void FlightFollowingDetailsAreSavedForALegWithoutFlightRules()
@@ -759,6 +806,24 @@ namespace DordaVia.Tests
             form.Close();
             Assert.Contains("Flight Schedule has been closed manually.", messages);
             Assert.NotEqual(DateTime.MinValue, Leg("VH-DVB", day, "OPS-CLOSE").ActualArrival);
+        }
+
+        /// <summary>Pre-Flight ▸ Close: closing a closed leg again with the arrival it shows keeps the stored arrival.</summary>
+        [Fact]
+        public void ReclosedLegKeepsItsArrival()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-RECLOSE");
+            Func<DateTime> close = () =>
+            {
+                frmFlightScheduleClose form = new frmFlightScheduleClose { FlightScheduleItem = Leg("VH-DVB", day, "OPS-RECLOSE") };
+                form.Show();
+                SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+                form.Close();
+                return Leg("VH-DVB", day, "OPS-RECLOSE").ActualArrival;
+            };
+            DateTime arrival = close();
+            Assert.Equal(arrival, close());
         }
 
         /// <summary>Post-Flight: the actual passengers and fuel entered for a leg are stored with it; the uplift location shows again when Post-Flight reloads the day.</summary>
