@@ -9,7 +9,7 @@ namespace DordaVia.Tests
     [Collection("stand-ins")]
     public class SyncServiceTests : IDisposable
     {
-        private readonly string _bin = Path.Combine(StandIns.Root, "003_DordaVia/bin/Debug");
+        private readonly string _bin = Path.Combine(StandIns.Root, "DordaViaSync/bin/Debug");
 
         public SyncServiceTests()
         {
