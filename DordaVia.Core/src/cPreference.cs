@@ -138,7 +138,7 @@ namespace DordaVia
 						_language=lDr["Language"]==DBNull.Value?"English" : lDr["Language"].ToString();
 						// Start_Date from the row overrides the parent start date set above; a
 						// null value keeps it.
-						if(lDr["Start_Date"]!=DBNull.Value) _startDate = Convert.ToDateTime(lDr["Start_Date"].ToString().ToString());
+						if(lDr["Start_Date"]!=DBNull.Value) _startDate = Convert.ToDateTime(lDr["Start_Date"].ToString());
 						_numberOfAircraft = Convert.ToInt32(lDr["Number_Of_Aircraft"]);
 						// Only a found row makes the object Clean. With no row it stays New, so
 						// Persist will try to insert.

@@ -220,13 +220,13 @@ namespace DordaVia
             switch (cGeneralFunctions.Preferences.SpeedUnit)
             {
                 case "N": // Nautical Miles
-                    _position.Speed = (float)(float)spnSpeed.Value / 0.5396f;
+                    _position.Speed = (float)spnSpeed.Value / 0.5396f;
                     break;
                 case "M": // Statute Miles
-                    _position.Speed = (float)(float)spnSpeed.Value / 0.621371f;
+                    _position.Speed = (float)spnSpeed.Value / 0.621371f;
                     break;
                 case "K": // Kilometres
-                    _position.Speed = (float)(float)spnSpeed.Value;
+                    _position.Speed = (float)spnSpeed.Value;
                     break;
             }
 
@@ -234,10 +234,10 @@ namespace DordaVia
             switch (cGeneralFunctions.Preferences.AltitudeUnit)
             {
                 case "F": // Feet
-                    _position.Altitude = (float)(float)spnAltitude.Value / 3.281f;
+                    _position.Altitude = (float)spnAltitude.Value / 3.281f;
                     break;
                 default: // M - Metres
-                    _position.Altitude = (float)(float)spnAltitude.Value;
+                    _position.Altitude = (float)spnAltitude.Value;
                     break;
             }
 
