@@ -496,8 +496,7 @@ namespace DordaVia {
         {
             get
             {
-                string ret = URL.Substring(0, URL.IndexOf(".com") + 4);
-                return ret;
+                return URL.Substring(0, URL.IndexOf(".com") + 4);
             }
         }
 

@@ -309,8 +309,7 @@ namespace DordaVia
                 }
                 catch (System.Exception ex)
                 {
-                    string returned = "ERROR: Sending email to " + pRecipients + "\r\nMESSAGE: " + pSubject + "\r\n" + pBodyText + "\r\n\r\nEXCEPTION: " + ex.ToString();
-                    return returned;
+                    return "ERROR: Sending email to " + pRecipients + "\r\nMESSAGE: " + pSubject + "\r\n" + pBodyText + "\r\n\r\nEXCEPTION: " + ex.ToString();
                 }
                 finally
                 {
