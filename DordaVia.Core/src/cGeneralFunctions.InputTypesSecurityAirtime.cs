@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.XPath;
-using ZalraNo = DordaVia.ApexServices;
 
 using DevExpress.XtraEditors;
 
@@ -216,7 +215,7 @@ namespace DordaVia
             DateTime dPos = DateTime.MinValue;
             DateTime dFeedPos = DateTime.MinValue;
             DateTime dFeedTime = DateTime.MinValue;
-            string sResult = ZalraNo.WS.directTroubleshoot(cGeneralFunctions.Subscription.Key, pAircraft.AircraftId);
+            string sResult = ApexServices.WS.directTroubleshoot(cGeneralFunctions.Subscription.Key, pAircraft.AircraftId);
 
             if((sResult != null) && (sResult.IndexOf("ERROR:") != -1))
             {
@@ -224,11 +223,11 @@ namespace DordaVia
                 // repeated result goes on to parsing without this error check being run again.
                 if(sResult.IndexOf("Unable to find") != -1)
                 {
-                    ZalraNo.WS.maintLoggedOnEncrypted(
+                    ApexServices.WS.maintLoggedOnEncrypted(
                         cGeneralFunctions.Subscription.Id, 
                         cGeneralFunctions.Subscription.Key.Token, 
                         cGeneralFunctions.Subscription.Phrase, false);
-                    sResult = ZalraNo.WS.directTroubleshoot(cGeneralFunctions.Subscription.Key, pAircraft.AircraftId);
+                    sResult = ApexServices.WS.directTroubleshoot(cGeneralFunctions.Subscription.Key, pAircraft.AircraftId);
                 }
                 else if(sResult.IndexOf("timeout") != -1)
                 {

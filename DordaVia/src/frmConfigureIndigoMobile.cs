@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using ZalraNo = DordaVia.ApexServices;
 
 
 namespace DordaVia
@@ -230,10 +229,10 @@ namespace DordaVia
                 // succeeds. After a failed persist, the next attempt still sees the change.
                 if (_aircraft.Configuration.Persist(""))
                 {
-                    ((ZalraNo)ZalraNo.WS).maintMobileInterval(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TrackingInterval);
+                    ApexServices.WS.maintMobileInterval(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TrackingInterval);
                     _startingInterval = _aircraft.Configuration.TrackingInterval;
 
-                    ((ZalraNo)ZalraNo.WS).maintMobileTakeoff(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TakeoffSpeed, _aircraft.Configuration.LandingSpeed);
+                    ApexServices.WS.maintMobileTakeoff(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TakeoffSpeed, _aircraft.Configuration.LandingSpeed);
                     _takeoff = _aircraft.Configuration.TakeoffSpeed;
                     _landing = _aircraft.Configuration.LandingSpeed;
 
@@ -460,12 +459,12 @@ namespace DordaVia
                         ac.Suspended = true;
 
                     if (_aircraft.Configuration.Persist(""))
-                        ((ZalraNo)ZalraNo.WS).maintMobileInterval(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TrackingInterval);
+                        ApexServices.WS.maintMobileInterval(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TrackingInterval);
 
                     if (ac != null)
                         ac.Persist(cGeneralFunctions.Subscription.Id);
 
-                    ((ZalraNo)ZalraNo.WS).maintMobileTakeoff(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TakeoffSpeed, _aircraft.Configuration.LandingSpeed);
+                    ApexServices.WS.maintMobileTakeoff(cGeneralFunctions.Subscription.Key, _aircraft.Id, _aircraft.Configuration.TakeoffSpeed, _aircraft.Configuration.LandingSpeed);
                     // Only the speed baseline is updated here. _startingInterval keeps its old
                     // value, so a later Save still sees the interval as changed.
                     _takeoff = _aircraft.Configuration.TakeoffSpeed;

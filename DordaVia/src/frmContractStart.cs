@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts ;
 using DevExpress.XtraCharts.Designer;
-using SelnoZo = DordaVia;
 
 namespace DordaVia
 {
@@ -215,18 +214,18 @@ namespace DordaVia
 			// Show all clients if we have global security rights
 			try
 			{
-				// The wait cursor covers the loading of lists from SelnoZo.cGeneralFunctions. The
+				// The wait cursor covers the loading of lists from cGeneralFunctions. The
 				// finally block restores it even when loading throws.
 				Cursor = Cursors.WaitCursor;
 
                 // The client picker is shown only to full administrators, and the branch below
                 // reads this visibility back, so it must be set before the client list is filled.
-                btnClient.Visibility = (SelnoZo.cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.esFullAdministrator)) ? BarItemVisibility.Always : BarItemVisibility.Never;
+                btnClient.Visibility = (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.esFullAdministrator)) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
 				// Populate client combo
 				if(btnClient.Visibility == BarItemVisibility.Always)
 				{
-					foreach(cClient objClient in SelnoZo.cGeneralFunctions.Clients)
+					foreach(cClient objClient in cGeneralFunctions.Clients)
 					{
 						repCmbClient.Items.Add(objClient.Name);
 					}
@@ -235,15 +234,15 @@ namespace DordaVia
 				{
 					// The list holds just the subscription's own client, and the EditValue set
 					// below points at that same entry.
-					repCmbClient.Items.Add(SelnoZo.cGeneralFunctions.Subscription.Client);
+					repCmbClient.Items.Add(cGeneralFunctions.Subscription.Client);
 				}
 
 				// The picker always starts on the subscription's own client, whichever list was
 				// filled.
-				btnClient.EditValue = SelnoZo.cGeneralFunctions.Subscription.Client;
+				btnClient.EditValue = cGeneralFunctions.Subscription.Client;
 					
 				// Populate the aircraft type combo and client group combo
-				foreach(cAircraftType objType in SelnoZo.cGeneralFunctions.AircraftTypes)
+				foreach(cAircraftType objType in cGeneralFunctions.AircraftTypes)
 				{
 					// Only the description text goes into the combo, not the cAircraftType object,
 					// so a chosen entry has to be matched back by description or by its position
@@ -252,7 +251,7 @@ namespace DordaVia
 				}
 				
 				// Hardware entries keep the order they have in HardwareTypes.
-				cmbHardware.Properties.Items.AddRange(SelnoZo.cGeneralFunctions.HardwareTypes);
+				cmbHardware.Properties.Items.AddRange(cGeneralFunctions.HardwareTypes);
 
 				// "<All Groups>" is added before the real groups so it is always the first entry,
 				// at index 0, and group names start at index 1.
@@ -260,7 +259,7 @@ namespace DordaVia
 
 				// Groups come from the subscription's client object, not from the client chosen in
 				// the picker, so picking another client does not change this list here.
-				foreach(cClientGroup objGroup in SelnoZo.cGeneralFunctions.Subscription.ClientObj.Groups)
+				foreach(cClientGroup objGroup in cGeneralFunctions.Subscription.ClientObj.Groups)
 				{
 					cmbClientGroup.Properties.Items.Add(objGroup.Name);
 				}
@@ -270,7 +269,7 @@ namespace DordaVia
 			{
 				// A failure is reported here and the form is still built. Any list that was being
 				// filled may be left partly filled or empty.
-				SelnoZo.cGeneralFunctions.ApplicationError(ex);
+				cGeneralFunctions.ApplicationError(ex);
 			}
 			finally
 			{
@@ -286,9 +285,9 @@ namespace DordaVia
 		/// </summary>
 		private void InitializeLanguage()
 		{
-			btnClose.Caption = SelnoZo.cGeneralFunctions.ResourceString("Close");
-			btnSave.Caption = SelnoZo.cGeneralFunctions.ResourceString("Save Details");
-			this.Text = SelnoZo.cGeneralFunctions.ResourceString("Contract Management - Start Contract");
+			btnClose.Caption = cGeneralFunctions.ResourceString("Close");
+			btnSave.Caption = cGeneralFunctions.ResourceString("Save Details");
+			this.Text = cGeneralFunctions.ResourceString("Contract Management - Start Contract");
 		}
 
 		/// <summary>

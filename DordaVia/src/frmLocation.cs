@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Windows;
 using System.IO;
 using DevExpress.Utils;
-using ZalraNo = DordaVia.ApexServices;
 
 namespace DordaVia
 {
@@ -432,7 +431,7 @@ namespace DordaVia
 
                 // Subscription logon, token and location id are encrypted into the query string.
                 string url = "username=" + cGeneralFunctions.Subscription.Logon + "|token=" + cGeneralFunctions.Subscription.WebToken + "|id=" + m_objLocation.Id;
-                url = ZalraNo.FullWebsite + "/kml/locations.aspx?" + cGeneralFunctions.EncryptData(url);
+                url = ApexServices.FullWebsite + "/kml/locations.aspx?" + cGeneralFunctions.EncryptData(url);
                 webSatellite.Navigate(url);
                 webSatellite.Refresh(System.Windows.Forms.WebBrowserRefreshOption.Completely);
 

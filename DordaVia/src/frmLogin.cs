@@ -9,7 +9,6 @@ using System.Web.Mail;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using ZalraNo = DordaVia.ApexServices;
 
 namespace DordaVia
 {
@@ -64,7 +63,7 @@ namespace DordaVia
         string fileName=cGeneralFunctions.DynamicStoragePath+"\\Data\\Splashscreen "+Convert.ToChar(64+splashIndex)+".png";
         if (!File.Exists(fileName))
         {
-          Uri uri=new Uri(ZalraNo.FullWebsite+"/dl/Splashscreen "+Convert.ToChar(64+splashIndex)+".png");
+          Uri uri=new Uri(ApexServices.FullWebsite+"/dl/Splashscreen "+Convert.ToChar(64+splashIndex)+".png");
           WebClient client=new WebClient();
           client.DownloadFileAsync(uri, fileName);
           splashIndex-=1;
@@ -107,7 +106,7 @@ namespace DordaVia
 			lblCopyright.Text=cGeneralFunctions.ResourceString("Copyright")+" © 2006-"+DateTime.Now.Year+" Northwind Aviation Systems";
 			lblJeppesen.Text=pJeppesenCycle;
 			lblDebug.Visible=Config.DebugMode;
-      lblServer.Text="Host: "+ZalraNo.Location;
+      lblServer.Text="Host: "+ApexServices.Location;
       pctDigicert.Visible=Config.UseSSL;
 			if (!Config.DirectDataMode)
 			{
@@ -143,7 +142,7 @@ namespace DordaVia
 			  if (cGeneralFunctions.Today().Month!=Convert.ToDateTime(Config.LastWarning).Month)
 			    MessageBox.Show(this, "This installation is still running a legacy database. IndigoTrack recommends\r\nthat you upgrade this installation to SQL Server compatibility - press the\r\nSetup button and follow the instructions under the Database Mode tab to convert.", "Database Legacy Mode", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
-			lblBeta.Visible=ZalraNo.BetaServer;
+			lblBeta.Visible=ApexServices.BetaServer;
 		}
 
 		private void InitializeLanguage()
@@ -643,7 +642,7 @@ namespace DordaVia
 				{
 					try
 					{
-            if (ZalraNo.WS.testService()!="Success")
+            if (ApexServices.WS.testService()!="Success")
             {
               Cursor=Cursors.Default;
               lblMessage.Text="";
@@ -671,7 +670,7 @@ namespace DordaVia
               }
               try
               {
-                if (ZalraNo.WS.testService()!="Success")
+                if (ApexServices.WS.testService()!="Success")
                 {         
                   Cursor=Cursors.Default;
                   lblMessage.Text="";
@@ -745,7 +744,7 @@ namespace DordaVia
 					return;
 				}
 				Config.Username=txtUser.Text.Trim();
-				if (ZalraNo.BetaServer && cGeneralFunctions.Subscription!=null && !cGeneralFunctions.Subscription.IsDordaVia)
+				if (ApexServices.BetaServer && cGeneralFunctions.Subscription!=null && !cGeneralFunctions.Subscription.IsDordaVia)
 				{
 				  Cursor=Cursors.Default;
 				  if (MessageBox.Show(this, "This installation is running on the IndigoTrack Test Servers and due to the nature of the environment,\r\nmay be less stable than the production version. Please contact support@northwindaviation.example if you do not\r\nwant to use the Beta version, or press OK to continue.", "Beta Test Mode", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)==DialogResult.Cancel)
@@ -914,7 +913,7 @@ namespace DordaVia
     {
       try
       {
-        System.Diagnostics.Process.Start("http://certlogik.com/ssl-checker/"+ZalraNo.Website);
+        System.Diagnostics.Process.Start("http://certlogik.com/ssl-checker/"+ApexServices.Website);
       }
       catch (Exception ex)
       {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Mask;
-using ZalraNo = DordaVia.ApexServices;
 
 namespace DordaVia
 {
@@ -929,7 +928,7 @@ namespace DordaVia
 					    }
 				    }
                     Cursor = Cursors.WaitCursor;
-				    string _response = ZalraNo.WS.transmitMessage(cGeneralFunctions.Subscription.Key, _aircraft.AircraftId, txtMessage.Text.Trim(), cGeneralFunctions.Subscription.Id, delayMessage);
+				    string _response = ApexServices.WS.transmitMessage(cGeneralFunctions.Subscription.Key, _aircraft.AircraftId, txtMessage.Text.Trim(), cGeneralFunctions.Subscription.Id, delayMessage);
                     Cursor = Cursors.Default;
 				    // An empty response is treated as success, the same as "Success". The history
 				    // is fetched again whatever the outcome, so the new outgoing row appears.
@@ -982,7 +981,7 @@ namespace DordaVia
             string _response;
             try
             {
-                _response = ZalraNo.WS.SendFalconMessageNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _aircraft.UnitId, eFalconMessageTypeToMobile.Request, "", delayMessage);
+                _response = ApexServices.WS.SendFalconMessageNew(cGeneralFunctions.Subscription.Key, cGeneralFunctions.Subscription.Id, _aircraft.UnitId, eFalconMessageTypeToMobile.Request, "", delayMessage);
             }
             catch (System.Exception ex)
             {
