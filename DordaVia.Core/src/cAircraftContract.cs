@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Xml;
 
 namespace DordaVia
@@ -129,14 +128,13 @@ namespace DordaVia
                     _endDate = (oNode.Attributes["End_Date"].Value == "" ? new DateTime() : Convert.ToDateTime(oNode.Attributes["End_Date"].Value));
                     _type = oNode.Attributes["Contract_Type"].Value;
                     _maxPax = oNode.Attributes["Max_Pax"].Value == "" ? 0 : Convert.ToInt32(oNode.Attributes["Max_Pax"].Value);
-                    // Numeric values are parsed directly as decimal when they are in invariant
-                    // form, otherwise through the culture-aware single-precision conversion.
-                    // An empty string maps to 0.
-                    _maxWeight = oNode.Attributes["Max_Cargo_Weight"].Value == "" ? 0 : ConvertCultureDecimal(oNode.Attributes["Max_Cargo_Weight"].Value);
-                    _maxVolume = oNode.Attributes["Max_Cargo_Volume"].Value == "" ? 0 : ConvertCultureDecimal(oNode.Attributes["Max_Cargo_Volume"].Value);
-                    _MTOW = oNode.Attributes["Max_Takeoff_Weight"].Value == "" ? 0 : ConvertCultureDecimal(oNode.Attributes["Max_Takeoff_Weight"].Value);
-                    _blockCost = oNode.Attributes["Block_Costs"].Value == "" ? 0 : ConvertCultureDecimal(oNode.Attributes["Block_Costs"].Value);
-                    _flightCost = oNode.Attributes["Flight_Costs"].Value == "" ? 0 : ConvertCultureDecimal(oNode.Attributes["Flight_Costs"].Value);
+                    // Numeric values are parsed at double precision through the culture-aware
+                    // conversion, then cast to decimal. An empty string maps to 0.
+                    _maxWeight = oNode.Attributes["Max_Cargo_Weight"].Value == "" ? 0 : (decimal)cGeneralFunctions.ConvertCultureDouble(oNode.Attributes["Max_Cargo_Weight"].Value);
+                    _maxVolume = oNode.Attributes["Max_Cargo_Volume"].Value == "" ? 0 : (decimal)cGeneralFunctions.ConvertCultureDouble(oNode.Attributes["Max_Cargo_Volume"].Value);
+                    _MTOW = oNode.Attributes["Max_Takeoff_Weight"].Value == "" ? 0 : (decimal)cGeneralFunctions.ConvertCultureDouble(oNode.Attributes["Max_Takeoff_Weight"].Value);
+                    _blockCost = oNode.Attributes["Block_Costs"].Value == "" ? 0 : (decimal)cGeneralFunctions.ConvertCultureDouble(oNode.Attributes["Block_Costs"].Value);
+                    _flightCost = oNode.Attributes["Flight_Costs"].Value == "" ? 0 : (decimal)cGeneralFunctions.ConvertCultureDouble(oNode.Attributes["Flight_Costs"].Value);
                     _comments = oNode.Attributes["Comments"].Value;
                     _operatorContact = oNode.Attributes["Operator_Contact"].Value;
                     _operatorPhone = oNode.Attributes["Operator_Telephone"].Value;
@@ -166,14 +164,6 @@ namespace DordaVia
                     _state = eState.Clean;
                 }
             }
-        }
-
-        private static decimal ConvertCultureDecimal(string pValue)
-        {
-            decimal dValue;
-            if (decimal.TryParse(pValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue))
-                return dValue;
-            return (decimal)cGeneralFunctions.ConvertCultureSingle(pValue);
         }
 
         #region data properties
