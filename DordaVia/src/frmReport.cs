@@ -85,8 +85,8 @@ namespace DordaVia
             // Node positions here follow the designer tree: root 0 is Aircraft Reports, and its
             // child at index 1 is Flight Folio. Each RemoveAt(3) shifts the later roots up, so
             // three calls drop Alert, Geofence and Administrative Reports and leave Aircraft,
-            // Fleet and Airtime Reports. Reordering or adding designer nodes changes which categories these calls
-            // remove.
+            // Fleet and Airtime Reports. Reordering or adding designer nodes changes which
+            // categories these calls remove.
             if (!cGeneralFunctions.Subscription.IsDordaVia)
             {
                 treeReports.Nodes[0].Nodes.RemoveAt(1);
