@@ -1012,6 +1012,7 @@ namespace DordaVia
             // txtCreateDBPassword
             // 
             this.txtCreateDBPassword.EditValue = "TrackIndigo1";
+            this.txtCreateDBPassword.Properties.PasswordChar = '·';
             this.txtCreateDBPassword.Location = new System.Drawing.Point(73, 153);
             this.txtCreateDBPassword.Name = "txtCreateDBPassword";
             this.txtCreateDBPassword.Size = new System.Drawing.Size(160, 20);

@@ -311,6 +311,31 @@ namespace DordaVia.Tests
             }
         }
 
+        /// <summary>Help ▸ SQL Server Wizard: the create panel fills in the saved database login, its password masked as on the other panels.</summary>
+        [Fact]
+        public void SqlWizardMasksTheDatabaseLoginPassword()
+        {
+            bool trusted = Config.SqlTrusted;
+            string password = Config.SqlPassword;
+            try
+            {
+                Config.SqlTrusted = false;
+                Config.SqlPassword = "secret1";
+                frmSQLWizard form = new frmSQLWizard();
+                TextBox box = (TextBox)SessionTests.Field(form, "txtCreateDBPassword");
+                string text = box.Text;
+                char mask = box.PasswordChar;
+                form.Dispose();
+                Assert.Equal("secret1", text);
+                Assert.Equal('·', mask);
+            }
+            finally
+            {
+                Config.SqlTrusted = trusted;
+                Config.SqlPassword = password;
+            }
+        }
+
         /// <summary>Help ▸ Web Service Wizard: the service account is checked, and with a working one the wizard ends on its summary.</summary>
         [Theory]
         [InlineData("admin", "Successfully connected with the service account details...", "INDIGOTRACK CLOUD")]
