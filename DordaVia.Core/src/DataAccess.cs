@@ -507,7 +507,9 @@ namespace DordaVia
             try
             {
                 g_cmd cmd = this.GetCommand(m_CfgTimeout, cn, sql, parms);
-                return (g_rdr)cmd.ExecuteReader();
+                g_rdr result = (g_rdr)cmd.ExecuteReader();
+                cmd.Parameters.Clear();
+                return (result);
             }
             catch (Exception ex)
             {
@@ -520,7 +522,9 @@ namespace DordaVia
             try
             {
                 g_cmd cmd = this.GetCommand(m_CfgTimeout, cn, sql, parms);
-                return (g_rdr)cmd.ExecuteReader(behaviour);
+                g_rdr result = (g_rdr)cmd.ExecuteReader(behaviour);
+                cmd.Parameters.Clear();
+                return (result);
             }
             catch (Exception ex)
             {
@@ -533,7 +537,9 @@ namespace DordaVia
             try
             {
                 g_cmd cmd = this.GetCommand(m_CfgTimeout, txn, sql, parms);
-                return (g_rdr)cmd.ExecuteReader();
+                g_rdr result = (g_rdr)cmd.ExecuteReader();
+                cmd.Parameters.Clear();
+                return (result);
             }
             catch (Exception ex)
             {
@@ -546,7 +552,9 @@ namespace DordaVia
             try
             {
                 g_cmd cmd = this.GetCommandSp(m_CfgTimeout, cn, sql, parms);
-                return (g_rdr)cmd.ExecuteReader();
+                g_rdr result = (g_rdr)cmd.ExecuteReader();
+                cmd.Parameters.Clear();
+                return (result);
             }
             catch (Exception ex)
             {
@@ -559,7 +567,9 @@ namespace DordaVia
             try
             {
                 g_cmd cmd = this.GetCommandSp(m_CfgTimeout, txn, sql, parms);
-                return (g_rdr)cmd.ExecuteReader();
+                g_rdr result = (g_rdr)cmd.ExecuteReader();
+                cmd.Parameters.Clear();
+                return (result);
             }
             catch (Exception ex)
             {
