@@ -494,12 +494,12 @@ namespace DordaVia
         {
             get
             {
-                // The connection is rebuilt when it is missing, Closed or Broken, or when its
-                // string has no "password=". SqlClient drops the password from ConnectionString
-                // once a connection has been opened, unless Persist Security Info is set, so an
-                // opened connection usually fails that last test and is replaced on the next read.
+                // The connection is rebuilt when it is missing, Closed or Broken, or when it is not
+                // open and its string has no "password=". SqlClient drops the password from
+                // ConnectionString once a connection has been opened, unless Persist Security Info
+                // is set, so an open connection is kept rather than tested on its string.
                 // The match is case-sensitive: a string written with "Password=" always fails it.
-                if (_sqlConnection == null || _sqlConnection.State == System.Data.ConnectionState.Closed || _sqlConnection.State == System.Data.ConnectionState.Broken || _sqlConnection.ConnectionString.IndexOf("password=") == -1)
+                if (_sqlConnection == null || _sqlConnection.State == System.Data.ConnectionState.Closed || _sqlConnection.State == System.Data.ConnectionState.Broken || (_sqlConnection.State != System.Data.ConnectionState.Open && _sqlConnection.ConnectionString.IndexOf("password=") == -1))
                 {
                     // Index 1 skips the first entry, which in ASP.NET is normally the
                     // LocalSqlServer string inherited from machine.config. With one entry or none,
@@ -512,8 +512,7 @@ namespace DordaVia
             set
             {
                 // A connection assigned here is still Closed until it is opened, so the getter
-                // replaces it on the next read unless the caller opens it first and its string
-                // keeps "password=".
+                // replaces it on the next read unless the caller opens it first.
                 _sqlConnection = value;
             }
         }
