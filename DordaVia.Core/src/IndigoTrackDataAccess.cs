@@ -116,9 +116,9 @@ namespace DordaVia
 					_ipAddress = _ipAddress.Substring(0,_ipAddress.IndexOf('\\'));
 				}
 
-				// The local machine name and "(LOCAL)" skip the ping; the comparison is
-				// case-sensitive.
-				if (_ipAddress != System.Environment.MachineName && _ipAddress != "(LOCAL)")
+				// The local machine name and "(LOCAL)" in any case (the default is "(local)") skip the
+				// ping; the machine name comparison is case-sensitive.
+				if (_ipAddress != System.Environment.MachineName && _ipAddress.ToUpper() != "(LOCAL)")
 				{
 					Ping _pingSender = new Ping ();
 
