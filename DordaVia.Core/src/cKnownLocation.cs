@@ -135,8 +135,7 @@ namespace DordaVia
                     XmlDocument locationsDoc = new XmlDocument();
                     locationsDoc.LoadXml(locationsString);
                     // Each matching row overwrites every field, so if several rows come back the
-                    // last one wins. Only the basic columns are read here. Runway, helipad,
-                    // customs and immigration fields keep their defaults.
+                    // last one wins.
                     foreach (XmlNode locNode in locationsDoc.DocumentElement.SelectNodes("row"))
                     {
                         _id = Convert.ToInt32(locNode.Attributes["Location_ID"].Value);
@@ -159,6 +158,19 @@ namespace DordaVia
                         _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? cGeneralFunctions.ConvertCultureDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
                         _private = (locNode.Attributes["Private_Location"].Value == "") ? false : Convert.ToBoolean(locNode.Attributes["Private_Location"].Value);
                         _timezone = (locNode.Attributes["Timezone"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Timezone"].Value);                        
+                        _maxRWLength = (locNode.Attributes["Max_RW_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Length"].Value);
+                        _maxRWWidth = (locNode.Attributes["Max_RW_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Width"].Value);
+                        _aerodromeCode = locNode.Attributes["Aerodrome_Code"].Value;
+                        _helipadWidth = (locNode.Attributes["Helipad_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Width"].Value);
+                        _helipadLength = (locNode.Attributes["Helipad_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Length"].Value);
+                        _surfaceType = locNode.Attributes["Surface_Type"].Value;
+                        _contacts = locNode.Attributes["Contacts"].Value;
+                        _customsHours = locNode.Attributes["Customs_Hours"].Value;
+                        _customsPhone = locNode.Attributes["Customs_Phone"].Value;
+                        _customsFax = locNode.Attributes["Customs_Fax"].Value;
+                        _immigrationHours = locNode.Attributes["Immigration_Hours"].Value;
+                        _immigrationPhone = locNode.Attributes["Immigration_Phone"].Value;
+                        _immigrationFax = locNode.Attributes["Immigration_Fax"].Value;
                         _state = eState.Clean;
                     }
                 }
@@ -312,6 +324,20 @@ namespace DordaVia
                         _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? cGeneralFunctions.ConvertCultureDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
                         _private = (locNode.Attributes["Private_Location"].Value == "") ? false : Convert.ToBoolean(locNode.Attributes["Private_Location"].Value);
                         _timezone = (locNode.Attributes["Timezone"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Timezone"].Value);                        
+                        _clientId = (locNode.Attributes["Client_ID"].Value == "") ? 0 : Convert.ToInt32(locNode.Attributes["Client_ID"].Value);
+                        _maxRWLength = (locNode.Attributes["Max_RW_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Length"].Value);
+                        _maxRWWidth = (locNode.Attributes["Max_RW_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Width"].Value);
+                        _aerodromeCode = locNode.Attributes["Aerodrome_Code"].Value;
+                        _helipadWidth = (locNode.Attributes["Helipad_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Width"].Value);
+                        _helipadLength = (locNode.Attributes["Helipad_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Length"].Value);
+                        _surfaceType = locNode.Attributes["Surface_Type"].Value;
+                        _contacts = locNode.Attributes["Contacts"].Value;
+                        _customsHours = locNode.Attributes["Customs_Hours"].Value;
+                        _customsPhone = locNode.Attributes["Customs_Phone"].Value;
+                        _customsFax = locNode.Attributes["Customs_Fax"].Value;
+                        _immigrationHours = locNode.Attributes["Immigration_Hours"].Value;
+                        _immigrationPhone = locNode.Attributes["Immigration_Phone"].Value;
+                        _immigrationFax = locNode.Attributes["Immigration_Fax"].Value;
                         _state = eState.Clean;
                     }
                 }

@@ -533,6 +533,22 @@ namespace DordaVia.Tests
             Assert.Contains("Access Station Strip", new cKnownLocations(false, "").Cast<cKnownLocation>().Select(l => l.Description));
         }
 
+        /// <summary>Manage ▸ Locations: a saved location fetched again by its id (as the schedule screens' lookups do), edited and saved, keeps its runway and customs details.</summary>
+        [Fact]
+        public void LocationFetchedByIdKeepsItsDetails()
+        {
+            frmLocation form = NewLocation("Access Runway Strip", "26.75", "151.5");
+            Field<SpinEdit>(form, "spnRunwayLength").Value = 1500;
+            Field<Control>(form, "txtCustomsHours").Text = "0800-1700";
+            SessionTests.Click(form, "btnSave_ItemClick");
+            int id = new cKnownLocations(false, "").Cast<cKnownLocation>().Single(l => l.Description == "Access Runway Strip").Id;
+            cKnownLocation fetched = new cKnownLocations("")[id.ToString()];
+            fetched.Comments = "Access: resurfaced";
+            fetched.Persist(true);
+            cKnownLocation stored = new cKnownLocations(false, "").Cast<cKnownLocation>().Single(l => l.Id == id);
+            Assert.Equal(new object[] { "Access: resurfaced", 1500f, "0800-1700" }, new object[] { stored.Comments, stored.MaxRWLength, stored.CustomsHours });
+        }
+
         /// <summary>Manage ▸ Locations: choosing Waypoint in the focused type box hides Extra Info and leaves the form on its details.</summary>
         [Fact]
         public void WaypointTypeHidesExtraInfo()
