@@ -135,8 +135,7 @@ namespace DordaVia
                     XmlDocument locationsDoc = new XmlDocument();
                     locationsDoc.LoadXml(locationsString);
                     // Each matching row overwrites every field, so if several rows come back the
-                    // last one wins. Only the basic columns are read here. Runway, helipad,
-                    // customs and immigration fields keep their defaults.
+                    // last one wins.
                     foreach (XmlNode locNode in locationsDoc.DocumentElement.SelectNodes("row"))
                     {
                         _id = Convert.ToInt32(locNode.Attributes["Location_ID"].Value);
@@ -159,6 +158,19 @@ namespace DordaVia
                         _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? cGeneralFunctions.ConvertCultureDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
                         _private = (locNode.Attributes["Private_Location"].Value == "") ? false : Convert.ToBoolean(locNode.Attributes["Private_Location"].Value);
                         _timezone = (locNode.Attributes["Timezone"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Timezone"].Value);                        
+                        _maxRWLength = (locNode.Attributes["Max_RW_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Length"].Value);
+                        _maxRWWidth = (locNode.Attributes["Max_RW_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Width"].Value);
+                        _aerodromeCode = locNode.Attributes["Aerodrome_Code"].Value;
+                        _helipadWidth = (locNode.Attributes["Helipad_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Width"].Value);
+                        _helipadLength = (locNode.Attributes["Helipad_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Length"].Value);
+                        _surfaceType = locNode.Attributes["Surface_Type"].Value;
+                        _contacts = locNode.Attributes["Contacts"].Value;
+                        _customsHours = locNode.Attributes["Customs_Hours"].Value;
+                        _customsPhone = locNode.Attributes["Customs_Phone"].Value;
+                        _customsFax = locNode.Attributes["Customs_Fax"].Value;
+                        _immigrationHours = locNode.Attributes["Immigration_Hours"].Value;
+                        _immigrationPhone = locNode.Attributes["Immigration_Phone"].Value;
+                        _immigrationFax = locNode.Attributes["Immigration_Fax"].Value;
                         _state = eState.Clean;
                     }
                 }
@@ -233,12 +245,12 @@ namespace DordaVia
                     // locations near the given position. The last two are a fallback row
                     // (Location_ID -1, type 'L') made from the position itself. ORDER BY
                     // Location_ID DESC puts any real match (positive id) ahead of the -1 fallback,
-                    // and only row 0 is read below. The closeness test compares absolute values,
-                    // so a point at latitude 10.01 matches a location at 10.03 (difference 0.02 <
-                    // 0.05). The latitude and longitude tolerances are swapped between the
-                    // CurrentPosition branch (0.05 / 0.025) and the AircraftPosition branch (0.025
-                    // / 0.05).
-                    locationsDataSet = IndigoTrackDataAccess.DB.ExecuteDataSet("Locations", "SELECT k.Location_ID, k.Latitude, k.Longitude, k.ICAO_Code, k.IATA_Code, k.Description, k.Altitude, k.City, k.State, k.Country, k.Comments, k.Location_Type, k.Loaded_Date, k.Private_Location, k.Timezone FROM CurrentPosition p, KnownLocation k WHERE ABS(ABS(p.Latitude)-ABS(k.Latitude)) < 0.05 AND  ABS(ABS(p.Longitude)-ABS(k.Longitude)) < 0.025 AND Position_ID = @PositionID UNION SELECT k.Location_ID, k.Latitude, k.Longitude, k.ICAO_Code, k.IATA_Code, k.Description, k.Altitude, k.City, k.State, k.Country, k.Comments, k.Location_Type, k.Loaded_Date, k.Private_Location, k.Timezone FROM AircraftPosition p, KnownLocation k WHERE ABS(ABS(p.Latitude)-ABS(k.Latitude)) < 0.025 AND  ABS(ABS(p.Longitude)-ABS(k.Longitude)) < 0.05 AND Position_ID = @PositionID UNION SELECT  -1 AS Location_ID, p.Latitude, p.Longitude, '' AS ICAO_Code, '' AS IATA_Code, p.Position_Text, p.Altitude, '' AS City, '' AS State, '' AS Country, '' AS Comments, 'L' AS Location_Type, p.Position_Date AS Loaded_Date, 0 AS Private_Location, 0 AS Timezone FROM CurrentPosition p WHERE  Position_ID = @PositionID UNION SELECT  -1 AS Location_ID, p.Latitude, p.Longitude, '' AS ICAO_Code, '' AS IATA_Code, p.Position_Text, p.Altitude, '' AS City, '' AS State, '' AS Country, '' AS Comments, 'L' AS Location_Type, p.Position_Date AS Loaded_Date, 0 AS Private_Location, 0 AS Timezone FROM AircraftPosition p WHERE  Position_ID = @PositionID ORDER BY Location_ID DESC", new SqlParameter("@PositionID", pPositionId));
+                    // and only row 0 is read below. The closeness test compares the signed
+                    // coordinates, so a point at latitude -10.01 matches a location at -10.03
+                    // (difference 0.02 < 0.05) but not one at 10.03. The latitude and longitude
+                    // tolerances are swapped between the CurrentPosition branch (0.05 / 0.025)
+                    // and the AircraftPosition branch (0.025 / 0.05).
+                    locationsDataSet = IndigoTrackDataAccess.DB.ExecuteDataSet("Locations", "SELECT k.Location_ID, k.Latitude, k.Longitude, k.ICAO_Code, k.IATA_Code, k.Description, k.Altitude, k.City, k.State, k.Country, k.Comments, k.Location_Type, k.Loaded_Date, k.Private_Location, k.Timezone FROM CurrentPosition p, KnownLocation k WHERE ABS(p.Latitude-k.Latitude) < 0.05 AND  ABS(p.Longitude-k.Longitude) < 0.025 AND Position_ID = @PositionID UNION SELECT k.Location_ID, k.Latitude, k.Longitude, k.ICAO_Code, k.IATA_Code, k.Description, k.Altitude, k.City, k.State, k.Country, k.Comments, k.Location_Type, k.Loaded_Date, k.Private_Location, k.Timezone FROM AircraftPosition p, KnownLocation k WHERE ABS(p.Latitude-k.Latitude) < 0.025 AND  ABS(p.Longitude-k.Longitude) < 0.05 AND Position_ID = @PositionID UNION SELECT  -1 AS Location_ID, p.Latitude, p.Longitude, '' AS ICAO_Code, '' AS IATA_Code, p.Position_Text, p.Altitude, '' AS City, '' AS State, '' AS Country, '' AS Comments, 'L' AS Location_Type, p.Position_Date AS Loaded_Date, 0 AS Private_Location, 0 AS Timezone FROM CurrentPosition p WHERE  Position_ID = @PositionID UNION SELECT  -1 AS Location_ID, p.Latitude, p.Longitude, '' AS ICAO_Code, '' AS IATA_Code, p.Position_Text, p.Altitude, '' AS City, '' AS State, '' AS Country, '' AS Comments, 'L' AS Location_Type, p.Position_Date AS Loaded_Date, 0 AS Private_Location, 0 AS Timezone FROM AircraftPosition p WHERE  Position_ID = @PositionID ORDER BY Location_ID DESC", new SqlParameter("@PositionID", pPositionId));
                 }
                 DataTable locationsDataSetTable = locationsDataSet.Tables["Locations"];
                 if (locationsDataSetTable.Rows.Count != 0)
@@ -312,6 +324,20 @@ namespace DordaVia
                         _loaded = (locNode.Attributes["Loaded_Date"].Value != "") ? cGeneralFunctions.ConvertCultureDateTime(locNode.Attributes["Loaded_Date"].Value) : new DateTime();
                         _private = (locNode.Attributes["Private_Location"].Value == "") ? false : Convert.ToBoolean(locNode.Attributes["Private_Location"].Value);
                         _timezone = (locNode.Attributes["Timezone"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Timezone"].Value);                        
+                        _clientId = (locNode.Attributes["Client_ID"].Value == "") ? 0 : Convert.ToInt32(locNode.Attributes["Client_ID"].Value);
+                        _maxRWLength = (locNode.Attributes["Max_RW_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Length"].Value);
+                        _maxRWWidth = (locNode.Attributes["Max_RW_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Max_RW_Width"].Value);
+                        _aerodromeCode = locNode.Attributes["Aerodrome_Code"].Value;
+                        _helipadWidth = (locNode.Attributes["Helipad_Width"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Width"].Value);
+                        _helipadLength = (locNode.Attributes["Helipad_Length"].Value == "") ? 0 : cGeneralFunctions.ConvertCultureSingle(locNode.Attributes["Helipad_Length"].Value);
+                        _surfaceType = locNode.Attributes["Surface_Type"].Value;
+                        _contacts = locNode.Attributes["Contacts"].Value;
+                        _customsHours = locNode.Attributes["Customs_Hours"].Value;
+                        _customsPhone = locNode.Attributes["Customs_Phone"].Value;
+                        _customsFax = locNode.Attributes["Customs_Fax"].Value;
+                        _immigrationHours = locNode.Attributes["Immigration_Hours"].Value;
+                        _immigrationPhone = locNode.Attributes["Immigration_Phone"].Value;
+                        _immigrationFax = locNode.Attributes["Immigration_Fax"].Value;
                         _state = eState.Clean;
                     }
                 }
