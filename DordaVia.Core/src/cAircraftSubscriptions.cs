@@ -119,10 +119,11 @@ namespace DordaVia {
 		public event ListChangedEventHandler ListChanged { add { this.onListChanged += value; } remove { this.onListChanged -= value; } }
 
 		/// <summary>
-		/// A grid's new row is added as a blank subscription at the end of the list.
+		/// A grid's new row is added as a blank subscription of this list's aircraft at the end of
+		/// the list.
 		/// </summary>
 		object IBindingList.AddNew() {
-			cAircraftSubscription	subscription = new cAircraftSubscription();
+			cAircraftSubscription	subscription = new cAircraftSubscription(_parent, 0, "", "", 0, "", new DateTime(), new DateTime(), eState.Empty);
 			this.Add(subscription);
 			return subscription;
 		}

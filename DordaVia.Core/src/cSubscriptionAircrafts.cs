@@ -146,12 +146,11 @@ namespace DordaVia
 		}
 
 		/// <summary>
-		/// Rows added by a grid use the parameterless constructor, so they have no parent
-		/// subscription.
+		/// Rows added by a grid are blank aircraft of this list's parent subscription.
 		/// </summary>
 		object System.ComponentModel.IBindingList.AddNew()
 		{
-			DordaVia.cSubscriptionAircraft subscriptionAircraft = new cSubscriptionAircraft();
+			DordaVia.cSubscriptionAircraft subscriptionAircraft = new cSubscriptionAircraft(_parent, 0, "", "", 0, "", "", "", 0, "", new DateTime(), new DateTime(), eState.Empty);
 			this.Add(subscriptionAircraft);
 			return subscriptionAircraft;
 		}

@@ -251,6 +251,17 @@ namespace DordaVia.Tests
             Assert.False(new cSubscription(user.Logon).HasSecurityFunction(eSecurity.FleetTracking));
         }
 
+        /// <summary>Manage ▸ Users ▸ Aircraft: an aircraft row a grid adds to a user's aircraft is saved for that user.</summary>
+        [Fact]
+        public void AircraftRowAddedByAGridIsSavedForItsUser()
+        {
+            cSubscription user = NewUser("acc-row-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            cSubscriptionAircrafts aircraft = user.Aircrafts;
+            ((cSubscriptionAircraft)((IBindingList)aircraft).AddNew()).StartDate = cGeneralFunctions.Today();
+            aircraft.Persist();
+            Assert.Equal(new[] { cGeneralFunctions.Today() }, new cSubscription(user.Logon).Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.StartDate));
+        }
+
         /// <summary>Manage ▸ Users: the security profile chosen for a user without rights gives the user the profile's rights.</summary>
         [Fact]
         public void ChosenSecurityProfileGivesTheUserItsRights()

@@ -430,6 +430,17 @@ namespace DordaVia.Tests
             Assert.Contains("This registration already exists in the database", AddAircraft("VH-DVA"));
         }
 
+        /// <summary>Manage ▸ Fleet Details ▸ Users: a user row a grid adds to an aircraft's users is saved with that aircraft.</summary>
+        [Fact]
+        public void UserRowAddedByAGridIsSavedWithItsAircraft()
+        {
+            AddAircraft("VH-T4U");
+            cAircraftSubscriptions users = new cAircraftSubscriptions(Maint("VH-T4U"));
+            ((cAircraftSubscription)((IBindingList)users).AddNew()).StartDate = cGeneralFunctions.Today();
+            users.Persist();
+            Assert.False(users.HasChanges());
+        }
+
         /// <summary>Manage ▸ Fleet Details ▸ Delete: an aircraft the test added is gone after delete, from its users' lists too.</summary>
         [Fact]
         public void DeletedAircraftIsGone()
