@@ -72,6 +72,19 @@ namespace DordaVia
             return false;
         }
 
+        /// <summary>
+        /// Tells bound grids of the added profile, for Add and AddNew alike.
+        /// </summary>
+        public override int Add(object value)
+        {
+            int index = base.Add(value);
+            if (onListChanged != null)
+            {
+                onListChanged(this, new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+            }
+            return index;
+        }
+
         public override object this[int index]
         {
             get
@@ -147,8 +160,7 @@ namespace DordaVia
         }
 
         /// <summary>
-        /// Handlers are stored but nothing in this class raises the event, so bound grids are not
-        /// told about Add or AddNew.
+        /// Raised by Add, so bound grids are told about Add and AddNew.
         /// </summary>
         public event System.ComponentModel.ListChangedEventHandler ListChanged
         {

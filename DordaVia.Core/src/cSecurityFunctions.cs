@@ -111,6 +111,29 @@ namespace DordaVia
 			}
 		}
 
+		/// <summary>
+		/// Adding and removing tell bound grids of the change; Remove by object or id goes through
+		/// RemoveAt.
+		/// </summary>
+		public override int Add(object value)
+		{
+			int index = base.Add(value);
+			if (onListChanged != null)
+			{
+				onListChanged(this, new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+			}
+			return (index);
+		}
+
+		public override void RemoveAt(int index)
+		{
+			base.RemoveAt(index);
+			if (onListChanged != null)
+			{
+				onListChanged(this, new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemDeleted, index));
+			}
+		}
+
 		public override object this[int index]
 		{
 			get
@@ -181,8 +204,7 @@ namespace DordaVia
 		}
 
         /// <summary>
-        /// Handlers are stored, but no shown member raises this event, so bound grids are not told
-        /// about Add or Remove.
+        /// Raised by Add and RemoveAt, so bound grids are told about Add, Remove and AddNew.
         /// </summary>
         public event System.ComponentModel.ListChangedEventHandler ListChanged
         {

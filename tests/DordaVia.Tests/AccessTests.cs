@@ -262,6 +262,22 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { cGeneralFunctions.Today() }, new cSubscription(user.Logon).Aircrafts.Cast<cSubscriptionAircraft>().Select(a => a.StartDate));
         }
 
+        /// <summary>Manage ▸ Users ▸ Security: a function moved between the shown lists shows in its new list at once.</summary>
+        [Fact]
+        public void FunctionMovedBetweenTheListsIsShownAtOnce()
+        {
+            frmSubscriptionSecurity form = new frmSubscriptionSecurity { Subscription = new cSubscription("pilot") };
+            form.Show();
+            Application.DoEvents();
+            GridView available = Field<GridView>(form, "gvAvailable"), linked = Field<GridView>(form, "gvLinked");
+            int availableRows = available.RowCount, linkedRows = linked.RowCount;
+            cSecurityFunction function = (cSecurityFunction)available.GetRow(0);
+            Field<cSecurityFunctions>(form, "_available").Remove(function);
+            Field<cSecurityFunctions>(form, "_linked").Add(function);
+            form.Close();
+            Assert.Equal(new[] { availableRows - 1, linkedRows + 1 }, new[] { available.RowCount, linked.RowCount });
+        }
+
         /// <summary>Manage ▸ Users: the security profile chosen for a user without rights gives the user the profile's rights.</summary>
         [Fact]
         public void ChosenSecurityProfileGivesTheUserItsRights()
@@ -297,6 +313,20 @@ namespace DordaVia.Tests
             form.Close();
             cDefaultProfile stored = new cDefaultProfiles(cGeneralFunctions.Subscription.ClientId).Cast<cDefaultProfile>().Single(p => p.Description == "Access Planner");
             Assert.True(stored.HasSecurityFunction(eSecurity.FleetTracking));
+        }
+
+        /// <summary>Manage ▸ Security Profiles: a profile added to the shown list shows in it at once.</summary>
+        [Fact]
+        public void ProfileAddedToTheListIsShownAtOnce()
+        {
+            frmDefaultSecurity form = new frmDefaultSecurity();
+            form.Show();
+            Application.DoEvents();
+            GridView profiles = Field<GridView>(form, "gvProfiles");
+            int rows = profiles.RowCount;
+            ((IBindingList)Field<cDefaultProfiles>(form, "_profiles")).AddNew();
+            form.Close();
+            Assert.Equal(rows + 1, profiles.RowCount);
         }
 
         /// <summary>Manage ▸ Security Profiles: the only function taken off a stored profile is taken off the stored profile.</summary>
