@@ -81,6 +81,7 @@ namespace DordaVia
             this.dtContractRef = new DevExpress.XtraEditors.DateEdit();
             this.label2 = new System.Windows.Forms.Label();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.txtContractRefExp = new DevExpress.XtraEditors.TextEdit();
             this.btnRegCert = new DevExpress.XtraEditors.ButtonEdit();
             this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
             this.dtRegCert = new DevExpress.XtraEditors.DateEdit();
@@ -323,13 +324,12 @@ namespace DordaVia
             this.grpContract.Size = new System.Drawing.Size(335, 250);
             this.grpContract.Text = "Contract";
             // txtContractRef
-            this.txtContractRef.Location = new System.Drawing.Point(749, 8);
+            this.txtContractRef.Location = new System.Drawing.Point(123, 26);
             this.txtContractRef.Size = new System.Drawing.Size(180, 20);
-            this.txtContractRef.Properties.ReadOnly = true;
             // label16
             this.label16.Location = new System.Drawing.Point(8, 29);
             this.label16.Size = new System.Drawing.Size(110, 13);
-            this.label16.Text = "Uploaded By";
+            this.label16.Text = "Reference";
             // cmbContractType
             this.cmbContractType.Location = new System.Drawing.Point(123, 54);
             this.cmbContractType.Size = new System.Drawing.Size(180, 20);
@@ -532,7 +532,7 @@ namespace DordaVia
             this.tpgDocuments.Controls.Add(this.label2);
             this.tpgDocuments.Controls.Add(this.dtContractRef);
             this.tpgDocuments.Controls.Add(this.labelControl10);
-            this.tpgDocuments.Controls.Add(this.txtContractRef);
+            this.tpgDocuments.Controls.Add(this.txtContractRefExp);
             this.tpgDocuments.Controls.Add(this.labelControl14);
             this.tpgDocuments.Controls.Add(this.btnRegCert);
             this.tpgDocuments.Controls.Add(this.labelControl23);
@@ -624,6 +624,10 @@ namespace DordaVia
             this.labelControl10.Location = new System.Drawing.Point(634, 11);
             this.labelControl10.Size = new System.Drawing.Size(110, 13);
             this.labelControl10.Text = "Uploaded By";
+            // txtContractRefExp
+            this.txtContractRefExp.Location = new System.Drawing.Point(749, 8);
+            this.txtContractRefExp.Size = new System.Drawing.Size(180, 20);
+            this.txtContractRefExp.Properties.ReadOnly = true;
             // btnRegCert
             this.btnRegCert.Location = new System.Drawing.Point(123, 36);
             this.btnRegCert.Size = new System.Drawing.Size(260, 20);

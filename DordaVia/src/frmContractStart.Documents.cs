@@ -104,7 +104,7 @@ namespace DordaVia
                     dtAOC.EditValue = null;
                     dtCarrier.EditValue = null;
 
-                    txtContractRef.Text = "";
+                    txtContractRefExp.Text = "";
                     txtAirCert.Text = "";
                     txtRegCert.Text = "";
                     txtNoise.Text = "";
@@ -241,7 +241,7 @@ namespace DordaVia
                             {
                                 btnContractRef.Text = _aircraft.Contract.ContractReference.ExternalName;
                                 dtContractRef.DateTime = _aircraft.Contract.ContractReference.ExpiryDate;
-                                txtContractRef.Text = _aircraft.Contract.ContractReference.UploadedBy;
+                                txtContractRefExp.Text = _aircraft.Contract.ContractReference.UploadedBy;
                             }
 
                             if (_aircraft.Contract.CertificateOfAirworthiness != null)

@@ -157,6 +157,31 @@ namespace DordaVia.Tests
             Assert.Equal("T4-CONTRACT", new cAircraft("VH-DVA", false).Contract.Reference);
         }
 
+        /// <summary>Contracts ▸ Contract Details: a contract with an uploaded contract reference document shows and keeps its own reference, with the uploader beside the document.</summary>
+        [Fact]
+        public void ContractReferenceIsKeptBesideItsUploadedDocument()
+        {
+            cAircraft aircraft = new cAircraft("VH-DVA", false);
+            if (aircraft.Contract.Id == 0) { aircraft.Contract.StartDate = DateTime.Today.AddDays(-10); aircraft.Contract.Persist(); }
+            aircraft.Contract.Reference = "T4-REFERENCE";
+            aircraft.Contract.ContractReference = new cClientFile { FileType = eFileType.Contract, ExternalName = "T4 contract.pdf", InternalName = Guid.NewGuid().ToString(), UploadedBy = "admin", ExpiryDate = DateTime.Today.AddYears(1), DateUploaded = DateTime.UtcNow, State = eState.New };
+            aircraft.Contract.Persist();
+            frmContractStart form = new frmContractStart();
+            form.Show();
+            form.Aircraft = Aircraft("VH-DVA");
+            SessionTests.Click(form, "btnAircraft_ButtonClick");
+            string shown = Field<Control>(form, "txtContractRef").Text, uploader = Field<Control>(form, "txtContractRefExp").Text;
+            EnterParties(form);
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "Yes", "OK");
+            form.Close();
+            cAircraftContract stored = new cAircraft("VH-DVA", false).Contract;
+            ApexServices.WS.eraseClientFile(cGeneralFunctions.Subscription.Key, stored.ContractReference.FileId, stored.ContractReference.InternalName);
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal("T4-REFERENCE", shown);
+            Assert.Equal("admin", uploader);
+            Assert.Equal("T4-REFERENCE", stored.Reference);
+        }
+
         private static void EnterParties(frmContractStart form)
         {
             Field<Control>(form, "txtOperator").Text = "T4 Operator";
