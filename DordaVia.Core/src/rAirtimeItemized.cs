@@ -239,11 +239,8 @@ namespace DordaVia
             this.lblAirtimeChannel.DataBindings.Add("Text", this.DataSource, "AirtimeChannel");
             this.lblAircraft.DataBindings.Add("Text", this.DataSource, "Aircraft");
 
-            //	Set Totals
-            this.lblPos.Text = _usage.Positions.ToString();
-            this.lblMsg.Text = _usage.Messages.ToString();
-            this.lblSMS.Text = _usage.SMSs.ToString();
-            this.lblTotal.Text = _usage.Total.ToString();
+            //	Set Totals: each channel's header counts its own channel's rows only
+            this.GroupHeader2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader2_BeforePrint);
 
 			//	Bind Details Data
 			this.tcDate.DataBindings.Add("Text", _usage, "Date");
@@ -259,6 +256,32 @@ namespace DordaVia
             // The returned text describes the run for the caller. It reuses the date label, so the
             // label must already be set.
             return "Generating Airtime Statement Report for " + _report.Client + " for " + lblDates.Text + " - sending to " + _report.Recipients;
+        }
+
+        /// <summary>
+        /// Fills a channel header's totals from that channel's rows, counted as the usage list
+        /// counts them: "M" a message, "S" an SMS, any other type a position.
+        /// </summary>
+        private void GroupHeader2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            string channel = Convert.ToString(this.GetCurrentColumnValue("AirtimeChannel"));
+            int positions = 0, messages = 0, smss = 0, total = 0;
+            foreach (cAirtimeItemized item in _usage)
+            {
+                if (item.AirtimeChannel != channel)
+                    continue;
+                if (item.Type == "M")
+                    messages++;
+                else if (item.Type == "S")
+                    smss++;
+                else
+                    positions++;
+                total++;
+            }
+            this.lblPos.Text = positions.ToString();
+            this.lblMsg.Text = messages.ToString();
+            this.lblSMS.Text = smss.ToString();
+            this.lblTotal.Text = total.ToString();
         }
 
         /// <summary>

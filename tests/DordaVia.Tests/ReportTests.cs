@@ -99,6 +99,7 @@ namespace DordaVia.Tests
         [InlineData("Aircraft Planned Flight Schedule", 2, -3, 2, "DVB201 | YSSY - Sydney")]
         [InlineData("Airtime Statement Report", 0, -3, 2, "Usage VH-DVB | 50")]
         [InlineData("Airtime Itemized Report", 0, -40, 2, "2 | 1 | 1 | 0\nAircraft   VH-DVB (DVB02)")]
+        [InlineData("Airtime Itemized Report", 0, -55, 2, "2 | 1 | 1 | 0\n1 | 0 | 0 | 1\nAircraft   VH-DVC (DVC03)")]
         [InlineData("Airtime Summary Report", 0, -40, -20, "VH-DVA | \n| 250 |")]
         [InlineData("Daily Service Summary Report", 0, -2, -2, "VH-DVC | DVC03 | Bell 407")]
         [InlineData("License Purchase Summary Report", 0, -400, 2, "INV-1001")]

@@ -33,6 +33,8 @@ namespace DordaVia.Tests
             // A flight of 115 minutes, 60 days back, for the Fleet Summary's hh:mm.
             DateTime takeoff = DateTime.UtcNow.Date.AddDays(-60).AddHours(1);
             Add(data, "Flight", "Flight_ID", "9", "Aircraft_ID", "1", "Registration", "VH-DVA", "Flight_Date", takeoff.ToString("s"), "Takeoff", takeoff.ToString("s"), "Landing", takeoff.AddMinutes(115).ToString("s"));
+            // An SMS of VH-DVC on a second airtime channel, 50 days back, for the Airtime Itemized report's channel totals.
+            Add(data, "AirtimeStatement", "Client_ID", "2", "Aircraft_ID", "3", "Airtime_Type_ID", "3", "Date", DateTime.UtcNow.AddDays(-50).ToString("s"), "Item", "Usage VH-DVC", "Debit", "1", "Registration", "VH-DVC", "Callsign", "DVC03", "Type", "S");
             _webService = Start("stubs/WebService/bin/Debug/WebService.exe", arguments);
             _smtpSink = Start("stubs/SmtpSink/bin/Debug/SmtpSink.exe", "--port " + smtpPort + " --dir \"" + MailFolder + "\"");
             Config.ProxyServer = "127.0.0.1";
