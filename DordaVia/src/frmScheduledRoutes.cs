@@ -897,19 +897,22 @@ namespace DordaVia
 				f.ScheduledRouteLegs = rt.ScheduledRouteLegs;
 				Cursor = Cursors.Default;
 
-                f.ShowDialog(this);
+                DialogResult r = f.ShowDialog(this);
                 f.Dispose();
                 // Legs are sorted, then renumbered 1..n with no gaps. Legs 1, 3 and 7 become 1, 2
-                // and 3.
-                rt.ScheduledRouteLegs.Sort();
-                int i = 1;
-                foreach (cScheduledRouteLeg l in rt.ScheduledRouteLegs)
+                // and 3. A cancelled dialog skips both, as in btnEdit_ItemClick.
+                if (r != DialogResult.Cancel)
                 {
-                    l.CycleNumber = i;
-                    i++;
+                    rt.ScheduledRouteLegs.Sort();
+                    int i = 1;
+                    foreach (cScheduledRouteLeg l in rt.ScheduledRouteLegs)
+                    {
+                        l.CycleNumber = i;
+                        i++;
+                    }
+                    // Leg numbers are saved together with the edits made in the dialog.
+                    rt.ScheduledRouteLegs.Persist();
                 }
-                // Leg numbers are saved together with the edits made in the dialog.
-                rt.ScheduledRouteLegs.Persist();
 
 				Cursor = Cursors.WaitCursor;
 				ClientId = _clientId;

@@ -470,6 +470,35 @@ namespace DordaVia.Tests
             Assert.Empty(new cScheduledRouteLegs(route));
         }
 
+        /// <summary>Manage ▸ Scheduled Routes: a leg added in the dialog of a double-clicked leg, then closed unsaved, is not stored.</summary>
+        [Fact]
+        public void LegDialogClosedUnsavedStoresNoLeg()
+        {
+            cScheduledRoute route = new cScheduledRoute(0, cGeneralFunctions.Subscription.ClientObj, "", "T4 Closed Route", "", eState.New);
+            route.ScheduledRouteLegs.Add(new cScheduledRouteLeg(route) { CycleNumber = 1, FlightNumber = "T4-C1" });
+            route.Persist();
+            frmScheduledRoutes form = new frmScheduledRoutes();
+            form.Show();
+            DevExpress.XtraGrid.Views.Grid.GridView routes = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvRoute");
+            routes.FocusedRowHandle = Enumerable.Range(0, routes.RowCount).First(i => ((cScheduledRoute)routes.GetRow(i)).Description == "T4 Closed Route");
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                frmScheduledRouteLeg dialog = Application.OpenForms.OfType<frmScheduledRouteLeg>().FirstOrDefault();
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                Click(dialog, "btnAdd_ItemClick");
+                Click(dialog, "btnClose_ItemClick");
+            };
+            timer.Start();
+            string asked = AnswerMessageBox(() => Click(form, "gvLegs_DoubleClick"), "Yes");
+            timer.Dispose();
+            form.Close();
+            Assert.Contains("unsaved changes", asked);
+            Assert.Equal(new[] { "T4-C1" }, new cScheduledRouteLegs(route).Cast<cScheduledRouteLeg>().Select(l => l.FlightNumber));
+        }
+
         /// <summary>Manage ▸ Scheduled Routes ▸ leg: the Origin box keeps the keys while its location list is open; Escape closes the list once, and the box types on.</summary>
         [Fact]
         public void LocationListLeavesTheKeysWithTheBox()
