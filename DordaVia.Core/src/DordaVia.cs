@@ -771,8 +771,9 @@ namespace DordaVia
                     {
                         // The id the service returns replaces _id, so a new waypoint gets its
                         // server id here. _state is not reset to Clean, so HasChanges stays true
-                        // after a successful save.
-                        this._id = WS.maintFlightScheduleWaypoint(cGeneralFunctions.Subscription.Key, this._id, this._parent.Id, this._waypoint.Id
+                        // after a successful save. A waypoint with no location, as loaded from
+                        // an empty Location_ID, is sent as -1, as a schedule's missing origin is.
+                        this._id = WS.maintFlightScheduleWaypoint(cGeneralFunctions.Subscription.Key, this._id, this._parent.Id, this._waypoint == null ? -1 : this._waypoint.Id
                                                                 , this._sequence, this._plannedArrival, this._plannedArrivalTZ
                                                                 , this._notes, cGeneralFunctions.ConvertWaypointStatus(this._status, true)
                                                                 , this._actualArrival);
@@ -790,7 +791,7 @@ namespace DordaVia
                             WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
 
                             //...and reattempting
-                            this._id = WS.maintFlightScheduleWaypoint(cGeneralFunctions.Subscription.Key, this._id, this._parent.Id, this._waypoint.Id
+                            this._id = WS.maintFlightScheduleWaypoint(cGeneralFunctions.Subscription.Key, this._id, this._parent.Id, this._waypoint == null ? -1 : this._waypoint.Id
                                                                 , this._sequence, this._plannedArrival, this._plannedArrivalTZ
                                                                 , this._notes, cGeneralFunctions.ConvertWaypointStatus(this._status, true)
                                                                 , this._actualArrival);

@@ -71,8 +71,8 @@ namespace DordaVia
 					case 0:
 						this.cmbWPWaypoint.Properties.Items.Clear();
 						if (this._currentWaypoint != null){
-							this.cmbWPWaypoint.Properties.Items.Add(this._currentWaypoint.WaypointObj.Description);
-							this.cmbWPWaypoint.SelectedItem = this._currentWaypoint.WaypointObj.Description;
+							this.cmbWPWaypoint.Properties.Items.Add(this._currentWaypoint.Waypoint);
+							this.cmbWPWaypoint.SelectedItem = this._currentWaypoint.Waypoint;
 							this.tmWPPlannedArrival.Time = this._currentWaypoint.PlannedArrival.AddHours(this._currentWaypoint.PlannedArrivalTZ);
 							this.tmWPActualArrival.Time = this._currentWaypoint.ActualArrival.AddHours(this._currentWaypoint.PlannedArrivalTZ);
               this.txtWPNotes.Text = _currentWaypoint.Notes;

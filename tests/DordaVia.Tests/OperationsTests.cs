@@ -702,6 +702,38 @@ namespace DordaVia.Tests
             Assert.Equal(1, upcoming[1].WaypointCount);
         }
 
+        /// <summary>Pre-Flight: a leg's waypoint loaded without a place (an empty Location_ID), edited and saved, keeps its edit.</summary>
+        [Fact]
+        public void WaypointWithoutAPlaceIsSavedWhenEdited()
+        {
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", cGeneralFunctions.Today().Date.AddDays(47), "OPS-WPNL").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            cFlightScheduleWaypoint waypoint = new cFlightScheduleWaypoint(-1, leg, null, 1, DateTime.MinValue, 0, "", eWaypointStatus.Planned, DateTime.MinValue, eState.Clean);
+            waypoint.Notes = "Hold over the field";
+            waypoint.Persist(true);
+            cFlightScheduleWaypoint stored = new cFlightScheduleWaypoints(leg, cGeneralFunctions.Locations, "").Cast<cFlightScheduleWaypoint>().Single();
+            Assert.Equal("Hold over the field", stored.Notes);
+            Assert.Equal("", stored.Waypoint);
+        }
+
+        /// <summary>Pre-Flight ▸ Edit ▸ Waypoints ▸ Edit: a waypoint loaded without a place opens with an empty place box and its notes.</summary>
+        [Fact]
+        public void WaypointWithoutAPlaceOpensForEditing()
+        {
+            cFlightSchedule schedule = NewSchedule("VH-DVB", cGeneralFunctions.Today().Date.AddDays(48), "OPS-WPOPEN");
+            cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            leg.Waypoints.Add(new cFlightScheduleWaypoint(-1, leg, null, 1, DateTime.MinValue, 0, "Hold over the field", eWaypointStatus.Planned, DateTime.MinValue, eState.Clean));
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = schedule };
+            form.Show();
+            SessionTests.Click(form, "btnEdit_ItemClick");
+            ((DevExpress.XtraGrid.Views.Grid.GridView)SessionTests.Field(form, "gvWaypoints")).FocusedRowHandle = 0;
+            DevExpress.XtraEditors.Controls.EditorButton edit = ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)SessionTests.Field(form, "repBtnWPAction")).Buttons[0];
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "repBtnWPAction_ButtonClick", new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(edit)));
+            string[] shown = { ((Control)SessionTests.Field(form, "cmbWPWaypoint")).Text, ((Control)SessionTests.Field(form, "txtWPNotes")).Text };
+            form.Close();
+            Assert.Equal("", messages);
+            Assert.Equal(new[] { "", "Hold over the field" }, shown);
+        }
+
         /// <summary>In Flight ▸ Radio Call: a manual position reported by the crew is stored for the aircraft.</summary>
         [Fact]
         public void ManualPositionFromTheCrewIsStored()
