@@ -420,7 +420,7 @@ namespace DordaVia {
 			if (pClientId == 0)	return;
 			if (pDate <= new DateTime(2000, 1, 1)) return;
 
-			string vXML = ApexServices.WS.directFlightSchedulesAircraft(cGeneralFunctions.Subscription.Key, pClientId, pDate);
+			string vXML = ApexServices.WS.directFlightScheduleItemsClientDate(cGeneralFunctions.Subscription.Key, pClientId, pClientGroup, 0, pDate, false);
 			if (vXML != null) {
 				if (vXML.IndexOf("ERROR:") != -1) {
 					if (vXML.IndexOf("Unable to find") == -1) {
@@ -431,7 +431,7 @@ namespace DordaVia {
 						}
 					}
 					ApexServices.WS.maintLoggedOnEncrypted(cGeneralFunctions.Subscription.Id, cGeneralFunctions.Subscription.Key.Token, cGeneralFunctions.Subscription.Phrase, false);
-					vXML = ApexServices.WS.directFlightSchedulesAircraft(cGeneralFunctions.Subscription.Key, pClientId, pDate);
+					vXML = ApexServices.WS.directFlightScheduleItemsClientDate(cGeneralFunctions.Subscription.Key, pClientId, pClientGroup, 0, pDate, false);
 				}
 				var vXMLInterface = new XmlDocument();
 				vXMLInterface.XmlResolver = null;

@@ -734,6 +734,16 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "", "Hold over the field" }, shown);
         }
 
+        /// <summary>Pre-Flight: the schedule items of a client's day hold the legs of the client's aircraft.</summary>
+        [Fact]
+        public void ClientDayItemsHoldTheClientsLegs()
+        {
+            DateTime day = cGeneralFunctions.Today().Date.AddDays(46);
+            NewSchedule("VH-DVA", day, "OPS-CLNT");
+            cFlightScheduleItems items = new cFlightScheduleItems(null, 2, "", day.AddHours(12), cGeneralFunctions.Locations, "");
+            Assert.Contains("OPS-CLNT", items.Cast<cFlightScheduleItem>().Select(i => i.FlightNumber));
+        }
+
         /// <summary>In Flight ▸ Radio Call: a manual position reported by the crew is stored for the aircraft.</summary>
         [Fact]
         public void ManualPositionFromTheCrewIsStored()
