@@ -706,7 +706,7 @@ namespace DordaVia.Tests
         [Fact]
         public void WaypointWithoutAPlaceIsSavedWhenEdited()
         {
-            cFlightScheduleItem leg = NewSchedule("VH-DVB", cGeneralFunctions.Today().Date.AddDays(47), "OPS-WPNL").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            cFlightScheduleItem leg = NewSchedule("VH-DVA", cGeneralFunctions.Today().Date.AddDays(47), "OPS-WPNL").FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
             cFlightScheduleWaypoint waypoint = new cFlightScheduleWaypoint(-1, leg, null, 1, DateTime.MinValue, 0, "", eWaypointStatus.Planned, DateTime.MinValue, eState.Clean);
             waypoint.Notes = "Hold over the field";
             waypoint.Persist(true);
@@ -719,7 +719,7 @@ namespace DordaVia.Tests
         [Fact]
         public void WaypointWithoutAPlaceOpensForEditing()
         {
-            cFlightSchedule schedule = NewSchedule("VH-DVB", cGeneralFunctions.Today().Date.AddDays(48), "OPS-WPOPEN");
+            cFlightSchedule schedule = NewSchedule("VH-DVA", cGeneralFunctions.Today().Date.AddDays(48), "OPS-WPOPEN");
             cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
             leg.Waypoints.Add(new cFlightScheduleWaypoint(-1, leg, null, 1, DateTime.MinValue, 0, "Hold over the field", eWaypointStatus.Planned, DateTime.MinValue, eState.Clean));
             frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = schedule };
