@@ -42,7 +42,7 @@ namespace DordaVia
                 }
 
                 // find and delete this cycle
-                s.State = s.State == eState.Unsaved ? eState.Deleted : eState.Unsaved;
+                s.State = eState.Deleted;
                 // Cycle numbers are kept contiguous from 1 after a delete, so every later cycle
                 // moves up one. Deleting cycle 2 of 4 turns cycles 3 and 4 into 2 and 3, and the
                 // move up and down checks in repButtons_ButtonClick stay valid.

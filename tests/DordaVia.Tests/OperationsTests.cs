@@ -450,6 +450,28 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "3h25", "0h50", "" }, new[] { first, second, added });
         }
 
+        /// <summary>Pre-Flight ▸ Actions ▸ Delete: a saved first leg of two is deleted, and the second becomes cycle 1.</summary>
+        [Fact]
+        public void DeletedLegIsGoneAndTheNextMovesUp()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(15);
+            cFlightSchedule schedule = NewSchedule("VH-DVB", day, "OPS-DEL1");
+            cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+            {
+                AircraftObj = leg.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 2, FlightNumber = "OPS-DEL2", Status = eFlightScheduleStatus.Planned,
+                OriginObj = leg.DestinationObj, DestinationObj = leg.OriginObj, PlannedDeparture = day.Date.AddHours(13), PlannedArrival = day.Date.AddHours(15), LastUser = "admin"
+            });
+            schedule.Persist(true, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = Schedule("VH-DVB", day) };
+            form.Show();
+            ((DevExpress.XtraGrid.Views.Grid.GridView)SessionTests.Field(form, "gvSchedules")).FocusedRowHandle = 0;
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnDelete_ItemClick"), "Yes");
+            form.Close();
+            cFlightScheduleItem[] legs = Schedule("VH-DVB", day).FlightScheduleItems.Cast<cFlightScheduleItem>().ToArray();
+            Assert.Equal(new[] { "OPS-DEL2 1" }, legs.Select(l => l.FlightNumber + " " + l.CycleNumber));
+        }
+
         /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
         [Fact]
         public void PlannedLegIsCancelled()
