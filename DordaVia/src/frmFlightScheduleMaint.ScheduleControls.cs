@@ -368,16 +368,17 @@ namespace DordaVia
             cmbArrivalTimezone.Visible = chkLocalTime.Checked;
 
             // With local time off, both timezones are forced to 0, which shows times without an
-            // offset. With it on, they come from the origin and destination, so both must already
-            // be set.
+            // offset; the times shown are first moved back by the zones shown until now. With it
+            // on, they come from the origin and destination, so both must already be set.
+            double departureTZ = cGeneralFunctions.GetTimezone(ref cmbDepartureTimezone), arrivalTZ = cGeneralFunctions.GetTimezone(ref cmbArrivalTimezone);
             _currentCycle.PlannedDepartureTZ = chkLocalTime.Checked ? _currentCycle.OriginObj.Timezone : 0;
             cGeneralFunctions.SetTimezone(_currentCycle.PlannedDepartureTZ, ref cmbDepartureTimezone);
 
             _currentCycle.PlannedArrivalTZ = chkLocalTime.Checked ? _currentCycle.DestinationObj.Timezone : 0;
             cGeneralFunctions.SetTimezone(_currentCycle.PlannedArrivalTZ, ref cmbArrivalTimezone);
 
-            if (tmDeparture.Time != DateTime.MinValue) tmDeparture.Time = tmDeparture.Time.AddHours(cGeneralFunctions.GetTimezone(ref cmbDepartureTimezone) * (chkLocalTime.Checked ? 1 : -1));
-            if (tmArrival.Time != DateTime.MinValue) tmArrival.Time = tmArrival.Time.AddHours(cGeneralFunctions.GetTimezone(ref cmbArrivalTimezone) * (chkLocalTime.Checked ? 1 : -1));
+            if (tmDeparture.Time != DateTime.MinValue) tmDeparture.Time = tmDeparture.Time.AddHours(chkLocalTime.Checked ? cGeneralFunctions.GetTimezone(ref cmbDepartureTimezone) : -departureTZ);
+            if (tmArrival.Time != DateTime.MinValue) tmArrival.Time = tmArrival.Time.AddHours(chkLocalTime.Checked ? cGeneralFunctions.GetTimezone(ref cmbArrivalTimezone) : -arrivalTZ);
         }
 
         #endregion

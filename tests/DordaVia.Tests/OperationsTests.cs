@@ -472,6 +472,35 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "OPS-DEL2 1" }, legs.Select(l => l.FlightNumber + " " + l.CycleNumber));
         }
 
+        /// <summary>Pre-Flight ▸ Add: a leg entered at 10:00–11:30 in Brisbane time (UTC+10) with Local times ticked, then unticked, shows and stores 00:00–01:30 UTC.</summary>
+        [Fact]
+        public void UntickedLocalTimesMoveTheLegBackToUtc()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(16);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.Date;
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            ((Control)SessionTests.Field(form, "cmbOrigin")).Text = "YBBN";
+            SessionTests.Click(form, "cmbOrigin_Leave");
+            ((Control)SessionTests.Field(form, "cmbDestination")).Text = "YSSY";
+            SessionTests.Click(form, "cmbDestination_Leave");
+            CheckEdit local = (CheckEdit)SessionTests.Field(form, "chkLocalTime");
+            local.Checked = true;
+            ((TimeEdit)SessionTests.Field(form, "tmDeparture")).EditValue = day.Date.AddHours(10);
+            ((TimeEdit)SessionTests.Field(form, "tmArrival")).EditValue = day.Date.AddHours(11.5);
+            local.Checked = false;
+            DateTime[] shown = { ((TimeEdit)SessionTests.Field(form, "tmDeparture")).Time, ((TimeEdit)SessionTests.Field(form, "tmArrival")).Time };
+            ((Control)SessionTests.Field(form, "txtFlightNo")).Text = "OPS-UTC";
+            SessionTests.Click(form, "btnOK_Click");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-UTC");
+            Assert.Equal(new[] { day.Date, day.Date.AddHours(1.5) }, shown);
+            Assert.Equal(new[] { day.Date, day.Date.AddHours(1.5) }, new[] { leg.PlannedDeparture, leg.PlannedArrival });
+        }
+
         /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
         [Fact]
         public void PlannedLegIsCancelled()
