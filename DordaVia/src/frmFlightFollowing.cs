@@ -2166,15 +2166,20 @@ namespace DordaVia
             // before the operation date. Example: operation date 5 Oct 00:00 gives 4 Oct, and a
             // takeoff of 09:30 is stored as 4 Oct 09:30 minus the timezone adjustment.
             referenceDate = operationDate.AddHours(-12);
+            // When both groups are reported and the block end is earlier in the day than the block
+            // start, the block spans midnight, and each time earlier in the day than the block
+            // start falls on the day after: takeoff 23:50, landing 00:40.
+            bool spansMidnight = grpCrewDeparture.Enabled && grpCrewArrival.Enabled && tmManualBlockEnd.Time.TimeOfDay < tmManualBlockStart.Time.TimeOfDay;
+            Func<TimeEdit, TimeSpan> crewTime = t => t.Time.TimeOfDay.Add(TimeSpan.FromDays(spansMidnight && t.Time.TimeOfDay < tmManualBlockStart.Time.TimeOfDay ? 1 : 0));
 
 			// The enabled state of the crew group, driven by the checkbox, decides whether times
 			// are stored or cleared to MinValue. Clearing them lets the status logic below move
 			// the flight back to Planned.
 			if (grpCrewDeparture.Enabled)
 			{
-				// Comparisons use only the time of day, so a flight that crosses midnight, such as
-				// block start 23:50 and takeoff 00:10, is rejected.
-				if (tmManualBlockStart.Time.TimeOfDay > tmManualTakeoff.Time.TimeOfDay)
+				// Comparisons use the time of day, moved a day on where the block spans midnight
+				// as above; with no arrival times, block start 23:50 and takeoff 00:10 is rejected.
+				if (crewTime(tmManualBlockStart) > crewTime(tmManualTakeoff))
 				{
 					MessageBox.Show(this, "The crew-reported takeoff time cannot be before the block start time - please reconfirm.", "Invalid Departure Times", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					tmManualTakeoff.Focus();
@@ -2187,7 +2192,7 @@ namespace DordaVia
 				_flightScheduleItem.PilotBlockStart = new DateTime(referenceDate.Year, referenceDate.Month, referenceDate.Day, 
                     tmManualBlockStart.Time.Hour, tmManualBlockStart.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
 				_flightScheduleItem.PilotTakeoff = new DateTime(referenceDate.Year, referenceDate.Month, referenceDate.Day, 
-                    tmManualTakeoff.Time.Hour, tmManualTakeoff.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+                    tmManualTakeoff.Time.Hour, tmManualTakeoff.Time.Minute, 0).AddDays(crewTime(tmManualTakeoff).Days).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
 			}
 			else
 			{
@@ -2199,7 +2204,7 @@ namespace DordaVia
 			{
 				// Takeoff is checked against landing even when departure crew times are disabled,
 				// so the takeoff editor's leftover value still counts.
-				if (tmManualTakeoff.Time.TimeOfDay > tmManualLanding.Time.TimeOfDay)
+				if (crewTime(tmManualTakeoff) > crewTime(tmManualLanding))
 				{
 					MessageBox.Show(this, "The crew-reported landing time cannot be before the takeoff time - please reconfirm.", "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					tmManualLanding.Focus();
@@ -2207,7 +2212,7 @@ namespace DordaVia
 					return false;
 				}
 
-				if (tmManualBlockEnd.Time.TimeOfDay < tmManualLanding.Time.TimeOfDay)
+				if (crewTime(tmManualBlockEnd) < crewTime(tmManualLanding))
 				{
 					MessageBox.Show(this, "The crew-reported landing time cannot be after the block end time - please reconfirm.", "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					tmManualLanding.Focus();
@@ -2216,9 +2221,9 @@ namespace DordaVia
 				}
 
 				_flightScheduleItem.PilotLanding = new DateTime(referenceDate.Year, referenceDate.Month, referenceDate.Day, 
-                    tmManualLanding.Time.Hour, tmManualLanding.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+                    tmManualLanding.Time.Hour, tmManualLanding.Time.Minute, 0).AddDays(crewTime(tmManualLanding).Days).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
 				_flightScheduleItem.PilotBlockEnd = new DateTime(referenceDate.Year, referenceDate.Month, referenceDate.Day, 
-                    tmManualBlockEnd.Time.Hour, tmManualBlockEnd.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+                    tmManualBlockEnd.Time.Hour, tmManualBlockEnd.Time.Minute, 0).AddDays(crewTime(tmManualBlockEnd).Days).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
 			}
 			else
 			{

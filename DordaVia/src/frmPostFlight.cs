@@ -172,6 +172,11 @@ namespace DordaVia
 
             // Compute the operation date to which the planned departure time is relative - we use this for the manual crew times too
             DateTime operationDate = _flightSchedule.OperationDate.AddHours(-12);
+            // Crew times carry no date. When both groups are reported and the block end is earlier
+            // in the day than the block start, the block spans midnight, and each time earlier in
+            // the day than the block start falls on the day after: takeoff 23:50, landing 00:40.
+            bool spansMidnight = grpCrewDeparture.Enabled && grpCrewArrival.Enabled && tmManualBlockEnd.Time.TimeOfDay < tmManualBlockStart.Time.TimeOfDay;
+            Func<TimeEdit, TimeSpan> crewTime = t => t.Time.TimeOfDay.Add(TimeSpan.FromDays(spansMidnight && t.Time.TimeOfDay < tmManualBlockStart.Time.TimeOfDay ? 1 : 0));
 
             // The group's Enabled state decides between saving and clearing. It follows the
             // checkbox for users with the time-import right, so unchecking discards entered
@@ -179,7 +184,7 @@ namespace DordaVia
             if (grpCrewDeparture.Enabled)
             {
                 // Validate departure times
-                if (tmManualBlockStart.Time.TimeOfDay > tmManualTakeoff.Time.TimeOfDay)
+                if (crewTime(tmManualBlockStart) > crewTime(tmManualTakeoff))
                 {
                     MessageBox.Show(this, "The crew-reported takeoff time cannot be before the block start time - please reconfirm.", 
                         "Invalid Departure Times", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -188,14 +193,14 @@ namespace DordaVia
                 }
 
                 // The reverse of the display shift. The edit's hour and minute go onto the
-                // operation date, then the adjustment is subtracted. With an adjustment of 2, an
-                // entry of 14:30 is stored as 12:30 on the same date, or 23:30 on the day before
-                // for an entry of 01:30.
+                // operation date (or the day after, as above), then the adjustment is
+                // subtracted. With an adjustment of 2, an entry of 14:30 is stored as 12:30 on
+                // the same date, or 23:30 on the day before for an entry of 01:30.
                 _flightSchedule.PilotBlockStart = new DateTime(operationDate.Year, operationDate.Month, operationDate.Day,
                     tmManualBlockStart.Time.Hour, tmManualBlockStart.Time.Minute,0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
 
                 _flightSchedule.PilotTakeoff = new DateTime(operationDate.Year, operationDate.Month, operationDate.Day,
-                    tmManualTakeoff.Time.Hour, tmManualTakeoff.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+                    tmManualTakeoff.Time.Hour, tmManualTakeoff.Time.Minute, 0).AddDays(crewTime(tmManualTakeoff).Days).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
             }
             else if (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport))
             {
@@ -209,7 +214,7 @@ namespace DordaVia
             if (grpCrewArrival.Enabled)
             {
                 // Validate landing times
-                if (tmManualTakeoff.Time.TimeOfDay > tmManualLanding.Time.TimeOfDay)
+                if (crewTime(tmManualTakeoff) > crewTime(tmManualLanding))
                 {
                     MessageBox.Show(this, "The crew-reported landing time cannot be before the takeoff time - please reconfirm.",
                         "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -217,7 +222,7 @@ namespace DordaVia
                     return;
                 }
 
-                if (tmManualBlockEnd.Time.TimeOfDay < tmManualLanding.Time.TimeOfDay)
+                if (crewTime(tmManualBlockEnd) < crewTime(tmManualLanding))
                 {
                     MessageBox.Show(this, "The crew-reported landing time cannot be after the block end time - please reconfirm.",
                         "Invalid Arrival Times", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -226,10 +231,10 @@ namespace DordaVia
                 }
 
                 _flightSchedule.PilotLanding = new DateTime(operationDate.Year, operationDate.Month, operationDate.Day,
-                    tmManualLanding.Time.Hour, tmManualLanding.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+                    tmManualLanding.Time.Hour, tmManualLanding.Time.Minute, 0).AddDays(crewTime(tmManualLanding).Days).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
 
                 _flightSchedule.PilotBlockEnd = new DateTime(operationDate.Year, operationDate.Month, operationDate.Day,
-                    tmManualBlockEnd.Time.Hour, tmManualBlockEnd.Time.Minute, 0).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
+                    tmManualBlockEnd.Time.Hour, tmManualBlockEnd.Time.Minute, 0).AddDays(crewTime(tmManualBlockEnd).Days).AddHours(-cGeneralFunctions.Preferences.TimezoneAdjustment);
             }
             else if (cGeneralFunctions.Subscription.HasSecurityFunction(eSecurity.TimeImport))
             {

@@ -845,6 +845,28 @@ namespace DordaVia.Tests
             Assert.Equal(new TimeSpan(3, 5, 0), Leg("VH-DVB", day, "OPS-LAND").PilotLanding.AddHours(cGeneralFunctions.Preferences.TimezoneAdjustment).TimeOfDay);
         }
 
+        /// <summary>In Flight ▸ Flight Following: crew times of a flight that takes off at 23:55 and lands at 01:30 are stored, the landing on the next day.</summary>
+        [Fact]
+        public void CrewTimesOverMidnightAreStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-NIGHT");
+            frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = Leg("VH-DVB", day, "OPS-NIGHT") };
+            form.Show();
+            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
+            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
+            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
+            {
+                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
+                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
+            }
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-NIGHT");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(new TimeSpan(1, 35, 0), leg.PilotLanding - leg.PilotTakeoff);
+        }
+
         /// <summary>Pre-Flight ▸ Close: a leg is closed with the timezones the form sets from its locations, and its arrival is stored.</summary>
         [Fact]
         public void ClosedLegKeepsItsArrival()
@@ -896,6 +918,28 @@ namespace DordaVia.Tests
             Assert.Equal(5, item.ActualPax);
             Assert.Equal(300, item.FuelUplift);
             Assert.Equal("YSSY V3 bowser", new cFlightScheduleItems(null, day).Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POST").UpliftLocation);
+        }
+
+        /// <summary>Post-Flight: crew times of a flight that takes off at 23:55 and lands at 01:30 are stored, block off to block on 2h00.</summary>
+        [Fact]
+        public void PostFlightCrewTimesOverMidnightAreStored()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(-4);
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-POSTNIGHT").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POSTNIGHT");
+            frmPostFlight form = new frmPostFlight { ClientId = 2, FlightScheduleItem = leg };
+            form.Show();
+            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
+            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
+            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
+            {
+                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
+                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
+            }
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem stored = Leg("VH-DVB", day, "OPS-POSTNIGHT");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(new TimeSpan(2, 0, 0), stored.PilotBlockEnd - stored.PilotBlockStart);
         }
 
         /// <summary>Post-Flight: a flown leg of the chosen day shows its starting fuel under Fuel Details.</summary>
