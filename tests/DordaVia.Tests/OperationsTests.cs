@@ -450,6 +450,57 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { "3h25", "0h50", "" }, new[] { first, second, added });
         }
 
+        /// <summary>Pre-Flight ▸ Actions ▸ Delete: a saved first leg of two is deleted, and the second becomes cycle 1.</summary>
+        [Fact]
+        public void DeletedLegIsGoneAndTheNextMovesUp()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(15);
+            cFlightSchedule schedule = NewSchedule("VH-DVB", day, "OPS-DEL1");
+            cFlightScheduleItem leg = schedule.FlightScheduleItems.Cast<cFlightScheduleItem>().Single();
+            schedule.FlightScheduleItems.Add(new cFlightScheduleItem
+            {
+                AircraftObj = leg.AircraftObj, OperationDate = schedule.OperationDate, CycleNumber = 2, FlightNumber = "OPS-DEL2", Status = eFlightScheduleStatus.Planned,
+                OriginObj = leg.DestinationObj, DestinationObj = leg.OriginObj, PlannedDeparture = day.Date.AddHours(13), PlannedArrival = day.Date.AddHours(15), LastUser = "admin"
+            });
+            schedule.Persist(true, "");
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = Schedule("VH-DVB", day) };
+            form.Show();
+            ((DevExpress.XtraGrid.Views.Grid.GridView)SessionTests.Field(form, "gvSchedules")).FocusedRowHandle = 0;
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnDelete_ItemClick"), "Yes");
+            form.Close();
+            cFlightScheduleItem[] legs = Schedule("VH-DVB", day).FlightScheduleItems.Cast<cFlightScheduleItem>().ToArray();
+            Assert.Equal(new[] { "OPS-DEL2 1" }, legs.Select(l => l.FlightNumber + " " + l.CycleNumber));
+        }
+
+        /// <summary>Pre-Flight ▸ Add: a leg entered at 10:00–11:30 in Brisbane time (UTC+10) with Local times ticked, then unticked, shows and stores 00:00–01:30 UTC.</summary>
+        [Fact]
+        public void UntickedLocalTimesMoveTheLegBackToUtc()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(16);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.Date;
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            ((Control)SessionTests.Field(form, "cmbOrigin")).Text = "YBBN";
+            SessionTests.Click(form, "cmbOrigin_Leave");
+            ((Control)SessionTests.Field(form, "cmbDestination")).Text = "YSSY";
+            SessionTests.Click(form, "cmbDestination_Leave");
+            CheckEdit local = (CheckEdit)SessionTests.Field(form, "chkLocalTime");
+            local.Checked = true;
+            ((TimeEdit)SessionTests.Field(form, "tmDeparture")).EditValue = day.Date.AddHours(10);
+            ((TimeEdit)SessionTests.Field(form, "tmArrival")).EditValue = day.Date.AddHours(11.5);
+            local.Checked = false;
+            DateTime[] shown = { ((TimeEdit)SessionTests.Field(form, "tmDeparture")).Time, ((TimeEdit)SessionTests.Field(form, "tmArrival")).Time };
+            ((Control)SessionTests.Field(form, "txtFlightNo")).Text = "OPS-UTC";
+            SessionTests.Click(form, "btnOK_Click");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-UTC");
+            Assert.Equal(new[] { day.Date, day.Date.AddHours(1.5) }, shown);
+            Assert.Equal(new[] { day.Date, day.Date.AddHours(1.5) }, new[] { leg.PlannedDeparture, leg.PlannedArrival });
+        }
+
         /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
         [Fact]
         public void PlannedLegIsCancelled()
@@ -836,6 +887,28 @@ namespace DordaVia.Tests
             Assert.Equal(new TimeSpan(3, 5, 0), Leg("VH-DVB", day, "OPS-LAND").PilotLanding.AddHours(cGeneralFunctions.Preferences.TimezoneAdjustment).TimeOfDay);
         }
 
+        /// <summary>In Flight ▸ Flight Following: crew times of a flight that takes off at 23:55 and lands at 01:30 are stored, the landing on the next day.</summary>
+        [Fact]
+        public void CrewTimesOverMidnightAreStored()
+        {
+            DateTime day = cGeneralFunctions.Today().Date;
+            NewSchedule("VH-DVB", day, "OPS-NIGHT");
+            frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = Leg("VH-DVB", day, "OPS-NIGHT") };
+            form.Show();
+            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
+            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
+            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
+            {
+                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
+                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
+            }
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-NIGHT");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(new TimeSpan(1, 35, 0), leg.PilotLanding - leg.PilotTakeoff);
+        }
+
         /// <summary>Pre-Flight ▸ Close: a leg is closed with the timezones the form sets from its locations, and its arrival is stored.</summary>
         [Fact]
         public void ClosedLegKeepsItsArrival()
@@ -887,6 +960,28 @@ namespace DordaVia.Tests
             Assert.Equal(5, item.ActualPax);
             Assert.Equal(300, item.FuelUplift);
             Assert.Equal("YSSY V3 bowser", new cFlightScheduleItems(null, day).Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POST").UpliftLocation);
+        }
+
+        /// <summary>Post-Flight: crew times of a flight that takes off at 23:55 and lands at 01:30 are stored, block off to block on 2h00.</summary>
+        [Fact]
+        public void PostFlightCrewTimesOverMidnightAreStored()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(-4);
+            cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-POSTNIGHT").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POSTNIGHT");
+            frmPostFlight form = new frmPostFlight { ClientId = 2, FlightScheduleItem = leg };
+            form.Show();
+            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
+            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
+            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
+            {
+                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
+                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
+            }
+            string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem stored = Leg("VH-DVB", day, "OPS-POSTNIGHT");
+            Assert.Contains("Your changes have been saved", messages);
+            Assert.Equal(new TimeSpan(2, 0, 0), stored.PilotBlockEnd - stored.PilotBlockStart);
         }
 
         /// <summary>Post-Flight: a flown leg of the chosen day shows its starting fuel under Fuel Details.</summary>
