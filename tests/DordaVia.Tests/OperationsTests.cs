@@ -887,6 +887,18 @@ namespace DordaVia.Tests
             Assert.Equal(new TimeSpan(3, 5, 0), Leg("VH-DVB", day, "OPS-LAND").PilotLanding.AddHours(cGeneralFunctions.Preferences.TimezoneAdjustment).TimeOfDay);
         }
 
+        /// <summary>Ticks both crew-time groups and enters block start 23:40, takeoff 23:55, landing 01:30 and block end 01:40.</summary>
+        private static void EnterCrewTimesOverMidnight(Form form)
+        {
+            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
+            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
+            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
+            {
+                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
+                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
+            }
+        }
+
         /// <summary>In Flight ▸ Flight Following: crew times of a flight that takes off at 23:55 and lands at 01:30 are stored, the landing on the next day.</summary>
         [Fact]
         public void CrewTimesOverMidnightAreStored()
@@ -895,13 +907,7 @@ namespace DordaVia.Tests
             NewSchedule("VH-DVB", day, "OPS-NIGHT");
             frmFlightFollowing form = new frmFlightFollowing { ClientId = 2, FlightScheduleItem = Leg("VH-DVB", day, "OPS-NIGHT") };
             form.Show();
-            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
-            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
-            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
-            {
-                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
-                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
-            }
+            EnterCrewTimesOverMidnight(form);
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-NIGHT");
@@ -970,13 +976,7 @@ namespace DordaVia.Tests
             cFlightScheduleItem leg = NewSchedule("VH-DVB", day, "OPS-POSTNIGHT").FlightScheduleItems.Cast<cFlightScheduleItem>().Single(i => i.FlightNumber == "OPS-POSTNIGHT");
             frmPostFlight form = new frmPostFlight { ClientId = 2, FlightScheduleItem = leg };
             form.Show();
-            ((CheckBox)SessionTests.Field(form, "chkCrewDeparture")).Checked = true;
-            ((CheckBox)SessionTests.Field(form, "chkCrewArrival")).Checked = true;
-            foreach (var entry in new[] { Tuple.Create("tmManualBlockStart", 23, 40), Tuple.Create("tmManualTakeoff", 23, 55), Tuple.Create("tmManualLanding", 1, 30), Tuple.Create("tmManualBlockEnd", 1, 40) })
-            {
-                TimeEdit time = (TimeEdit)SessionTests.Field(form, entry.Item1);
-                time.Time = time.Time.Date.Add(new TimeSpan(entry.Item2, entry.Item3, 0));
-            }
+            EnterCrewTimesOverMidnight(form);
             string messages = SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
             form.Close();
             cFlightScheduleItem stored = Leg("VH-DVB", day, "OPS-POSTNIGHT");
