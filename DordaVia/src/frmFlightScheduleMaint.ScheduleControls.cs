@@ -369,12 +369,12 @@ namespace DordaVia
 
             // With local time off, both timezones are forced to 0, which shows times without an
             // offset; the times shown are first moved back by the zones shown until now. With it
-            // on, they come from the origin and destination, so both must already be set.
+            // on, they come from the origin and destination; one not yet set gives 0 until entered.
             double departureTZ = cGeneralFunctions.GetTimezone(ref cmbDepartureTimezone), arrivalTZ = cGeneralFunctions.GetTimezone(ref cmbArrivalTimezone);
-            _currentCycle.PlannedDepartureTZ = chkLocalTime.Checked ? _currentCycle.OriginObj.Timezone : 0;
+            _currentCycle.PlannedDepartureTZ = chkLocalTime.Checked && _currentCycle.OriginObj != null ? _currentCycle.OriginObj.Timezone : 0;
             cGeneralFunctions.SetTimezone(_currentCycle.PlannedDepartureTZ, ref cmbDepartureTimezone);
 
-            _currentCycle.PlannedArrivalTZ = chkLocalTime.Checked ? _currentCycle.DestinationObj.Timezone : 0;
+            _currentCycle.PlannedArrivalTZ = chkLocalTime.Checked && _currentCycle.DestinationObj != null ? _currentCycle.DestinationObj.Timezone : 0;
             cGeneralFunctions.SetTimezone(_currentCycle.PlannedArrivalTZ, ref cmbArrivalTimezone);
 
             if (tmDeparture.Time != DateTime.MinValue) tmDeparture.Time = tmDeparture.Time.AddHours(chkLocalTime.Checked ? cGeneralFunctions.GetTimezone(ref cmbDepartureTimezone) : -departureTZ);

@@ -501,6 +501,34 @@ namespace DordaVia.Tests
             Assert.Equal(new[] { day.Date, day.Date.AddHours(1.5) }, new[] { leg.PlannedDeparture, leg.PlannedArrival });
         }
 
+        /// <summary>Pre-Flight ▸ Add: Local times ticked before Origin and Destination are entered; the leg then takes Brisbane and Sydney time
+        /// (UTC+10), and 10:00–11:30 entered is stored as 00:00–01:30 UTC.</summary>
+        [Fact]
+        public void LocalTimesTickedBeforeTheOriginTakeItsZone()
+        {
+            DateTime day = cGeneralFunctions.Today().AddDays(17);
+            frmFlightScheduleMaint form = new frmFlightScheduleMaint { Client = cGeneralFunctions.Clients["2"], FlightSchedule = new cFlightSchedule() };
+            ((DateEdit)SessionTests.Field(form, "dteDate")).DateTime = day.Date;
+            form.Show();
+            ((ComboBoxEdit)SessionTests.Field(form, "cmbAircraft")).SelectedItem = "VH-DVB - Beechcraft King Air 350";
+            SessionTests.Click(form, "btnAddCycle_Click");
+            CheckEdit local = (CheckEdit)SessionTests.Field(form, "chkLocalTime");
+            local.Checked = false;
+            local.Checked = true;
+            ((Control)SessionTests.Field(form, "cmbOrigin")).Text = "YBBN";
+            SessionTests.Click(form, "cmbOrigin_Leave");
+            ((Control)SessionTests.Field(form, "cmbDestination")).Text = "YSSY";
+            SessionTests.Click(form, "cmbDestination_Leave");
+            ((TimeEdit)SessionTests.Field(form, "tmDeparture")).EditValue = day.Date.AddHours(10);
+            ((TimeEdit)SessionTests.Field(form, "tmArrival")).EditValue = day.Date.AddHours(11.5);
+            ((Control)SessionTests.Field(form, "txtFlightNo")).Text = "OPS-LOCAL";
+            SessionTests.Click(form, "btnOK_Click");
+            SessionTests.AnswerMessageBox(() => SessionTests.Click(form, "btnSave_ItemClick"), "OK");
+            form.Close();
+            cFlightScheduleItem leg = Leg("VH-DVB", day, "OPS-LOCAL");
+            Assert.Equal(new[] { day.Date, day.Date.AddHours(1.5) }, new[] { leg.PlannedDeparture, leg.PlannedArrival });
+        }
+
         /// <summary>Pre-Flight ▸ Edit ▸ Cancel: a planned leg is cancelled and stored so at once.</summary>
         [Fact]
         public void PlannedLegIsCancelled()
