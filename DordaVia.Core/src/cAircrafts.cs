@@ -777,9 +777,8 @@ namespace DordaVia
                 // Add from current flight schedule items
                 foreach (cFlightScheduleItem item in this.FlightSchedules)
                 {
-                    // OriginObj is checked for null only when history is used. Without history, a
-                    // schedule with no origin throws here, and the exception is wrapped below.
-                    if (!useAirframePositions || (item.Status == eFlightScheduleStatus.OffFri && item.OriginObj != null))
+                    // A schedule with no origin adds nothing here, with or without history.
+                    if ((!useAirframePositions || item.Status == eFlightScheduleStatus.OffFri) && item.OriginObj != null)
                     {
                         if (!tweakvalues)
                         {

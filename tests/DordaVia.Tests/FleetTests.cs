@@ -406,6 +406,18 @@ namespace DordaVia.Tests
             Assert.Equal("S15E145D5.jpg", tile(-19.25f, 146.77f));
         }
 
+        /// <summary>Aircraft map: an aircraft whose only report in the window has no fix (0,0) and whose in-flight leg has no origin still gets map bounds, reaching the leg's destination.</summary>
+        [Fact]
+        public void LegWithoutAnOriginStillBoundsTheAircraftMap()
+        {
+            cAircraft aircraft = new cAircrafts("", cGeneralFunctions.Subscription.Id, true).Cast<cAircraft>().Single(a => a.Registration == "VH-DVC");
+            cAircrafts fleet = new cAircrafts { aircraft };
+            aircraft.Positions = new cAircraftPositions(aircraft) { new cAircraftPosition(7, aircraft, DateTime.UtcNow, 0, 0, 0, 0, 0, 0, 0, "No fix", DateTime.UtcNow, DateTime.UtcNow, 0, eState.Clean) };
+            aircraft.FlightScheduleItems = new cFlightScheduleItems(null) { new cFlightScheduleItem { AircraftObj = aircraft, CycleNumber = 1, Status = eFlightScheduleStatus.InFlight, DestinationObj = cGeneralFunctions.Locations["YSSY"] } };
+            fleet.CalculateBounds();
+            Assert.Equal(-33.9461, fleet.FlightBottom, 3);
+        }
+
         /// <summary>Real-time map: a tile the Map Wizard downloaded is drawn from the maps folder, not listed missing to fetch again.</summary>
         [Fact]
         public void DownloadedTileIsDrawnFromTheMapsFolder()
