@@ -110,15 +110,18 @@ namespace DordaVia
         }
 
         /// <summary>
-        /// Each provider decides for itself whether to call the service; the results are ignored
-        /// and items marked Delete stay in the list.
+        /// Each provider decides for itself whether to call the service; the results are ANDed, so
+        /// one provider that fails to save or delete makes the whole call return false. Items
+        /// marked Delete stay in the list.
         /// </summary>
-        public void Persist()
+        public bool Persist()
         {
+            bool success = true;
             foreach (cFuelProvider f in this)
             {
-                f.Persist();
+                success &= f.Persist();
             }
+            return success;
         }
 
         #region IBindingList Members

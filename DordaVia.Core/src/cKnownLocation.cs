@@ -1079,7 +1079,8 @@ namespace DordaVia
         /// Saves pending edits. When pUpdateServer is true and the object is not Clean, the server
         /// is called first and its returned id replaces _id. A new location therefore gets its
         /// server-assigned id before any local row or fuel-provider link is written. A Clean object
-        /// skips the server call but still runs the fuel-provider step below.
+        /// skips the server call but still runs the fuel-provider step below. It returns false when
+        /// a fuel provider fails to save or delete, even though the location itself is saved.
         /// </summary>
         public bool Persist(bool pUpdateServer)
         {
@@ -1100,12 +1101,13 @@ namespace DordaVia
             }
             // Fuel providers are saved after the server call because they must carry the final
             // location id. They are only touched if they were loaded and are non-empty.
+            bool fuelSaved = true;
             if (_fuelProviders != null && _fuelProviders.Count > 0)
             {
                 _fuelProviders.LocationId = _id;
                 if (_fuelProviders.HasChanges())
                 {
-                    _fuelProviders.Persist();
+                    fuelSaved = _fuelProviders.Persist();
                 }
             }
             if (!Config.DirectDataMode)
@@ -1139,14 +1141,14 @@ namespace DordaVia
                     // A Clean object returns here without reaching the state reset, which is
                     // harmless because the state is already Clean.
                     default:
-                        return true;
+                        return fuelSaved;
                 }
             }
             // State becomes Clean only after the local write succeeds. In direct mode no local
             // write happens, so the state is reset right after the server call and the
             // fuel-provider save.
             _state = eState.Clean;
-            return true;
+            return fuelSaved;
         }
     }
 }

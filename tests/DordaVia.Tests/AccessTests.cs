@@ -590,6 +590,21 @@ namespace DordaVia.Tests
             Assert.Equal(new object[] { "Access: resurfaced", 1500f, "0800-1700" }, new object[] { stored.Comments, stored.MaxRWLength, stored.CustomsHours });
         }
 
+        /// <summary>Manage ▸ Locations ▸ Extra Info: a fuel provider whose delete the service refuses (another user removed it first) makes the location's save report failure.</summary>
+        [Fact]
+        public void RefusedFuelProviderDeleteIsReported()
+        {
+            frmLocation form = NewLocation("Access Fuel Strip", "26.25", "151.75");
+            ((cFuelProvider)((IBindingList)form.KnownLocation.FuelProviders).AddNew()).Name = "Access Avgas";
+            SessionTests.Click(form, "btnSave_ItemClick");
+            Func<cKnownLocation> load = () => new cKnownLocations(false, "").Cast<cKnownLocation>().Single(l => l.Description == "Access Fuel Strip");
+            cKnownLocation theirs = load(), mine = load();
+            ((cFuelProvider)mine.FuelProviders[0]).State = eState.Delete;
+            ((cFuelProvider)theirs.FuelProviders[0]).State = eState.Delete;
+            Assert.True(theirs.Persist(true));
+            Assert.False(mine.Persist(true));
+        }
+
         /// <summary>Manage ▸ Locations: choosing Waypoint in the focused type box hides Extra Info and leaves the form on its details.</summary>
         [Fact]
         public void WaypointTypeHidesExtraInfo()
